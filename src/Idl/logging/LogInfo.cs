@@ -1,0 +1,58 @@
+/*
+ * Holds the log's creation time and its first and next entry ids, and maps them to and from the
+ * JSON object sent over RPC; Decode reads back the same three keys that Encode writes.
+ */
+using System;
+using Com.Jalsarix.JsonRpc;
+using LightJson;
+
+namespace Com.Jalsarix.Idl.logging
+{
+    public class LogInfo : ICloneable
+    {
+
+        public LogInfo()
+        {
+        }
+
+        /// <summary>
+        /// All fields are value types, so the copy shares nothing with the original.
+        /// </summary>
+        public Object Clone()
+        {
+            var _temp_ = new LogInfo
+            {
+                creationTime = this.creationTime,
+                idFirst = this.idFirst,
+                idNext = this.idNext,
+            };
+            return _temp_;
+        }
+        public long creationTime = 0;
+        public int idFirst = 0;
+        public int idNext = 0;
+        public JsonObject Encode()
+        {
+            // JSON numbers are doubles, so creationTime is exact only up to 2^53.
+            var jsonInstance = new JsonObject
+            {
+                ["creationTime"] = (double)this.creationTime,
+                ["idFirst"] = (double)this.idFirst,
+                ["idNext"] = (double)this.idNext,
+            };
+            return jsonInstance;
+        }
+
+        public static LogInfo Decode(JsonObject json, Agent agent)
+        {
+
+            var newinst = new LogInfo
+            {
+                creationTime = (long)json["creationTime"],
+                idFirst = (int)json["idFirst"],
+                idNext = (int)json["idNext"],
+            };
+            return newinst;
+        }
+    }
+}

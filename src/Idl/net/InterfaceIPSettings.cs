@@ -1,0 +1,49 @@
+using Com.Jalsarix.JsonRpc;
+
+using LightJson;
+
+using System;
+
+
+namespace Com.Jalsarix.Idl.net {
+    public class InterfaceIpSettings:ICloneable {
+
+    public bool enabled = false;
+    public IpConfigMethod configMethod = IpConfigMethod.STATIC;
+    public IpAddrCidr staticAddrCidr = new IpAddrCidr();
+    public string dhcpPreferredHostname = "";
+    
+        public InterfaceIpSettings() {
+        }
+        public object Clone() {
+            object o = new InterfaceIpSettings
+            {
+                            enabled = this.enabled, 
+                            configMethod = this.configMethod, 
+                            staticAddrCidr = this.staticAddrCidr, 
+                            dhcpPreferredHostname = this.dhcpPreferredHostname
+            };
+            return o;
+        }
+        public JsonObject Encode() {
+            JsonObject json = new JsonObject()
+             { 
+                                {"enabled", this.enabled},
+                                {"configMethod", (int) this.configMethod},
+                                {"staticAddrCidr", this.staticAddrCidr.Encode()},
+                                {"dhcpPreferredHostname", this.dhcpPreferredHostname}
+            };
+            return json;
+        }
+        public static InterfaceIpSettings Decode (JsonObject json, Agent agent) {
+            InterfaceIpSettings obj = new InterfaceIpSettings
+            {
+                            enabled = (bool) json["enabled"],
+                            configMethod = (IpConfigMethod) (int) json["configMethod"],
+			    staticAddrCidr = IpAddrCidr.Decode((JsonObject) json["staticAddrCidr"], agent),
+                            dhcpPreferredHostname = (string) json["dhcpPreferredHostname"]
+            };
+            return obj;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Com.Jalsarix.Idl.net {
+    public class InterfaceState : System.ICloneable {
+        public InterfaceMode mode = InterfaceMode.IF_MODE_WIRED;
+        public bool wirelessSupported = false;
+        public InterfaceState() {}
+        public object Clone() {
+            object _clone = new Com.Jalsarix.Idl.net.InterfaceState() { mode = this.mode,wirelessSupported = this.wirelessSupported };
+            return _clone;
+        }
+        public LightJson.JsonObject Encode() {
+            LightJson.JsonObject _value = new LightJson.JsonObject() {{"mode",(LightJson.JsonValue)((int)this.mode)},{"wirelessSupported",(LightJson.JsonValue)(this.wirelessSupported)}};
+            return _value;
+        }
+        public static Com.Jalsarix.Idl.net.InterfaceState Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+            Com.Jalsarix.Idl.net.InterfaceState ret = new Com.Jalsarix.Idl.net.InterfaceState() { mode = (Com.Jalsarix.Idl.net.InterfaceMode)((int)json["mode"]),wirelessSupported = (bool)json["wirelessSupported"] };
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,76 @@
+/*
+ * Holds the description of one external sensor and turns it into a JSON object with six keys and
+ * back. Clone copies the fields, Encode writes them and nests the encoding of type, and Decode
+ * reads the same keys back, passing agent on to the TypeSpec decoder.
+ */
+using System;
+using Com.Jalsarix.JsonRpc;
+using Com.Jalsarix.Util;
+using LightJson;
+
+#pragma warning disable CS1591
+
+namespace Com.Jalsarix.Idl.sensors
+{
+    // Struct representing the Idl structure
+    public class ExternalSensorData : ICloneable 
+    {
+        /// <summary>
+        /// The defaults mean a new instance encodes as empty strings, channel 0 and a default
+        /// TypeSpec.
+        /// </summary>
+        public string sensorClass = "";
+        public string id = "";
+        public string serial = "";
+        public Com.Jalsarix.Idl.sensors.Sensor.TypeSpec type = new Com.Jalsarix.Idl.sensors.Sensor.TypeSpec();
+        public int channel = 0;
+        public string port = "";
+
+        /// <summary>
+        /// The copy is shallow: the clone and the original share one TypeSpec object, so a change
+        /// to one's type also shows in the other.
+        /// </summary>
+        public object Clone()
+        {
+            object o = new ExternalSensorData() {
+                sensorClass = this.sensorClass,
+                id = this.id,
+                serial = this.serial,
+                type = this.type,
+                channel = this.channel,
+                port = this.port
+            };
+            return o;
+        }
+
+        public JsonObject Encode()
+        {
+            JsonObject o = new JsonObject();
+            o["sensorClass"] = (JsonValue)this.sensorClass;
+            o["id"] = (JsonValue)this.id;
+            o["serial"] = (JsonValue)this.serial;
+            o["type"] = (JsonValue)this.type.Encode();
+            // Written as a JSON double, so channel 3 is stored as 3.0, and Decode casts it back to
+            // an int.
+            o["channel"] = (JsonValue)((double)this.channel);
+            o["port"] = (JsonValue)this.port;
+            return o;
+        }
+
+        public static ExternalSensorData Decode(JsonObject json, Agent agent)
+        {
+            ExternalSensorData o = new ExternalSensorData();
+            o.sensorClass = (string)json["sensorClass"];
+            o.id = (string)json["id"];
+            o.serial = (string)json["serial"];
+            // The agent parameter is used only here, for decoding the nested type.
+            o.type = Com.Jalsarix.Idl.sensors.Sensor.TypeSpec.Decode((JsonObject)json["type"], agent);
+            o.channel = (int)json["channel"];
+            o.port = (string)json["port"];
+            return o;
+        }
+
+    }
+
+}
+#pragma warning restore CS1591

@@ -1,0 +1,12 @@
+using Com.Jalsarix.Idl;
+
+namespace Com.Jalsarix.Idl.webcam {
+	// -------------------- WebcamAddedEvent.TypeInfo  --------------------\\
+public class WebcamAddedEvent : Com.Jalsarix.Idl.webcam.WebcamEvent{
+	public WebcamAddedEvent() {
+		
+	}
+	public static readonly Com.Jalsarix.Idl.TypeInfo typeInfo = new Com.Jalsarix.Idl.TypeInfo("webcam.WebcamAddedEvent:1.0.0", Com.Jalsarix.Idl.webcam.WebcamEvent.typeInfo);
+
+}
+}

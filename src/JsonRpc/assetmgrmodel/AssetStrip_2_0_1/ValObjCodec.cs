@@ -1,0 +1,192 @@
+/*
+ * Converts asset strip event objects to and from JSON objects, with one codec class per event
+ * type. Each codec first lets its base codec handle the inherited fields and then adds or reads
+ * its own. Decoding either fills an object the caller passes in or creates a new one, so a derived
+ * codec can have a single instance filled along the whole inheritance chain. A type's Register
+ * method must run before that type can be looked up through ValueObjectCodec.
+ */
+using LightJson;
+using Com.Jalsarix.JsonRpc;
+using Com.Jalsarix.JsonRpc._event;
+using Com.Jalsarix.JsonRpc.idl;
+using _thisIdl = Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_1;
+using _dependentIdl0 = Com.Jalsarix.Idl.assetmgrmodel;
+
+namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
+    /// <summary>
+    /// Tag removed events add no fields of their own, so all of their JSON content comes from the
+    /// tag event base codec.
+    /// </summary>
+    public class TagRemovedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1.TagEvent_ValObjCodec {
+
+        public TagRemovedEvent_ValObjCodec()
+        {
+        }
+
+        /// <summary>
+        /// Maps the event's type info to a new codec instance, which is how the shared
+        /// ValueObjectCodec finds this converter for the type.
+        /// </summary>
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_thisIdl.TagRemovedEvent.typeInfo, new TagRemovedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            // The base fields are written first, so an encoded event carries its inherited members
+            // as well as its own.
+            base.EncodeValObj(json, vo);
+            // The cast throws InvalidCastException if the object passed in is not a
+            // TagRemovedEvent.
+            _thisIdl.TagRemovedEvent _t = (_thisIdl.TagRemovedEvent)vo;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _thisIdl.TagRemovedEvent _t;
+            // A null vo means this codec is the most derived one for the message, so it creates
+            // the instance that will be returned.
+            if (vo == null) {
+                _t = new _thisIdl.TagRemovedEvent();
+            } else {
+                _t = (_thisIdl.TagRemovedEvent)vo;
+            }
+            // The same instance is passed down, so the base codec fills inherited fields on the
+            // object this method returns rather than on a separate one.
+            base.DecodeValObj(_t, json, agent);
+            ValueObject _out = _t;
+            return _out;
+        }
+    }
+
+    public class RackUnitChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {
+
+        public RackUnitChangedEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_thisIdl.RackUnitChangedEvent.typeInfo, new RackUnitChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _thisIdl.RackUnitChangedEvent _t = (_thisIdl.RackUnitChangedEvent)vo;
+            json["rackUnitNumber"] = _t.rackUnitNumber;
+            // The nested rack unit is encoded by its own Encode method and stored as a sub-object.
+            json["rackUnit"] = _t.rackUnit.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _thisIdl.RackUnitChangedEvent _t;
+            if (vo == null) {
+                _t = new _thisIdl.RackUnitChangedEvent();
+            } else {
+                _t = (_thisIdl.RackUnitChangedEvent)vo;
+            }
+            base.DecodeValObj(_t, json, agent);
+            _t.rackUnitNumber = json["rackUnitNumber"];
+            // The nested object is rebuilt through RackUnitInfo.Decode, with the same agent passed
+            // along that the base decode received.
+            _t.rackUnit = _thisIdl.RackUnitInfo.Decode(json["rackUnit"].AsJsonObject, agent);
+            ValueObject _out = _t;
+            return _out;
+        }
+    }
+
+    /// <summary>
+    /// Like the removed event, this adds no fields and delegates all content to the tag event
+    /// codec.
+    /// </summary>
+    public class TagAddedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1.TagEvent_ValObjCodec {
+
+        public TagAddedEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_thisIdl.TagAddedEvent.typeInfo, new TagAddedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _thisIdl.TagAddedEvent _t = (_thisIdl.TagAddedEvent)vo;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _thisIdl.TagAddedEvent _t;
+            if (vo == null) {
+                _t = new _thisIdl.TagAddedEvent();
+            } else {
+                _t = (_thisIdl.TagAddedEvent)vo;
+            }
+            base.DecodeValObj(_t, json, agent);
+            ValueObject _out = _t;
+            return _out;
+        }
+    }
+
+    public class FirmwareUpdateStateChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+
+        public FirmwareUpdateStateChangedEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_thisIdl.FirmwareUpdateStateChangedEvent.typeInfo, new FirmwareUpdateStateChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _thisIdl.FirmwareUpdateStateChangedEvent _t = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
+            // The enum travels as its integer value, so a state encoded as 2 is written as the
+            // number 2.
+            json["state"] = (int)_t.state;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _thisIdl.FirmwareUpdateStateChangedEvent _t;
+            if (vo == null) {
+                _t = new _thisIdl.FirmwareUpdateStateChangedEvent();
+            } else {
+                _t = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
+            }
+            base.DecodeValObj(_t, json, agent);
+            // The number is cast straight back to the enum, so an integer with no matching named
+            // member still produces a value.
+            _t.state = (_thisIdl.FirmwareUpdateState)((int)json["state"]);
+            ValueObject _out = _t;
+            return _out;
+        }
+    }
+
+    public class BladeOverflowChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+
+        public BladeOverflowChangedEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_thisIdl.BladeOverflowChangedEvent.typeInfo, new BladeOverflowChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _thisIdl.BladeOverflowChangedEvent _t = (_thisIdl.BladeOverflowChangedEvent)vo;
+            // The overflow value is written under the key "overflow", and the decode below reads
+            // it back from the same key.
+            json["overflow"] = _t.overflow;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _thisIdl.BladeOverflowChangedEvent _t;
+            if (vo == null) {
+                _t = new _thisIdl.BladeOverflowChangedEvent();
+            } else {
+                _t = (_thisIdl.BladeOverflowChangedEvent)vo;
+            }
+            base.DecodeValObj(_t, json, agent);
+            _t.overflow = json["overflow"];
+            ValueObject _out = _t;
+            return _out;
+        }
+    }
+}

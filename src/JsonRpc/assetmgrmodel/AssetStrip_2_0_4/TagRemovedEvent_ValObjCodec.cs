@@ -1,0 +1,42 @@
+/*
+ * Converts the AssetStrip_2_0_4 tag removed event between event objects and JSON.
+ * TagEvent_ValObjCodec handles all of its content, and this codec adds only the concrete event
+ * type and its registration.
+ */
+using LightJson;
+
+using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4;
+using Com.Jalsarix.Simctrl;
+
+namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4 {
+    public class TagRemovedEvent_ValObjCodec : TagEvent_ValObjCodec {
+        public TagRemovedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register(){
+            ValueObjectCodec.RegisterCodec(TagRemovedEvent.typeInfo, new TagRemovedEvent_ValObjCodec());
+        }
+    
+        public override void EncodeValObj( JsonObject json, ValueObject vo ) {
+            base.EncodeValObj( json, vo );
+            TagRemovedEvent valObj_ = (TagRemovedEvent) vo;
+    
+        }
+    
+        public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
+            TagRemovedEvent valObj_;
+            if (vo == null) {
+                // Building a TagRemovedEvent here is what makes a decode with no given event
+                // return this type.
+                valObj_ = new TagRemovedEvent();
+            } else {
+                valObj_ = (TagRemovedEvent) vo;
+            }
+    
+            base.DecodeValObj( vo, json, agent );
+    
+            return valObj_;
+        }
+
+    }
+}

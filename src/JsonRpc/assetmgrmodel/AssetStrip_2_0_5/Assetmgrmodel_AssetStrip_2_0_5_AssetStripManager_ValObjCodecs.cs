@@ -1,0 +1,84 @@
+/*
+ * Converts two asset strip events, a firmware update state change and a blade overflow change,
+ * between event objects and JSON objects. Each codec's static Register method adds an instance to
+ * the ValueObjectCodec registry under its event's type info. Register must run before that event
+ * type can be looked up there. In both directions the Event_ValObjCodec base handles its part
+ * first, then the codec reads or writes the one field its event adds.
+ */
+using LightJson;
+
+using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5;
+using Com.Jalsarix.Simctrl;
+
+namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
+    public class FirmwareUpdateStateChangedEvent_ValObjCodec : global::Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public FirmwareUpdateStateChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register(){
+            ValueObjectCodec.RegisterCodec(FirmwareUpdateStateChangedEvent.typeInfo, new FirmwareUpdateStateChangedEvent_ValObjCodec());
+        }
+    
+        public override void EncodeValObj( JsonObject json, ValueObject vo ) {
+            base.EncodeValObj( json, vo );
+            FirmwareUpdateStateChangedEvent valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+    
+            // The enum goes out as its underlying integer, widened to double for the JsonValue
+            // conversion, so a state whose underlying value is 3 is written as "state": 3.
+            json["state"] = (JsonValue) (double) (int) valObj_.state;
+        }
+    
+        public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
+            FirmwareUpdateStateChangedEvent valObj_;
+            if (vo == null) {
+                valObj_ = new FirmwareUpdateStateChangedEvent();
+            } else {
+                valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+            }
+    
+            base.DecodeValObj( vo, json, agent );
+            // The number is read back as int and cast to the enum with no range check, so an
+            // integer with no named member still becomes a FirmwareUpdateState.
+            valObj_.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.FirmwareUpdateState)(int) json["state"];
+    
+            return valObj_;
+        }
+
+    }
+}
+
+namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
+
+    public class BladeOverflowChangedEvent_ValObjCodec : global::Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public BladeOverflowChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register(){
+            ValueObjectCodec.RegisterCodec(BladeOverflowChangedEvent.typeInfo, new BladeOverflowChangedEvent_ValObjCodec());
+        }
+    
+        public override void EncodeValObj( JsonObject json, ValueObject vo ) {
+            base.EncodeValObj( json, vo );
+            BladeOverflowChangedEvent valObj_ = (BladeOverflowChangedEvent) vo;
+    
+            // The key "overflow" must match the one DecodeValObj reads, or a round trip loses the
+            // flag.
+            json["overflow"] = (JsonValue) (bool) valObj_.overflow;
+        }
+    
+        public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
+            BladeOverflowChangedEvent valObj_;
+            if (vo == null) {
+                valObj_ = new BladeOverflowChangedEvent();
+            } else {
+                valObj_ = (BladeOverflowChangedEvent) vo;
+            }
+    
+            base.DecodeValObj( vo, json, agent );
+            valObj_.overflow = (bool) json["overflow"];
+    
+            return valObj_;
+        }
+
+    }
+}

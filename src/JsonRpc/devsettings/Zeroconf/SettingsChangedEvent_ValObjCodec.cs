@@ -1,0 +1,36 @@
+using LightJson;
+
+using Com.Jalsarix.Types;
+using Com.Jalsarix.Util;
+using Com.Jalsarix.Idl;
+
+namespace Com.Jalsarix.JsonRpc.devsettings.Zeroconf
+{
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec
+    {
+        public SettingsChangedEvent_ValObjCodec() : base() { }
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.devsettings.Zeroconf.SettingsChangedEvent_ValObjCodec());
+        }
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent dataVo = (Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent)vo;
+            json[@"oldSettings"] = dataVo.oldSettings.Encode();
+            json[@"newSettings"] = dataVo.newSettings.Encode();
+        }
+        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        {
+            Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent dataVo;
+            if (vo == null)
+                dataVo = new Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent();
+            else
+                dataVo = (Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent)vo;
+            base.DecodeValObj(vo, json, agent);
+            dataVo.oldSettings = Com.Jalsarix.Idl.devsettings.Zeroconf.Settings.Decode((LightJson.JsonObject)json[@"oldSettings"], agent);
+            dataVo.newSettings = Com.Jalsarix.Idl.devsettings.Zeroconf.Settings.Decode((LightJson.JsonObject)json[@"newSettings"], agent);
+            return dataVo;
+        }
+    }
+}

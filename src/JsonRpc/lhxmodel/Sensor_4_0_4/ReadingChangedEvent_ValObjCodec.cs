@@ -1,0 +1,46 @@
+/*
+ * Converts the Sensor_4_0_4 reading-changed event to and from a LightJson object. The base Event
+ * codec handles the shared event fields. This class adds only "newReading", converted by the
+ * Sensor_4_0_4 Reading type in each direction.
+ */
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
+{
+    public class ReadingChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec
+    {
+        public ReadingChangedEvent_ValObjCodec() :
+            base()
+        {
+        }
+
+        public static void Register()
+        {
+            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent.typeInfo, new ReadingChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
+        {
+            // The base codec writes its keys before "newReading" is added to the same object.
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
+            json["newReading"] = v.newReading.Encode();
+        }
+
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
+        {
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent v;
+            if (vo == null) {
+                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent();
+            } else {
+                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            // The reading is decoded with the Sensor_4_0_4 Reading type and cast to it, so this
+            // codec yields readings of that version only.
+            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
+            return v;
+        }
+
+    }
+}

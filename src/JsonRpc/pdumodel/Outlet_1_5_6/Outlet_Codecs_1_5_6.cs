@@ -1,0 +1,108 @@
+/*
+ * Converts outlet power-switching and settings-change events between their object form and JSON.
+ * Each codec registers itself under the event's type info. On encoding, the user-event codec
+ * writes the inherited fields before this codec writes its own. On decoding, a supplied object is
+ * reused or a new one is created. The power state travels as a JSON number and is turned back into
+ * the enum by an integer cast.
+ */
+using LightJson;
+using Com.Jalsarix.Idl.pdumodel.Outlet_1_5_6;
+
+namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
+{
+    #region event classes
+
+    public class PowerControlEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        public PowerControlEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(PowerControlEvent.typeInfo, new PowerControlEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            // The JSON object has two keys of its own, state as a number and cycle as a boolean.
+            PowerControlEvent ret = (PowerControlEvent)vo;
+
+            //Encode elements from the target class
+            
+            json["state"] = (double)ret.state;
+            // The cast stores the enum's underlying integer as a JSON number, so a state whose
+            // underlying value is 1 is written as 1.
+            json["cycle"] = ret.cycle;
+        
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
+        {
+            PowerControlEvent ret;
+
+            //Check if the value object was created by its factory in the static cast method
+            if(vo == null)
+                ret = new PowerControlEvent();
+            else
+                ret = (PowerControlEvent)vo;
+
+            base.DecodeValObj(vo, json, agent);
+
+            
+            // Decoding reverses the encoding in two steps: the JSON number is read as an int, then
+            // cast to PowerState, so a stored 1 becomes the enum value whose underlying value is
+            // 1. The enum cast does not check that the number matches a defined member.
+            ret.state = (PowerState)(int)json["state"];
+            // cycle is read as a JSON boolean, matching the bool written by EncodeValObj.
+            ret.cycle = (bool)json["cycle"];
+
+            return ret;
+        }
+    }
+
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        public SettingsChangedEvent_ValObjCodec()
+        {
+        }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            SettingsChangedEvent ret = (SettingsChangedEvent)vo;
+
+            //Encode elements from the target class
+            json["oldSettings"] = ret.oldSettings.Encode();
+            // The old and new outlet settings are each encoded as a full nested object, and both
+            // must be non-null because Encode is called on them directly.
+            json["newSettings"] = ret.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
+        {
+            SettingsChangedEvent ret;
+
+            //Check if the value object was created by its factory in the static cast method
+            if(vo == null)
+                ret = new SettingsChangedEvent();
+            else
+                ret = (SettingsChangedEvent)vo;
+
+            base.DecodeValObj(vo, json, agent);
+
+            ret.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
+            // Both keys are decoded with the same agent, each into a separate Settings object.
+            ret.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
+
+            return ret;
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,49 @@
+/*
+ * Converts a power-meter-deleted event to and from JSON, storing the deleted meter's "config" and
+ * "settings" as nested objects after the user-event fields. Both values come from the
+ * PowerMeter_1_1_6 namespace and are decoded with the same agent. The panel-deleted codec derives
+ * from this class, so its key layout is a prefix of that codec's output.
+ */
+namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
+{
+	public class PowerMeterDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec 
+	{
+		public PowerMeterDeletedEvent_ValObjCodec() : base()
+		{
+		}
+		
+		public static void Register()
+		{
+			ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent.typeInfo, new Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent_ValObjCodec());
+		}
+		
+		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
+		{
+			base.EncodeValObj(json, vo);
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent t = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo;
+			// If config or settings is null, calling Encode throws a NullReferenceException.
+			json["config"] = t.config.Encode();
+			json["settings"] = t.settings.Encode();
+		}
+		
+		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
+		{
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent t;
+			if (vo == null)
+			{
+				t = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent();
+			}
+			else
+			{
+				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo);
+			}
+			base.DecodeValObj(vo, json, agent);
+			// Config is decoded before settings, and the JsonObject casts expect both keys to hold
+			// nested objects.
+			t.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Config.Decode((LightJson.JsonObject) json["config"], agent);
+			t.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Settings.Decode((LightJson.JsonObject) json["settings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			return ret;
+		}
+	}
+}

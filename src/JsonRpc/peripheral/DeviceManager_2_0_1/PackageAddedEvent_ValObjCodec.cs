@@ -1,0 +1,29 @@
+using Com.Jalsarix.Agent;
+using Com.Jalsarix.JsonRpc.idl;
+using LightJson;
+
+// This is a generated file. DO NOT EDIT!
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_1 {
+public class PackageAddedEvent_ValObjCodec : PackageEvent_ValObjCodec {
+    public static void Register() {
+        ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent.typeInfo, new PackageAddedEvent_ValObjCodec());
+    }
+
+    public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
+        base.EncodeValObj(json, vo);
+        Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent data = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent) vo;
+    }
+
+    public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
+        Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent obj;
+        if (null == vo) {
+            obj = new Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent();
+        } else {
+            obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageAddedEvent) vo;
+        }
+        base.DecodeValObj(vo, json, agent);
+        return obj;
+    }
+}
+}

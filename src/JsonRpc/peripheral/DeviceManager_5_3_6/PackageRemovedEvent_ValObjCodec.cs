@@ -1,0 +1,38 @@
+using LightJson;
+using LightJson.Serialization;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
+{
+    public class PackageRemovedEvent_ValObjCodec : peripheral.DeviceManager_5_3_6.PackageEvent_ValObjCodec
+    {
+
+        public PackageRemovedEvent_ValObjCodec()
+        {
+
+        }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent.typeInfo, new peripheral.DeviceManager_5_3_6.PackageRemovedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent)vo;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent _vo;
+            if (vo == null) {
+                _vo = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent();
+            } else {
+                _vo = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent)vo;
+            }
+            base.DecodeValObj(_vo, json, agent);
+            return _vo;
+        }
+
+    }
+
+}

@@ -1,0 +1,43 @@
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_1
+{
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        public SettingsChangedEvent_ValObjCodec()
+            : base()
+        {
+        }
+
+        public static new void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) 
+        {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent voTmp = 
+                (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
+            json["oldSettings"] = voTmp.oldSettings.Encode();
+            json["newSettings"] = voTmp.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) 
+        {
+            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent voTmp;
+            if (vo == null)
+            {
+                voTmp = new Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent();
+            } 
+            else
+            {
+                voTmp = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            voTmp.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            voTmp.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
+            return voTmp;
+        }
+    }
+}

@@ -1,0 +1,220 @@
+using System.Linq;
+using System.Collections.Generic;
+
+using LightJson;
+using LightJson.Serialization;
+
+using Com.Jalsarix.JsonRpc;
+
+using _Iec = Com.Jalsarix.Idl;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_2 {
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {
+        public SettingsChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent _vo = (_Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent) vo;
+            json["oldSettings"] = _vo.oldSettings.Encode();
+            json["newSettings"] = _vo.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.oldSettings = _Iec.peripheral.DeviceSlot_2_0_2.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            _vo.newSettings = _Iec.peripheral.DeviceSlot_2_0_2.Settings.Decode((JsonObject) json["newSettings"], agent);
+            return _vo;
+        }
+    }
+
+    public class DeviceChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public DeviceChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent.typeInfo, new DeviceChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent _vo = (_Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent) vo;
+            json["oldDevice"] = ValueObjectCodec.Encode(_vo.oldDevice);
+            json["newDevice"] = ValueObjectCodec.Encode(_vo.newDevice);
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.oldDevice = (_Iec.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_3_0_1.typeInfo);
+            _vo.newDevice = (_Iec.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_3_0_1.typeInfo);
+            return _vo;
+        }
+    }
+}
+
+namespace Com.Jalsarix.JsonRpc.peripheral.BatteryPoweredDevicePackage {
+    public class VoltageChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public VoltageChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent.typeInfo, new VoltageChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent _vo = (_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent) vo;
+            json["oldVoltage"] = _vo.oldVoltage;
+            json["newVoltage"] = _vo.newVoltage;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent();
+            } else {
+                _vo = (_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.oldVoltage = (double) json["oldVoltage"];
+            _vo.newVoltage = (double) json["newVoltage"];
+            return _vo;
+        }
+    }
+}
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_2 {
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {
+        public SettingsChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent _vo = (_Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent) vo;
+            json["oldSettings"] = _vo.oldSettings.Encode();
+            json["newSettings"] = _vo.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.oldSettings = _Iec.peripheral.DeviceSlot_4_0_2.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            _vo.newSettings = _Iec.peripheral.DeviceSlot_4_0_2.Settings.Decode((JsonObject) json["newSettings"], agent);
+            return _vo;
+        }
+    }
+
+    public class DeviceChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public DeviceChangedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent.typeInfo, new DeviceChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent _vo = (_Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent) vo;
+            json["oldDevice"] = ValueObjectCodec.Encode(_vo.oldDevice);
+            json["newDevice"] = ValueObjectCodec.Encode(_vo.newDevice);
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.oldDevice = (_Iec.peripheral.Device_7_0_0) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_7_0_0.typeInfo);
+            _vo.newDevice = (_Iec.peripheral.Device_7_0_0) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_7_0_0.typeInfo);
+            return _vo;
+        }
+    }
+}
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
+    public class DeviceEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+        public DeviceEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent.typeInfo, new DeviceEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceManager_5_2_4.DeviceEvent _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
+            json["devices"] = new JsonArray(from _value in _vo.devices
+                select (JsonValue) ValueObjectCodec.Encode(_value));
+            json["allDevices"] = new JsonArray(from _value in _vo.allDevices
+                select (JsonValue) ValueObjectCodec.Encode(_value));
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceManager_5_2_4.DeviceEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceManager_5_2_4.DeviceEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            _vo.devices = new List<_Iec.peripheral.Device_7_0_1>((from _value_203 in json["devices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_1) ValueObjectCodec.DecodeAs((JsonObject) _value_203, agent, _Iec.peripheral.Device_7_0_1.typeInfo)));
+            _vo.allDevices = new List<_Iec.peripheral.Device_7_0_1>((from _value_204 in json["allDevices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_1) ValueObjectCodec.DecodeAs((JsonObject) _value_204, agent, _Iec.peripheral.Device_7_0_1.typeInfo)));
+            return _vo;
+        }
+    }
+
+    public class PackageAddedEvent_ValObjCodec : PackageEvent_ValObjCodec {
+        public PackageAddedEvent_ValObjCodec() : base() {
+        }
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent.typeInfo, new PackageAddedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            _Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent _vo = (_Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent) vo;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            _Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent _vo;
+            if (vo == null) {
+                _vo = new _Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent();
+            } else {
+                _vo = (_Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            return _vo;
+        }
+    }
+}

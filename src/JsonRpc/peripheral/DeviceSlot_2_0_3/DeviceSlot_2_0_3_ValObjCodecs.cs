@@ -1,0 +1,58 @@
+using Com.Jalsarix.JsonRpc._event;
+using LightJson;
+using Com.Jalsarix.Idl.peripheral;
+using Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3;
+using Com.Jalsarix.JsonRpc.idl;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3
+{
+    public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(SettingsChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3.SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            SettingsChangedEvent value = (SettingsChangedEvent)vo;
+            json["oldSettings"] = (JsonValue)value.oldSettings.Encode();
+            json["newSettings"] = (JsonValue)value.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            SettingsChangedEvent value = vo != null ? (SettingsChangedEvent)vo : new SettingsChangedEvent();
+            base.DecodeValObj(vo, json, agent);
+            value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3.Settings.Decode((JsonObject)json["newSettings"], agent);
+            return value;
+        }
+    }
+
+    public class DeviceChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec
+    {
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(DeviceChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3.DeviceChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            DeviceChangedEvent value = (DeviceChangedEvent)vo;
+            json["oldDevice"] = (JsonValue)ValueObjectCodec.Encode(value.oldDevice);
+            json["newDevice"] = (JsonValue)ValueObjectCodec.Encode(value.newDevice);
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            DeviceChangedEvent value = vo != null ? (DeviceChangedEvent)vo : new DeviceChangedEvent();
+            base.DecodeValObj(vo, json, agent);
+            value.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_2)ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_2.typeInfo);
+            value.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_2)ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_2.typeInfo);
+            return value;
+        }
+    }
+}

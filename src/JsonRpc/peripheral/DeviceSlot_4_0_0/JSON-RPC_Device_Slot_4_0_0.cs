@@ -1,0 +1,62 @@
+using Com.Jalsarix.JsonRpc._event;
+using Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0;
+
+
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
+{
+    public class SettingsChangedEvent_ValObjCodec : UserEvent_ValObjCodec
+    {
+        public SettingsChangedEvent_ValObjCodec() : base() { }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            SettingsChangedEvent sstruct = (SettingsChangedEvent)vo;
+            json["oldSettings"] = sstruct.oldSettings.Encode();
+            json["newSettings"] = sstruct.newSettings.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
+        {
+            SettingsChangedEvent sstruct = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
+            base.DecodeValObj(vo, json, agent);
+            sstruct.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+            sstruct.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+            return sstruct;
+        }
+    }
+
+    public class DeviceChangedEvent_ValObjCodec : idl.Event_ValObjCodec
+    {
+        public DeviceChangedEvent_ValObjCodec() : base() { }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(DeviceChangedEvent.typeInfo, new DeviceChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            DeviceChangedEvent sstruct = (DeviceChangedEvent)vo;
+            json["oldDevice"] = ValueObjectCodec.Encode(sstruct.oldDevice);
+            json["newDevice"] = ValueObjectCodec.Encode(sstruct.newDevice);
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
+        {
+            DeviceChangedEvent sstruct = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
+            base.DecodeValObj(vo, json, agent);
+            sstruct.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_5_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_5_0_0.typeInfo);
+            sstruct.newDevice = (Com.Jalsarix.Idl.peripheral.Device_5_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_5_0_0.typeInfo);
+            return sstruct;
+        }
+    }
+}

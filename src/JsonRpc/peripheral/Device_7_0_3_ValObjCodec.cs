@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Linq;
+using LightJson;
+using LightJson.Serialization;
+
+namespace Com.Jalsarix.JsonRpc.peripheral
+{
+    public class Device_7_0_3_ValObjCodec : Com.Jalsarix.JsonRpc.ValueObjectCodec
+    {
+
+        public Device_7_0_3_ValObjCodec()
+        {
+
+        }
+
+        public static void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.Device_7_0_3.typeInfo, new peripheral.Device_7_0_3_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+            Com.Jalsarix.Idl.peripheral.Device_7_0_3 _v = (Com.Jalsarix.Idl.peripheral.Device_7_0_3)vo;
+            json["deviceID"] = _v.deviceID.Encode();
+            json["position"] = new JsonArray(from _value in _v.position select (JsonValue)_value.Encode());
+            json["packageClass"] = _v.packageClass;
+            json["device"] = _v.device == null ? JsonValue.Null : _v.device.Encode();
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+            Com.Jalsarix.Idl.peripheral.Device_7_0_3 _vo;
+            if (vo == null) {
+                _vo = new Com.Jalsarix.Idl.peripheral.Device_7_0_3();
+            } else {
+                _vo = (Com.Jalsarix.Idl.peripheral.Device_7_0_3)vo;
+            }
+            _vo.deviceID = Idl.peripheral.DeviceID_6_0_0.Decode(json["deviceID"].AsJsonObject, agent);
+            _vo.position = new System.Collections.Generic.List<Idl.peripheral.PosElement_5_0_0>(from _value_230 in json["position"].AsJsonArray select Idl.peripheral.PosElement_5_0_0.Decode(_value_230.AsJsonObject, agent));
+            _vo.packageClass = (string)json["packageClass"];
+            _vo.device = Idl.sensors.Sensor_4_0_8.StaticCast(ObjectProxy.Decode(json["device"].AsJsonObject, agent));
+            return _vo;
+        }
+
+    }
+
+}

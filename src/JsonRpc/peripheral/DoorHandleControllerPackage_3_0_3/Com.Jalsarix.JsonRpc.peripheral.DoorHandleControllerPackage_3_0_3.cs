@@ -1,0 +1,101 @@
+/*
+ * Two codecs translate door handle events between event objects and JSON objects keyed by field
+ * name. Register adds one codec instance to the ValueObjectCodec registry under the event's
+ * typeInfo. Encoding lets the Event base codec write its part first, then adds package info,
+ * channel and three name strings. Decoding reuses or creates the event, runs the base decoder,
+ * then reads the same five keys. The two classes differ only in the event type they cast to, so a
+ * key renamed in one must be renamed in the other.
+ */
+using Com.Jalsarix.Util;
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
+    public class MechanicallyUnlockedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+
+        public MechanicallyUnlockedEvent_ValObjCodec() {}
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent.typeInfo, new MechanicallyUnlockedEvent_ValObjCodec());
+        }
+
+        /// <summary>
+        /// The cast to the event type throws InvalidCastException when a value of another type is
+        /// passed, and by then the base codec has already written its keys into json.
+        /// </summary>
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
+            // packageInfo is nested as a JSON object through its own Encode and is read back by
+            // PackageInfo_7_0_0.Decode in the decoder, so the two must stay symmetric.
+            json["packageInfo"] = _vo_.packageInfo.Encode();
+            // JSON numbers are held as doubles, so the int is widened here and the int cast on
+            // decode narrows it back; channel 3 goes out as 3.0 and returns as 3.
+            json["channel"] = (double?) _vo_.channel;
+            json["doorStateName"] = _vo_.doorStateName;
+            json["doorHandleName"] = _vo_.doorHandleName;
+            json["doorLockName"] = _vo_.doorLockName;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent _vo_;
+            // With no existing object a new event is created; otherwise the caller's object is
+            // filled in place, and an object of an unrelated type throws InvalidCastException.
+            if(vo == null) {
+                _vo_ = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent();
+            }
+            else {
+                _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+
+            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            _vo_.channel = (int)json["channel"];
+            _vo_.doorStateName = (string)json["doorStateName"];
+            _vo_.doorHandleName = (string)json["doorHandleName"];
+            _vo_.doorLockName = (string)json["doorLockName"];
+
+            return _vo_;
+        }
+    }
+    public class DoorForcedOpenEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
+
+        public DoorForcedOpenEvent_ValObjCodec() {}
+
+        public static void Register() {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent.typeInfo, new DoorForcedOpenEvent_ValObjCodec());
+        }
+
+        /// <summary>
+        /// This uses the same key layout as MechanicallyUnlockedEvent, so apart from what the base
+        /// codec writes, both events produce JSON of identical shape.
+        /// </summary>
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
+            json["packageInfo"] = _vo_.packageInfo.Encode();
+            json["channel"] = (double?) _vo_.channel;
+            json["doorStateName"] = _vo_.doorStateName;
+            json["doorHandleName"] = _vo_.doorHandleName;
+            json["doorLockName"] = _vo_.doorLockName;
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent _vo_;
+            if(vo == null) {
+                _vo_ = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent();
+            }
+            else {
+                _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+
+            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            _vo_.channel = (int)json["channel"];
+            _vo_.doorStateName = (string)json["doorStateName"];
+            _vo_.doorHandleName = (string)json["doorHandleName"];
+            _vo_.doorLockName = (string)json["doorLockName"];
+
+            return _vo_;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
+    using Com.Jalsarix.Idl;
+    using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0;
+    using Com.Jalsarix.JsonRpc;
+    using Com.Jalsarix.JsonRpc.idl;
+    using Com.Jalsarix.Util;
+    using LightJson;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class ConfigurationChangedEvent_ValObjCodec : Event_ValObjCodec {
+        
+        public ConfigurationChangedEvent_ValObjCodec() {
+        }
+
+        public static void Register() {
+            RegisterCodec(Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent.typeInfo, new ConfigurationChangedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
+            json["configuration"] = new JsonArray(_value.configuration.Select((KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage> _entry) => new JsonObject(new List<KeyValuePair<string, JsonValue>>() {
+                        new KeyValuePair<string, JsonValue>("key", new JsonValue(_entry.Key)),
+                        new KeyValuePair<string, JsonValue>("value", _entry.Value.Encode())
+                    })));
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent _value = null;
+            if ((vo == null)) {
+                _value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent();
+            }
+            else {
+                _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
+            }
+            base.DecodeValObj(vo, json, agent);
+            _value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value_127 => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value_127["key"])), ConfigurationPackage.Decode(_value_127["value"].AsJsonObject, agent))));
+            return _value;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
+    using Com.Jalsarix.Idl;
+    using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0;
+    using Com.Jalsarix.JsonRpc;
+    using Com.Jalsarix.Util;
+    using LightJson;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class Feedback_ValObjCodec : ValueObjectCodec {
+        
+        public Feedback_ValObjCodec() {
+        }
+
+        public static void Register() {
+            RegisterCodec(Feedback.typeInfo, new Feedback_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            Feedback _value = ((Feedback)(vo));
+            json["currentState"] = new JsonValue(((int)(_value.currentState)));
+            json["infos"] = new JsonArray(_value.infos.Select(_value_124 => ((FeedbackObject)(_value_124)).Encode()));
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            Feedback _value = null;
+            if ((vo == null)) {
+                _value = new Feedback();
+            }
+            else {
+                _value = ((Feedback)(vo));
+            }
+            _value.currentState = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject.FeedbackState)(((int)(json["currentState"]))));
+            _value.infos = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject>(json["infos"].AsJsonArray.Select(_value_125 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject)(FeedbackObject.Decode(_value_125.AsJsonObject, agent)))));
+            return _value;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1 {
+    using Com.Jalsarix.Idl;
+    using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1;
+    using Com.Jalsarix.JsonRpc;
+    using Com.Jalsarix.Util;
+    using LightJson;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class ValueEncoding_ValObjCodec : ValueObjectCodec {
+        
+        public ValueEncoding_ValObjCodec() {
+        }
+
+        public static void Register() {
+            RegisterCodec(ValueEncoding.typeInfo, new ValueEncoding_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo) {
+            ValueEncoding _value = ((ValueEncoding)(vo));
+            json["encodingId"] = new JsonValue(_value.encodingId);
+            json["type"] = new JsonValue(((int)(_value.type)));
+            json["invertState"] = new JsonValue(_value.invertState);
+            json["interpretationRules"] = new JsonArray(_value.interpretationRules.Select(_value_120 => ((JsonValue)(ValueObjectCodec.Encode(_value_120)))));
+            json["minAccessInterval"] = new JsonValue(_value.minAccessInterval);
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
+            ValueEncoding _value = null;
+            if ((vo == null)) {
+                _value = new ValueEncoding();
+            }
+            else {
+                _value = ((ValueEncoding)(vo));
+            }
+            _value.encodingId = ((string)(json["encodingId"]));
+            _value.type = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.EncodingType)(((int)(json["type"]))));
+            _value.invertState = ((bool)(json["invertState"]));
+            _value.interpretationRules = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule>(json["interpretationRules"].AsJsonArray.Select(_value_121 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule)(ValueObjectCodec.DecodeAs(_value_121.AsJsonObject, agent, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule.typeInfo)))));
+            _value.minAccessInterval = ((int)(json["minAccessInterval"]));
+            return _value;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using Com.Jalsarix.Util;
+
+namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
+{
+    public class DoorAccessRuleAddedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        public DoorAccessRuleAddedEvent_ValObjCodec() : base()
+        {
+        }
+
+        public static void Register()
+        {
+            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent.typeInfo,
+                new DoorAccessRuleAddedEvent_ValObjCodec());
+        }
+
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent) vo;
+            json["ruleId"] =
+                (System.Nullable<double>) (double) value.ruleId;
+            json["rule"] =
+                value.rule.Encode();
+        }
+
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent)
+        {
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent value;
+            if (vo == null)
+            {
+                value = new Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent();
+            } else {
+                value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleAddedEvent) vo;
+            }
+            base.DecodeValObj(vo, json, agent);
+            value.ruleId =
+                    (int) json["ruleId"];
+            value.rule =
+                    Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRule.Decode((LightJson.JsonObject) json["rule"], agent);
+            return value;
+        }
+    }
+}

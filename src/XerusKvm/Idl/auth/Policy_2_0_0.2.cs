@@ -1,0 +1,46 @@
+using System;
+using LightJson;
+using Com.Jalsarix.XerusKvm.JsonRpc;
+
+namespace Com.Jalsarix.XerusKvm.Idl.auth
+{
+    // Parameters:
+    //     type
+    //     useLocalIfRemoteFailed
+    public class Policy_2_0_0 : ICloneable
+    {
+        public Type_2_0_0 type = Type_2_0_0.LOCAL;
+        public bool useLocalIfRemoteFailed = false;
+
+        public object Clone()
+        {
+            Policy_2_0_0 clone = new Policy_2_0_0
+            {
+            type = this.type,
+            useLocalIfRemoteFailed = this.useLocalIfRemoteFailed,
+            };
+            return clone;
+        }
+
+        public JsonObject Encode()
+        {
+            var dict = new JsonObject
+            {
+            ["type"] = (int)type,
+            ["useLocalIfRemoteFailed"] = useLocalIfRemoteFailed,
+            };
+            return dict;
+        }
+
+        public static Policy_2_0_0 Decode(JsonObject json, Agent agent)
+        {
+            Policy_2_0_0 _Policy_2_0_0 = new Policy_2_0_0
+            {
+                type = (Type_2_0_0)(int)json["type"],
+                useLocalIfRemoteFailed = (bool)json["useLocalIfRemoteFailed"],
+            };
+
+            return _Policy_2_0_0;
+        }
+    }
+} // namespace Com.Jalsarix.XerusKvm.Idl.auth

@@ -1,0 +1,40 @@
+using LightJson;
+using Com.Jalsarix.XerusKvm.JsonRpc;
+using Com.Jalsarix.XerusKvm.Util;
+
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Com.Jalsarix.XerusKvm.Idl.net
+{
+/** IP routing settings container.
+*
+* Contains settings specific to IP based routing.
+**/
+public class IpRoutingSettings_3_0_0 : ICloneable {
+	public IEnumerable<IpRoute> staticRoutes = new List<IpRoute>();	//!< List of IP routes. 
+
+	public object Clone() {
+		var _that = new IpRoutingSettings_3_0_0() {
+			staticRoutes = this.staticRoutes
+		};
+		return _that;
+	}
+
+	public JsonObject Encode() {
+		var p_jsonObj = new JsonObject {
+			["staticRoutes"] = new JsonArray(from _value in staticRoutes select (JsonValue)_value.Encode())
+		};
+		return p_jsonObj;
+	}
+	
+	public static IpRoutingSettings_3_0_0 Decode(JsonObject json, Agent agent) {
+		var p_struct = new IpRoutingSettings_3_0_0(){
+			staticRoutes = new List<IpRoute>(from _value_120 in json["staticRoutes"].AsJsonArray select IpRoute.Decode((JsonObject)_value_120, agent))
+		};
+		return p_struct;
+	}
+}
+}

@@ -1,0 +1,9 @@
+using LightJson;
+using Com.Jalsarix.XerusKvm.JsonRpc;
+using Com.Jalsarix.XerusKvm.Util;
+namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
+    public class AccountRemoved : Com.Jalsarix.XerusKvm.Idl.usermgmt.AccountEvent {
+        public new static readonly TypeInfo typeInfo = new TypeInfo("usermgmt.AccountRemoved:1.0.0", Com.Jalsarix.XerusKvm.Idl.usermgmt.AccountEvent.typeInfo);
+    }
+
+}

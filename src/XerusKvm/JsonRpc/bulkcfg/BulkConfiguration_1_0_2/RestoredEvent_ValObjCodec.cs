@@ -1,0 +1,58 @@
+using System;
+using System.Net.NetworkInformation;
+
+using LightJson;
+using Com.Jalsarix.XerusKvm.JsonRpc;
+using Com.Jalsarix.XerusKvm.Idl;
+
+namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
+{
+    /// <summary>
+    /// ValueObject codec for the RestoredEvent Value Object.
+    /// </summary>
+    public class RestoredEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._event.UserEvent_ValObjCodec
+    {
+        /// <summary>
+        /// Registers the codec with the framework for serializing/deserializing RestoredEvent Value Objects.
+        /// </summary>
+        public static new void Register()
+        {   
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent.typeInfo, new RestoredEvent_ValObjCodec());
+        }
+
+        /// <summary>
+        /// Retrieves the JSON encoded representation of the RestoredEvent value object.
+        /// </summary>
+        /// <param name="json">JSON object representing the value object.</param>
+        /// <param name="vo">The value object to encode.</param>
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+            base.EncodeValObj(json, vo);
+            Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent theVo = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent)vo;
+            json["isBackup"] = (JsonValue)theVo.isBackup;
+        }
+
+        /// <summary>
+        /// Allocates a new RestoredEvent and initializes it with the contents of the JSON object.
+        /// </summary>
+        /// <param name="vo">The value object to decode.</param>
+        /// <param name="json">JSON object representing the value object.</param>
+        /// <param name="agent">Agent instance allowing communication with the server.</param>
+        /// <returns>RestoredEvent value object</returns>
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent theObject;
+
+            if (vo == null)
+                theObject = new Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent();
+            else
+                theObject = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent)vo;
+
+            base.DecodeValObj(vo, json, agent);
+
+            theObject.isBackup = (bool)json["isBackup"];
+
+            return theObject;
+        }
+    }
+}
