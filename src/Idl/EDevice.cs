@@ -10,8 +10,6 @@ using System;
 using System.Linq;
 using Com.Jalsarix.JsonRpc;
 using LightJson;
-using Measurement = Com.Jalsarix.Idl.pdumodel.Measurements;
-using Cast = Com.Jalsarix.Idl.Cast;
 using System.Collections.Generic;
 using Com.Jalsarix.Util;
 using __pdumodel = Com.Jalsarix.Idl.pdumodel;

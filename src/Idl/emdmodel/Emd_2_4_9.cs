@@ -28,7 +28,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             ///<summary>
             /// Metadata as encoded in the nameplate EEPROM.
             ///</summary>
-            public Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0 nameplate = new Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0();
+            public Com.Jalsarix.Idl.pdumodel.Nameplate nameplate = new Com.Jalsarix.Idl.pdumodel.Nameplate();
             ///<summary>
             /// Serial number of the control board.
             ///</summary>
@@ -76,7 +76,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             {
                 return new MetaData
                 {
-                    nameplate = Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0.Decode((JsonObject)json["nameplate"], agent), 
+                    nameplate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode((JsonObject)json["nameplate"], agent), 
                     ctrlBoardSerial = (string)json["ctrlBoardSerial"], 
                     hwRevision = (string)json["hwRevision"], 
                     fwRevision = (string)json["fwRevision"], 

@@ -124,11 +124,11 @@ namespace Com.Jalsarix.Idl.pdumodel  {
         }
     
         public class GetPolesResult {
-            public System.Collections.Generic.IEnumerable<Com.Jalsarix.Idl.pdumodel.Pole_10_0_0> _ret_;
+            public System.Collections.Generic.IEnumerable<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> _ret_;
         }
     
         public class PoleSettings: System.ICloneable {
-            public Com.Jalsarix.Idl.carrier.PowerLine_3_0_0 line = Com.Jalsarix.Idl.carrier.PowerLine_3_0_0.L1;
+            public Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0 line = Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0.L1;
             public int meterChannel = 0;
     
             public PoleSettings() {
@@ -156,7 +156,7 @@ namespace Com.Jalsarix.Idl.pdumodel  {
     
             public static Circuit_2_0_2.PoleSettings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Circuit_2_0_2.PoleSettings result = new Circuit_2_0_2.PoleSettings();
-                result.line = (Com.Jalsarix.Idl.carrier.PowerLine_3_0_0)((int)json["line"]);
+                result.line = (Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0)((int)json["line"]);
                 result.meterChannel = (int)json["meterChannel"];;
                 return result;
             }
@@ -306,7 +306,7 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             // Perform RPC call
             LightJson.JsonObject _result = RpcCall("getPoles", _params);
             Circuit_2_0_2.GetPolesResult _retObject = new Circuit_2_0_2.GetPolesResult();
-            _retObject._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_10_0_0>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.Pole_10_0_0.Decode((LightJson.JsonObject)_value, agent));
+            _retObject._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent));
             return _retObject;
         }
         public Com.Jalsarix.Util.AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -320,7 +320,7 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _localRsp = (_result) => {
                  try {
                      Circuit_2_0_2.GetPolesResult _retObject = new Circuit_2_0_2.GetPolesResult();
-                     _retObject._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_10_0_0>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.Pole_10_0_0.Decode((LightJson.JsonObject)_value, agent));
+                     _retObject._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent));
                      rsp(_retObject);
                 } catch (System.Exception ex) {
                     if (fail != null) {

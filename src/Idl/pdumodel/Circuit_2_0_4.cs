@@ -1,3 +1,4 @@
+using Pole_12_0_0 = Com.Jalsarix.Idl.pdumodel.Pole_2_0_0;
 /*
  * Wraps one remote circuit object in a proxy. Each method sends a named remote call and turns the
  * "_ret_" member of the reply into a typed result holder. The nested Config, Sensors, PoleSettings

@@ -1,3 +1,5 @@
+using Pole_7_0_0 = Com.Jalsarix.Idl.pdumodel.Pole_2_0_0;
+using Nameplate_2_0_0 = Com.Jalsarix.Idl.pdumodel.Nameplate;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -77,7 +77,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// </summary>
             public string label = "";
             public Com.Jalsarix.Idl.pdumodel.Nameplate namePlate = new Com.Jalsarix.Idl.pdumodel.Nameplate();
-            public Com.Jalsarix.Idl.pdumodel.Rating rating = new Com.Jalsarix.Idl.pdumodel.Rating();
+            public Com.Jalsarix.Idl.pdumodel.Rating_2_0_0 rating = new Com.Jalsarix.Idl.pdumodel.Rating_2_0_0();
             /// <summary>
             /// Defaults to BREAKER_1POLE, the member with value 0, until Decode overwrites it.
             /// </summary>
@@ -127,7 +127,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 var result = new OverCurrentProtector_3_0_2.MetaData();
                 result.label = _json_["label"];
                 result.namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode(_json_["namePlate"], agent);
-                result.rating = Com.Jalsarix.Idl.pdumodel.Rating.Decode(_json_["rating"], agent);
+                result.rating = Com.Jalsarix.Idl.pdumodel.Rating_2_0_0.Decode(_json_["rating"], agent);
                 // The JSON number is narrowed to int and cast to the enum. C# does no range check
                 // on such a cast, so a number outside 0 to 7 yields an unnamed Type value rather
                 // than an error.
@@ -535,7 +535,7 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult getIn
 }
 
 public class GetInletResult {
-    public Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2 _ret_;
+    public Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7 _ret_;
 }
 
 public Com.Jalsarix.Util.AsyncRequest getInlet(AsyncRpcResponse<Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

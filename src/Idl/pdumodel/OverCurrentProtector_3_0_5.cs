@@ -13,7 +13,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public static OverCurrentProtector_3_0_5 StaticCast(ObjectProxy proxy) { return proxy == null ? null : new OverCurrentProtector_3_0_5(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo); }
 		public class MetaData : System.ICloneable {
 			public string label = "";
-			public Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0 namePlate = new Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0();
+			public Com.Jalsarix.Idl.pdumodel.Nameplate namePlate = new Com.Jalsarix.Idl.pdumodel.Nameplate();
 			public Com.Jalsarix.Idl.pdumodel.Rating_2_0_0 rating = new Com.Jalsarix.Idl.pdumodel.Rating_2_0_0();
 			public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.Type type = Type.BREAKER_1POLE;
 			public int maxTripCnt = default(int);
@@ -40,7 +40,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			public static MetaData Decode(JsonObject json, Agent agent) {
 				return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.MetaData() {
 					label = (string)json["label"],
-					namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0.Decode((JsonObject)json["namePlate"], agent),
+					namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode((JsonObject)json["namePlate"], agent),
 					rating = Com.Jalsarix.Idl.pdumodel.Rating_2_0_0.Decode((JsonObject)json["rating"], agent),
 					type = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.Type)(int)json["type"],
 					maxTripCnt = (int)json["maxTripCnt"],
@@ -207,7 +207,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getInlet", _argsJ);
 			GetInletResult result = new GetInletResult() {
-				_ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_retJ["_ret_"], this.agent)),
+				_ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_retJ["_ret_"], this.agent)),
 			};
 			return result;
 		}
@@ -218,7 +218,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				(JsonObject _result) => {
 					try {
 						var _st = new GetInletResult();
-						_st._ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+						_st._ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
 						rsp(_st);
 					}
 					catch (Exception ex) {
@@ -372,7 +372,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		}
 
 		public class GetInletResult {
-			public Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5 _ret_;
+			public Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7 _ret_;
 			public GetInletResult() {}
 		}
 

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
         public class MetaData : System.ICloneable {
             public System.String label = "";
-            public Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0 namePlate = new Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0();
+            public Com.Jalsarix.Idl.pdumodel.Nameplate namePlate = new Com.Jalsarix.Idl.pdumodel.Nameplate();
             public Com.Jalsarix.Idl.pdumodel.Rating_2_0_0 rating = new Com.Jalsarix.Idl.pdumodel.Rating_2_0_0();
             public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Type type = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Type.BREAKER_1POLE;
             public int maxTripCnt = 0;
@@ -63,7 +63,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static OverCurrentProtector_4_0_4.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 var _decodedStruct = new OverCurrentProtector_4_0_4.MetaData();
                 _decodedStruct.label = (System.String)json["label"];
-                _decodedStruct.namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate_2_0_0.Decode((LightJson.JsonObject)json["namePlate"], agent);
+                _decodedStruct.namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode((LightJson.JsonObject)json["namePlate"], agent);
                 _decodedStruct.rating = Com.Jalsarix.Idl.pdumodel.Rating_2_0_0.Decode((LightJson.JsonObject)json["rating"], agent);
                 _decodedStruct.type = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Type)(int)json["type"];
                 _decodedStruct.maxTripCnt = (int)json["maxTripCnt"];

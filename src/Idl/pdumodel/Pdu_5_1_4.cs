@@ -1,3 +1,4 @@
+using Nameplate_2_0_0 = Com.Jalsarix.Idl.pdumodel.Nameplate;
 using LightJson;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using Inlet_3_0_0 = Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4;
+using Nameplate_2_0_0 = Com.Jalsarix.Idl.pdumodel.Nameplate;
 using System;
 using System.Collections.Generic;
 using System.Linq;

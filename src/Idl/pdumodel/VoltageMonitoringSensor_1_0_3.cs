@@ -170,7 +170,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 // Encoded as a JSON number but read back as Int32.
                 _decoded_struct_.duration = (System.Int32)json[ "duration" ];
                 _decoded_struct_.voltage = (System.Double)json[ "voltage" ];
-                _decoded_struct_.waveform = (Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Waveform)Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Waveform.Decode( (JsonObject)json[ "waveform" ], agent );
+                _decoded_struct_.waveform = (Com.Jalsarix.Idl.pdumodel.Waveform)Com.Jalsarix.Idl.pdumodel.Waveform.Decode( (JsonObject)json[ "waveform" ], agent );
                 return _decoded_struct_;
             }
 
@@ -182,7 +182,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             public System.DateTime timestamp = new System.DateTime( 0 );
             public System.Int32 duration = (System.Int32)0;
             public double voltage = (double)0d;
-            public Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Waveform waveform = new Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Waveform();
+            public Com.Jalsarix.Idl.pdumodel.Waveform waveform = new Com.Jalsarix.Idl.pdumodel.Waveform();
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using Device_7_0_2 = Com.Jalsarix.Idl.peripheral.Device_7_0_3;
+using DeviceID_6_0_0 = Com.Jalsarix.Idl.peripheral.DeviceID_5_0_0;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using DeviceID_3_0_1 = Com.Jalsarix.Idl.peripheral.DeviceID_2_0_0;
+using PosElement = Com.Jalsarix.Idl.peripheral.PosElement_2_0_0;
 using System;
 using LightJson;
 using Com.Jalsarix.JsonRpc;

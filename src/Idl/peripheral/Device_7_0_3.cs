@@ -1,3 +1,5 @@
+using DeviceID_6_0_0 = Com.Jalsarix.Idl.peripheral.DeviceID_5_0_0;
+using PosElement_5_0_0 = Com.Jalsarix.Idl.peripheral.PosElement_2_0_0;
 namespace Com.Jalsarix.Idl.peripheral {
     public class Device_7_0_3 : Com.Jalsarix.JsonRpc.ValueObject {
         public DeviceID_6_0_0 deviceID = new DeviceID_6_0_0();

@@ -1,3 +1,4 @@
+using PosElement = Com.Jalsarix.Idl.peripheral.PosElement_2_0_0;
 using System;
 using System.Collections.Generic;
 using System.Linq;

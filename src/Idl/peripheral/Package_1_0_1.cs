@@ -1,3 +1,4 @@
+using PackageInfo_2_0_1 = Com.Jalsarix.Idl.peripheral.PackageInfo_2_0_0;
 using System;
 using Com.Jalsarix.Util;
 using LightJson;

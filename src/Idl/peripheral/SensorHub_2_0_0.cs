@@ -1,3 +1,4 @@
+using PackageInfo_4_0_0 = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -62,7 +63,7 @@ namespace Com.Jalsarix.Idl.peripheral {
             public string serial = "";
             public string model = "";
             public SensorHub_2_0_0.UpstreamType upstreamType = SensorHub_2_0_0.UpstreamType.BUILTIN;
-            public Com.Jalsarix.Idl.peripheral.PosElement_3_0_0 position = new Com.Jalsarix.Idl.peripheral.PosElement_3_0_0();
+            public Com.Jalsarix.Idl.peripheral.PosElement_2_0_0 position = new Com.Jalsarix.Idl.peripheral.PosElement_2_0_0();
             public int protocolVersion = 0;
             public int bootVersion = 0;
             public int appVersion = 0;
@@ -97,7 +98,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                 decoded.serial = (string)json["serial"];
                 decoded.model = (string)json["model"];
                 decoded.upstreamType = (SensorHub_2_0_0.UpstreamType)(int)json["upstreamType"];
-                decoded.position = Com.Jalsarix.Idl.peripheral.PosElement_3_0_0.Decode((JsonObject)json["position"], agent);
+                decoded.position = Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject)json["position"], agent);
                 decoded.protocolVersion = (int)json["protocolVersion"];
                 decoded.bootVersion = (int)json["bootVersion"];
                 decoded.appVersion = (int)json["appVersion"];

@@ -1,3 +1,4 @@
+using ExternalSensorData_3_0_0 = Com.Jalsarix.Idl.sensors.ExternalSensorData;
 // 
 // DO NOT MODIFY THIS FILE! It is auto generated.
 //

@@ -11,7 +11,6 @@ using System;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
 using LightJson;
-using LightJson.Converters;
 
 namespace Com.Jalsarix.XerusKvm.Idl.logging
 {

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
 using LightJson;
-using LightJson.Converters;
 using System.Linq;
 
 namespace Com.Jalsarix.XerusKvm.Idl.logging

@@ -15,7 +15,6 @@ using System.Linq;
 using Com.Jalsarix.XerusKvm.Idl.idl;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using LightJson;
-using Com.Jalsarix.XerusKvm.LightJson.Ext;
 using Com.Jalsarix.XerusKvm.Util;
 using MSG_ID=System.Int64;
 

@@ -1,0 +1,14 @@
+// Written for the SDK: pdumodel.TransferSwitch 4.0.6, used through StaticCast and typeInfo
+namespace Com.Jalsarix.Idl.pdumodel {
+    using System;
+    public class TransferSwitch_4_0_6 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public TransferSwitch_4_0_6(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public TransferSwitch_4_0_6(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static TransferSwitch_4_0_6 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new TransferSwitch_4_0_6(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.TransferSwitch:4.0.6", null);
+    }
+}

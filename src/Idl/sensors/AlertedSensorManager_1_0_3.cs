@@ -1,0 +1,14 @@
+// Written for the SDK: sensors.AlertedSensorManager 1.0.3, used through StaticCast and typeInfo
+namespace Com.Jalsarix.Idl.sensors {
+    using System;
+    public class AlertedSensorManager_1_0_3 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public AlertedSensorManager_1_0_3(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public AlertedSensorManager_1_0_3(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static AlertedSensorManager_1_0_3 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new AlertedSensorManager_1_0_3(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("sensors.AlertedSensorManager:1.0.3", null);
+    }
+}

@@ -1,0 +1,14 @@
+// Written for the SDK: sensors.Logger 2.3.8, used through StaticCast and typeInfo
+namespace Com.Jalsarix.Idl.sensors {
+    using System;
+    public class Logger_2_3_8 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public Logger_2_3_8(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public Logger_2_3_8(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static Logger_2_3_8 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new Logger_2_3_8(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("sensors.Logger:2.3.8", null);
+    }
+}
