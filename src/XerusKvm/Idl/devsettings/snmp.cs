@@ -9,7 +9,6 @@
 using System;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using LightJson;
-using Tuple = Com.Jalsarix.XerusKvm.Util.Tuple;
 using Com.Jalsarix.XerusKvm.Idl.idl;
 using Idl = Com.Jalsarix.XerusKvm.Idl;
 using Com.Jalsarix.XerusKvm.Util;

@@ -8,7 +8,6 @@ using System.Linq;
 using LightJsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using Com.Jalsarix.XerusKvm.JsonRpc.Response;
 
 namespace Com.Jalsarix.XerusKvm.Idl.fitness {
     /// <summary>

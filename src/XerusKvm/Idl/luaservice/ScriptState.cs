@@ -6,7 +6,6 @@ using System;
 using LightJsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using Com.Jalsarix.XerusKvm.JsonRpc.Response;
 
 namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
     /// <summary>

@@ -10,7 +10,7 @@ using System;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
-using TypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.TypeInfo;
+using TypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo;
 using Com.Jalsarix.XerusKvm.Idl;
 
 namespace Com.Jalsarix.XerusKvm.Idl.radm {

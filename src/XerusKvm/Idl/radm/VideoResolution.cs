@@ -5,7 +5,7 @@
 using System;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using TypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.TypeInfo;
+using TypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo;
 using Com.Jalsarix.XerusKvm.Idl;
 
 namespace Com.Jalsarix.XerusKvm.Idl.radm {

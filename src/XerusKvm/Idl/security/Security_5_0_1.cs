@@ -22,7 +22,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 		/// ObjectProxy. StaticCast uses it to rewrap an existing proxy while keeping that proxy's
 		/// own type info rather than this class's.
 		/// </summary>
-		public Security_5_0_1(Com.Jalsarix.XerusKvm.JsonRpc.Agent agent, string rid, Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.TypeInfo ti) : base(agent, rid, ti) {}
+		public Security_5_0_1(Com.Jalsarix.XerusKvm.JsonRpc.Agent agent, string rid, Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {}
 		/// <summary>
 		/// Convenience constructor for callers that only know the agent and resource id. It fills
 		/// in the static typeInfo below, so the proxy is tagged with the "security.Security:5.0.1"
@@ -45,8 +45,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 		/// readonly it is initialised before the two-argument constructor can read it, so every
 		/// proxy built through that constructor shares this one instance.
 		/// </summary>
-		public static readonly Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.TypeInfo typeInfo =
-			new Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.TypeInfo("security.Security:5.0.1", null);
+		public static readonly Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo typeInfo =
+			new Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo("security.Security:5.0.1", null);
 
 		/// <summary>
 		/// Holds the boolean HTTP-to-HTTPS redirect flag read from the reply. Every Result class in
