@@ -235,10 +235,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// <summary>
         /// Forwards RpcCtrl.Default to the full asynchronous overload.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getFailures(LightJsonRpc.AsyncRpcResponse<GetFailuresResult>.SuccessHandler rsp, LightJsonRpc.AsyncRpcResponse.FailureHandler fail) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getFailures(AsyncRpcResponse<GetFailuresResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getFailures(rsp, fail, RpcCtrl.Default);
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getFailures(LightJsonRpc.AsyncRpcResponse<GetFailuresResult>.SuccessHandler rsp, LightJsonRpc.AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getFailures(AsyncRpcResponse<GetFailuresResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
             // Decoding and the rsp call share one try block. So an exception from either reaches
             // fail, and when fail is null it is dropped.

@@ -109,7 +109,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = AutoScan_1_0_1.Settings.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return getSettings(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -118,10 +118,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// or thrown by rsp itself, is passed to fail, and it is dropped when fail is null. The
         /// returned AsyncRequest is whatever RpcCall gives for this request.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = null;
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 AutoScan_1_0_1.GetSettingsResult setResult = new AutoScan_1_0_1.GetSettingsResult();
                 setResult._ret_ = AutoScan_1_0_1.Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
@@ -151,7 +151,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = (int)_ret_["_ret_"];
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(AutoScan_1_0_1.Settings settings, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(AutoScan_1_0_1.Settings settings, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return setSettings(settings, rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -159,7 +159,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// Encoding runs on the caller's thread before the request is handed to RpcCall, and an
         /// exception from Encode is reported to fail.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(AutoScan_1_0_1.Settings settings, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(AutoScan_1_0_1.Settings settings, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = new LightJson.JsonObject();
             try
@@ -174,7 +174,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             }
 
             // As in getSettings, exceptions from reading "_ret_" or from rsp are routed to fail.
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 AutoScan_1_0_1.SetSettingsResult setResult = new AutoScan_1_0_1.SetSettingsResult();
                 setResult._ret_ = (int)_result["_ret_"];
@@ -266,7 +266,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = (AutoScan_1_0_1.NfsStatus)(int)_ret_["_ret_"];
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getNfsStatus(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.GetNfsStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getNfsStatus(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.GetNfsStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return getNfsStatus(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -274,10 +274,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// Decoding and the rsp call both run inside the try block, so an exception from either
         /// reaches fail when fail is set.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getNfsStatus(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<AutoScan_1_0_1.GetNfsStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getNfsStatus(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<AutoScan_1_0_1.GetNfsStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = null;
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 AutoScan_1_0_1.GetNfsStatusResult setResult = new AutoScan_1_0_1.GetNfsStatusResult();
                 setResult._ret_ = (AutoScan_1_0_1.NfsStatus)(int)_result["_ret_"];

@@ -78,7 +78,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = LocalMonitor.Metadata.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMetadata(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LocalMonitor.GetMetadataResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMetadata(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LocalMonitor.GetMetadataResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return getMetadata(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -86,10 +86,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// Exceptions from Metadata.Decode or from rsp are passed to fail, or dropped when fail is
         /// null.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMetadata(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LocalMonitor.GetMetadataResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMetadata(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LocalMonitor.GetMetadataResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = null;
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 LocalMonitor.GetMetadataResult setResult = new LocalMonitor.GetMetadataResult();
                 setResult._ret_ = LocalMonitor.Metadata.Decode((LightJson.JsonObject)_result["_ret_"], agent);
@@ -180,7 +180,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = LocalMonitor.Status.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LocalMonitor.GetStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LocalMonitor.GetStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return getStatus(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -188,10 +188,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// Decoding a Status can fail on any array element; that exception, like one thrown by rsp,
         /// is routed to fail.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LocalMonitor.GetStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LocalMonitor.GetStatusResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = null;
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 LocalMonitor.GetStatusResult setResult = new LocalMonitor.GetStatusResult();
                 setResult._ret_ = LocalMonitor.Status.Decode((LightJson.JsonObject)_result["_ret_"], agent);

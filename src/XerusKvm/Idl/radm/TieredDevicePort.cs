@@ -61,7 +61,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             setResult._ret_ = ((TieredDevicePort.TieredCimInfo)Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.DecodeAs((LightJson.JsonObject)_ret_["_ret_"], agent, TieredDevicePort.TieredCimInfo.typeInfo));
             return setResult;
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCimInfo(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<TieredDevicePort.GetCimInfoResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCimInfo(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<TieredDevicePort.GetCimInfoResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
         {
             return getCimInfo(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
         }
@@ -69,10 +69,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// Exceptions from the codec, from the cast or from rsp go to fail; when fail is null they
         /// are dropped.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCimInfo(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<TieredDevicePort.GetCimInfoResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCimInfo(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<TieredDevicePort.GetCimInfoResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
         {
             LightJson.JsonObject @params = null;
-            Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
+            Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = delegate(LightJson.JsonObject _result) { try
             {
                 TieredDevicePort.GetCimInfoResult setResult = new TieredDevicePort.GetCimInfoResult();
                 setResult._ret_ = ((TieredDevicePort.TieredCimInfo)Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.DecodeAs((LightJson.JsonObject)_result["_ret_"], agent, TieredDevicePort.TieredCimInfo.typeInfo));

@@ -116,12 +116,12 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getState(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getState(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return getState(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getState(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getState(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = null;
 		// The lambda decodes the reply and hands it to rsp; any exception, whether from decoding
@@ -162,12 +162,12 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		return _result;
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return getSettings(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = null;
 		return RpcCall("getSettings", _argv, (JsonObject _result) => {
@@ -199,12 +199,12 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		return _result;
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings settings, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings settings, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return setSettings(settings, rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings settings, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings settings, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = new JsonObject();
 		// An encoding error is reported through fail rather than thrown to the caller.
@@ -296,12 +296,12 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		return _result;
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest stopManagement(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<StopManagementResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest stopManagement(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<StopManagementResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return stopManagement(rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest stopManagement(Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<StopManagementResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest stopManagement(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<StopManagementResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = null;
 		return RpcCall("stopManagement", _argv, (JsonObject _result) => {

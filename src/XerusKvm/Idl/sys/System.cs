@@ -45,12 +45,12 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		return _result;
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest isDaemonRunning(string name, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<IsDaemonRunningResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest isDaemonRunning(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<IsDaemonRunningResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return isDaemonRunning(name, rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest isDaemonRunning(string name, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<IsDaemonRunningResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest isDaemonRunning(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<IsDaemonRunningResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = new JsonObject();
 		// A failure while storing the name is reported to fail instead of being thrown.
@@ -95,12 +95,12 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		return _result;
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest restartDaemon(string name, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<RestartDaemonResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest restartDaemon(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<RestartDaemonResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
 	{
 		return restartDaemon(name, rsp, fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl.Default);
 	}
 
-	public Com.Jalsarix.XerusKvm.Util.AsyncRequest restartDaemon(string name, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse<RestartDaemonResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.JsonRpc.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
+	public Com.Jalsarix.XerusKvm.Util.AsyncRequest restartDaemon(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<RestartDaemonResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl rpcCtrl)
 	{
 		JsonObject _argv = new JsonObject();
 		try {

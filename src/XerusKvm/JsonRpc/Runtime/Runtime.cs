@@ -1,4 +1,3 @@
-using System;
 using LightJson;
 
 // The KVM SDK's names for the runtime. Each derives from the one runtime in Com.Jalsarix.JsonRpc and
@@ -28,16 +27,6 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc
         public static new readonly RpcCtrl Default = new RpcCtrl();
     }
 
-    public static class AsyncRpcResponse
-    {
-        public delegate void FailureHandler(Exception ex);
-    }
-
-    public static class AsyncRpcResponse<T>
-    {
-        public delegate void SuccessHandler(T result);
-    }
-
     public class ValueObject : Com.Jalsarix.JsonRpc.ValueObject
     {
         public static new readonly TypeInfo typeInfo = new TypeInfo("idl.ValueObject:1.0.0", null);
@@ -64,8 +53,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc
             return proxy;
         }
 
-        protected Com.Jalsarix.XerusKvm.Util.AsyncRequest RpcCall(string method, JsonObject parameters, AsyncRpcResponse<JsonObject>.SuccessHandler rsp,
-                                                                 AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
+        protected Com.Jalsarix.XerusKvm.Util.AsyncRequest RpcCall(string method, JsonObject parameters, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<JsonObject>.SuccessHandler rsp,
+                                                                 Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
         {
             Com.Jalsarix.Util.AsyncRequest request = RpcCall(method, parameters, result => rsp(result),
                 fail == null ? null : new Com.Jalsarix.JsonRpc.AsyncRpcResponse.FailureHandler(ex => fail(ex)), (Com.Jalsarix.JsonRpc.RpcCtrl)rpcCtrl);
