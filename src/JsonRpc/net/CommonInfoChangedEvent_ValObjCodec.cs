@@ -4,7 +4,6 @@
  * event's type info. Both directions let the Event base codec handle the shared event fields
  * before touching this type's own key.
  */
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

@@ -6,7 +6,6 @@
  * the round trip.
  */
 using System;
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

@@ -5,7 +5,6 @@
  * codec before handling these two keys.
  */
 using System;
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

@@ -4,7 +4,6 @@
  * table under the event's type info. Each direction lets the Event base codec handle the shared
  * fields first.
  */
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

@@ -4,7 +4,6 @@
  * direction handles the Event base fields through the base codec first and then the single ifInfo
  * key.
  */
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

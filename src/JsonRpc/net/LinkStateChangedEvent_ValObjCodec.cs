@@ -4,7 +4,6 @@
  * info. Both directions let the Event base codec handle the shared fields first.
  */
 using System;
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

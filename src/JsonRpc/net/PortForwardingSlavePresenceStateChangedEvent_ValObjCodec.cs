@@ -5,7 +5,6 @@
  * this single flag.
  */
 using System;
-using Com.Jalsarix.Utils;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.net
 {

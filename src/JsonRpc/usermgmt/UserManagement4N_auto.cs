@@ -1,7 +1,6 @@
 using System;
 using LightJson;
 
-using Com.Jalsarix.Types;
 using Com.Jalsarix.Util;
 using Com.Jalsarix.Idl;
 
@@ -14,12 +13,12 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.PasswordChanged.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.PasswordChanged_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.PasswordChanged dataVo = (Com.Jalsarix.Idl.usermgmt.PasswordChanged)vo;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.PasswordChanged dataVo;
             if (vo == null)
@@ -37,13 +36,13 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.RoleEvent.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.RoleEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.RoleEvent dataVo = (Com.Jalsarix.Idl.usermgmt.RoleEvent)vo;
             json[@"rolename"] = dataVo.rolename;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.RoleEvent dataVo;
             if (vo == null)
@@ -62,14 +61,14 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.AccountChanged.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.AccountChanged_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.AccountChanged dataVo = (Com.Jalsarix.Idl.usermgmt.AccountChanged)vo;
             json[@"oldSettings"] = dataVo.oldSettings.Encode();
             json[@"newSettings"] = dataVo.newSettings.Encode();
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.AccountChanged dataVo;
             if (vo == null)
@@ -89,12 +88,12 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.RoleRemoved.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.RoleRemoved_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.RoleRemoved dataVo = (Com.Jalsarix.Idl.usermgmt.RoleRemoved)vo;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.RoleRemoved dataVo;
             if (vo == null)
@@ -112,13 +111,13 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.AccountEvent.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.AccountEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.AccountEvent dataVo = (Com.Jalsarix.Idl.usermgmt.AccountEvent)vo;
             json[@"username"] = dataVo.username;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.AccountEvent dataVo;
             if (vo == null)
@@ -137,12 +136,12 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.AccountRemoved.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.AccountRemoved_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.AccountRemoved dataVo = (Com.Jalsarix.Idl.usermgmt.AccountRemoved)vo;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.AccountRemoved dataVo;
             if (vo == null)
@@ -160,14 +159,14 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.usermgmt.RoleChanged.typeInfo, new Com.Jalsarix.JsonRpc.usermgmt.RoleChanged_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.usermgmt.RoleChanged dataVo = (Com.Jalsarix.Idl.usermgmt.RoleChanged)vo;
             json[@"oldSettings"] = dataVo.oldSettings.Encode();
             json[@"newSettings"] = dataVo.newSettings.Encode();
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.usermgmt.RoleChanged dataVo;
             if (vo == null)

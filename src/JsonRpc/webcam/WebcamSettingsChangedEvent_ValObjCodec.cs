@@ -1,4 +1,3 @@
-using JsonRPC.Event;
 using Com.Jalsarix.JsonRpc.webcam;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;

@@ -8,8 +8,7 @@
  */
 using LightJson;
 
-using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2;
-using Com.Jalsarix.Simctrl;
+using static Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2;
 
 namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     /// <summary>

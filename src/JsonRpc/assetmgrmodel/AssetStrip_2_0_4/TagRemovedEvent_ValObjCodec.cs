@@ -5,8 +5,7 @@
  */
 using LightJson;
 
-using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4;
-using Com.Jalsarix.Simctrl;
+using static Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4;
 
 namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4 {
     public class TagRemovedEvent_ValObjCodec : TagEvent_ValObjCodec {

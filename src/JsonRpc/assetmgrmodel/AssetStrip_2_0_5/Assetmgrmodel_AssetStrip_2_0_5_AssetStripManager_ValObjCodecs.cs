@@ -7,8 +7,7 @@
  */
 using LightJson;
 
-using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5;
-using Com.Jalsarix.Simctrl;
+using static Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5;
 
 namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
     public class FirmwareUpdateStateChangedEvent_ValObjCodec : global::Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {

@@ -6,7 +6,7 @@
 namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
 {
     using LightJson;
-    using Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5;
+    using static Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5;
     
     public class RackUnitChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
     {

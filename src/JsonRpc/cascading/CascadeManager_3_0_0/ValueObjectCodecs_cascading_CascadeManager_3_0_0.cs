@@ -23,7 +23,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent_ValObjCodec());
         }
     
-        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Idl.ValueObject vo) {
+        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent)vo;
             // Each status becomes whatever its own Encode returns, so the nested layout is defined
@@ -36,7 +36,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
         /// The returned object is vo itself when one is given, so a caller's instance is filled in
         /// place; a null vo yields a newly created event.
         /// </summary>
-        override public Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, LightJson.JsonObject json, Agent agent) {
+        override public Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent valObj;
             if (vo == null) {
                 valObj = new Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent();
@@ -65,7 +65,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent.typeInfo, new Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent_ValObjCodec());
         }
     
-        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Idl.ValueObject vo) {
+        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent)vo;
             json["linkId"] = valObj.linkId;
@@ -75,7 +75,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             json["host"] = valObj.host;
         }
 
-        override public Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, LightJson.JsonObject json, Agent agent) {
+        override public Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent valObj;
             if (vo == null) {
                 valObj = new Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent();
@@ -106,7 +106,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent.typeInfo, new Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent_ValObjCodec());
         }
     
-        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Idl.ValueObject vo) {
+        override public void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent)vo;
             json["linkId"] = valObj.linkId;
@@ -116,7 +116,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             json["host"] = valObj.host;
         }
 
-        override public Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, LightJson.JsonObject json, Agent agent) {
+        override public Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent valObj;
             if (vo == null) {
                 valObj = new Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent();

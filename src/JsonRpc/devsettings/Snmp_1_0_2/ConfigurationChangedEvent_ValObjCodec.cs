@@ -1,7 +1,6 @@
 using System;
 using LightJson;
 
-using Com.Jalsarix.Types;
 using Com.Jalsarix.Util;
 using Com.Jalsarix.Idl;
 
@@ -14,7 +13,7 @@ namespace Com.Jalsarix.JsonRpc.devsettings.Snmp_1_0_2
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.devsettings.Snmp_1_0_2.ConfigurationChangedEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent dataVo = (Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent)vo;
@@ -23,7 +22,7 @@ namespace Com.Jalsarix.JsonRpc.devsettings.Snmp_1_0_2
             json[@"oldConfig"] = dataVo.oldConfig.Encode();
             json[@"newConfig"] = dataVo.newConfig.Encode();
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent dataVo;
             if (vo == null)

@@ -1,6 +1,5 @@
 using LightJson;
 
-using Com.Jalsarix.Types;
 using Com.Jalsarix.Util;
 using Com.Jalsarix.Idl;
 
@@ -13,14 +12,14 @@ namespace Com.Jalsarix.JsonRpc.devsettings.Zeroconf
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.devsettings.Zeroconf.SettingsChangedEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent dataVo = (Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent)vo;
             json[@"oldSettings"] = dataVo.oldSettings.Encode();
             json[@"newSettings"] = dataVo.newSettings.Encode();
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent dataVo;
             if (vo == null)

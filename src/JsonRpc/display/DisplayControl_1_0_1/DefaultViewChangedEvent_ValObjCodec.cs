@@ -1,6 +1,5 @@
 using LightJson;
 
-using Com.Jalsarix.Types;
 using Com.Jalsarix.Util;
 using Com.Jalsarix.Idl;
 
@@ -13,13 +12,13 @@ namespace Com.Jalsarix.JsonRpc.display.DisplayControl_1_0_1
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.display.DisplayControl_1_0_1.DefaultViewChangedEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent dataVo = (Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent)vo;
             json[@"newView"] = dataVo.newView.Encode();
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent dataVo;
             if (vo == null)

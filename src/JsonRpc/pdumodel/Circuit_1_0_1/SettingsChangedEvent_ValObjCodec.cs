@@ -6,7 +6,7 @@
  * object through Settings.Decode.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1;
+using static Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_1 {

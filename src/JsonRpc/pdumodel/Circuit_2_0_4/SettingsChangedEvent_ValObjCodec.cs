@@ -5,7 +5,7 @@
  * event object or a newly created one.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4;
+using static Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_2_0_4
 {

@@ -4,7 +4,7 @@
  * instance under the event's type info, so ValueObjectCodec can pass this event type to it.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Inlet_2_0_3;
+using static Com.Jalsarix.Idl.pdumodel.Inlet_2_0_3;
 using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_3 {
     public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {

@@ -1,4 +1,4 @@
-using Com.Jalsarix.Idl.pdumodel.Inlet_2_0_4;
+using static Com.Jalsarix.Idl.pdumodel.Inlet_2_0_4;
 using LightJson;
 using System;
 

@@ -4,7 +4,7 @@
  * Encoding and decoding both run the base class first and then this class's keys, so the key names
  * written here must match the ones read back.
  */
-using Com.Jalsarix.Idl.pdumodel.OutletGroupManager;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroupManager;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager {
 public class GroupCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec

@@ -3,7 +3,7 @@
  * the UserEvent base codec handles. Unlike the created event, it carries no group reference, only
  * the settings. Both directions handle the base class first and then these keys.
  */
-using Com.Jalsarix.Idl.pdumodel.OutletGroupManager;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroupManager;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager {
 public class GroupDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec

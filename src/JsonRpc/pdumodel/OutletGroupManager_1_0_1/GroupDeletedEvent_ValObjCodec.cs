@@ -8,7 +8,6 @@
 using Com.Jalsarix.Idl;
 using Com.Jalsarix.Util;
 
-using Std = Com.Jalsarix.Idl.Std;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager_1_0_1
 {

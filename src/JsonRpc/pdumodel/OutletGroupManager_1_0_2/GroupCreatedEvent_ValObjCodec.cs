@@ -4,7 +4,7 @@
  * are decoded into differ. Register must bind it to the 1_0_2 event's type info so the two
  * versions stay apart.
  */
-using Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager_1_0_2 {
 public class GroupCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec

@@ -3,7 +3,7 @@
  * then id, uniqueId and the group's settings. There is no group reference, and settings are
  * decoded as OutletGroup_1_0_2.Settings rather than the unversioned type.
  */
-using Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager_1_0_2 {
 public class GroupDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec

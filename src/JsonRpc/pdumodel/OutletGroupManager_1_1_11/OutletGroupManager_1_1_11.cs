@@ -7,7 +7,7 @@
  * than as plain values.
  */
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_1_11;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_1_11;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc.pdumodel.OutletGroupManager_1_1_11;
 using LightJson;

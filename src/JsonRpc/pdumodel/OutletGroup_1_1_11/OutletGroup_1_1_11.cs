@@ -7,9 +7,8 @@
  * through their own Encode methods and rebuilt by their static Decode methods, which also receive
  * the agent.
  */
-using Com.Jalsarix.Agent;
-using Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11;
-using Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
+using static Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11;
+using static Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
     /// <summary>

@@ -6,7 +6,7 @@
  * the enum by an integer cast.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Outlet_1_5_6;
+using static Com.Jalsarix.Idl.pdumodel.Outlet_1_5_6;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
 {

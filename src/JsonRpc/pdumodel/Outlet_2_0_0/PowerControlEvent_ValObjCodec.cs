@@ -16,7 +16,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent.typeInfo, new PowerControlEvent_ValObjCodec());
         }
 
-        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.Idl.ValueObject vo) {
+        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             var obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent)vo;
             // The enum is written as its underlying integer, converted to double, the numeric form
@@ -25,7 +25,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
             json[@"cycle"] = obj.cycle;
         }
 
-        public override Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent obj;
             if (vo == null)
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent();

@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
         /// The base codec writes the inherited event fields into the same JSON object before the
         /// settings are added.
         /// </summary>
-        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.Idl.ValueObject vo) {
+        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             var obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.SettingsChangedEvent)vo;
             json[@"oldSettings"] = obj.oldSettings.Encode();
@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
         /// The vo argument is either null, which creates a new event, or an existing instance of
         /// this event type that is filled and returned.
         /// </summary>
-        public override Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.SettingsChangedEvent obj;
             if (vo == null)
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.SettingsChangedEvent();

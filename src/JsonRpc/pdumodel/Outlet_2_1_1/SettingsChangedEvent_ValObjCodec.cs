@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_1 {
         /// Expects vo to be this event type; any other value object makes the cast fail with an
         /// InvalidCastException.
         /// </summary>
-        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.Idl.ValueObject vo) {
+        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             var obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.SettingsChangedEvent)vo;
             json[@"oldSettings"] = obj.oldSettings.Encode();
@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_1 {
         /// A null vo makes this method build a new event; a non-null vo is filled in place and
         /// returned, so the caller gets its own instance back.
         /// </summary>
-        public override Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.SettingsChangedEvent obj;
             if (vo == null)
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.SettingsChangedEvent();

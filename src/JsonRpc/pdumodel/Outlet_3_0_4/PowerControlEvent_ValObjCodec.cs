@@ -4,7 +4,7 @@
  * type info, and the user-event base codec handles the inherited fields both ways.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
+using static Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {

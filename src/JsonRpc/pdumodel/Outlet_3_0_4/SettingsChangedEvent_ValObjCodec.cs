@@ -5,7 +5,7 @@
  * the same keys and rebuilds each one through Settings.Decode with the caller's agent.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
+using static Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {

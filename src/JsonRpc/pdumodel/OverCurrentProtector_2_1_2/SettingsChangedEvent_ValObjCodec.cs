@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_2 {
         /// The cast requires vo to be this protector event; any other value object makes it throw
         /// an InvalidCastException before any settings are written.
         /// </summary>
-        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.Idl.ValueObject vo) {
+        public override void EncodeValObj(global::LightJson.JsonObject json, global::Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             var obj = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.SettingsChangedEvent)vo;
             json[@"oldSettings"] = obj.oldSettings.Encode();
@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_2 {
         /// When vo is null a new event is created; otherwise the given instance is filled and
         /// returned, so decoding never replaces an object the caller supplied.
         /// </summary>
-        public override Com.Jalsarix.Idl.ValueObject DecodeValObj(Com.Jalsarix.Idl.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, global::LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
             Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.SettingsChangedEvent obj;
             if (vo == null)
                 obj = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.SettingsChangedEvent();

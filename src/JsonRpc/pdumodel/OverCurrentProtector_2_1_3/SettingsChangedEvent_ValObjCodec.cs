@@ -5,7 +5,7 @@
  * old and new settings as objects. Decoding reads them back in the same order, with the same keys.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3;
+using static Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_3 {

@@ -1,4 +1,4 @@
-using Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_1;
+using static Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_1;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_1

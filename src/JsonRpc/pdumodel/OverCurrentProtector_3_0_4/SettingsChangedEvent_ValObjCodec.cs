@@ -5,7 +5,7 @@
  * the base user-event step first and then write or read the two settings objects.
  */
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_4;
+using static Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_4;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_4;
 using LightJson;

@@ -6,7 +6,7 @@
  * remote circuit object, which is sent as a proxy and wrapped again as a Circuit when decoded.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Panel;
+using static Com.Jalsarix.Idl.pdumodel.Panel;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
 {

@@ -6,13 +6,12 @@
  * are plain nested structures.
  */
 using System;
-using Com.Jalsarix.JsonRpc.Utils;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 using JsonObject = LightJson.JsonObject;
 using Com.Jalsarix.JsonRpc;
 
-using Com.Jalsarix.Idl.pdumodel.Panel_1_1_3;
+using static Com.Jalsarix.Idl.pdumodel.Panel_1_1_3;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_3 {
 

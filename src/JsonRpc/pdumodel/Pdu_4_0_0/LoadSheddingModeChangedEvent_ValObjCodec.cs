@@ -5,7 +5,7 @@
  * the inherited fields to the base first and handle the member afterwards.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
+using static Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {

@@ -5,7 +5,7 @@
  * codec's fields. Register must link it to the event's type info before it is used.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
+using static Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {

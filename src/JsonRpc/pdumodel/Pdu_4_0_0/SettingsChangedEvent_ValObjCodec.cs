@@ -6,7 +6,7 @@
  * keys back through Settings.Decode.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
+using static Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {

@@ -5,13 +5,12 @@
  * Register records the codec in ValueObjectCodec under the event's type info.
  */
 using System;
-using Com.Jalsarix.JsonRpc.Utils;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 using JsonObject = LightJson.JsonObject;
 using Com.Jalsarix.JsonRpc;
 
-using Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0;
+using static Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_5_0_0 {
 

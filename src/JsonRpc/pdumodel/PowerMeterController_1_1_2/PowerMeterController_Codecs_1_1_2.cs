@@ -6,7 +6,7 @@
  * type info, and types from other versioned model namespaces are named in full.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_2;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_2;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
 {

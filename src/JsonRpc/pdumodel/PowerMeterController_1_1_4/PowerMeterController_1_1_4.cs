@@ -7,7 +7,7 @@
  * event's type info.
  */
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_4;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_4;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_4;
 using LightJson;

@@ -5,13 +5,12 @@
  * under the panel event's own type info, separate from the parent's entry.
  */
 using System;
-using Com.Jalsarix.JsonRpc.Utils;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 using JsonObject = LightJson.JsonObject;
 using Com.Jalsarix.JsonRpc;
 
-using Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_5;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_5;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_5 {
 

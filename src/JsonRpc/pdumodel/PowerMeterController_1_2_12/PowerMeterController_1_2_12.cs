@@ -6,10 +6,9 @@
  * panelSettings. Each class registers only itself against its event's typeInfo, and the parent
  * codecs need their own registration to handle plain power meter events.
  */
-using Com.Jalsarix.Agent;
-using Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_2_12;
-using Com.Jalsarix.Idl.pdumodel.Panel_2_0_4;
-using Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_2_12;
+using static Com.Jalsarix.Idl.pdumodel.Panel_2_0_4;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
     /// <summary>

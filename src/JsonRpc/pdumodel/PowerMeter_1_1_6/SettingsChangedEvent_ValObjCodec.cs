@@ -6,13 +6,12 @@
  * written or read.
  */
 using System;
-using Com.Jalsarix.JsonRpc.Utils;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 using JsonObject = LightJson.JsonObject;
 using Com.Jalsarix.JsonRpc;
 
-using Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6;
+using static Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_6 {
 

@@ -4,7 +4,7 @@
  * inherited fields, and the only member of this event is "duration".
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.Unit_2_0_1;
+using static Com.Jalsarix.Idl.pdumodel.Unit_2_0_1;
 using Com.Jalsarix.JsonRpc;
 #pragma warning disable 0108
 namespace Com.Jalsarix.JsonRpc.pdumodel.Unit_2_0_1 {

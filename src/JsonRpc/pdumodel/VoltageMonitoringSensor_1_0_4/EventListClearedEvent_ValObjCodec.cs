@@ -3,8 +3,7 @@
  * event has no fields of its own, so its JSON is exactly what the user event codec writes and
  * reads.
  */
-using Com.Jalsarix.Agent;
-using Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4;
+using static Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4;
 using LightJson;
 namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4 {
     /// <summary>

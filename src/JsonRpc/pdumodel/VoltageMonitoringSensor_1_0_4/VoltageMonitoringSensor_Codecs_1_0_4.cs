@@ -6,7 +6,7 @@
  * own Encode and Decode methods, and the caller's agent is passed through when decoding.
  */
 using LightJson;
-using Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4;
+using static Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4;
 
 namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4
 {

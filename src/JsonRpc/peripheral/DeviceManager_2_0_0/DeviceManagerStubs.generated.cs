@@ -1,5 +1,5 @@
 using LightJson;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_0;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_0;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 {

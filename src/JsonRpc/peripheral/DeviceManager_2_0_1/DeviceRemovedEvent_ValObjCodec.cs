@@ -1,4 +1,3 @@
-using Com.Jalsarix.Agent;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 

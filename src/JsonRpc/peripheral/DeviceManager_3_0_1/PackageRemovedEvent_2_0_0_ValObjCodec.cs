@@ -1,5 +1,4 @@
-using Com.Jalsarix.JsonRpc.core;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1;
 
 
 using LightJson;

@@ -1,5 +1,5 @@
 using Com.Jalsarix.Util;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2;
 using Com.Jalsarix.JsonRpc;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;

@@ -1,5 +1,5 @@
 using LightJson;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
 {

@@ -1,5 +1,5 @@
 using Com.Jalsarix.Util;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_5_2_4;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_5_2_4;
 using Com.Jalsarix.JsonRpc;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;

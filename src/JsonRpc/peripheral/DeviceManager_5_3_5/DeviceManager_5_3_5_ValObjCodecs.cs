@@ -2,7 +2,7 @@ using System.Linq;
 using Com.Jalsarix.JsonRpc._event;
 using LightJson;
 using Com.Jalsarix.Idl.peripheral;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5;
 using Com.Jalsarix.JsonRpc.idl;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5

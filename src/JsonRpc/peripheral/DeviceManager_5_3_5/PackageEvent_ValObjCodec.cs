@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Com.Jalsarix.Agent;
 using Com.Jalsarix.JsonRpc.idl;
 using LightJson;
 

@@ -1,5 +1,5 @@
 using LightJson;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6;
 using Com.Jalsarix.Idl.peripheral;
 using Com.Jalsarix.JsonRpc.idl;
 using Com.Jalsarix.JsonRpc;

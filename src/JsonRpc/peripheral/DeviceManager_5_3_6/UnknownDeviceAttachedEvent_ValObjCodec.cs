@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System;
 using LightJson;
 using System.Linq;
-using Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6;
+using static Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6;
 using Com.Jalsarix.Idl.peripheral;
 using Com.Jalsarix.JsonRpc.idl;
 using Com.Jalsarix.JsonRpc;

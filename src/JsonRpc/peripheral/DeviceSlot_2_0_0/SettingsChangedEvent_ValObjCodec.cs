@@ -1,7 +1,7 @@
 using LightJson.Serialization;
 using Com.Jalsarix.JsonRpc._event;
 using Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_0;
-using Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_0;
+using static Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_0;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_0
 {

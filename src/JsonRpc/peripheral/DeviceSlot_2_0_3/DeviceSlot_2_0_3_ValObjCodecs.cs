@@ -1,7 +1,7 @@
 using Com.Jalsarix.JsonRpc._event;
 using LightJson;
 using Com.Jalsarix.Idl.peripheral;
-using Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3;
+using static Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3;
 using Com.Jalsarix.JsonRpc.idl;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3

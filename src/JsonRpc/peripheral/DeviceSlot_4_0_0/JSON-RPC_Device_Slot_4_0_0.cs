@@ -1,5 +1,5 @@
 using Com.Jalsarix.JsonRpc._event;
-using Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0;
+using static Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0;
 
 
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member

@@ -1,6 +1,6 @@
 namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
     using Com.Jalsarix.Idl;
-    using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0;
+    using static Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0;
     using Com.Jalsarix.JsonRpc;
     using Com.Jalsarix.Util;
     using LightJson;

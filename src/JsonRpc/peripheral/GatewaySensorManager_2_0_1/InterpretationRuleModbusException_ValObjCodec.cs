@@ -3,7 +3,7 @@ using System.Linq;
 using LightJson.Serialization;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1;
-using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1;
+using static Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
 {

@@ -1,7 +1,7 @@
 using LightJson.Serialization;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1;
-using Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1;
+using static Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1;
 
 namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
 {

@@ -1,6 +1,5 @@
 using LightJson;
 
-using Com.Jalsarix.Types;
 using Com.Jalsarix.Util;
 using Com.Jalsarix.Idl;
 
@@ -13,14 +12,14 @@ namespace Com.Jalsarix.JsonRpc.portsmodel.PortFuse
         {
             ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent.typeInfo, new Com.Jalsarix.JsonRpc.portsmodel.PortFuse.StatusChangedEvent_ValObjCodec());
         }
-        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.Types.ValueObject vo)
+        public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent dataVo = (Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent)vo;
             json[@"oldStatus"] = (double)dataVo.oldStatus;
             json[@"newStatus"] = (double)dataVo.newStatus;
         }
-        public override Com.Jalsarix.Types.ValueObject DecodeValObj(Com.Jalsarix.Types.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
+        public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, JsonRpc.Agent agent)
         {
             Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent dataVo;
             if (vo == null)

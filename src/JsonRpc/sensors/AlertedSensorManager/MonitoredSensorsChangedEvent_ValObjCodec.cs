@@ -5,7 +5,7 @@
  * They then handle the single "counts" field, handing the nested value to SensorCounts to encode
  * or decode.
  */
-using Com.Jalsarix.Idl.sensors.AlertedSensorManager;
+using static Com.Jalsarix.Idl.sensors.AlertedSensorManager;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.sensors.AlertedSensorManager

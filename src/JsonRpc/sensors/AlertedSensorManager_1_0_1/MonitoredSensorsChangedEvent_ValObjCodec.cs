@@ -1,4 +1,3 @@
-using Jalsarix.Idl;
 
 namespace Com.Jalsarix.JsonRpc.sensors.AlertedSensorManager_1_0_1
 {

@@ -5,7 +5,7 @@
  * and then encodes both Info values. Decoding fills a new or caller-supplied event, runs the base
  * decoder and rebuilds both values through Info.Decode.
  */
-using Com.Jalsarix.Idl.sensors.Logger_3_1_5;
+using static Com.Jalsarix.Idl.sensors.Logger_3_1_5;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.sensors.Logger_3_1_5

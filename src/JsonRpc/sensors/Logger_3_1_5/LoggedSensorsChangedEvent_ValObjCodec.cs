@@ -5,7 +5,7 @@
  * base codec and then encodes both SensorSet values. Decoding fills a new or supplied event, runs
  * the base decoder and rebuilds both sets with SensorSet.Decode.
  */
-using Com.Jalsarix.Idl.sensors.Logger_3_1_5;
+using static Com.Jalsarix.Idl.sensors.Logger_3_1_5;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.sensors.Logger_3_1_5

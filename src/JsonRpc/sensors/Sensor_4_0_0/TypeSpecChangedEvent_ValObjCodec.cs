@@ -1,8 +1,7 @@
-using JsonRPC.Event;
 using Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_0;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;
-using Com.Jalsarix.Idl.sensors.Sensor_4_0_0;
+using static Com.Jalsarix.Idl.sensors.Sensor_4_0_0;
 
 /// <summary>
 /// Note: This file was auto-generated. Do not edit!

@@ -5,7 +5,7 @@
  * typeInfo, encoding runs the base codec and then encodes both TypeSpec values. Decoding fills a
  * new or supplied event, runs the base decoder and rebuilds both values through TypeSpec.Decode.
  */
-using Com.Jalsarix.Idl.sensors.Sensor_4_0_8;
+using static Com.Jalsarix.Idl.sensors.Sensor_4_0_8;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_8

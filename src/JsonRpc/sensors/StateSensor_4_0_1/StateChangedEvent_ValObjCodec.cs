@@ -5,7 +5,7 @@
  * encodes both State values. Decoding fills a new or caller-supplied event, runs the base decoder
  * and rebuilds both states with State.Decode.
  */
-using Com.Jalsarix.Idl.sensors.StateSensor_4_0_1;
+using static Com.Jalsarix.Idl.sensors.StateSensor_4_0_1;
 using LightJson;
 
 namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_4_0_1

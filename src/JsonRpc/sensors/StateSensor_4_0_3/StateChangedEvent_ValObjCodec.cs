@@ -1,4 +1,3 @@
-using Jalsarix.Idl;
 
 namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_4_0_3
 {

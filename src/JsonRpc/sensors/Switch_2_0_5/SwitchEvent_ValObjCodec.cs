@@ -1,4 +1,3 @@
-using Jalsarix.Idl;
 
 namespace Com.Jalsarix.JsonRpc.sensors.Switch_2_0_5
 {

@@ -7,7 +7,7 @@
 using System;
 using LightJson;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.serial.GsmModem_1_0_1;
+using static Com.Jalsarix.Idl.serial.GsmModem_1_0_1;
 
 namespace Com.Jalsarix.JsonRpc.serial.GsmModem_1_0_1 {
     public class SimPinUpdatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {

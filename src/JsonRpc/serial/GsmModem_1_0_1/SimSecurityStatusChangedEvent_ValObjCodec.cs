@@ -5,7 +5,7 @@
  */
 using LightJson;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.serial.GsmModem_1_0_1;
+using static Com.Jalsarix.Idl.serial.GsmModem_1_0_1;
 
 namespace Com.Jalsarix.JsonRpc.serial.GsmModem_1_0_1 {
     public class SimSecurityStatusChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {

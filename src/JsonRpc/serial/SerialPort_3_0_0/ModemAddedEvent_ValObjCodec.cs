@@ -5,7 +5,7 @@
  */
 using LightJson;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.serial.SerialPort_3_0_0;
+using static Com.Jalsarix.Idl.serial.SerialPort_3_0_0;
 
 namespace Com.Jalsarix.JsonRpc.serial.SerialPort_3_0_0 {
     public class ModemAddedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.serial.SerialPort_3_0_0.ModemEvent_ValObjCodec {

@@ -6,7 +6,7 @@
 using System;
 using LightJson;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1;
+using static Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1;
 
 namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
     public class ServerPowerControlInitiatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {

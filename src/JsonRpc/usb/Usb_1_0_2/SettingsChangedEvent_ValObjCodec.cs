@@ -5,7 +5,7 @@
  */
 using LightJson;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.usb.Usb_1_0_2;
+using static Com.Jalsarix.Idl.usb.Usb_1_0_2;
 
 namespace Com.Jalsarix.JsonRpc.usb.Usb_1_0_2 {
     public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec {

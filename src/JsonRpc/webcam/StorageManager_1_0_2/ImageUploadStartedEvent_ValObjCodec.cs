@@ -1,8 +1,7 @@
-using JsonRPC.Event;
 using Com.Jalsarix.JsonRpc.webcam.StorageManager_1_0_2;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;
-using Com.Jalsarix.Idl.webcam.StorageManager_1_0_2;
+using static Com.Jalsarix.Idl.webcam.StorageManager_1_0_2;
 
 /// <summary>
 /// Note: This file was auto-generated. Do not edit!

@@ -1,8 +1,7 @@
-using JsonRPC.Event;
 using Com.Jalsarix.JsonRpc.webcam.Webcam_2_0_1;
 using LightJson;
 using Com.Jalsarix.JsonRpc.idl;
-using Com.Jalsarix.Idl.webcam.Webcam_2_0_1;
+using static Com.Jalsarix.Idl.webcam.Webcam_2_0_1;
 
 /// <summary>
 /// Note: This file was auto-generated. Do not edit!

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.RushmoreComponents;
 using L = LightJson;
 using D = System.Diagnostics;
 

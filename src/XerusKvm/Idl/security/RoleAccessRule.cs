@@ -5,7 +5,6 @@
 using System;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.RushmoreComponents;
 using L = LightJson;
 using D = System.Diagnostics;
 

@@ -36,15 +36,18 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc
     {
         public static new readonly TypeInfo typeInfo = new TypeInfo("idl.Object:1.0.0", null);
 
+        protected new Agent agent;
+
         public ObjectProxy(Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti)
         {
+            this.agent = agent;
         }
 
         public ObjectProxy(Agent agent, string rid) : this(agent, rid, typeInfo)
         {
         }
 
-        public new Agent Agent { get { return (Agent)agent; } }
+        public new Agent Agent { get { return agent; } }
 
         public new TypeInfo StaticTypeInfo { get { return (TypeInfo)base.StaticTypeInfo; } }
 

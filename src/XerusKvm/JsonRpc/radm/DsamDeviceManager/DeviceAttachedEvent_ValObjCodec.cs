@@ -4,7 +4,7 @@
  * key for the newly attached device.
  */
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;

@@ -4,7 +4,7 @@
  * removed device's id and serial number as strings.
  */
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;

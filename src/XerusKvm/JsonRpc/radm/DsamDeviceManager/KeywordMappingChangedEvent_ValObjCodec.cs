@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
 using Com.Jalsarix.XerusKvm.Idl.radm;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;

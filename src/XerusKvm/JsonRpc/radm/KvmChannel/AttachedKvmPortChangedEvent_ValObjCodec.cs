@@ -4,7 +4,7 @@
  * encoding, or as JSON null when it is absent. It is read back by decoding a proxy with the given
  * agent.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
+using static Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
 {

@@ -4,7 +4,7 @@
  * clients and whether a local client is present. The port travels as a proxied object reference
  * and the other fields as plain JSON values.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
+using static Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
 {

@@ -3,7 +3,7 @@
  * event. One is the port whose video changed, sent as an object reference. The other is the new
  * resolution, sent as a nested value structure.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
+using static Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
 {

@@ -59,7 +59,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			}
 			// groupId and positionInGroup are read from this same JSON object before the monitor
 			// fields below.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			obj.isPrimary = ( bool ) json["isPrimary"]; // bool (5)
 			// Both positions are read as JSON numbers and converted to int.
 			obj.horizontalPosition = ( int ) json["horizontalPosition"];

@@ -4,7 +4,7 @@
  * value is a structure written by its own Encode and rebuilt by Settings.Decode, not a proxied
  * object.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.LocalPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.LocalPort;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalPort
 {

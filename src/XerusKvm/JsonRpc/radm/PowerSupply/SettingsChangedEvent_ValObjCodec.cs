@@ -3,7 +3,7 @@
  * before and after the change, on top of the user event fields from the base codec. Both settings
  * are value structures, written by their own Encode and rebuilt with Settings.Decode.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
 {

@@ -3,7 +3,7 @@
  * current status on top of the generic event fields from the base codec. Status values travel as
  * plain numbers, not names.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
 {

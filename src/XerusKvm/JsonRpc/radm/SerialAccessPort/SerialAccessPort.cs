@@ -5,7 +5,7 @@
  * values. Settings are written as nested objects, while the detected interface type is written as
  * a plain number.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;
 using LightJson;
 
