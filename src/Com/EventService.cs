@@ -3,6 +3,7 @@ using System.Reflection.Emit;
 using System.Reflection;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;
+using TypeInfo = Com.Jalsarix.JsonRpc.TypeInfo;
 
 namespace Com {
 namespace Jalsarix {
