@@ -8,6 +8,7 @@ using LightJson;
  *  THIS IS A GENERATED FILE. DO NOT MODIFY.
  */
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix
 {
     namespace Idl

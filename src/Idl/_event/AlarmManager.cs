@@ -1,4 +1,5 @@
 // Written for the SDK: event.AlarmManager, the types its codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl._event {
     using System;
     public class AlarmManager : Com.Jalsarix.JsonRpc.ObjectProxy {

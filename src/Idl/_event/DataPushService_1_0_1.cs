@@ -1,4 +1,5 @@
 // Written for the SDK: event.DataPushService 1.0.1, the types its codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl._event {
     using System;
     public class DataPushService_1_0_1 : Com.Jalsarix.JsonRpc.ObjectProxy {

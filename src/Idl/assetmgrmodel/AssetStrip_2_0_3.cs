@@ -3,6 +3,7 @@ using System;
 using System.Linq;
 
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.assetmgrmodel {
     public class AssetStrip_2_0_3 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public AssetStrip_2_0_3(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}

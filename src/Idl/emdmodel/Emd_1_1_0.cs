@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Jalsarix.Util;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.emdmodel
 {
     public class Emd_1_1_0 : Com.Jalsarix.JsonRpc.ObjectProxy

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using LightJson;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.firmware {
 // interface Firmware:2.0.4
 public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {

@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.net {
     public class InterfaceInfoChangedEvent : Com.Jalsarix.Idl.idl.Event {
         public InterfaceInfo ifInfo = new InterfaceInfo();

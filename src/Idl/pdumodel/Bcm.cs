@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel
 {
 	using System.Linq;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using LightJson;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     public class Inlet_2_0_7 : EDevice {
         public Inlet_2_0_7(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) { }

@@ -1,4 +1,5 @@
 // Written for the SDK: pdumodel.OutletGroup:1.1.11, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     public class OutletGroup_1_1_11 : Com.Jalsarix.JsonRpc.ObjectProxy {

@@ -1,4 +1,5 @@
 // Written for the SDK: pdumodel.Outlet:2.1.5, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     public class Outlet_2_1_5 : Com.Jalsarix.JsonRpc.ObjectProxy {

@@ -1,4 +1,5 @@
 // Written for the SDK: pdumodel.Outlet:3.0.4, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     public class Outlet_3_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {

@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     public class OverCurrentProtectorTripSensor_1_1_14 : Com.Jalsarix.Idl.sensors.StateSensor_4_0_8
     {

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     public class Panel_2_0_4 : PowerMeter_2_0_4 {
         public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.Panel:2.0.4", PowerMeter_2_0_4.typeInfo);

@@ -1,5 +1,6 @@
 using Inlet_3_0_0 = Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4;
 using Nameplate_2_0_0 = Com.Jalsarix.Idl.pdumodel.Nameplate;
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using Pole_12_0_0 = Com.Jalsarix.Idl.pdumodel.Pole_2_0_0;
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
 	public class PowerBus : EDevice_1_0_1 {
 		public PowerBus(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}

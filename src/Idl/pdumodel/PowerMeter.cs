@@ -1,4 +1,5 @@
 // Written for the SDK: pdumodel.PowerMeter:1.0.0, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     public class PowerMeter : Com.Jalsarix.JsonRpc.ObjectProxy {

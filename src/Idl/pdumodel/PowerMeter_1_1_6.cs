@@ -1,4 +1,5 @@
 // Written for the SDK: pdumodel.PowerMeter:1.1.6, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     using System;
     public class PowerMeter_1_1_6 : Com.Jalsarix.JsonRpc.ObjectProxy {

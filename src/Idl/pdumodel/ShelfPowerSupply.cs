@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     public class ShelfPowerSupply : EDevice_1_0_1 {
         public const int ERR_OPERATION_NOT_SUPPORTED = 1;

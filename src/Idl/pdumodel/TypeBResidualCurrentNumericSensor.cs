@@ -2,6 +2,7 @@ using System;
 using System.Linq.Expressions;
 using LightJson;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.pdumodel {
     public class TypeBResidualCurrentNumericSensor : Com.Jalsarix.Idl.sensors.NumericSensor_4_0_1 {
         public TypeBResidualCurrentNumericSensor(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) { }

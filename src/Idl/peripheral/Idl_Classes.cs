@@ -1,4 +1,5 @@
 using PackageInfo_4_0_0 = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0;
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.peripheral {
     public class Package_3_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public Package_3_0_0(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) :

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Collections.Generic;
 using LightJson;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.peripheral {
     public class SensorHub_2_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.SensorHub:2.0.0", null);

@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.sensors {
     public class NumericSensor_4_0_6 : Sensor_4_0_5 {
         public const int THRESHOLD_OUT_OF_RANGE = 1;

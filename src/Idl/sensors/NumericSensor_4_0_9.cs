@@ -1,4 +1,5 @@
 // Written for the SDK: sensors.NumericSensor 4.0.9, shaped as NumericSensor 4.0.6
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.sensors {
     using System;
     public class NumericSensor_4_0_9 : Sensor_4_0_8 {

@@ -1,5 +1,6 @@
 #pragma warning disable 3021
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.sensors
 {
     using System;

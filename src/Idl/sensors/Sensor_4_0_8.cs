@@ -1,4 +1,5 @@
 // Written for the SDK: sensors.Sensor 4.0.8, the TypeSpec of Sensor 3.0.0
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.sensors {
     using System;
     public class Sensor_4_0_8 : Com.Jalsarix.JsonRpc.ObjectProxy {

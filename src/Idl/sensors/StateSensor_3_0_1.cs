@@ -1,4 +1,5 @@
 // Written for the SDK: sensors.StateSensor 3.0.1; its State as a numeric Reading with an int value
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.sensors {
     using System;
     public class StateSensor_3_0_1 : Com.Jalsarix.JsonRpc.ObjectProxy {

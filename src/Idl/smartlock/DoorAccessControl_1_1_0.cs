@@ -5,6 +5,7 @@ using LightJson;
 
 #pragma warning disable 1591
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.smartlock {
     public class DoorAccessControl_1_1_0 : 
             global::Com.Jalsarix.JsonRpc.ObjectProxy {

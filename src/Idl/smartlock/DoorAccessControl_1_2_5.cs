@@ -6,6 +6,7 @@ using JsonRpc = Com.Jalsarix.JsonRpc;
 using LightJson;
 using Com.Jalsarix.Util;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.smartlock {
     public class DoorAccessControl_1_2_5 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public const int ERR_INVALID_SETTINGS = 1;

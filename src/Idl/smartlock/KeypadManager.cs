@@ -8,6 +8,7 @@
  * description in both directions. The nested event classes hold fields plus a static type-info
  * chain that ties each event name to its parent's type info.
  */
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.smartlock {
     public class KeypadManager : Com.Jalsarix.JsonRpc.ObjectProxy {
         /* ctor */

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.usermgmt {
     public class User_1_0_1 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public User_1_0_1(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {

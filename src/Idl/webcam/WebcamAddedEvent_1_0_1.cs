@@ -1,3 +1,4 @@
+using Com.Jalsarix.JsonRpc;
 namespace Com.Jalsarix.Idl.webcam {
     /// <summary>
     /// IDL data type.

@@ -16,6 +16,7 @@ using Util = Com.Jalsarix.XerusKvm.Util;
 using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl._event
 {
     /// <summary>

@@ -6,6 +6,7 @@
  * typeInfo names it with a version and points to its parent's typeInfo, so the chain follows the
  * class hierarchy.
  */
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.firmware {
     /// <summary>
     /// Fields start as empty strings and zeros, so a new instance is complete before any decoding.

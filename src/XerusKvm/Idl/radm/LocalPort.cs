@@ -1,6 +1,7 @@
 using System;
 using Com.Jalsarix.Util;
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.radm
 {
     public class LocalPort : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy

@@ -7,6 +7,7 @@
  * Port groups in a reply arrive as object references and are turned into PortGroup_1_1_0 proxies
  * bound to this proxy's agent.
  */
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.radm{
     using PSTypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo;
 

@@ -17,6 +17,7 @@ using Com.Jalsarix.XerusKvm.Util;
 
 #pragma warning disable 1591
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.radm
 {
     /// <ref id="idl-pdev" />

@@ -8,6 +8,7 @@
  */
 using System.Linq;
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.radm
 {
 public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy

@@ -14,6 +14,7 @@ using Com.Jalsarix.XerusKvm.Idl.idl;
 using Com.Jalsarix.XerusKvm.Util;
 using void_t = System.Object;
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.rdm { 
 
 public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy

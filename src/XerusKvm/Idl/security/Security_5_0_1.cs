@@ -7,6 +7,7 @@
  * handler. A shorter asynchronous overload fills in RpcCtrl.Default. Structured settings cross the
  * wire through their own Encode and Decode methods, and Decode is always given this proxy's agent.
  */
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.security {
 	/** Security module */
 	public class Security_5_0_1 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {

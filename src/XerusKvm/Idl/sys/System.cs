@@ -11,6 +11,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.Util;
 using void_t = System.Object;
 
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.sys { 
 
 public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy

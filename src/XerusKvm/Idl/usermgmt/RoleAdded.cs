@@ -1,6 +1,7 @@
 /*
  * Event type registered as usermgmt.RoleAdded 1.0.0, with RoleEvent's type info as parent.
  */
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 {
     public class RoleAdded : RoleEvent

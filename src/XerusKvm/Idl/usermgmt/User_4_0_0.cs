@@ -5,6 +5,7 @@
  * exceptions escape, a callback one that fills in RpcCtrl.Default, and a callback one that takes
  * an RpcCtrl. Decoded objects are built with this proxy's agent.
  */
+using Com.Jalsarix.XerusKvm.JsonRpc;
 namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 {
     public class User_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy

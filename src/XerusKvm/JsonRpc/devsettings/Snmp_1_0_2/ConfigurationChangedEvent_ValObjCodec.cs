@@ -2,7 +2,7 @@ using LightJson;
 
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
-using Com.Jalsarix.XerusKvm.Idl.devsettings.Snmp_1_0_2;
+using static Com.Jalsarix.XerusKvm.Idl.devsettings.Snmp_1_0_2;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.devsettings.Snmp_1_0_2
 {    

@@ -2,7 +2,7 @@ using LightJson;
 
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
-using Com.Jalsarix.XerusKvm.Idl.devsettings.Zeroconf_2_0_0;
+using static Com.Jalsarix.XerusKvm.Idl.devsettings.Zeroconf_2_0_0;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.devsettings.Zeroconf_2_0_0
 {    

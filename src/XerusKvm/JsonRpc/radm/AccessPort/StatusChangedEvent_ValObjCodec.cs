@@ -4,7 +4,7 @@
  * find it by that type. In both directions the base event converter handles the common fields
  * first, and then the old and new status objects are handled.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.AccessPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.AccessPort;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;
 using LightJson;
 

@@ -8,7 +8,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.radm.AutoScan;
+using static Com.Jalsarix.XerusKvm.Idl.radm.AutoScan;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan {
 	/// <summary>

@@ -1,4 +1,4 @@
-using Com.Jalsarix.XerusKvm.Idl.radm.Device;
+using static Com.Jalsarix.XerusKvm.Idl.radm.Device;
 using Com.Jalsarix.XerusKvm.Idl.radm;
 using Com.Jalsarix.XerusKvm.Idl;
 using Com.Jalsarix.Idl;

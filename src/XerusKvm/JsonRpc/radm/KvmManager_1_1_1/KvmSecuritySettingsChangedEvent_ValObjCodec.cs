@@ -7,7 +7,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1;
+using static Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 	/// <summary>

@@ -4,7 +4,7 @@
  * or a JSON null when that side has no port. Decoding turns each value into an object proxy
  * through ObjectProxy.Decode, using the agent, and then narrows it to BasePort.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
 {

@@ -3,7 +3,7 @@
  * After the event and acting-user keys, it carries a single operation code, written as the integer
  * value of the PowerOperation enum. Decoding casts that integer back.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
 {

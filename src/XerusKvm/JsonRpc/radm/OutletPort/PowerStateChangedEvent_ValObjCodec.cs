@@ -3,7 +3,7 @@
  * converter. After the event and acting-user keys, the old and new power states are written as the
  * integer values of the PowerState enum. Decoding casts those integers back to the enum.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
+using static Com.Jalsarix.XerusKvm.Idl.radm.OutletPort;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
 {

@@ -7,7 +7,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.radm.PortGroup;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PortGroup;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup {
 	/// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using LightJson;
 using Com.Jalsarix.XerusKvm.Idl;
-using Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager;
 using Com.Jalsarix.XerusKvm.Util;
 
 

@@ -8,7 +8,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager_1_1_0;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager_1_1_0;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager_1_1_0 {
 	/// <summary>

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
 using Com.Jalsarix.XerusKvm.Idl.radm;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;

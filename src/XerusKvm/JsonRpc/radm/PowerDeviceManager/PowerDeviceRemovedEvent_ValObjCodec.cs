@@ -4,7 +4,7 @@
  * and name as plain strings.
  */
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;

@@ -6,7 +6,7 @@
  * Settings.Encode and Settings.Decode rather than ObjectProxy.
  */
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;

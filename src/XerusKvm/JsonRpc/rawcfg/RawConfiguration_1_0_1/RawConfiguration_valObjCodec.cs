@@ -2,7 +2,7 @@ using LightJson;
 
 using Com.Jalsarix.XerusKvm.JsonRpc._event;
 
-using Com.Jalsarix.XerusKvm.Idl.rawcfg.RawConfiguration_1_0_1;
+using static Com.Jalsarix.XerusKvm.Idl.rawcfg.RawConfiguration_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.rawcfg.RawConfiguration_1_0_1
 {    
