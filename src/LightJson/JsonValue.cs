@@ -126,7 +126,7 @@ namespace LightJson
             return (string)value.reference;
         }
 
-        public static explicit operator JsonObject(JsonValue value)
+        public static implicit operator JsonObject(JsonValue value)
         {
             if (value.type == JsonValueType.Null) return null;
             if (value.type != JsonValueType.Object)

@@ -68,7 +68,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			LightJson.JsonObject _argsJ = null;
 			LightJson.JsonObject _retJ__ = RpcCall("getSensors", _argsJ);
 			var _ret_ = new GetSensorsResult() {
-				_ret_ = Sensors.Decode(_retJ__["_ret_"], agent),
+				_ret_ = Sensors.Decode(_retJ__["_ret_"].AsJsonObject, agent),
 			};
 			return _ret_;
 		}
@@ -81,7 +81,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				delegate (LightJson.JsonObject _result) {
 					try {
 						var _ret_ = new GetSensorsResult() {
-							_ret_ = Sensors.Decode(_result["_ret_"], agent),
+							_ret_ = Sensors.Decode(_result["_ret_"].AsJsonObject, agent),
 						};
 						rsp(_ret_);
 					} catch (System.Exception e) {
@@ -101,7 +101,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			LightJson.JsonObject _retJ__ = RpcCall("getPoles", _argsJ);
 			var _ret_ = new GetPolesResult() {
 				_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_retJ__["_ret_"].AsJsonArray, (LightJson.JsonValue _value_240) => {
-					Pole_12_0_0 _elem_240 = Pole_12_0_0.Decode(_value_240, agent);
+					Pole_12_0_0 _elem_240 = Pole_12_0_0.Decode(_value_240.AsJsonObject, agent);
 					return _elem_240;
 				})),
 			};
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 					try {
 						var _ret_ = new GetPolesResult() {
 							_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_241) => {
-								Pole_12_0_0 _elem_241 = Pole_12_0_0.Decode(_value_241, agent);
+								Pole_12_0_0 _elem_241 = Pole_12_0_0.Decode(_value_241.AsJsonObject, agent);
 								return _elem_241;
 							})),
 						};

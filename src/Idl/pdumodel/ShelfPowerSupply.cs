@@ -351,7 +351,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData newMetaData = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData();
             public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.ShelfPowerSupply.MetaDataChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
         }
-        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.ShelfPowerSupply:1.0.0", Com.Jalsarix.Idl.EDevice_1_0_1.typeInfo);
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.ShelfPowerSupply:1.0.0", EDevice_1_0_1.typeInfo);
         public ShelfPowerSupply.GetMetaDataResult getMetaData() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(

@@ -2,7 +2,6 @@ using Nameplate_2_0_0 = Com.Jalsarix.Idl.pdumodel.Nameplate;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Linq;
 using LightJson;
 using Com.Jalsarix.JsonRpc;

@@ -1,6 +1,7 @@
 // Written for the SDK: peripheral.DeviceManager:5.0.1, with the types that its users and codecs read
 namespace Com.Jalsarix.Idl.peripheral {
     using System;
+    using Com.Jalsarix.JsonRpc;
     public class DeviceManager_5_0_1 : Com.Jalsarix.JsonRpc.ObjectProxy {
         public DeviceManager_5_0_1(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
         }
@@ -69,17 +70,25 @@ namespace Com.Jalsarix.Idl.peripheral {
             }
             public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.DeviceEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
         }
-        public class PackageAddedEvent : ?PackageEvent_ValObjCodec {
+        public class PackageEvent : Com.Jalsarix.Idl.idl.Event {
+            public System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo> packageInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo>();
+            public System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo> allPackages = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo>();
+
+            public PackageEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.PackageEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
+        public class PackageAddedEvent : PackageEvent {
 
             public PackageAddedEvent() {
             }
-            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.PackageAddedEvent:1.0.0", ?PackageEvent_ValObjCodec.typeInfo);
+            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.PackageAddedEvent:1.0.0", PackageEvent.typeInfo);
         }
-        public class PackageRemovedEvent : ?PackageEvent_ValObjCodec {
+        public class PackageRemovedEvent : PackageEvent {
 
             public PackageRemovedEvent() {
             }
-            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.PackageRemovedEvent:1.0.0", ?PackageEvent_ValObjCodec.typeInfo);
+            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.PackageRemovedEvent:1.0.0", PackageEvent.typeInfo);
         }
         public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
             public DeviceManager_5_0_1.Settings oldSettings = new DeviceManager_5_0_1.Settings();
@@ -89,11 +98,14 @@ namespace Com.Jalsarix.Idl.peripheral {
             }
             public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.SettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
         }
-        public class DeviceRemovedEvent : ?DeviceEvent_ValObjCodec {
+        public class DeviceRemovedEvent : DeviceEvent {
 
             public DeviceRemovedEvent() {
             }
-            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.DeviceRemovedEvent:1.0.0", ?DeviceEvent_ValObjCodec.typeInfo);
+            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.DeviceRemovedEvent:1.0.0", DeviceEvent.typeInfo);
+        }
+        // No file names the states: the codec carries the number as it is.
+        public enum DeviceFirmwareUpdateState {
         }
         public class DeviceFirmwareUpdateStateChangedEvent : Com.Jalsarix.Idl.idl.Event {
             public string oldVersion = "";
@@ -120,11 +132,11 @@ namespace Com.Jalsarix.Idl.peripheral {
             }
             public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
         }
-        public class DeviceAddedEvent : ?DeviceEvent_ValObjCodec {
+        public class DeviceAddedEvent : DeviceEvent {
 
             public DeviceAddedEvent() {
             }
-            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.DeviceAddedEvent:1.0.0", ?DeviceEvent_ValObjCodec.typeInfo);
+            public static readonly TypeInfo typeInfo = new TypeInfo("peripheral.DeviceManager_5_0_1.DeviceAddedEvent:1.0.0", DeviceEvent.typeInfo);
         }
     }
 }

@@ -3,7 +3,6 @@ using ExternalSensorData_3_0_0 = Com.Jalsarix.Idl.sensors.ExternalSensorData;
 // DO NOT MODIFY THIS FILE! It is auto generated.
 //
 using System;
-using System.Reflection;
 using LightJson;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;

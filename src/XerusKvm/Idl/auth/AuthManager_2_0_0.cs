@@ -93,7 +93,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             };
             JsonObject _result_ = RpcCall("setPolicy", _args_);
             return new SetPolicyResult {
-                _ret_ = _result_["_ret_"]
+                _ret_ = (int)_result_["_ret_"]
             };
         }
 
@@ -114,7 +114,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             return RpcCall("setPolicy", _args_, (_result) => {
                 try {
                     var _ret_ = new SetPolicyResult();
-                    _ret_._ret_ = _result["_ret_"];
+                    _ret_._ret_ = (int)_result["_ret_"];
                     rsp(_ret_);
                 } catch(Exception e_) {
                     if (fail != null) fail(e_);

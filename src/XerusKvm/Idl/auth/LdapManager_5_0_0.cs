@@ -14,11 +14,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LightJson;
 using LightJson.Serialization;
-using Jalsarix.Idl;
-using Jalsarix.Idl.auth;
-using Com.Jalsarix.XerusKvm.Idl.nic;
-using Com.Jalsarix.HtmlClient;
-using Svc;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
 using Com.Jalsarix.XerusKvm.Util;

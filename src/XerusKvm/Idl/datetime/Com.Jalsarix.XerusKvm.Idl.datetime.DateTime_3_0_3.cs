@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using Com.Jalsarix.XerusKvm.JsonRpc.RemoteExceptions;
 using Com.Jalsarix.XerusKvm.Util;
 
 namespace Com.Jalsarix.XerusKvm.Idl.datetime

@@ -12,7 +12,6 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.Idl.idl;
 using Idl = Com.Jalsarix.XerusKvm.Idl;
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.interfaces;
 using Com.Jalsarix.XerusKvm.Idl.firmware;
 using Com.Jalsarix.XerusKvm.Idl.devsettings;
 using Event = Com.Jalsarix.XerusKvm.Idl.idl.Event;

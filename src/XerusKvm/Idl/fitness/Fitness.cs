@@ -289,10 +289,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// Asynchronous form with default call control. It forwards RpcCtrl.Default to the overload
         /// below.
         /// </summary>
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getDataEntries(LightJsonRpc.Response.AsyncRpcResponse<GetDataEntriesResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getDataEntries(AsyncRpcResponse<GetDataEntriesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getDataEntries(rsp, fail, RpcCtrl.Default);
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getDataEntries(LightJsonRpc.Response.AsyncRpcResponse<GetDataEntriesResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getDataEntries(AsyncRpcResponse<GetDataEntriesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
             // This handler runs with the reply object. Decoding and the rsp callback share one try
             // block, so a decode error and an exception thrown by rsp itself both go to fail. When
@@ -326,11 +326,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             return _result_;
         }
 
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogIndexRange(LightJsonRpc.Response.AsyncRpcResponse<GetErrorLogIndexRangeResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogIndexRange(AsyncRpcResponse<GetErrorLogIndexRangeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             // Forwards RpcCtrl.Default to the full asynchronous overload.
             return getErrorLogIndexRange(rsp, fail, RpcCtrl.Default);
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogIndexRange(LightJsonRpc.Response.AsyncRpcResponse<GetErrorLogIndexRangeResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogIndexRange(AsyncRpcResponse<GetErrorLogIndexRangeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
             // Same decoding as the blocking form, but inside the reply handler, so a conversion
             // error reaches fail instead of propagating out of the call.
@@ -367,11 +367,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             return _result_;
         }
 
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogEntries(int startIndex, int count, LightJsonRpc.Response.AsyncRpcResponse<GetErrorLogEntriesResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogEntries(int startIndex, int count, AsyncRpcResponse<GetErrorLogEntriesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             // Forwards RpcCtrl.Default to the full asynchronous overload.
             return getErrorLogEntries(startIndex, count, rsp, fail, RpcCtrl.Default);
         }
-        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogEntries(int startIndex, int count, LightJsonRpc.Response.AsyncRpcResponse<GetErrorLogEntriesResult>.SuccessHandler rsp, LightJsonRpc.Response.AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
+        public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogEntries(int startIndex, int count, AsyncRpcResponse<GetErrorLogEntriesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             // An exception raised while filling the parameters is handed to fail when a handler is
             // given.

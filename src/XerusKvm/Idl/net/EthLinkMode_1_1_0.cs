@@ -40,8 +40,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public JsonObject Encode() {
             JsonObject _result = new JsonObject {
-                ["speed"] = (Double?) (int)speed,
-                ["duplexMode"] = (Double?) (int)duplexMode
+                ["speed"] = (double)(int)speed,
+                ["duplexMode"] = (double)(int)duplexMode
             };
             return _result;
         }

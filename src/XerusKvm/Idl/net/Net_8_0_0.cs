@@ -13,7 +13,6 @@ using LightJson;
 using LightJson.Serialization;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.common;
 using Com.Jalsarix.XerusKvm.Idl.idl;
 
 namespace Com.Jalsarix.XerusKvm.Idl.net

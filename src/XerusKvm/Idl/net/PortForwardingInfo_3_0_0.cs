@@ -61,8 +61,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
             json["primaryUnitDownstreamIfName"] = primaryUnitDownstreamIfName;
             // An empty list becomes an empty JSON array rather than a missing key, so Decode still
             // finds the array.
-            json["primaryUnitIPv4AddrInfos"] = new JsonArray(primaryUnitIPv4AddrInfos.Select(_value => _value.Encode()));
-            json["primaryUnitIPv6AddrInfos"] = new JsonArray(primaryUnitIPv6AddrInfos.Select(_value => _value.Encode()));
+            json["primaryUnitIPv4AddrInfos"] = new JsonArray(primaryUnitIPv4AddrInfos.Select(_value => (JsonValue)_value.Encode()));
+            json["primaryUnitIPv6AddrInfos"] = new JsonArray(primaryUnitIPv6AddrInfos.Select(_value => (JsonValue)_value.Encode()));
             json["linkLocalIPv6Address"] = linkLocalIPv6Address;
             return json;
         }

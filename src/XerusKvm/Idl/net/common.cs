@@ -6,7 +6,6 @@
 using System;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using Com.Jalsarix.XerusKvm.Idl.common;
 
 namespace Com.Jalsarix.XerusKvm.Idl.net
 {

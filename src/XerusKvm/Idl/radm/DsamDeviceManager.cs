@@ -17,6 +17,7 @@ using LightJson;
 using Com.Jalsarix.XerusKvm.Util;
 using Com.Jalsarix.XerusKvm;
 using Com.Jalsarix.XerusKvm.Idl.idl;
+using Event = Com.Jalsarix.XerusKvm.Idl.idl.Event;
 using Com.Jalsarix.XerusKvm.Idl._event;
 using Com.Jalsarix.XerusKvm.Idl.radm;
 

@@ -14,6 +14,7 @@ using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Idl;
 using Com.Jalsarix.XerusKvm.Idl._event;
 using Com.Jalsarix.XerusKvm.Idl.idl;
+using Event = Com.Jalsarix.XerusKvm.Idl.idl.Event;
 
 namespace Com.Jalsarix.XerusKvm.Idl.radm {
     public class KvmChannel : ObjectProxy {

@@ -13,7 +13,6 @@
 using System;
 using System.Collections.Generic;
 
-using Com.Jalsarix.Util;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
 using LightJson;

@@ -76,7 +76,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetParentResult getParent() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getParent", _in_);
-            GetParentResult _result_ = new GetParentResult() {_ret_ = Device.StaticCast(ObjectProxy.Decode(_out_["_ret_"], agent))};
+            GetParentResult _result_ = new GetParentResult() {_ret_ = Device.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
             return _result_;
         }
         public AsyncRequest getParent(AsyncRpcResponse<GetParentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -89,7 +89,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try
                 {
                     GetParentResult __result = new GetParentResult();
-                    __result._ret_ = Device.StaticCast(ObjectProxy.Decode(_result["_ret_"], agent));
+                    __result._ret_ = Device.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
                     rsp(__result);
                 } catch (Exception e)
                 {
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetAssociatedAccessPortResult getAssociatedAccessPort() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getAssociatedAccessPort", _in_);
-            GetAssociatedAccessPortResult _result_ = new GetAssociatedAccessPortResult() {_ret_ = BasePort.StaticCast(ObjectProxy.Decode(_out_["_ret_"], agent))};
+            GetAssociatedAccessPortResult _result_ = new GetAssociatedAccessPortResult() {_ret_ = BasePort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
             return _result_;
         }
         public AsyncRequest getAssociatedAccessPort(AsyncRpcResponse<GetAssociatedAccessPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try
                 {
                     GetAssociatedAccessPortResult __result = new GetAssociatedAccessPortResult();
-                    __result._ret_ = BasePort.StaticCast(ObjectProxy.Decode(_result["_ret_"], agent));
+                    __result._ret_ = BasePort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
                     rsp(__result);
                 } catch (Exception e)
                 {

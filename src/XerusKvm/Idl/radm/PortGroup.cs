@@ -128,8 +128,8 @@ public class PortGroup : ObjectProxy {
                 name = (String)json["name"],
                 members = new List<KvmPort>(
                     from _value in json["members"].AsJsonArray select
-                    KvmPort.StaticCast( ObjectProxy.Decode(_value, agent))),
-                config = (GroupConfig)ValueObjectCodec.DecodeAs(json["config"], agent, GroupConfig.typeInfo)
+                    KvmPort.StaticCast( ObjectProxy.Decode((JsonObject)_value, agent))),
+                config = (GroupConfig)ValueObjectCodec.DecodeAs((JsonObject)json["config"], agent, GroupConfig.typeInfo)
             };
         }
         
@@ -168,7 +168,7 @@ public class PortGroup : ObjectProxy {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getMetadata", _params);
         return new GetMetadataResult {
-            _ret_ = PortGroup.Metadata.Decode(_result["_ret_"], this.agent)
+            _ret_ = PortGroup.Metadata.Decode((JsonObject)_result["_ret_"], this.agent)
         };
     }
     #endregion
@@ -185,7 +185,7 @@ public class PortGroup : ObjectProxy {
         return RpcCall("getMetadata", _params, delegate(JsonObject _result) {
             try {
                 rsp(new GetMetadataResult{
-                    _ret_ = PortGroup.Metadata.Decode(_result["_ret_"], this.agent)
+                    _ret_ = PortGroup.Metadata.Decode((JsonObject)_result["_ret_"], this.agent)
                 });
             } catch (Exception exc) {
                 if (fail != null) {
@@ -209,7 +209,7 @@ public class PortGroup : ObjectProxy {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getSettings", _params);
         return new GetSettingsResult {
-            _ret_ = PortGroup.Settings.Decode(_result["_ret_"], this.agent)
+            _ret_ = PortGroup.Settings.Decode((JsonObject)_result["_ret_"], this.agent)
         };
     }
     #endregion
@@ -223,7 +223,7 @@ public class PortGroup : ObjectProxy {
         return RpcCall("getSettings", _params, delegate(JsonObject _result) {
             try {
                 rsp(new GetSettingsResult{
-                    _ret_ = PortGroup.Settings.Decode(_result["_ret_"], this.agent)
+                    _ret_ = PortGroup.Settings.Decode((JsonObject)_result["_ret_"], this.agent)
                 });
             } catch (Exception exc) {
                 if (fail != null) {

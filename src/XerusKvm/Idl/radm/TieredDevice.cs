@@ -7,7 +7,6 @@
  */
 namespace Com.Jalsarix.XerusKvm.Idl.radm {
     using Com.Jalsarix.XerusKvm.JsonRpc;
-    using Com.Jalsarix.XerusKvm.JsonRpc.Json;
     using Com.Jalsarix.XerusKvm.Util;
     using LightJson;
     using System;

@@ -11,6 +11,7 @@ using System.Runtime.CompilerServices;
 using LightJson;
 using Com.Jalsarix.XerusKvm.Idl._event;
 using Com.Jalsarix.XerusKvm.Idl.idl;
+using Event = Com.Jalsarix.XerusKvm.Idl.idl.Event;
 using Com.Jalsarix.XerusKvm.Util;
 using void_t = System.Object;
 
@@ -149,6 +150,13 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 	{
 
 		public Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.State _ret_;
+
+	}
+
+	public class GetSettingsResult
+	{
+
+		public Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings _ret_;
 
 	}
 

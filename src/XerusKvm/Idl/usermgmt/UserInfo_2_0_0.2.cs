@@ -5,7 +5,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
     using System.Linq;
     using Com.Jalsarix.XerusKvm.JsonRpc;
     using LightJson;
-    using Jalsarix.Idl;
 
     public class UserInfo_2_0_0 : ICloneable
     {

@@ -7,9 +7,7 @@
  * the Unix epoch.
  */
 using System;
-using Jalsarix.Idl;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
-using Com.Jalsarix.XerusKvm.Idl.event_;
 using Com.Jalsarix.XerusKvm.Idl.idl;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_4_0_0

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan_1_0_1 {
             json["newSettings"] = _vo.newSettings.Encode();
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             Idl.radm.AutoScan_1_0_1.SettingsChangedEvent _vo;
             if (vo == null) {
                 _vo = new Idl.radm.AutoScan_1_0_1.SettingsChangedEvent();
@@ -65,7 +65,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan_1_0_1 {
             json["failureMessage"] = _vo.failureMessage;
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             Idl.radm.AutoScan_1_0_1.NfsStatusChangedEvent _vo;
             if(vo == null) {
                 _vo = new Idl.radm.AutoScan_1_0_1.NfsStatusChangedEvent();

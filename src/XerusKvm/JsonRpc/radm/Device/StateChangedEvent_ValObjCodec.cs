@@ -4,7 +4,6 @@ using Com.Jalsarix.XerusKvm.Idl;
 using Com.Jalsarix.Idl;
 using Com.Jalsarix.XerusKvm.Util;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;
-using Com.Jalsarix.XerusKvm.JsonRpc.types;
 
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device

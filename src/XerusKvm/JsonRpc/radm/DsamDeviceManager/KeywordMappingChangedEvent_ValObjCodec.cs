@@ -40,23 +40,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             // [{"key":"k","value":[<p1 JSON>, null]}]. A null port becomes JSON null, so the inner
             // array keeps the sequence's length and order.
             json ["oldMapping"] = new JsonArray (obj.oldMapping.Select (_entry => {
-                    return new JsonObject (
-                        new KeyValuePair<string, JsonValue> ("key", _entry.Key),
-                        new KeyValuePair<string, JsonValue> ("value", new JsonArray (_entry.Value.Select (_value => {
+                    return (JsonValue)new JsonObject {
+                        ["key"] = _entry.Key,
+                        ["value"] = new JsonArray (_entry.Value.Select (_value => {
                             return _value != null ? _value.Encode() : JsonValue.Null;
-                        })))
-                    );
+                        }))
+                    };
                 }));
             // This uses the same layout as oldMapping, and the two blocks differ only in the
             // source dictionary and the output key. A change to one format must be mirrored in the
             // other and in both decode blocks.
             json ["newMapping"] = new JsonArray (obj.newMapping.Select (_entry_47 => {
-                    return new JsonObject (
-                        new KeyValuePair<string, JsonValue> ("key", _entry_47.Key),
-                        new KeyValuePair<string, JsonValue> ("value", new JsonArray (_entry_47.Value.Select (_value_48 => {
+                    return (JsonValue)new JsonObject {
+                        ["key"] = _entry_47.Key,
+                        ["value"] = new JsonArray (_entry_47.Value.Select (_value_48 => {
                             return _value_48 != null ? _value_48.Encode() : JsonValue.Null;
-                        })))
-                    );
+                        }))
+                    };
                 }));
         }
 

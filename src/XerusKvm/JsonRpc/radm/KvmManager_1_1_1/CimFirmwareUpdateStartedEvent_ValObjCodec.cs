@@ -23,7 +23,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
             Idl.radm.KvmManager_1_1_1.CimFirmwareUpdateStartedEvent _vo = (Idl.radm.KvmManager_1_1_1.CimFirmwareUpdateStartedEvent)vo;
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             Idl.radm.KvmManager_1_1_1.CimFirmwareUpdateStartedEvent _vo;
             // A caller-supplied object is filled in place; otherwise a fresh event is created and
             // returned.

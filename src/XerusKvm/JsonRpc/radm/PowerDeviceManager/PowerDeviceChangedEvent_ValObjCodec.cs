@@ -39,10 +39,10 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             // null yields [{"key":"a","value":<device JSON>},{"key":"b","value":null}], because a
             // null device is written as JSON null rather than calling Encode on it.
             json ["powerDevices"] = new JsonArray (obj.powerDevices.Select (_entry => {
-                    return new JsonObject (
-                        new KeyValuePair<string, JsonValue> ("key", _entry.Key),
-                        new KeyValuePair<string, JsonValue> ("value", _entry.Value != null ? _entry.Value.Encode() : JsonValue.Null)
-                    );
+                    return (JsonValue)new JsonObject {
+                        ["key"] = _entry.Key,
+                        ["value"] = _entry.Value != null ? _entry.Value.Encode() : JsonValue.Null
+                    };
                 }));
         }
 
