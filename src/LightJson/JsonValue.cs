@@ -101,6 +101,9 @@ namespace LightJson
         public static implicit operator JsonValue(int value) { return new JsonValue(value); }
         public static implicit operator JsonValue(long value) { return new JsonValue(value); }
         public static implicit operator JsonValue(double value) { return new JsonValue(value); }
+        public static implicit operator JsonValue(bool? value) { return value.HasValue ? new JsonValue(value.Value) : Null; }
+        public static implicit operator JsonValue(int? value) { return value.HasValue ? new JsonValue(value.Value) : Null; }
+        public static implicit operator JsonValue(double? value) { return value.HasValue ? new JsonValue(value.Value) : Null; }
         public static implicit operator JsonValue(string value) { return new JsonValue(value); }
         public static implicit operator JsonValue(JsonObject value) { return new JsonValue(value); }
         public static implicit operator JsonValue(JsonArray value) { return new JsonValue(value); }

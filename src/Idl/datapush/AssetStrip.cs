@@ -1,7 +1,6 @@
 using System;
 using LightJson;
 using Com.Jalsarix.JsonRpc;
-using Com.Jalsarix.Agents;
 
 #pragma warning disable 0108 // name hiding
 namespace Com.Jalsarix.Idl.datapush

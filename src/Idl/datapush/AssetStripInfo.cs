@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LightJson;
 using Com.Jalsarix.JsonRpc;
-using Com.Jalsarix.Agents;
 
 #pragma warning disable 0108 // name hiding
 namespace Com.Jalsarix.Idl.datapush

@@ -1,5 +1,4 @@
 using Com.Jalsarix.JsonRpc;
-using CERiLib = Com.Jalsarix.Util.Interop;
 using System;
 namespace Com.Jalsarix.Idl.luaservice {
     /// <summary>

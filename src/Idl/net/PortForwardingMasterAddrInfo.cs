@@ -1,6 +1,5 @@
 using System;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.SimpleJson;
 
 namespace Com.Jalsarix.Idl.net {
     public class PortForwardingMasterAddrInfo : ICloneable {

@@ -125,14 +125,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static OverCurrentProtector_3_0_2.MetaData Decode(LightJson.JsonObject _json_, Com.Jalsarix.JsonRpc.Agent agent)
             {
                 var result = new OverCurrentProtector_3_0_2.MetaData();
-                result.label = _json_["label"];
-                result.namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode(_json_["namePlate"], agent);
-                result.rating = Com.Jalsarix.Idl.pdumodel.Rating_2_0_0.Decode(_json_["rating"], agent);
+                result.label = (string)_json_["label"];
+                result.namePlate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode(_json_["namePlate"].AsJsonObject, agent);
+                result.rating = Com.Jalsarix.Idl.pdumodel.Rating_2_0_0.Decode(_json_["rating"].AsJsonObject, agent);
                 // The JSON number is narrowed to int and cast to the enum. C# does no range check
                 // on such a cast, so a number outside 0 to 7 yields an unnamed Type value rather
                 // than an error.
                 result.type = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Type)(int)_json_["type"];
-                result.maxTripCnt = _json_["maxTripCnt"];
+                result.maxTripCnt = (int)_json_["maxTripCnt"];
                 return result;
             }
         }
@@ -321,7 +321,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static OverCurrentProtector_3_0_2.Settings Decode(LightJson.JsonObject _json_, Com.Jalsarix.JsonRpc.Agent agent)
             {
                 var result = new OverCurrentProtector_3_0_2.Settings();
-                result.name = _json_["name"];
+                result.name = (string)_json_["name"];
                 return result;
             }
         }
@@ -526,9 +526,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult getIn
     LightJson.JsonObject _params_ = null;
     LightJson.JsonObject _result_ = RpcCall("getInlet", _params_);
     // The reply holds a reference to another remote object; ObjectProxy.Decode makes a generic
-    // proxy from it, and Inlet_2_0_2.StaticCast gives it the inlet interface on the same agent.
+    // proxy from it, and Inlet_2_0_7.StaticCast gives it the inlet interface on the same agent.
     Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult() {
-                _ret_ = Inlet_2_0_2.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent))
+                _ret_ = Inlet_2_0_7.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent))
             };
 
     return _ret_;
@@ -550,7 +550,7 @@ public Com.Jalsarix.Util.AsyncRequest getInlet(AsyncRpcResponse<Com.Jalsarix.Idl
 Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult();
             // Uses the same two-step decoding as the blocking getInlet, inside the try so that a
             // conversion failure goes to fail.
-            _ret_._ret_ = Inlet_2_0_2.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent));
+            _ret_._ret_ = Inlet_2_0_7.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent));
 
         rsp(
             _ret_);

@@ -761,7 +761,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = new JsonObject();
             try
             {
-                _params["parameters"] = new JsonArray(parameters.Select((_entry) => (new JsonObject(new List<KeyValuePair<string, JsonValue>>()
+                _params["parameters"] = new JsonArray(parameters.Select((_entry) => (JsonValue)(new JsonObject(new List<KeyValuePair<string, JsonValue>>()
                 {
                     new KeyValuePair<string, JsonValue>("key", (string)_entry.Key),
                     new KeyValuePair<string, JsonValue>("value", (double)_entry.Value),
@@ -804,7 +804,7 @@ namespace Com.Jalsarix.Idl.pdumodel
         public SetParametersResult setParameters(IDictionary<string, int> parameters)
         {
             JsonObject _params = new JsonObject();
-            _params["parameters"] = new JsonArray(parameters.Select((_entry) => (new JsonObject(new List<KeyValuePair<string, JsonValue>>()
+            _params["parameters"] = new JsonArray(parameters.Select((_entry) => (JsonValue)(new JsonObject(new List<KeyValuePair<string, JsonValue>>()
                 {
                     new KeyValuePair<string, JsonValue>("key", (string)_entry.Key),
                     new KeyValuePair<string, JsonValue>("value", (double)_entry.Value),

@@ -1,7 +1,6 @@
 using LightJson;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Idl;
-using Com.Jalsarix.Idl.hal;
 
 using System;
 using Com.Jalsarix.Util;

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 				(Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent)vo);
 			base.DecodeValObj(vo, json, agent);
 			obj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.PowerState)(int)json["state"];
-			obj.cycle = json["cycle"];
+			obj.cycle = (bool)json["cycle"];
 			return obj;
 		}
 

@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_3 {
 			// whereas the outlet-group codec decodes the same key into the Outlet_2_1_4
 			// PowerState.
 			obj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerState)(int)json["state"];
-			obj.cycle = json["cycle"];
+			obj.cycle = (bool)json["cycle"];
 			return obj;
 		}
 

@@ -59,7 +59,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_5
             // Reading goes from JSON to int, then to the enum. The cast does no range check, so
             // any integer, such as 7, becomes a PowerState value.
             castObj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_5.PowerState)(int)json["state"];
-            castObj.cycle = json["cycle"];
+            castObj.cycle = (bool)json["cycle"];
 
             return vo;
         }

@@ -325,7 +325,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
         public GetZoneInfosResult getZoneInfos(bool useOlson)
         {
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
-            _param_["useOlson"] = (bool?) (useOlson);
+            _param_["useOlson"] = useOlson;
             LightJson.JsonObject result = RpcCall("getZoneInfos", _param_);
             return new GetZoneInfosResult
             {
@@ -356,7 +356,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
             // when one is given, instead of being thrown to the caller.
             try
             {
-                _param_["useOlson"] = (bool?) (useOlson);
+                _param_["useOlson"] = useOlson;
             }
             catch (Exception e)
             {
@@ -673,7 +673,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
         public GetTimeResult getTime(bool useOlson)
         {
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
-            _param_["useOlson"] = (bool?) (useOlson);
+            _param_["useOlson"] = useOlson;
             LightJson.JsonObject result = RpcCall("getTime", _param_);
             return new GetTimeResult
             {
@@ -694,7 +694,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
             try
             {
-                _param_["useOlson"] = (bool?) (useOlson);
+                _param_["useOlson"] = useOlson;
             }
             catch (Exception e)
             {

@@ -3,7 +3,8 @@
  * reads dsamList and the inherited event fields, then this class adds the single device field. A
  * null device is written as JSON null and decoded through the object proxy decoder.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
 {

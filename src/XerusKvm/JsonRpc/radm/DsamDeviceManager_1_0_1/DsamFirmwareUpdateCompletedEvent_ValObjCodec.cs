@@ -3,7 +3,8 @@
  * update event codec it extends. Both directions hand all work to that base. Register binds one
  * instance to the event's type info.
  */
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
 {

@@ -5,7 +5,8 @@
  * under matching keys.
  */
 using LightJson;
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
 
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.JsonRpc._event;

@@ -9,7 +9,8 @@
  */
 using System.Collections.Generic;
 using System.Linq;
-using Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager;
+using static Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
 {

@@ -1,0 +1,52 @@
+// Written for the SDK: pdumodel.Outlet:2.1.6, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
+namespace Com.Jalsarix.Idl.pdumodel {
+    using System;
+    public class Outlet_2_1_6 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public Outlet_2_1_6(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public Outlet_2_1_6(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static Outlet_2_1_6 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new Outlet_2_1_6(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.Outlet:2.1.6", null);
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Settings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Settings() {
+            }
+            public object Clone() {
+                return new Outlet_2_1_6.Settings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static Outlet_2_1_6.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new Outlet_2_1_6.Settings { fields = json };
+            }
+        }
+        public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public Outlet_2_1_6.Settings oldSettings = new Outlet_2_1_6.Settings();
+            public Outlet_2_1_6.Settings newSettings = new Outlet_2_1_6.Settings();
+
+            public SettingsChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.Outlet_2_1_6.SettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public class PowerControlEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public Outlet_2_1_6.PowerState state = (Outlet_2_1_6.PowerState) 0;
+            public bool cycle = false;
+
+            public PowerControlEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.Outlet_2_1_6.PowerControlEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public enum PowerState {
+            PS_OFF,
+            PS_ON,
+        }
+    }
+}
