@@ -10,5 +10,41 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return proxy == null ? null : new Controller_4_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.Controller:4.0.1", null);
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class MetaData : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public MetaData() {
+            }
+            public object Clone() {
+                return new Controller_4_0_1.MetaData { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static Controller_4_0_1.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new Controller_4_0_1.MetaData { fields = json };
+            }
+        }
+        public class MetaDataChangedEvent : Com.Jalsarix.Idl.idl.Event {
+            public Controller_4_0_1.MetaData oldMetaData = new Controller_4_0_1.MetaData();
+            public Controller_4_0_1.MetaData newMetaData = new Controller_4_0_1.MetaData();
+
+            public MetaDataChangedEvent() {
+            }
+            public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.Controller_4_0_1.MetaDataChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
+        public class StatusChangedEvent : Com.Jalsarix.Idl.idl.Event {
+            public Controller_4_0_1.Status oldStatus = (Controller_4_0_1.Status) 0;
+            public Controller_4_0_1.Status newStatus = (Controller_4_0_1.Status) 0;
+
+            public StatusChangedEvent() {
+            }
+            public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.Controller_4_0_1.StatusChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
+        // No file names a member of this enum: the number the device sends is kept as it is cast.
+        public enum Status {
+        }
     }
 }

@@ -10,5 +10,72 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return proxy == null ? null : new PowerMeter_2_0_4(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.PowerMeter:2.0.4", null);
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Settings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Settings() {
+            }
+            public object Clone() {
+                return new PowerMeter_2_0_4.Settings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_2_0_4.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_2_0_4.Settings { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class EnergyPulseSettings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public EnergyPulseSettings() {
+            }
+            public object Clone() {
+                return new PowerMeter_2_0_4.EnergyPulseSettings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_2_0_4.EnergyPulseSettings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_2_0_4.EnergyPulseSettings { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Config : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Config() {
+            }
+            public object Clone() {
+                return new PowerMeter_2_0_4.Config { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_2_0_4.Config Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_2_0_4.Config { fields = json };
+            }
+        }
+        public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public PowerMeter_2_0_4.Settings oldSettings = new PowerMeter_2_0_4.Settings();
+            public PowerMeter_2_0_4.Settings newSettings = new PowerMeter_2_0_4.Settings();
+
+            public SettingsChangedEvent() {
+            }
+            public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.PowerMeter_2_0_4.SettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public class EnergyPulseSettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public PowerMeter_2_0_4.EnergyPulseSettings oldSettings = new PowerMeter_2_0_4.EnergyPulseSettings();
+            public PowerMeter_2_0_4.EnergyPulseSettings newSettings = new PowerMeter_2_0_4.EnergyPulseSettings();
+
+            public EnergyPulseSettingsChangedEvent() {
+            }
+            public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.PowerMeter_2_0_4.EnergyPulseSettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
     }
 }

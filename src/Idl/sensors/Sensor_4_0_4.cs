@@ -420,5 +420,13 @@ namespace Com.Jalsarix.Idl.sensors {
             /// </summary>
             SIEVERT = 49,
         }
+        public class TypeSpecChangedEvent : Com.Jalsarix.Idl.idl.Event {
+            public Sensor_4_0_4.TypeSpec oldTypeSpec = new Sensor_4_0_4.TypeSpec();
+            public Sensor_4_0_4.TypeSpec newTypeSpec = new Sensor_4_0_4.TypeSpec();
+
+            public TypeSpecChangedEvent() {
+            }
+            public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("sensors.Sensor_4_0_4.TypeSpecChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_1_2_6 {
 			base.DecodeValObj(vo, json, agent);
 			// The JSON value is assigned straight to the field through an implicit conversion of
 			// the JsonValue. When vo is null, a new event is created, filled and returned instead.
-			obj.enabled = json["enabled"];
+			obj.enabled = (bool)json["enabled"];
 			return obj;
 		}
 

@@ -46,7 +46,7 @@ public class CircuitCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserE
         base.DecodeValObj(vo, json, agent);
         // ObjectProxy.Decode rebuilds a generic proxy using the agent, and StaticCast then narrows
         // it to the circuit type.
-        valObj.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.idl.ObjectProxy.Decode((JsonObject)json["circuit"], agent));
+        valObj.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)json["circuit"], agent));
         valObj.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Config.Decode((JsonObject)json["config"], agent);
         valObj.settings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Settings.Decode((JsonObject)json["settings"], agent);
         return valObj;

@@ -56,7 +56,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_3_0_0
             base.DecodeValObj(vo, json, agent);
             LoadSheddingModeChangedEvent castObj = (LoadSheddingModeChangedEvent)vo;
             // The flag is read back through the matching implicit conversion from the JSON value.
-            castObj.enabled = json["enabled"];
+            castObj.enabled = (bool)json["enabled"];
 
             return vo;
         }

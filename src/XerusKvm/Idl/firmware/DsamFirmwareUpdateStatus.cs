@@ -7,7 +7,6 @@
 using System;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
-using Com.Jalsarix.XerusKvm.Idl.admin.update;
 
 namespace Com.Jalsarix.XerusKvm.Idl.firmware
 {
@@ -35,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
 
         public class GetStatusResult
         {
-            public Com.Jalsarix.XerusKvm.Idl.admin.update.UpdateStatus _ret_;
+            public UpdateStatus _ret_;
         }
 
         public GetStatusResult getStatus()

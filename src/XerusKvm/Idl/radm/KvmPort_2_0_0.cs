@@ -10,15 +10,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Jalsarix.Idl;
+using Event = Com.Jalsarix.XerusKvm.Idl.idl.Event;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
-using Com.Jalsarix.XerusKvm.Idl.boolean;
 using Com.Jalsarix.XerusKvm.Idl._event;
 using Com.Jalsarix.XerusKvm.Idl.idl;
-using Com.Jalsarix.XerusKvm.Idl.int_;
-using Com.Jalsarix.XerusKvm.Idl.list;
 
 namespace Com.Jalsarix.XerusKvm.Idl.radm {
 /** 

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AccessPort {
             json["newAssociatedOutlets"] = new JsonArray(_vo.newAssociatedOutlets.Select(_value => (_value == null) ? JsonValue.Null : _value.Encode()));
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.AccessPort.AssociatedOutletsChangedEvent _vo;
             if(vo == null) {
                 _vo = new Idl.radm.AccessPort.AssociatedOutletsChangedEvent();

@@ -2,7 +2,7 @@
  * Converts three channel notifications between value objects and JSON: a switch to a port, a
  * change of the attached port, and a new video resolution. Port references are remote objects
  * rather than values. Encoding writes the reference's own Encode output, or JSON null when none is
- * set. Decoding rebuilds the reference with ObjectProxy.Decode and narrows it to IKvmPort through
+ * set. Decoding rebuilds the reference with ObjectProxy.Decode and narrows it through
  * KvmPort_2_0_0.StaticCast. Each codec calls its base event codec before handling its own keys,
  * and its static Register enters it into the codec registry.
  */
@@ -45,7 +45,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
         base.DecodeValObj(vo, json, agent);
         // Apart from the base call, the agent is used here only for the port reference. The three
         // scalar fields are plain casts of their JSON values.
-        returnValue.port = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.IKvmPort)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
+        returnValue.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
         returnValue.connected = (bool)json["connected"];
         returnValue.connectedRemoteClients = (int)json["connectedRemoteClients"];
         returnValue.hasLocalClient = (bool)json["hasLocalClient"];
@@ -83,7 +83,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
         base.DecodeValObj(vo, json, agent);
         // Decoded along the same ObjectProxy.Decode and StaticCast path as the switch event's
         // port.
-        returnValue.newPort = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.IKvmPort)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["newPort"], agent));
+        returnValue.newPort = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["newPort"], agent));
         return returnValue;
       }
     }
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.VideoResolutionChangedEvent)vo;
         }
         base.DecodeValObj(vo, json, agent);
-        returnValue.port = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.IKvmPort)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
+        returnValue.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
         // newResolution is cast to JsonObject and passed with the agent to VideoResolution.Decode,
         // which mirrors its Encode.
         returnValue.newResolution = (Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution)Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((JsonObject)json["newResolution"], agent);

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             json["newUsbProfiles"] = new JsonArray(_vo.newUsbProfiles.Select(_value => (JsonValue)_value.Encode()));
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.KvmDevice_1_1_1.UsbProfilesChangedEvent _vo;
             if (vo == null) {
                 _vo = new Idl.radm.KvmDevice_1_1_1.UsbProfilesChangedEvent();
@@ -67,7 +67,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             json["newReading"] = _vo.newReading.Encode();
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.KvmDevice_1_1_1.TemperatureChangedEvent _vo;
             if (vo == null) {
                 _vo = new Idl.radm.KvmDevice_1_1_1.TemperatureChangedEvent();
@@ -101,7 +101,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             json["newCustomEdidData"] = new JsonArray(_vo.newCustomEdidData.Select(_value => (JsonValue)_value.Encode()));
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.KvmDevice_1_1_1.CustomEdidDataChangedEvent _vo;
             if(vo == null) {
                 _vo = new Idl.radm.KvmDevice_1_1_1.CustomEdidDataChangedEvent();
@@ -139,7 +139,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             json["deletedProfile"] = _vo.deletedProfile.Encode();
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.KvmDevice_1_1_1.UsbProfileDeletedEvent _vo;
             if(vo == null) {
                 _vo = new Idl.radm.KvmDevice_1_1_1.UsbProfileDeletedEvent();
@@ -173,7 +173,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             json["profile"] = _vo.profile.Encode();
         }
 
-        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.Idl.Agent agent) {
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Idl.radm.KvmDevice_1_1_1.UsbProfileAddedEvent _vo;
             if(vo == null) {
                 _vo = new Idl.radm.KvmDevice_1_1_1.UsbProfileAddedEvent();

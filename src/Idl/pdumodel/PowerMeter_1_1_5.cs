@@ -1,0 +1,82 @@
+// Written for the SDK: pdumodel.PowerMeter:1.1.5, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
+namespace Com.Jalsarix.Idl.pdumodel {
+    using System;
+    public class PowerMeter_1_1_5 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public PowerMeter_1_1_5(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public PowerMeter_1_1_5(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static PowerMeter_1_1_5 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new PowerMeter_1_1_5(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.PowerMeter:1.1.5", null);
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Settings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Settings() {
+            }
+            public object Clone() {
+                return new PowerMeter_1_1_5.Settings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_1_1_5.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_1_1_5.Settings { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class EnergyPulseSettings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public EnergyPulseSettings() {
+            }
+            public object Clone() {
+                return new PowerMeter_1_1_5.EnergyPulseSettings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_1_1_5.EnergyPulseSettings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_1_1_5.EnergyPulseSettings { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Config : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Config() {
+            }
+            public object Clone() {
+                return new PowerMeter_1_1_5.Config { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static PowerMeter_1_1_5.Config Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new PowerMeter_1_1_5.Config { fields = json };
+            }
+        }
+        public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public PowerMeter_1_1_5.Settings oldSettings = new PowerMeter_1_1_5.Settings();
+            public PowerMeter_1_1_5.Settings newSettings = new PowerMeter_1_1_5.Settings();
+
+            public SettingsChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.PowerMeter_1_1_5.SettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public class EnergyPulseSettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public PowerMeter_1_1_5.EnergyPulseSettings oldSettings = new PowerMeter_1_1_5.EnergyPulseSettings();
+            public PowerMeter_1_1_5.EnergyPulseSettings newSettings = new PowerMeter_1_1_5.EnergyPulseSettings();
+
+            public EnergyPulseSettingsChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.PowerMeter_1_1_5.EnergyPulseSettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+    }
+}

@@ -1,0 +1,90 @@
+// Written for the SDK: sensors.Logger:3.1.5, with the types that its users and codecs read
+using Com.Jalsarix.JsonRpc;
+namespace Com.Jalsarix.Idl.sensors {
+    using System;
+    public class Logger_3_1_5 : Com.Jalsarix.JsonRpc.ObjectProxy {
+        public Logger_3_1_5(Com.Jalsarix.JsonRpc.Agent agent, string rid, Com.Jalsarix.JsonRpc.TypeInfo ti) : base(agent, rid, ti) {
+        }
+        public Logger_3_1_5(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {
+        }
+        public static Logger_3_1_5 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
+            return proxy == null ? null : new Logger_3_1_5(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
+        }
+        public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("sensors.Logger:3.1.5", null);
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Settings : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Settings() {
+            }
+            public object Clone() {
+                return new Logger_3_1_5.Settings { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static Logger_3_1_5.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new Logger_3_1_5.Settings { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class SensorSet : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public SensorSet() {
+            }
+            public object Clone() {
+                return new Logger_3_1_5.SensorSet { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static Logger_3_1_5.SensorSet Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new Logger_3_1_5.SensorSet { fields = json };
+            }
+        }
+        // No file lists the fields of this struct: it keeps the JSON object it was decoded from, so
+        // that Encode gives back what the device sent.
+        public class Info : System.ICloneable {
+            public LightJson.JsonObject fields = new LightJson.JsonObject();
+
+            public Info() {
+            }
+            public object Clone() {
+                return new Logger_3_1_5.Info { fields = this.fields };
+            }
+            public LightJson.JsonObject Encode() {
+                return fields;
+            }
+            public static Logger_3_1_5.Info Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
+                return new Logger_3_1_5.Info { fields = json };
+            }
+        }
+        public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public Logger_3_1_5.Settings oldSettings = new Logger_3_1_5.Settings();
+            public Logger_3_1_5.Settings newSettings = new Logger_3_1_5.Settings();
+
+            public SettingsChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("sensors.Logger_3_1_5.SettingsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public class LoggedSensorsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
+            public Logger_3_1_5.SensorSet oldSensors = new Logger_3_1_5.SensorSet();
+            public Logger_3_1_5.SensorSet newSensors = new Logger_3_1_5.SensorSet();
+
+            public LoggedSensorsChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("sensors.Logger_3_1_5.LoggedSensorsChangedEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+        }
+        public class InfoChangedEvent : Com.Jalsarix.Idl.idl.Event {
+            public Logger_3_1_5.Info oldInfo = new Logger_3_1_5.Info();
+            public Logger_3_1_5.Info newInfo = new Logger_3_1_5.Info();
+
+            public InfoChangedEvent() {
+            }
+            public static readonly TypeInfo typeInfo = new TypeInfo("sensors.Logger_3_1_5.InfoChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
+    }
+}
