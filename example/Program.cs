@@ -32,9 +32,9 @@ namespace Example
             Inlets inlets = new Inlets(agent, "/model/inlet/0");
             try { inlets.getInfo(); Console.WriteLine("3 refused: no error?"); }
             catch (Exception ex) { Console.WriteLine("3 refused (blocking): " + ex.Message); }
-            ManualResetEventSlim failed = new ManualResetEventSlim();
-            inlets.getInfo(r => failed.Set(), ex => { Console.WriteLine("3 refused (async): " + ex.Message); failed.Set(); });
-            failed.Wait(10000);
+            done.Reset();
+            inlets.getInfo(r => done.Set(), ex => { Console.WriteLine("3 refused (async): " + ex.Message); done.Set(); });
+            done.Wait(10000);
 
             // (4) object references in a reply, re-typed and called in turn
             foreach (ObjectProxy inlet in pdu.getInlets()._ret_)
@@ -56,6 +56,7 @@ namespace Example
             LightJson.JsonValue json = ValueObjectCodec.Encode(ev);
             var back = (Pdu_3_0_0.OutletSequenceStateChangedEvent)ValueObjectCodec.Decode(json.AsJsonObject, agent);
             Console.WriteLine("6 event: " + back.DynamicTypeInfo.name + " source " + back.source.Rid + ", running " + back.newState.sequenceRunning + ", remaining " + back.newState.outletsRemaining);
+
             // (7) an event channel created and destroyed
             EventService events = new EventService(agent, "/event_service");
             EventChannel channel = events.createChannel()._ret_;

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral
             // Position elements are encoded in list order, so an empty list becomes an empty array
             // and the decoder rebuilds the same order.
             json["position"] = new JsonArray(value.position.Select(_value => {
-                return _value.Encode();
+                return (JsonValue)_value.Encode();
             }));
             json["packageClass"] = value.packageClass;
             // An absent device is written as JSON null rather than left out, so the device key is
@@ -54,9 +54,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral
             // When vo is null a new instance is filled; otherwise the caller's object is
             // overwritten and returned.
             Com.Jalsarix.Idl.peripheral.Device_7_0_2 value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.Device_7_0_2() : (Com.Jalsarix.Idl.peripheral.Device_7_0_2) vo;
-            value.deviceID = Com.Jalsarix.Idl.peripheral.DeviceID_6_0_0.Decode((JsonObject) json["deviceID"], agent);
-            value.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_5_0_0>((json["position"].AsJsonArray).Select(_value => {
-                return Com.Jalsarix.Idl.peripheral.PosElement_5_0_0.Decode((JsonObject) (_value), agent);
+            value.deviceID = Com.Jalsarix.Idl.peripheral.DeviceID_5_0_0.Decode((JsonObject) json["deviceID"], agent);
+            value.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>((json["position"].AsJsonArray).Select(_value => {
+                return Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject) (_value), agent);
             }));
             value.packageClass = (System.String) json["packageClass"];
             // The device comes back as a proxy decoded from its JSON object, then narrowed with

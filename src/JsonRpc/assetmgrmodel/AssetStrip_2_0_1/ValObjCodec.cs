@@ -83,7 +83,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
                 _t = (_thisIdl.RackUnitChangedEvent)vo;
             }
             base.DecodeValObj(_t, json, agent);
-            _t.rackUnitNumber = json["rackUnitNumber"];
+            _t.rackUnitNumber = (int)json["rackUnitNumber"];
             // The nested object is rebuilt through RackUnitInfo.Decode, with the same agent passed
             // along that the base decode received.
             _t.rackUnit = _thisIdl.RackUnitInfo.Decode(json["rackUnit"].AsJsonObject, agent);
@@ -184,7 +184,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
                 _t = (_thisIdl.BladeOverflowChangedEvent)vo;
             }
             base.DecodeValObj(_t, json, agent);
-            _t.overflow = json["overflow"];
+            _t.overflow = (bool)json["overflow"];
             ValueObject _out = _t;
             return _out;
         }

@@ -306,11 +306,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
             // The event carries only the romCode string and the position, with no device
             // reference.
             json["romCode"] = value.romCode;
-            // Positions are encoded element by element in order. They are PosElement_4_0_0 values,
-            // not the PosElement_5_0_0 elements used by Device_7_0_2, so the two position arrays
-            // are decoded with different types.
+            // Positions are encoded element by element in order, as PosElement_2_0_0 values.
             json["position"] = new JsonArray(value.position.Select(_value => {
-                return _value.Encode();
+                return (JsonValue)_value.Encode();
             }));
         }
         
@@ -324,8 +322,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
             value.romCode = (System.String) json["romCode"];
             // Each array entry is cast to JsonObject before decoding, so the array must hold
             // objects. An empty array yields an empty list.
-            value.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_4_0_0>((json["position"].AsJsonArray).Select(_value => {
-                return Com.Jalsarix.Idl.peripheral.PosElement_4_0_0.Decode((JsonObject) (_value), agent);
+            value.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>((json["position"].AsJsonArray).Select(_value => {
+                return Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject) (_value), agent);
             }));
             return value;
         }

@@ -192,7 +192,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
             UnknownDeviceAttachedEvent value = vo != null ? (UnknownDeviceAttachedEvent)vo : new UnknownDeviceAttachedEvent();
             base.DecodeValObj(vo, json, agent);
             value.romCode = (string)json["romCode"];
-            value.position = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PosElement_5_0_0>(from _value_204 in json["position"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PosElement_5_0_0.Decode((JsonObject)_value_204, agent));
+            value.position = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(from _value_204 in json["position"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject)_value_204, agent));
             return value;
         }
     }

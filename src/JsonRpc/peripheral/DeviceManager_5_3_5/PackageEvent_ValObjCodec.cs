@@ -14,11 +14,11 @@ public class PackageEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCod
     public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.PackageEvent data = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.PackageEvent) vo;
-        json["packageInfos"] = new LightJson.JsonArray(data.packageInfos.Select(delegate(Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0 _value) {
-            return _value.Encode();
+        json["packageInfos"] = new LightJson.JsonArray(data.packageInfos.Select(delegate(Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0 _value) {
+            return (LightJson.JsonValue)_value.Encode();
         }).ToArray<LightJson.JsonValue>());
-        json["allPackages"] = new LightJson.JsonArray(data.allPackages.Select(delegate(Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0 _value) {
-            return _value.Encode();
+        json["allPackages"] = new LightJson.JsonArray(data.allPackages.Select(delegate(Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0 _value) {
+            return (LightJson.JsonValue)_value.Encode();
         }).ToArray<LightJson.JsonValue>());
     }
 
@@ -30,11 +30,11 @@ public class PackageEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCod
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.PackageEvent) vo;
         }
         base.DecodeValObj(vo, json, agent);
-        obj.packageInfos = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0>(json["packageInfos"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_205) {
-            return Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((LightJson.JsonObject) _value_205, agent);
+        obj.packageInfos = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_205) {
+            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value_205, agent);
         }));
-        obj.allPackages = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0>(json["allPackages"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_206) {
-            return Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((LightJson.JsonObject) _value_206, agent);
+        obj.allPackages = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_206) {
+            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value_206, agent);
         }));
         return obj;
     }

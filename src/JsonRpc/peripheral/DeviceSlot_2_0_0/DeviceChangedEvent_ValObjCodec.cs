@@ -29,8 +29,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_0
         {
             DeviceChangedEvent pVo = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
             base.DecodeValObj(vo, json, agent);
-            pVo.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_2_0_0)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_2_0_0.typeInfo);
-            pVo.newDevice = (Com.Jalsarix.Idl.peripheral.Device_2_0_0)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_2_0_0.typeInfo);
+            pVo.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
+            pVo.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
  
             return pVo;
         }  

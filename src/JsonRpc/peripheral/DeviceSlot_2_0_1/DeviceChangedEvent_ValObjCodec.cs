@@ -35,8 +35,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_1
                 voTmp = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.DeviceChangedEvent)vo;
             }
             base.DecodeValObj(vo, json, agent);
-            voTmp.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_0) ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_0.typeInfo);
-            voTmp.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_0) ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_0.typeInfo);
+            voTmp.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
+            voTmp.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             return voTmp;
         }
     }

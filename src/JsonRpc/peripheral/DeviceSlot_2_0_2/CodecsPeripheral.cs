@@ -74,22 +74,22 @@ namespace Com.Jalsarix.JsonRpc.peripheral.BatteryPoweredDevicePackage {
         }
 
         public static void Register() {
-            ValueObjectCodec.RegisterCodec(_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent.typeInfo, new VoltageChangedEvent_ValObjCodec());
+            ValueObjectCodec.RegisterCodec(_Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent.typeInfo, new VoltageChangedEvent_ValObjCodec());
         }
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent _vo = (_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent) vo;
+            _Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent _vo = (_Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent) vo;
             json["oldVoltage"] = _vo.oldVoltage;
             json["newVoltage"] = _vo.newVoltage;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent _vo;
+            _Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent _vo;
             if (vo == null) {
-                _vo = new _Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent();
+                _vo = new _Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent();
             } else {
-                _vo = (_Iec.peripheral.BatteryPoweredDevicePackage.VoltageChangedEvent) vo;
+                _vo = (_Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent) vo;
             }
             base.DecodeValObj(vo, json, agent);
             _vo.oldVoltage = (double) json["oldVoltage"];
@@ -152,8 +152,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_2 {
                 _vo = (_Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent) vo;
             }
             base.DecodeValObj(vo, json, agent);
-            _vo.oldDevice = (_Iec.peripheral.Device_7_0_0) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_7_0_0.typeInfo);
-            _vo.newDevice = (_Iec.peripheral.Device_7_0_0) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_7_0_0.typeInfo);
+            _vo.oldDevice = (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_7_0_3.typeInfo);
+            _vo.newDevice = (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_7_0_3.typeInfo);
             return _vo;
         }
     }
@@ -185,10 +185,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
                 _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
             }
             base.DecodeValObj(vo, json, agent);
-            _vo.devices = new List<_Iec.peripheral.Device_7_0_1>((from _value_203 in json["devices"].AsJsonArray
-                select (_Iec.peripheral.Device_7_0_1) ValueObjectCodec.DecodeAs((JsonObject) _value_203, agent, _Iec.peripheral.Device_7_0_1.typeInfo)));
-            _vo.allDevices = new List<_Iec.peripheral.Device_7_0_1>((from _value_204 in json["allDevices"].AsJsonArray
-                select (_Iec.peripheral.Device_7_0_1) ValueObjectCodec.DecodeAs((JsonObject) _value_204, agent, _Iec.peripheral.Device_7_0_1.typeInfo)));
+            _vo.devices = new List<_Iec.peripheral.Device_7_0_3>((from _value_203 in json["devices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value_203, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
+            _vo.allDevices = new List<_Iec.peripheral.Device_7_0_3>((from _value_204 in json["allDevices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value_204, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
             return _vo;
         }
     }

@@ -50,8 +50,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3
         {
             DeviceChangedEvent value = vo != null ? (DeviceChangedEvent)vo : new DeviceChangedEvent();
             base.DecodeValObj(vo, json, agent);
-            value.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_2)ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_2.typeInfo);
-            value.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_2)ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_2.typeInfo);
+            value.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
+            value.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             return value;
         }
     }

@@ -54,8 +54,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
         {
             DeviceChangedEvent sstruct = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
             base.DecodeValObj(vo, json, agent);
-            sstruct.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_5_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_5_0_0.typeInfo);
-            sstruct.newDevice = (Com.Jalsarix.Idl.peripheral.Device_5_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_5_0_0.typeInfo);
+            sstruct.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
+            sstruct.newDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
             return sstruct;
         }
     }

@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
             // packageInfo is nested as a JSON object through its own Encode and is read back by
-            // PackageInfo_7_0_0.Decode in the decoder, so the two must stay symmetric.
+            // PackageInfo_3_0_0.Decode in the decoder, so the two must stay symmetric.
             json["packageInfo"] = _vo_.packageInfo.Encode();
             // JSON numbers are held as doubles, so the int is widened here and the int cast on
             // decode narrows it back; channel 3 goes out as 3.0 and returns as 3.
@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
             }
             base.DecodeValObj(vo, json, agent);
 
-            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
             _vo_.channel = (int)json["channel"];
             _vo_.doorStateName = (string)json["doorStateName"];
             _vo_.doorHandleName = (string)json["doorHandleName"];
@@ -89,7 +89,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
             }
             base.DecodeValObj(vo, json, agent);
 
-            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_7_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
             _vo_.channel = (int)json["channel"];
             _vo_.doorStateName = (string)json["doorStateName"];
             _vo_.doorHandleName = (string)json["doorHandleName"];

@@ -20,7 +20,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
-            json["configuration"] = new JsonArray(_value.configuration.Select((KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage> _entry) => new JsonObject(new List<KeyValuePair<string, JsonValue>>() {
+            json["configuration"] = new JsonArray(_value.configuration.Select((KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage> _entry) => (JsonValue)new JsonObject(new List<KeyValuePair<string, JsonValue>>() {
                         new KeyValuePair<string, JsonValue>("key", new JsonValue(_entry.Key)),
                         new KeyValuePair<string, JsonValue>("value", _entry.Value.Encode())
                     })));

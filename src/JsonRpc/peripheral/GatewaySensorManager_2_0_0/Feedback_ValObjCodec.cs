@@ -19,7 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             Feedback _value = ((Feedback)(vo));
             json["currentState"] = new JsonValue(((int)(_value.currentState)));
-            json["infos"] = new JsonArray(_value.infos.Select(_value_124 => ((FeedbackObject)(_value_124)).Encode()));
+            json["infos"] = new JsonArray(_value.infos.Select(_value_124 => (JsonValue)((FeedbackObject)(_value_124)).Encode()));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -37,10 +37,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                     from _entry in data.detectionIdentifiers
                   
                            select (LightJson.JsonValue) 
-                               (new LightJson.JsonObject (
+                               (new LightJson.JsonObject (new[] {
                                    new KeyValuePair<string, LightJson.JsonValue> ("key", (LightJson.JsonValue) (_entry.Key)),
                                    new KeyValuePair<string, LightJson.JsonValue> ("value", (LightJson.JsonValue) (_entry.Value))
-                               ))
+                               }))
                     
                ));
             

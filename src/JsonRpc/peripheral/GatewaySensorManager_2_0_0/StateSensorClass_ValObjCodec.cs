@@ -54,7 +54,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             
             base.DecodeValObj (vo, json, agent);
             
-            data.type = Com.Jalsarix.Idl.sensors.Sensor_4_0_6.TypeSpec.Decode((LightJson.JsonObject)json["type"], agent);
+            data.type = Com.Jalsarix.Idl.sensors.Sensor_4_0_5.TypeSpec.Decode((LightJson.JsonObject)json["type"], agent);
         
             return data;
         }

@@ -43,9 +43,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRangeRAW)vo;
             base.DecodeValObj(vo, json, agent);
-            result.min = json["min"];
-            result.max = json["max"];
-            result.mask = json["mask"];
+            result.min = (long)json["min"];
+            result.max = (long)json["max"];
+            result.mask = (long)json["mask"];
             return result;
         }
     }
@@ -64,7 +64,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
         public override void EncodeValObj(JsonObject json, ValueObject vo){
             Idl.peripheral.GatewaySensorManager_3_0_1.Feedback modelVal=(Idl.peripheral.GatewaySensorManager_3_0_1.Feedback)vo;
             json["currentState"] = new JsonValue((int)modelVal.currentState);
-            json["infos"] = new JsonArray(from _value in modelVal.infos select _value.Encode());
+            json["infos"] = new JsonArray(from _value in modelVal.infos select (JsonValue)_value.Encode());
         }
         /**
         * This method is responsible for decoding the JSON into the corresponding UO.
@@ -100,7 +100,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
         public override void EncodeValObj(JsonObject json, ValueObject vo){
             base.EncodeValObj(json, vo);
             Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent modelVal=(Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent)vo;
-            json["configuration"] = new JsonArray(from _entry in modelVal.configuration select new JsonObject{{"key", _entry.Key}, {"value", _entry.Value.Encode()}});
+            json["configuration"] = new JsonArray(from _entry in modelVal.configuration select (JsonValue)new JsonObject{{"key", _entry.Key}, {"value", _entry.Value.Encode()}});
         }
         /**
         * This method is responsible for decoding the JSON into the corresponding UO.
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent)vo;
             base.DecodeValObj(vo, json, agent);
-            result.configuration = DictionaryHelper.Create<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(from _value in json["configuration"].AsJsonArray select new KeyValuePair<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(_value["key"], (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage)Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage.Decode(_value["value"], agent)));
+            result.configuration = DictionaryHelper.Create<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(from _value in json["configuration"].AsJsonArray select new KeyValuePair<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>((string)_value["key"], (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage)Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage.Decode(_value["value"], agent)));
             return result;
         }
     }
@@ -157,9 +157,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusRTUDevice)vo;
             base.DecodeValObj(vo, json, agent);
-            result.busInterface = json["busInterface"];
+            result.busInterface = (string)json["busInterface"];
             result.busSettings = (Idl.peripheral.ModbusCfg.SerialSettings)Idl.peripheral.ModbusCfg.SerialSettings.Decode(json["busSettings"], agent);
-            result.interframeDelayDeciChars = json["interframeDelayDeciChars"];
+            result.interframeDelayDeciChars = (int)json["interframeDelayDeciChars"];
             return result;
         }
     }
@@ -218,7 +218,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
         public override void EncodeValObj(JsonObject json, ValueObject vo){
             base.EncodeValObj(json, vo);
             Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusDevice modelVal=(Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusDevice)vo;
-            json["detectionIdentifiers"] = new JsonArray(from _entry in modelVal.detectionIdentifiers select new JsonObject{{"key", _entry.Key}, {"value", _entry.Value}});
+            json["detectionIdentifiers"] = new JsonArray(from _entry in modelVal.detectionIdentifiers select (JsonValue)new JsonObject{{"key", _entry.Key}, {"value", _entry.Value}});
             json["unitId"] = new JsonValue(modelVal.unitId);
             json["unsupportedFunctionCodes"] = new JsonArray(from _value in modelVal.unsupportedFunctionCodes select new JsonValue(_value));
         }
@@ -238,7 +238,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusDevice)vo;
             base.DecodeValObj(vo, json, agent);
             result.detectionIdentifiers = DictionaryHelper.Create<int, string>(from _value in json["detectionIdentifiers"].AsJsonArray select new KeyValuePair<int, string>((int)_value["key"], (string)_value["value"]));
-            result.unitId = json["unitId"];
+            result.unitId = (int)json["unitId"];
             result.unsupportedFunctionCodes = new List<byte>(from _value in json["unsupportedFunctionCodes"].AsJsonArray select (byte)(int)_value);
             return result;
         }
@@ -315,7 +315,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleInvertable)vo;
             base.DecodeValObj(vo, json, agent);
-            result.invertCondition = json["invertCondition"];
+            result.invertCondition = (bool)json["invertCondition"];
             return result;
         }
     }
@@ -355,7 +355,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.ModbusSensor)vo;
             base.DecodeValObj(vo, json, agent);
             result.function = (Idl.peripheral.ModbusCfg.ModbusFunction)(int)json["function"];
-            result.regAddr = json["regAddr"];
+            result.regAddr = (int)json["regAddr"];
             return result;
         }
     }
@@ -398,12 +398,12 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV3Device)vo;
             base.DecodeValObj(vo, json, agent);
-            result.user = json["user"];
+            result.user = (string)json["user"];
             result.level = (Idl.peripheral.GatewaySensorManager_3_0_1.SnmpSecurityLevel)(int)json["level"];
             result.authProtocol = (Idl.peripheral.GatewaySensorManager_3_0_1.SnmpAuthProtocol)(int)json["authProtocol"];
-            result.authPassphrase = json["authPassphrase"];
+            result.authPassphrase = (string)json["authPassphrase"];
             result.privacyProtocol = (Idl.peripheral.GatewaySensorManager_3_0_1.SnmpPrivProtocol)(int)json["privacyProtocol"];
-            result.privacyPassphrase = json["privacyPassphrase"];
+            result.privacyPassphrase = (string)json["privacyPassphrase"];
             return result;
         }
     }
@@ -442,8 +442,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRAW)vo;
             base.DecodeValObj(vo, json, agent);
-            result.value = json["value"];
-            result.mask = json["mask"];
+            result.value = (long)json["value"];
+            result.mask = (long)json["mask"];
             return result;
         }
     }
@@ -483,9 +483,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.SensorFeedback)vo;
             base.DecodeValObj(vo, json, agent);
-            result.packageId = json["packageId"];
-            result.deviceId = json["deviceId"];
-            result.sensorId = json["sensorId"];
+            result.packageId = (string)json["packageId"];
+            result.deviceId = (string)json["deviceId"];
+            result.sensorId = (string)json["sensorId"];
             return result;
         }
     }

@@ -11,14 +11,14 @@ namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
 
         public static void Register()
         {
-            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent.typeInfo,
+            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent.typeInfo,
                 new DoorAccessRuleChangedEvent_ValObjCodec());
         }
 
         public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent) vo;
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent) vo;
             json["ruleId"] =
                 (System.Nullable<double>) (double) value.ruleId;
             json["oldRule"] =
@@ -29,20 +29,20 @@ namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent value;
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent value;
             if (vo == null)
             {
-                value = new Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent();
+                value = new Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent();
             } else {
-                value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleChangedEvent) vo;
+                value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent) vo;
             }
             base.DecodeValObj(vo, json, agent);
             value.ruleId =
                     (int) json["ruleId"];
             value.oldRule =
-                    Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRule.Decode((LightJson.JsonObject) json["oldRule"], agent);
+                    Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((LightJson.JsonObject) json["oldRule"], agent);
             value.newRule =
-                    Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRule.Decode((LightJson.JsonObject) json["newRule"], agent);
+                    Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((LightJson.JsonObject) json["newRule"], agent);
             return value;
         }
     }

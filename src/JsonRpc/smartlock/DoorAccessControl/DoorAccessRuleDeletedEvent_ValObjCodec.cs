@@ -11,14 +11,14 @@ namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
 
         public static void Register()
         {
-            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent.typeInfo,
+            Com.Jalsarix.JsonRpc.ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent.typeInfo,
                 new DoorAccessRuleDeletedEvent_ValObjCodec());
         }
 
         public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent) vo;
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent) vo;
             json["ruleId"] =
                 (System.Nullable<double>) (double) value.ruleId;
             json["rule"] =
@@ -27,18 +27,18 @@ namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent value;
+            Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent value;
             if (vo == null)
             {
-                value = new Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent();
+                value = new Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent();
             } else {
-                value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRuleDeletedEvent) vo;
+                value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent) vo;
             }
             base.DecodeValObj(vo, json, agent);
             value.ruleId =
                     (int) json["ruleId"];
             value.rule =
-                    Com.Jalsarix.Idl.smartlock.DoorAccessControl.DoorAccessRule.Decode((LightJson.JsonObject) json["rule"], agent);
+                    Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((LightJson.JsonObject) json["rule"], agent);
             return value;
         }
     }

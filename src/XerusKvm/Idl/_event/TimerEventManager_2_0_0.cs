@@ -1,24 +1,15 @@
 using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
-using IdlVersionAttribute = Com.Jalsarix.XerusKvm.JsonRpc.IdlVersionAttribute;
-using IdlBuildNumberAttribute = Com.Jalsarix.XerusKvm.JsonRpc.IdlBuildNumberAttribute;
 using TypeInfo = Com.Jalsarix.XerusKvm.JsonRpc.TypeInfo;
-using ParamInfo = Com.Jalsarix.XerusKvm.JsonRpc.ParamInfo;
-using MethodInfo = Com.Jalsarix.XerusKvm.JsonRpc.MethodInfo;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using LightJson;
-using RpcCall = Com.Jalsarix.XerusKvm.JsonRpc.Util.RpcCall;
-using RpcCtrl = Com.Jalsarix.XerusKvm.JsonRpc.Util.RpcCtrl;
+using RpcCtrl = Com.Jalsarix.XerusKvm.JsonRpc.RpcCtrl;
 namespace Com.Jalsarix.XerusKvm.Idl._event
 {
-    using IdlVersion = IdlVersionAttribute;
-    using IdlBuildNumber = IdlBuildNumberAttribute;
     /// <summary>
     ///    @generated
     /// </summary>
-    [IdlVersion(Major = 2, Minor = 0, Point = 0)]
-    [IdlBuildNumber(Number = 26)]
     public class TimerEventManager_2_0_0:JsonRpc.ObjectProxy{
         /// <summary>
         ///    Construct a type specific proxy

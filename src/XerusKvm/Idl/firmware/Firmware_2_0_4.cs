@@ -14,6 +14,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Jalsarix.XerusKvm.Util;
+using ImageStatus = Com.Jalsarix.Idl.firmware.ImageStatus;
+using ImageInfo_1_0_1 = Com.Jalsarix.Idl.firmware.ImageInfo_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.Idl.firmware
 {

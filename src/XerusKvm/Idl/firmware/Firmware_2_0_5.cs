@@ -6,6 +6,8 @@ using System.Linq;
 using LightJson;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
+using ImageStatus = Com.Jalsarix.Idl.firmware.ImageStatus;
+using ImageInfo_1_0_1 = Com.Jalsarix.Idl.firmware.ImageInfo_1_0_1;
 
 namespace Com.Jalsarix.XerusKvm.Idl.firmware {
 /// <summary>

@@ -14,6 +14,7 @@ using LightJson.Serialization;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 using Com.Jalsarix.XerusKvm.Util;
 using Com.Jalsarix.XerusKvm.Idl.idl;
+using PortForwardingProtocolMapping = Com.Jalsarix.Idl.net.PortForwardingProtocolMapping;
 
 namespace Com.Jalsarix.XerusKvm.Idl.net
 {
