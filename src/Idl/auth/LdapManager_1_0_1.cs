@@ -85,7 +85,7 @@ namespace Com.Jalsarix.Idl.auth {
             _params["serverList"] = new LightJson.JsonArray(serverList.Select<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings, LightJson.JsonValue>(_value => (LightJson.JsonValue)_value.Encode()));
             LightJson.JsonObject _result = RpcCall("setLdapServers", _params);
             SetLdapServersResult _result_value = new SetLdapServersResult() {
-              _ret_ = _result["_ret_"],
+              _ret_ = (int)_result["_ret_"],
             };
             return _result_value;
         }
@@ -110,7 +110,7 @@ namespace Com.Jalsarix.Idl.auth {
             AsyncRequest _req = RpcCall("setLdapServers", _params, delegate(LightJson.JsonObject _result) {
               try {
                  SetLdapServersResult _result_value = new SetLdapServersResult() {
-                    _ret_ = _result["_ret_"],
+                    _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
               } catch (System.Exception cvte) {
@@ -137,7 +137,7 @@ namespace Com.Jalsarix.Idl.auth {
             _params["settings"] = (LightJson.JsonValue)settings.Encode();
             LightJson.JsonObject _result = RpcCall("testLdapServer", _params);
             TestLdapServerResult _result_value = new TestLdapServerResult() {
-              _ret_ = _result["_ret_"],
+              _ret_ = (int)_result["_ret_"],
             };
             return _result_value;
         }
@@ -164,7 +164,7 @@ namespace Com.Jalsarix.Idl.auth {
             AsyncRequest _req = RpcCall("testLdapServer", _params, delegate(LightJson.JsonObject _result) {
               try {
                  TestLdapServerResult _result_value = new TestLdapServerResult() {
-                    _ret_ = _result["_ret_"],
+                    _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
               } catch (System.Exception cvte) {

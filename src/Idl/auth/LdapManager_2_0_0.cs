@@ -85,7 +85,7 @@ namespace Com.Jalsarix.Idl.auth {
             _params["serverList"] = new LightJson.JsonArray(serverList.Select<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0, LightJson.JsonValue>(_value => (LightJson.JsonValue)_value.Encode()));
             LightJson.JsonObject _result = RpcCall("setLdapServers", _params);
             SetLdapServersResult _result_value = new SetLdapServersResult() {
-              _ret_ = _result["_ret_"],
+              _ret_ = (int)_result["_ret_"],
             };
             return _result_value;
         }
@@ -110,7 +110,7 @@ namespace Com.Jalsarix.Idl.auth {
             AsyncRequest _req = RpcCall("setLdapServers", _params, delegate(LightJson.JsonObject _result) {
               try {
                  SetLdapServersResult _result_value = new SetLdapServersResult() {
-                    _ret_ = _result["_ret_"],
+                    _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
               } catch (System.Exception cvte) {
@@ -138,8 +138,8 @@ namespace Com.Jalsarix.Idl.auth {
             _params["settings"] = (LightJson.JsonValue)settings.Encode();
             LightJson.JsonObject _result = RpcCall("testLdapServer", _params);
             TestLdapServerResult _result_value = new TestLdapServerResult() {
-              _ret_ = _result["_ret_"],
-              diagMsg = _result["diagMsg"],
+              _ret_ = (int)_result["_ret_"],
+              diagMsg = (string)_result["diagMsg"],
             };
             return _result_value;
         }
@@ -166,8 +166,8 @@ namespace Com.Jalsarix.Idl.auth {
             AsyncRequest _req = RpcCall("testLdapServer", _params, delegate(LightJson.JsonObject _result) {
               try {
                  TestLdapServerResult _result_value = new TestLdapServerResult() {
-                    _ret_ = _result["_ret_"],
-                    diagMsg = _result["diagMsg"],
+                    _ret_ = (int)_result["_ret_"],
+                    diagMsg = (string)_result["diagMsg"],
                   };
                   rsp(_result_value);
               } catch (System.Exception cvte) {

@@ -269,7 +269,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 LightJson.JsonObject _result = new LightJson.JsonObject();
                 _result["zoneCfg"] = (LightJson.JsonValue)(this.zoneCfg.Encode());
                 _result["protocol"] = (LightJson.JsonValue)((int)this.protocol);
-                _result["deviceTime"] = (LightJson.JsonValue)(((this.deviceTime.ToUniversalTime().Ticks - (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks) / 10000000));
+                _result["deviceTime"] = (LightJson.JsonValue)(((this.deviceTime.ToUniversalTime().Ticks - (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks) / 10000000));
                 _result["ntpCfg"] = (LightJson.JsonValue)(this.ntpCfg.Encode());
                 return _result;
             }
@@ -278,7 +278,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
                 _r.zoneCfg = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg)Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg.Decode((LightJson.JsonObject)json["zoneCfg"], agent);
                 _r.protocol = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Protocol)(int)json["protocol"];
-                _r.deviceTime = (new DateTime((long)(json["deviceTime"]) * 10000000 + (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
+                _r.deviceTime = (new System.DateTime((long)(json["deviceTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
                 _r.ntpCfg = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg)Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg.Decode((LightJson.JsonObject)json["ntpCfg"], agent);
                 return _r;
             }
@@ -626,7 +626,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 zone = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_result["zone"], agent),
                 dstEnabled = (bool)_result["dstEnabled"],
                 utcOffset = (int)_result["utcOffset"],
-                currentTime = (new DateTime((long)(_result["currentTime"]) * 10000000 + (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime()};
+                currentTime = (new System.DateTime((long)(_result["currentTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime()};
         }
         #region getTime Async
         public Com.Jalsarix.Util.AsyncRequest getTime(bool useOlson, AsyncRpcResponse<Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetTimeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -654,7 +654,7 @@ namespace Com.Jalsarix.Idl.datetime {
                         _ret_.zone = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_result["zone"], agent);
                         _ret_.dstEnabled = (bool)_result["dstEnabled"];
                         _ret_.utcOffset = (int)_result["utcOffset"];
-                        _ret_.currentTime = (new DateTime((long)(_result["currentTime"]) * 10000000 + (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
+                        _ret_.currentTime = (new System.DateTime((long)(_result["currentTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
                         rsp(_ret_);
                     }
                     catch (Exception _ex) {

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.Idl.net
         public static InterfaceSettings_4_0_0 Decode(JsonObject json, Agent agent)
         {
             InterfaceSettings_4_0_0 val = new InterfaceSettings_4_0_0 ();
-            val.enabled = json["enabled"];
+            val.enabled = (bool)json["enabled"];
             val.ipv4 = InterfaceIpSettings_4_0_0.Decode(json["ipv4"], agent);
             val.ipv6 = InterfaceIpSettings_4_0_0.Decode(json["ipv6"], agent);
             return val;

@@ -13,7 +13,7 @@ namespace Com.Jalsarix.Idl.net
         public InterfaceInfoChangedEvent_1_0_1() : base()
         {
         }
-        new public static readonly Com.Jalsarix.Idl.TypeInfo typeInfo = new Com.Jalsarix.Idl.TypeInfo("net.InterfaceInfoChangedEvent:1.0.1", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        new public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("net.InterfaceInfoChangedEvent:1.0.1", Com.Jalsarix.Idl.idl.Event.typeInfo);
         public Com.Jalsarix.Idl.net.InterfaceInfo_2_0_0 ifInfo = new Com.Jalsarix.Idl.net.InterfaceInfo_2_0_0();
     }
 

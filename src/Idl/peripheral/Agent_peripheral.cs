@@ -1,4 +1,3 @@
-using Device_7_0_2 = Com.Jalsarix.Idl.peripheral.Device_7_0_3;
 using DeviceID_6_0_0 = Com.Jalsarix.Idl.peripheral.DeviceID_5_0_0;
 using System;
 using System.Linq;

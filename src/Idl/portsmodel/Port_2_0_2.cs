@@ -1,4 +1,4 @@
-// Written for the SDK: portsmodel.Port 2.0.2, used through StaticCast and typeInfo
+// Written for the SDK: portsmodel.Port 2.0.2, used through StaticCast and typeInfo, with the event that its codec reads
 namespace Com.Jalsarix.Idl.portsmodel {
     using System;
     public class Port_2_0_2 : Com.Jalsarix.JsonRpc.ObjectProxy {
@@ -10,5 +10,13 @@ namespace Com.Jalsarix.Idl.portsmodel {
             return proxy == null ? null : new Port_2_0_2(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("portsmodel.Port:2.0.2", null);
+        public class DeviceChangedEvent : Com.Jalsarix.Idl.idl.Event {
+            public Com.Jalsarix.JsonRpc.ObjectProxy oldDevice = null;
+            public Com.Jalsarix.JsonRpc.ObjectProxy newDevice = null;
+
+            public DeviceChangedEvent() {
+            }
+            public static readonly new Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("portsmodel.Port_2_0_2.DeviceChangedEvent:1.0.0", Com.Jalsarix.Idl.idl.Event.typeInfo);
+        }
     }
 }

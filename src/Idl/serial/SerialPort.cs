@@ -8,7 +8,6 @@
  * two reply members, a status code and a modem proxy.
  */
 using System;
-using System.Reflection;
 using LightJson;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;

@@ -8,7 +8,6 @@
  * forwards to the four-argument form with RpcCtrl.Default.
  */
 using System;
-using System.Reflection;
 using LightJson;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;

@@ -5,11 +5,7 @@ using _Enum = System.Int32;
 using Boolean = System.Boolean;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;
-using _AssertHelper = Com.Jalsarix.Util.AssertHelper;
-using _TypeHelper = Com.Jalsarix.Util.TypeHelper;
-using _EnumHelper = Com.Jalsarix.Util.EnumHelper;
 using _DictionaryHelper = Com.Jalsarix.Util.DictionaryHelper;
-using _Range = Com.Jalsarix.Util.Range;
 
 using Idl = Com.Jalsarix.Idl;
 

@@ -52,9 +52,9 @@ namespace Com.Jalsarix.Idl.usermgmt
         public static AuxInfo Decode(JsonObject json, Agent agent)
         {
             AuxInfo _val = new AuxInfo();
-            _val.fullname = json["fullname"];
-            _val.telephone = json["telephone"];
-            _val.eMail = json["eMail"];
+            _val.fullname = (string)json["fullname"];
+            _val.telephone = (string)json["telephone"];
+            _val.eMail = (string)json["eMail"];
 
             return _val;
         }

@@ -6,7 +6,7 @@ public class WebcamAddedEvent : Com.Jalsarix.Idl.webcam.WebcamEvent{
 	public WebcamAddedEvent() {
 		
 	}
-	public static readonly Com.Jalsarix.Idl.TypeInfo typeInfo = new Com.Jalsarix.Idl.TypeInfo("webcam.WebcamAddedEvent:1.0.0", Com.Jalsarix.Idl.webcam.WebcamEvent.typeInfo);
+	public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("webcam.WebcamAddedEvent:1.0.0", Com.Jalsarix.Idl.webcam.WebcamEvent.typeInfo);
 
 }
 }

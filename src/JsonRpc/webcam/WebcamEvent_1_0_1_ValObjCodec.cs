@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
 
             obj.webcam = Com.Jalsarix.Idl.webcam.Webcam_2_0_1.StaticCast(ObjectProxy.Decode((JsonObject)json["webcam"], agent));
             obj.information = Com.Jalsarix.Idl.webcam.Information_3_0_0.Decode((JsonObject)json["information"], agent);
-            obj.name = json["name"];
+            obj.name = (string)json["name"];
 
             return obj;
         }

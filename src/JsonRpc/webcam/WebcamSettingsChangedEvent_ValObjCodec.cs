@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
 
             base.DecodeValObj(vo, json, agent);
 
-            obj.username = json["username"];
+            obj.username = (string)json["username"];
             obj.oldSettings = Com.Jalsarix.Idl.webcam.Settings_2_0_0.Decode((JsonObject)json["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.Idl.webcam.Settings_2_0_0.Decode((JsonObject)json["newSettings"], agent);
 

@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.webcam.StorageManager_1_0_2
             base.DecodeValObj(vo, json, agent);
 
             obj.webcam = Com.Jalsarix.Idl.webcam.Webcam_2_0_1.StaticCast(ObjectProxy.Decode((JsonObject)json["webcam"], agent));
-            obj.folderUrl = json["folderUrl"];
+            obj.folderUrl = (string)json["folderUrl"];
 
             return obj;
         }

@@ -1,0 +1,26 @@
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0
+{
+    /// <summary>
+    /// Base codec of the InterpretationRule values of peripheral.GatewaySensorManager_2_0_0. No file lists fields of its own for
+    /// this version, so it writes and reads only those of its base.
+    /// </summary>
+    public class InterpretationRule_ValObjCodec : ValueObjectCodec
+    {
+        public static new void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule.typeInfo, new InterpretationRule_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule _vo = vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule)vo;
+            return _vo;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0
+{
+    /// <summary>
+    /// Base codec of the SensorClass values of peripheral.GatewaySensorManager_2_0_0. No file lists fields of its own for
+    /// this version, so it writes and reads only those of its base.
+    /// </summary>
+    public class SensorClass_ValObjCodec : ValueObjectCodec
+    {
+        public static new void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.SensorClass.typeInfo, new SensorClass_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.SensorClass _vo = vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.SensorClass() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.SensorClass)vo;
+            return _vo;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using LightJson;
+
+namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
+{
+    /// <summary>
+    /// Base codec of the Sensor values of peripheral.GatewaySensorManager_2_0_1. No file lists fields of its own for
+    /// this version, so it writes and reads only those of its base.
+    /// </summary>
+    public class Sensor_ValObjCodec : ValueObjectCodec
+    {
+        public static new void Register()
+        {
+            ValueObjectCodec.RegisterCodec(Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.Sensor.typeInfo, new Sensor_ValObjCodec());
+        }
+
+        public override void EncodeValObj(JsonObject json, ValueObject vo)
+        {
+        }
+
+        public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
+        {
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.Sensor _vo = vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.Sensor() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.Sensor)vo;
+            return _vo;
+        }
+    }
+}
