@@ -63,8 +63,8 @@ namespace Com.Jalsarix.Idl.peripheral {
             }
         }
         public class DeviceEvent : Com.Jalsarix.Idl.idl.Event {
-            public bool devices = false;
-            public bool allDevices = false;
+            public System.Collections.Generic.List<Device_7_0_2> devices = new System.Collections.Generic.List<Device_7_0_2>();
+            public System.Collections.Generic.List<Device_7_0_2> allDevices = new System.Collections.Generic.List<Device_7_0_2>();
 
             public DeviceEvent() {
             }
@@ -126,7 +126,7 @@ namespace Com.Jalsarix.Idl.peripheral {
         }
         public class UnknownDeviceAttachedEvent : Com.Jalsarix.Idl.idl.Event {
             public string romCode = "";
-            public bool position = false;
+            public System.Collections.Generic.List<PosElement_2_0_0> position = new System.Collections.Generic.List<PosElement_2_0_0>();
 
             public UnknownDeviceAttachedEvent() {
             }

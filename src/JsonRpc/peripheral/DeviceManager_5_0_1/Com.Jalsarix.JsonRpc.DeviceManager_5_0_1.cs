@@ -32,10 +32,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             // Each device goes through ValueObjectCodec.Encode rather than a method on the
             // element, so its encoding is found through the registry. The array keeps list order,
             // and an empty list gives an empty array.
-            json["devices"] = new JsonArray(_vo_.devices.Select((Com.Jalsarix.Idl.peripheral.Device_6_0_0 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["devices"] = new JsonArray(_vo_.devices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
             // allDevices is encoded separately from devices, so a device held in both lists
             // appears twice in the JSON.
-            json["allDevices"] = new JsonArray(_vo_.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_6_0_0 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["allDevices"] = new JsonArray(_vo_.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -51,13 +51,13 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             base.DecodeValObj(vo, json, agent);
 
             // Each array element is cast to JsonObject and decoded with DecodeAs against
-            // Device_6_0_0.typeInfo. The List constructor enumerates the Select at once, so all
+            // Device_7_0_2.typeInfo. The List constructor enumerates the Select at once, so all
             // devices are decoded on this line, and an exception in any element stops the whole
             // decode. An empty array yields an empty list. On a reused object the old list is
             // replaced, not merged.
-            _vo_.devices = new List<Com.Jalsarix.Idl.peripheral.Device_6_0_0>(json["devices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_6_0_0) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_6_0_0.typeInfo); } ));
+            _vo_.devices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["devices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
             // Decoded exactly as devices, so the same empty-array and failure rules apply.
-            _vo_.allDevices = new List<Com.Jalsarix.Idl.peripheral.Device_6_0_0>(json["allDevices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_6_0_0) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_6_0_0.typeInfo); } ));
+            _vo_.allDevices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["allDevices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
 
             return _vo_;
         }
@@ -275,7 +275,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
     }
     /// <summary>
     /// Carries the romCode string of an unrecognized device and its position, which is an ordered
-    /// list of PosElement_3_0_0 values.
+    /// list of PosElement_2_0_0 values.
     /// </summary>
     public class UnknownDeviceAttachedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
 
@@ -291,7 +291,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             json["romCode"] = _vo_.romCode;
             // Position elements are encoded by their own Encode, not through the registry as
             // devices are. The array keeps path order.
-            json["position"] = new JsonArray(_vo_.position.Select((Com.Jalsarix.Idl.peripheral.PosElement_3_0_0 _value) => { return (JsonValue)_value.Encode(); }));
+            json["position"] = new JsonArray(_vo_.position.Select((Com.Jalsarix.Idl.peripheral.PosElement_2_0_0 _value) => { return (JsonValue)_value.Encode(); }));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -305,10 +305,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             base.DecodeValObj(vo, json, agent);
 
             _vo_.romCode = (string)json["romCode"];
-            // Each element is cast to JsonObject and decoded by PosElement_3_0_0.Decode with the
+            // Each element is cast to JsonObject and decoded by PosElement_2_0_0.Decode with the
             // same agent. The List constructor forces the whole array to decode here, and an empty
             // array gives an empty position list.
-            _vo_.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_3_0_0>(json["position"].AsJsonArray.Select((LightJson.JsonValue _value) => { return Com.Jalsarix.Idl.peripheral.PosElement_3_0_0.Decode((JsonObject) _value, agent); } ));
+            _vo_.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(json["position"].AsJsonArray.Select((LightJson.JsonValue _value) => { return Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject) _value, agent); } ));
 
             return _vo_;
         }
