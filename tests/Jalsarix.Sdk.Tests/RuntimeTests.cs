@@ -118,5 +118,17 @@ namespace Jalsarix.Sdk.Tests
             ValueObject back = ValueObjectCodec.DecodeAs(json, agent, Com.Jalsarix.Idl.idl.Event.typeInfo);
             Assert.Equal("/model/pdu/0", Assert.IsType<Com.Jalsarix.Idl.idl.Event>(back).source.Rid);
         }
+
+        [Fact]
+        public void StructWhoseFieldsNoFileListsKeepsWhatTheDeviceSent()
+        {
+            var agent = new Com.Jalsarix.XerusKvm.JsonRpc.Agent("http://127.0.0.1:1");
+            var evt = new Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.SettingsChangedEvent { source = new Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy(agent, "/usb") };
+            evt.newSettings.fields = new JsonObject { ["frontPortsEnabled"] = false, ["mode"] = 2 };
+            JsonObject json = (JsonObject)Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.Encode(evt);
+            var back = Assert.IsType<Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.SettingsChangedEvent>(Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.Decode(json, agent));
+            Assert.Equal(2, (int)back.newSettings.fields["mode"]);
+            Assert.False((bool)back.newSettings.fields["frontPortsEnabled"]);
+        }
     }
 }
