@@ -1,34 +1,20 @@
 /*
- * SNMPv3 settings of a user account, nested in UserInfo_2_0_0 and UserInfo_3_0_0. Enums travel as
- * their integer values, as in Preferences.
+ * SNMPv3 settings of a user account, nested in UserInfo_2_0_0 and UserInfo_3_0_0. No file lists their
+ * fields: they keep the JSON object they were decoded from, so that Encode gives back what the device sent.
  */
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
 namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 	public class SnmpV3Settings_2_0_0 : System.ICloneable {
-		public SnmpV3SecLevel secLevel = SnmpV3SecLevel.NO_AUTH_NO_PRIV;
-		public SnmpV3AuthProto authProtocol = SnmpV3AuthProto.MD5;
-		public SnmpV3PrivProto privProtocol = SnmpV3PrivProto.DES;
-		public SnmpV3Settings_2_0_0() {
-		}
+		public LightJson.JsonObject fields = new LightJson.JsonObject();
 		public object Clone() {
-			SnmpV3Settings_2_0_0 _new = new SnmpV3Settings_2_0_0();
-			_new.secLevel = this.secLevel;
-			_new.authProtocol = this.authProtocol;
-			_new.privProtocol = this.privProtocol;
-			return _new;
+			return new SnmpV3Settings_2_0_0 { fields = this.fields };
 		}
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject json = new LightJson.JsonObject {
-				["secLevel"] = (int)this.secLevel,
-				["authProtocol"] = (int)this.authProtocol,
-				["privProtocol"] = (int)this.privProtocol
-			};
-			return json;
+			return fields;
 		}
 		public static SnmpV3Settings_2_0_0 Decode(LightJson.JsonObject json, Agent agent) {
-			SnmpV3Settings_2_0_0 _new = new SnmpV3Settings_2_0_0 { secLevel = (SnmpV3SecLevel)(int)json["secLevel"], authProtocol = (SnmpV3AuthProto)(int)json["authProtocol"], privProtocol = (SnmpV3PrivProto)(int)json["privProtocol"] };
-			return _new;
+			return new SnmpV3Settings_2_0_0 { fields = json };
 		}
 	}
 }
