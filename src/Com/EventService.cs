@@ -70,6 +70,7 @@ namespace tfw {
             _inParams["channel"] = (channel != null) ? channel.Encode() : LightJson.JsonValue.Null;
             } catch(Exception ex) {
                 if (fail != null) fail(ex);
+                return null;
             }
             var aReq = RpcCall("destroyChannel", _inParams, delegate(LightJson.JsonObject _result) {
                 try {
