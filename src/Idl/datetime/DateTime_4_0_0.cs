@@ -454,7 +454,7 @@ namespace Com.Jalsarix.Idl.datetime {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["ntpServer"] = (LightJson.JsonValue)(ntpServer);
             _params["ntpAuthKeyId"] = (LightJson.JsonValue)(ntpAuthKeyId);
-            _params["ntpAuthKeyOverride"] = (LightJson.JsonValue)(ntpAuthKeyOverride.Encode());
+            _params["ntpAuthKeyOverride"] = (ntpAuthKeyOverride == null) ? LightJson.JsonValue.Null : (LightJson.JsonValue)(ntpAuthKeyOverride.Encode());
             LightJson.JsonObject _result = RpcCall("checkNtpServer", _params);
             return new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.CheckNtpServerResult() {
                 _ret_ = (int)_result["_ret_"]};
@@ -475,7 +475,7 @@ namespace Com.Jalsarix.Idl.datetime {
             try {
                 _params["ntpServer"] = (LightJson.JsonValue)(ntpServer);
                 _params["ntpAuthKeyId"] = (LightJson.JsonValue)(ntpAuthKeyId);
-                _params["ntpAuthKeyOverride"] = (LightJson.JsonValue)(ntpAuthKeyOverride.Encode());
+                _params["ntpAuthKeyOverride"] = (ntpAuthKeyOverride == null) ? LightJson.JsonValue.Null : (LightJson.JsonValue)(ntpAuthKeyOverride.Encode());
             }
             catch (Exception _ex) {
                 if(null != fail) {
