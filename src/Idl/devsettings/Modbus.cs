@@ -243,6 +243,7 @@ namespace Com.Jalsarix.Idl.devsettings
                 {
                     fail(e);
                 }
+                return null;
             }
             Com.Jalsarix.Util.AsyncRequest _asyncReq = RpcCall("setSettings", _req_json, 
                 delegate (LightJson.JsonObject _result)
