@@ -287,6 +287,7 @@ namespace Com.Jalsarix.Idl.devsettings
                 {
                     fail(e);
                 }
+                return null;
             }
             Com.Jalsarix.Util.AsyncRequest _asyncReq = RpcCall("setConfiguration", _req_json, 
                 delegate (LightJson.JsonObject _result)
