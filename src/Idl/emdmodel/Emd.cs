@@ -421,6 +421,7 @@ namespace Com.Jalsarix.Idl.emdmodel {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params, ((_result) => {
                             try {
