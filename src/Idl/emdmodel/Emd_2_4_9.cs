@@ -313,6 +313,7 @@ namespace Com.Jalsarix.Idl.emdmodel
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _argsObject, (_result) =>
             {
