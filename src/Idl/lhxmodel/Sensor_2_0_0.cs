@@ -82,7 +82,7 @@ namespace Com.Jalsarix.Idl.lhxmodel {
         public Com.Jalsarix.Util.AsyncRequest setThresholds(Com.Jalsarix.Idl.lhxmodel.Sensor_2_0_0.NumThresholds thresholds, AsyncRpcResponse<SetThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _args = new JsonObject();
             try { _args["thresholds"] = thresholds.Encode(); }
-            catch (Exception ex) { if (fail != null) fail(ex); }
+            catch (Exception ex) { if (fail != null) fail(ex); return null; }
             return RpcCall("setThresholds", _args, (JsonObject _result) => {
                 try {
                     SetThresholdsResult _ret = new SetThresholdsResult();
