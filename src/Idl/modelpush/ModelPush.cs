@@ -135,6 +135,7 @@ namespace Com.Jalsarix.Idl.modelpush {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("setConfiguration", _argsJs, (JsonObject _result) => {
                 try {
