@@ -385,6 +385,7 @@ namespace Com.Jalsarix.Idl.pdumodel  {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // Perform RPC call
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _localRsp = (_result) => {
