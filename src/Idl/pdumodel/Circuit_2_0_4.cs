@@ -494,6 +494,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             } catch(Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             // The callback casts the reply's "_ret_" to an integer, wraps it and passes it to rsp.
             // An exception from that cast or from rsp goes to fail when fail is set.
