@@ -689,6 +689,7 @@ try {
 _params_["settings"] = settings.Encode();
 } catch (Exception _ex) {
             if (fail != null) fail(_ex);
+            return null;
         }
     return RpcCall("setSettings", _params_, delegate(LightJson.JsonObject _result_) {
 
