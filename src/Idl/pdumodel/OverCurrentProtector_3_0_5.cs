@@ -321,6 +321,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				if(fail != null) {
 					fail(ex);
 				}
+				return null;
 			}
 			return RpcCall("setSettings", _argsJ,
 				(JsonObject _result) => {
