@@ -528,6 +528,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params, (JsonObject _result) => {
                     try {
