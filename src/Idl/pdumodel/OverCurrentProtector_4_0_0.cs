@@ -738,6 +738,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result)
                 {
