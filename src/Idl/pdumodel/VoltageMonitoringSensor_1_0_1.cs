@@ -237,6 +237,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
             _in_["thresholds"] = (LightJson.JsonValue)thresholds.Encode();
         } catch (Exception e) {
             if (fail != null) { fail(e); }
+            return null;
         }
         return RpcCall("setDipSwellThresholds", _in_, delegate(LightJson.JsonObject _result) {
             try {
