@@ -329,6 +329,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
             // An exception from encoding, such as a null thresholds argument, is reported through
             // fail here.
             if (fail != null) fail(ex);
+            return null;
         }
         return RpcCall("setDipSwellThresholds", _params, (LightJson.JsonObject _result) => {
             try {
