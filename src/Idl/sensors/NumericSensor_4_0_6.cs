@@ -108,6 +108,7 @@ namespace Com.Jalsarix.Idl.sensors {
             } catch (System.Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("setThresholds", _params, delegate (LightJson.JsonObject _result)
             {
