@@ -57,7 +57,7 @@ namespace Com.Jalsarix.Idl.serial {
             LightJson.JsonObject _argsStruct = new LightJson.JsonObject();
             try {
             _argsStruct["settings"] = settings.Encode();
-            } catch(Exception e) { if(fail != null) fail(e); }
+            } catch(Exception e) { if(fail != null) fail(e); return null; }
             return RpcCall("setSettings", _argsStruct, delegate(LightJson.JsonObject _result) { try { SetSettingsResult result = new SetSettingsResult() {
                 _ret_ = (int)_result["_ret_"]
             };
@@ -107,7 +107,7 @@ namespace Com.Jalsarix.Idl.serial {
             try {
             _argsStruct["recipient"] = recipient;
             _argsStruct["testSettings"] = testSettings.Encode();
-            } catch(Exception e) { if(fail != null) fail(e); }
+            } catch(Exception e) { if(fail != null) fail(e); return null; }
             return RpcCall("sendTestSms", _argsStruct, delegate(LightJson.JsonObject _result) { try { SendTestSmsResult result = new SendTestSmsResult() {
                 _ret_ = (int)_result["_ret_"]
             };
