@@ -94,6 +94,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(encException);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params,
                 (_result) => {
