@@ -220,6 +220,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setConsoleSettings", _params_, delegate(JsonObject _result) {
                 try {
