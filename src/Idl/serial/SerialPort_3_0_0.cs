@@ -278,6 +278,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params_, delegate(JsonObject _result) {
                 try {
