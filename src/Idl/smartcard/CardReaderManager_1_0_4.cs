@@ -300,6 +300,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			{
 				if (fail != null)
 					fail(_e);
+				return null;
 			}
 			var _cb = new AsyncRpcResponse<JsonObject>.SuccessHandler((_result) => {
 				try {
