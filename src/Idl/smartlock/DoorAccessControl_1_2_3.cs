@@ -419,6 +419,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                   if (fail != null) {
                       fail(e);
                   }
+                  return null;
               }
               AsyncRpcResponse <JsonObject>.SuccessHandler _rspConverter = (_result) => {
                   try {
