@@ -170,12 +170,13 @@ namespace Com.Jalsarix.Idl.usermgmt {
             try{
                 jparams["password"] = password;
                 // Here a null info or an Encode failure is caught and sent to fail rather than
-                // thrown, and "info" is then absent from the request.
+                // thrown, and no request is then sent.
                 jparams["info"] = (JsonValue)info.Encode();
             } catch (Exception e) {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("updateAccountFull", jparams, (JsonObject _result) => {
                 try {
