@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc {
                 } else {
                     obj = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessDeniedEvent) vo;
                 }
-                base.DecodeValObj(vo, json, agent);
+                base.DecodeValObj(obj, json, agent);
                 obj.reason = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessDenialReason) (int) json["reason"];
                 obj.ruleId = (int) json["ruleId"];
                 obj.ruleName = (string) json["ruleName"];
@@ -68,7 +68,7 @@ namespace Com.Jalsarix.JsonRpc {
                 } else {
                     obj = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleAddedEvent) vo;
                 }
-                base.DecodeValObj(vo, json, agent);
+                base.DecodeValObj(obj, json, agent);
                 obj.ruleId = (int) json["ruleId"];
                 obj.rule = Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((JsonObject) json["rule"], agent);
                 return obj;
@@ -98,7 +98,7 @@ namespace Com.Jalsarix.JsonRpc {
                 } else {
                     obj = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessGrantedEvent) vo;
                 }
-                base.DecodeValObj(vo, json, agent);
+                base.DecodeValObj(obj, json, agent);
                 obj.ruleId = (int) json["ruleId"];
                 obj.rule = Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((JsonObject) json["rule"], agent);
                 return obj;
@@ -129,7 +129,7 @@ namespace Com.Jalsarix.JsonRpc {
                 } else {
                     obj = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleChangedEvent) vo;
                 }
-                base.DecodeValObj(vo, json, agent);
+                base.DecodeValObj(obj, json, agent);
                 obj.ruleId = (int) json["ruleId"];
                 obj.oldRule = Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((JsonObject) json["oldRule"], agent);
                 obj.newRule = Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((JsonObject) json["newRule"], agent);
@@ -160,7 +160,7 @@ namespace Com.Jalsarix.JsonRpc {
                 } else {
                     obj = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent) vo;
                 }
-                base.DecodeValObj(vo, json, agent);
+                base.DecodeValObj(obj, json, agent);
                 obj.ruleId = (int) json["ruleId"];
                 obj.rule = Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRule.Decode((JsonObject) json["rule"], agent);
                 return obj;
