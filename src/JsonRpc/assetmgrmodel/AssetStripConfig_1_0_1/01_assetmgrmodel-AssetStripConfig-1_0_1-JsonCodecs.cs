@@ -51,7 +51,7 @@ public class  StripSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._even
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.StripSettingsChangedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   nativeResult.oldSettings = Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.StripSettings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
   nativeResult.newSettings = Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.StripSettings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
   return nativeResult;
@@ -99,7 +99,7 @@ public class  RackUnitSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._e
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.RackUnitSettingsChangedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   nativeResult.rackUnitNumber = (int)json["rackUnitNumber"];
   nativeResult.oldSettings = Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.RackUnitSettings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
   nativeResult.newSettings = Com.Jalsarix.Idl.assetmgrmodel.AssetStripConfig_1_0_1.RackUnitSettings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
