@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
                 valObj_ = (TagRemovedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
     
             return valObj_;
         }
@@ -81,7 +81,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
                 valObj_ = (RackUnitChangedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
             // The JSON number is cast back to int, reversing the widening done in EncodeValObj.
             valObj_.rackUnitNumber = (int) json["rackUnitNumber"];
             // The "rackUnit" entry must be a JSON object. It goes, with the agent, to
@@ -122,7 +122,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
                 valObj_ = (TagAddedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
     
             return valObj_;
         }
@@ -160,7 +160,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
                 valObj_ = (FirmwareUpdateStateChangedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
             // Any integer is accepted and cast straight to the enum, with no check that it names a
             // defined state.
             valObj_.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2.FirmwareUpdateState)(int) json["state"];
@@ -198,7 +198,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
                 valObj_ = (BladeOverflowChangedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
             // The value is read back under the same "overflow" key that EncodeValObj writes.
             valObj_.overflow = (bool) json["overflow"];
     
