@@ -44,7 +44,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             else {
                 valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatusChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // The key names read here must match those written in EncodeValObj; each nested object
             // is rebuilt by LinkPortStatus.Decode with the same agent.
             valObj.oldStatus = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus)Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus.Decode((LightJson.JsonObject)json["oldStatus"], agent);
@@ -83,7 +83,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             else {
                 valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitAddedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.linkId = (System.Int32)json["linkId"];
             // The integer is cast straight back to LinkUnitType; C# does not check enum casts, so
             // an integer with no matching member still decodes without error.
@@ -124,7 +124,7 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             else {
                 valObj = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkUnitReleasedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.linkId = (System.Int32)json["linkId"];
             // Reverses the integer encoding above; both sides must agree on LinkUnitType's
             // numbering.
