@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.firmware
             {
                 evt = (Com.Jalsarix.Idl.firmware.FirmwareUpdateEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(evt, json, agent);
             // Both keys are read with a string cast after the base decode, using the same names
             // the encoder writes.
             evt.oldVersion = (string) json["oldVersion"];
