@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.firmware
             {
                 evt = (Com.Jalsarix.Idl.firmware.SystemShutdownEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(evt, json, agent);
             return evt;
         }
     }
