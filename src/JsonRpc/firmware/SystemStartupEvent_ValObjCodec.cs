@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.firmware
             {
                 evt = (Com.Jalsarix.Idl.firmware.SystemStartupEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(evt, json, agent);
             return evt;
         }
     }
