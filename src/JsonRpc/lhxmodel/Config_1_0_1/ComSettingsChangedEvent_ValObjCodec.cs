@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Config_1_0_1
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // Both sides go through the same ComSettings decoder, with the result cast to
             // ComSettings.
             v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["oldSettings"], agent);
