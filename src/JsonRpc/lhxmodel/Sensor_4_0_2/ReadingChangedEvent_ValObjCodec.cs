@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_2
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["newReading"], agent);
             return v;
         }
