@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_3
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // Both readings are looked up by key name, so their order in the incoming object does
             // not matter.
             v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["oldReading"], agent);
