@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // The reading is decoded with the Sensor_4_0_4 Reading type and cast to it, so this
             // codec yields readings of that version only.
             v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
