@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["oldReading"], agent);
             v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
             return v;
