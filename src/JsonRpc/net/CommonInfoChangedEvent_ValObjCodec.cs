@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.CommonInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             vo2.commonInfo = Com.Jalsarix.Idl.net.CommonInfo.Decode((JsonObject) json["commonInfo"], agent);
             return vo2;
         }
