@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			t.enabled = ((bool) json["enabled"]);
 			Com.Jalsarix.JsonRpc.ValueObject ret = t;
 			return ret;
