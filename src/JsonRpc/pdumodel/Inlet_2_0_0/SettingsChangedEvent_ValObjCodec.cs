@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// The cast to JsonObject expects each key to hold a nested object produced by
 			// Settings.Encode.
 			t.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
