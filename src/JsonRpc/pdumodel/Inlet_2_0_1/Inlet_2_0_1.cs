@@ -47,7 +47,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_1
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_1.EnableStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             typedObj.enabled = (bool)json["enabled"];
             return typedObj;
         }
@@ -85,7 +85,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_1
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             // Each key must hold a JSON object for the explicit JsonObject cast.
             typedObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
             typedObj.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
