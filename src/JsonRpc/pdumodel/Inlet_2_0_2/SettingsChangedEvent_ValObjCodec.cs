@@ -49,7 +49,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_2
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.Settings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.Settings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;
