@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_3 {
             else {
                 val = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_3.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // Both settings objects are decoded the same way, with the caller's agent passed
             // through.
             val.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
