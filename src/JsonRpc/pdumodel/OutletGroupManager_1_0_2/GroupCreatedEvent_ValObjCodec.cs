@@ -39,7 +39,7 @@ public class GroupCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
         {
             castVo = (Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2.GroupCreatedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(castVo, json, agent);
         // Both numbers are read back with explicit int conversions of the JSON values.
         castVo.id = (int)json["id"];
         castVo.uniqueId = (int)json["uniqueId"];
