@@ -37,7 +37,7 @@ public class GroupDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
         {
             castVo = (Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_0_2.GroupDeletedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(castVo, json, agent);
         castVo.id = (int)json["id"];
         castVo.uniqueId = (int)json["uniqueId"];
         // Uses the 1_0_2 Settings decoder, matching the event's interface version.
