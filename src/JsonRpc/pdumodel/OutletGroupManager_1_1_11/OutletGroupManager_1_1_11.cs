@@ -49,7 +49,7 @@ public class GroupCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
  
         // Base fields are decoded first, and the keys read below must match the ones written by
         // EncodeValObj.
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         
         obj.id = (int)json["id"];
         obj.uniqueId = (int)json["uniqueId"];
@@ -92,7 +92,7 @@ public class GroupDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
             obj = (Com.Jalsarix.Idl.pdumodel.OutletGroupManager_1_1_11.GroupDeletedEvent)vo;
         }
  
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         
         // A deletion event carries no group reference, only the identifiers and the settings the
         // group had, so three keys are read.
