@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// The number is converted to int and cast to Outlet_2_1_5.PowerState, not to an
 			// OutletGroup type.
 			t.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_2_1_5.PowerState) ((int) json["state"]));
