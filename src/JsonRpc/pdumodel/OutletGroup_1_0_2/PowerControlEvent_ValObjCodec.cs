@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_2 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.PowerControlEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.PowerControlEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // Decoding casts the number back through int to the Outlet_2_1_6 PowerState enum, so
             // both sides must agree on the numbering. An integer with no named member still
             // becomes an enum value.
