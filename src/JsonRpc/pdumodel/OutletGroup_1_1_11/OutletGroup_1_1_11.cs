@@ -58,7 +58,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             }
             // The parent codec reads the inherited event fields from the same JSON object before
             // this class reads its own keys.
-            base.DecodeValObj(vo, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, ((Agent)(agent)));
             // The number is cast back through int to PowerState, so 2.0 becomes the member with
             // value 2; an enum cast does not check that the value is a defined member.
             theObj.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState)((int)(json["state"])));
