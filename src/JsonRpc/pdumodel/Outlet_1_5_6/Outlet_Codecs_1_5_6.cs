@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
             else
                 ret = (PowerControlEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             
             // Decoding reverses the encoding in two steps: the JSON number is read as an int, then
@@ -95,7 +95,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
             else
                 ret = (SettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             ret.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
             // Both keys are decoded with the same agent, each into a separate Settings object.
