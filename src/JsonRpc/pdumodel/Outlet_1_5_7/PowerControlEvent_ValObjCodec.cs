@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// Decoding converts back through int, and an enum cast accepts any integer, including
 			// one that is not a defined member.
 			t.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerState) ((int) json["state"]));
