@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			t.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
 			t.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
 			Com.Jalsarix.JsonRpc.ValueObject ret = t;
