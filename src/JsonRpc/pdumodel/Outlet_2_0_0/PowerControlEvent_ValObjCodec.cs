@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerControlEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Decoding reverses this: the JSON number becomes an int and is then cast to the enum,
             // so a number that matches no defined member still becomes a PowerState value.
             obj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.PowerState)(int)json[@"state"];
