@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_0_0 {
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Each settings member must hold a JSON object, because the value is cast to
             // JsonObject before the Settings type decodes it.
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_0_0.Settings.Decode((global::LightJson.JsonObject)json[@"oldSettings"], agent);
