@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_1
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.PowerControlEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             typedObj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.PowerState)(int)json["state"];
             typedObj.cycle = (bool)json["cycle"];
             return typedObj;
