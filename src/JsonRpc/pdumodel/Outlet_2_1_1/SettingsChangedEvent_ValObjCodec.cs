@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_1 {
                 obj = new Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The agent is passed to the nested Settings decoding, so both settings objects are
             // read with the same agent as the event.
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_1.Settings.Decode((global::LightJson.JsonObject)json[@"oldSettings"], agent);
