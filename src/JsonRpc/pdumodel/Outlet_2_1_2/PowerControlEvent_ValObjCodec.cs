@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_2
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_2.PowerControlEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // Any integer casts to PowerState without error, including ones with no named member.
             value.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_2.PowerState) (int)json["state"];
             // Read as a JSON boolean, matching the value written by EncodeValObj.
