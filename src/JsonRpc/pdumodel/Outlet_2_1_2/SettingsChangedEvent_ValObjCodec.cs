@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_2
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_2.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // The agent is passed unchanged to both nested decodes.
             value.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_2.Settings.Decode((JsonObject)json["oldSettings"], agent);
             value.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_2.Settings.Decode((JsonObject)json["newSettings"], agent);
