@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_3 {
 			Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent() :
 				(Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			// The JSON number is narrowed to int and cast to this package's own PowerState,
 			// whereas the outlet-group codec decodes the same key into the Outlet_2_1_4
 			// PowerState.
