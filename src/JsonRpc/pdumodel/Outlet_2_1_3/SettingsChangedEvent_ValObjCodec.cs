@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_3 {
 				(Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.SettingsChangedEvent)vo);
 			// The base decode runs on the same JSON before the two nested settings are read, old
 			// before new.
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
 			obj.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.Settings.Decode((JsonObject)json["newSettings"], agent);
 			return obj;
