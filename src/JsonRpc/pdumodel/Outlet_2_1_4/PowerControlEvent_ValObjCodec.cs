@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_4 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.PowerControlEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.PowerControlEvent() : (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.PowerControlEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Read as an int and then cast to the enum, so 1.0 maps back to the member with value
             // 1. C# does not check enum casts, so an unlisted number becomes an undefined state
             // value instead of failing.
