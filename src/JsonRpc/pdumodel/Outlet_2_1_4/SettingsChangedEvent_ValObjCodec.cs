@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_4 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.SettingsChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.SettingsChangedEvent() : (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.SettingsChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Both snapshots are decoded with the outlet settings type, in the same order in which
             // they were written.
             voTyped.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.Settings.Decode((JsonObject)json["oldSettings"], agent);
