@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_6
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.CircuitCreatedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // The circuit is an object reference: ObjectProxy.Decode receives its JSON and the
             // agent, and StaticCast turns the result into a Circuit_1_0_4.
             valObj.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(ObjectProxy.Decode((JsonObject)json["circuit"], agent));
