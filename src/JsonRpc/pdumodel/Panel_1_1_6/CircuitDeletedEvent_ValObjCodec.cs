@@ -45,7 +45,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_6
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.CircuitDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Config.Decode((JsonObject)json["config"], agent);
             valObj.settings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Settings.Decode((JsonObject)json["settings"], agent);
             return valObj;
