@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_6
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;
