@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             LoadSheddingModeChangedEvent return_type = (vo != null) ? (LoadSheddingModeChangedEvent) vo : new LoadSheddingModeChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.enabled = (bool) json["enabled"]; 
