@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             OutletSequenceStateChangedEvent return_type = (vo != null) ? (OutletSequenceStateChangedEvent) vo : new OutletSequenceStateChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.newState = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState.Decode((JsonObject) json["newState"], agent);
