@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["oldSettings"], agent);
