@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_1 {
             } else {
                 specificVo = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.LoadSheddingModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificVo, json, agent);
             specificVo.enabled = (bool)json["enabled"];
             return specificVo;
         }
