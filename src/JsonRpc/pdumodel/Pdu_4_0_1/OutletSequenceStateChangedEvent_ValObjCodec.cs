@@ -23,7 +23,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_1 {
             } else {
                 specificVo = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.OutletSequenceStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificVo, json, agent);
             specificVo.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.OutletSequenceState.Decode(json["newState"].AsJsonObject, agent);
             return specificVo;
         }
