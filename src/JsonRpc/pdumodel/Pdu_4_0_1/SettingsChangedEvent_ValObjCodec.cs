@@ -24,7 +24,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_1 {
             } else {
                 specificVo = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificVo, json, agent);
             specificVo.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.Settings.Decode(json["oldSettings"].AsJsonObject, agent);
             specificVo.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_1.Settings.Decode(json["newSettings"].AsJsonObject, agent);
             return specificVo;
