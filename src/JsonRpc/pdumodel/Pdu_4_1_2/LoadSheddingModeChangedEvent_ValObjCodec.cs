@@ -38,7 +38,7 @@ public class LoadSheddingModeChangedEvent_ValObjCodec : UserEvent_ValObjCodec
             val = (global::Com.Jalsarix.Idl.pdumodel.Pdu_4_1_2.LoadSheddingModeChangedEvent)vo;
         }
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(val, json, agent);
 
         JsonValue enabled = json["enabled"];
         val.enabled = (bool)enabled;
