@@ -38,7 +38,7 @@ public class OutletSequenceStateChangedEvent_ValObjCodec : Event_ValObjCodec
             val = (global::Com.Jalsarix.Idl.pdumodel.Pdu_4_1_2.OutletSequenceStateChangedEvent)vo;
         }
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(val, json, agent);
 
         JsonValue newState = json["newState"];
         val.newState = global::Com.Jalsarix.Idl.pdumodel.Pdu_4_1_2.OutletSequenceState.Decode((JsonObject)newState, agent);
