@@ -39,7 +39,7 @@ public class SettingsChangedEvent_ValObjCodec : UserEvent_ValObjCodec
             val = (global::Com.Jalsarix.Idl.pdumodel.Pdu_4_1_2.SettingsChangedEvent)vo;
         }
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(val, json, agent);
 
         JsonValue oldSettings = json["oldSettings"];
         val.oldSettings = global::Com.Jalsarix.Idl.pdumodel.Pdu_4_1_2.Settings.Decode((JsonObject)oldSettings, agent);
