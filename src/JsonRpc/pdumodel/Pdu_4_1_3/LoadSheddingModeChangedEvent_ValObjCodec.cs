@@ -45,7 +45,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_3
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.LoadSheddingModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.enabled = (Boolean)json["enabled"];
             return valObj;
         }
