@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_7
                 obj = new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.OutletSequenceStateChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.OutletSequenceStateChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.newState = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.OutletSequenceState.Decode((JsonObject)json["newState"], agent);
             return obj;
         }
