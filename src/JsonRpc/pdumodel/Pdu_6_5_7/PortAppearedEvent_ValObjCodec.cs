@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_7
                 obj = new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.PortAppearedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.PortAppearedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.port = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.PortWithProperties.Decode((JsonObject)json["port"], agent);
             return obj;
         }
