@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_7
                 obj = new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.PortDisappearedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.PortDisappearedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.portId = (string)json["portId"];
             return obj;
         }
