@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_7
                 obj = new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.Settings.Decode((JsonObject)json["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.Settings.Decode((JsonObject)json["newSettings"], agent);
             return obj;
