@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter
                 specificData = (Com.Jalsarix.Idl.pdumodel.PowerMeter.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificData, json, agent);
 
             // The same agent passed to the parent decoder is forwarded to each nested Settings
             // decode. The returned event holds both decoded settings objects.
