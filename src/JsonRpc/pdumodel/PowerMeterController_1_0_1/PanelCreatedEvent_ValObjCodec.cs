@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_0_1 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelCreatedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelCreatedEvent() : (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelCreatedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             voTyped.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
             return voTyped;
         }
