@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_0_1 {
             Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelDeletedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelDeletedEvent() : (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PanelDeletedEvent)vo);
             // The parent restores config and settings before the panel settings are set here.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             voTyped.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
             return voTyped;
         }
