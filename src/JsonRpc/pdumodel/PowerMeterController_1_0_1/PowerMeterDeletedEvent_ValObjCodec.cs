@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_0_1 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PowerMeterDeletedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PowerMeterDeletedEvent() : (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_0_1.PowerMeterDeletedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Config and settings are decoded separately with the power meter's Config and
             // Settings types, each from its own key.
             voTyped.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.Config.Decode((JsonObject)json["config"], agent);
