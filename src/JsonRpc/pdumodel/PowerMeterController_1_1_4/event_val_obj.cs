@@ -62,9 +62,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_4
                 val = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_4.PanelDeletedEvent)vo;
             }
 
-            // The caller's original vo is passed on to the base decode, and it runs before the
+            // The object being filled is passed on to the base decode, and it runs before the
             // subclass fields are set.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // The key must match the one written in EncodeValObj, and the explicit cast requires
             // that value to be a JSON object.
             val.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.PanelSettings.Decode(
@@ -121,7 +121,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_2
                 val = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.CircuitCreatedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // The circuit arrives as a remote object reference: ObjectProxy.Decode turns the JSON
             // into a proxy, and StaticCast narrows it to the Circuit_1_0_1 interface.
             val.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.StaticCast(
@@ -176,7 +176,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_2
                 val = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.CircuitDeletedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             val.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Config.Decode(
                     (JsonObject)json["config"], agent);
             val.settings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode(
@@ -222,7 +222,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_2
                 val = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // Both snapshots are decoded with Panel_1_1_2.PanelSettings, the same version that
             // EncodeValObj relies on through the event's fields.
             val.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode(
@@ -275,7 +275,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_2
                 val = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // Each key is decoded on its own, so oldSettings and newSettings never share one
             // instance, even when their JSON is the same.
             val.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Settings.Decode(
