@@ -40,7 +40,7 @@ public class PanelCreatedEvent_ValObjCodec : PowerMeterCreatedEvent_ValObjCodec 
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_5.PanelCreatedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // The settings type comes from Panel_1_1_5, not from the controller's own namespace.
         valObj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
         return valObj;
