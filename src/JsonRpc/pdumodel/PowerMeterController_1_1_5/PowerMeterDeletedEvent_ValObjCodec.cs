@@ -41,7 +41,7 @@ public class PowerMeterDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.Us
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_5.PowerMeterDeletedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // Config and settings are typed from PowerMeter_1_1_5, a different namespace from the
         // controller event itself.
         valObj.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.Config.Decode((JsonObject)json["config"], agent);
