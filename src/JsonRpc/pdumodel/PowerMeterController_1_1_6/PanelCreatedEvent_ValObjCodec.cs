@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// The nested object is decoded with Panel_1_1_6.PanelSettings.Decode, using the
 			// caller's agent.
 			t.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
