@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// The panel settings use the Panel_1_1_6 PanelSettings decoder with the same agent.
 			t.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
 			Com.Jalsarix.JsonRpc.ValueObject ret = t;
