@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// Config is decoded before settings, and the JsonObject casts expect both keys to hold
 			// nested objects.
 			t.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Config.Decode((LightJson.JsonObject) json["config"], agent);
