@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_0_1 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.EnergyPulseSettingsChangedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.EnergyPulseSettingsChangedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             realVo.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.EnergyPulseSettings.Decode(json["oldSettings"].AsJsonObject, agent);
             realVo.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.EnergyPulseSettings.Decode(json["newSettings"].AsJsonObject, agent);
 return realVo;
