@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_0_1 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.SettingsChangedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.SettingsChangedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // The old and new states are decoded independently, so each needs its own JSON object
             // in the payload.
             realVo.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_0_1.Settings.Decode(json["oldSettings"].AsJsonObject, agent);
