@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_3
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.EnergyPulseSettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // Each key is cast to a nested JSON object and rebuilt by EnergyPulseSettings.Decode
             // with the same agent.
             value.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.EnergyPulseSettings.Decode((JsonObject)json["oldSettings"], agent);
