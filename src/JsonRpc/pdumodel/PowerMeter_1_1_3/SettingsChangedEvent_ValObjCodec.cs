@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_3
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // Both keys are read as nested JSON objects, and the agent is passed to each nested
             // decode.
             value.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
