@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_5
             {
                 data = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.EnergyPulseSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.EnergyPulseSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.EnergyPulseSettings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -66,7 +66,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.CircuitCreatedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.circuit = Com.Jalsarix.Idl.pdumodel.Circuit.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["circuit"]), agent));
             data.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)(json["config"]), agent);
             data.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)(json["settings"]), agent);
@@ -100,7 +100,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.CircuitDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)(json["config"]), agent);
             data.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)(json["settings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -133,7 +133,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -169,7 +169,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_4
             {
                 data = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.Settings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -202,7 +202,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_4
             {
                 data = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.EnergyPulseSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.EnergyPulseSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.EnergyPulseSettings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -237,7 +237,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.LoadSheddingModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.enabled = ((bool)(json["enabled"]));
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
         }
@@ -269,7 +269,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.Settings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -301,7 +301,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.OutletSequenceStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.OutletSequenceState.Decode((JsonObject)(json["newState"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
         }
@@ -335,7 +335,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.LoadSheddingModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.enabled = ((bool)(json["enabled"]));
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
         }
@@ -367,7 +367,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.Settings.Decode((JsonObject)(json["newSettings"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
@@ -399,7 +399,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             {
                 data = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.OutletSequenceStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(data, json, agent);
             data.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.OutletSequenceState.Decode((JsonObject)(json["newState"]), agent);
     return (Com.Jalsarix.JsonRpc.ValueObject)(data);
         }
