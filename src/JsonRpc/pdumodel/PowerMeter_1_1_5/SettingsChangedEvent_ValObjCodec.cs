@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_5 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.SettingsChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.SettingsChangedEvent() : (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.SettingsChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Restores both snapshots after the parent codec has filled the inherited user-event
             // fields.
             voTyped.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.Settings.Decode((JsonObject)json["oldSettings"], agent);
