@@ -41,7 +41,7 @@ public class EnergyPulseSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.EnergyPulseSettingsChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // The same agent is passed to both nested decodes, so they share the event's decoding
         // context.
         valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.EnergyPulseSettings.Decode((JsonObject)json["oldSettings"], agent);
