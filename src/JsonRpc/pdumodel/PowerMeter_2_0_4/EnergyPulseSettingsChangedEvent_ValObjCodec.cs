@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_2_0_4
                 specificData = (Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificData, json, agent);
 
             // Each key's value is cast to a JSON object and passed, together with the agent, to
             // EnergyPulseSettings.Decode. The outer cast gives the result its declared field type.
