@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.ShelfPowerSupply
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.FaultsClearedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */        
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */        
             return value;
         }
     }
