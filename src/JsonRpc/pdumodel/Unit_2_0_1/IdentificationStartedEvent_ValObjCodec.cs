@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Unit_2_0_1 {
             IdentificationStartedEvent return_type = (vo != null) ? (IdentificationStartedEvent) vo : new IdentificationStartedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.duration = (int) json["duration"]; 
