@@ -50,7 +50,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4
             else
                 ret = (EventOccurredEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // The value under "event" is cast to a JSON object and handed, with the agent, to
             // Event.Decode, which rebuilds the wrapped event.
@@ -93,7 +93,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4
             else
                 ret = (DipSwellThresholdsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // The old and new thresholds are decoded independently with the same agent, and each
             // key holds a full DipSwellThresholds object.
