@@ -337,7 +337,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             return _vo_;
         }
