@@ -50,7 +50,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
             // The object returned is the one made or cast here, so the decoder always returns a
             // PackageAddedEvent. A vo of another type makes the cast throw InvalidCastException.
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageAddedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageAddedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageAddedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
 
@@ -90,7 +90,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
             // Callers pass either null or a PackageRemovedEvent. Any other vo type makes this cast
             // throw InvalidCastException.
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageRemovedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageRemovedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.PackageRemovedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
 
@@ -134,7 +134,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.SettingsChangedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.SettingsChangedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.SettingsChangedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Each snapshot is decoded with DeviceManager_5_0_3.Settings.Decode, so JSON produced
             // by the device-slot settings codec is read here as a different type.
             value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
@@ -178,7 +178,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         {
             // The returned value is always the DeviceRemovedEvent made or cast on the line above.
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceRemovedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceRemovedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceRemovedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
 
@@ -224,7 +224,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceFirmwareUpdateStateChangedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceFirmwareUpdateStateChangedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.DeviceFirmwareUpdateStateChangedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldVersion = (System.String) json["oldVersion"];
             value.newVersion = (System.String) json["newVersion"];
             value.serial = (System.String) json["serial"];
@@ -271,7 +271,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.FirmwareUpdateStateChangedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.FirmwareUpdateStateChangedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.FirmwareUpdateStateChangedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // The newState key must hold the nested JSON object written by the encoder, because it
             // is cast to JsonObject before FirmwareUpdateState.Decode reads it.
             value.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.FirmwareUpdateState.Decode((JsonObject) json["newState"], agent);
@@ -318,7 +318,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.UnknownDeviceAttachedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.UnknownDeviceAttachedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_3.UnknownDeviceAttachedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.romCode = (System.String) json["romCode"];
             // Each array entry is cast to JsonObject before decoding, so the array must hold
             // objects. An empty array yields an empty list.
