@@ -23,7 +23,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6 {
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             DeviceAddedEvent inst = vo == null ? new DeviceAddedEvent() : (DeviceAddedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(inst, json, agent);
             return inst;
         }
     }
