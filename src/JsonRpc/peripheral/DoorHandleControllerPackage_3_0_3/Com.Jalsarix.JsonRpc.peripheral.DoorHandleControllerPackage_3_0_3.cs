@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
             _vo_.channel = (int)json["channel"];
@@ -87,7 +87,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
             _vo_.channel = (int)json["channel"];
