@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             else {
                 _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_value, json, agent);
             _value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value_127 => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value_127["key"])), ConfigurationPackage.Decode(_value_127["value"].AsJsonObject, agent))));
             return _value;
         }
