@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             else {
                 _value = ((InterpretationRuleIEEE754NAN)(vo));
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_value, json, agent);
             return _value;
         }
     }
