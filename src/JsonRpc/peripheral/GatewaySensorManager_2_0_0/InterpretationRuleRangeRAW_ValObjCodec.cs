@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             else {
                 _value = ((InterpretationRuleRangeRAW)(vo));
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_value, json, agent);
             _value.min = ((long)(json["min"]));
             _value.max = ((long)(json["max"]));
             _value.mask = ((long)(json["mask"]));
