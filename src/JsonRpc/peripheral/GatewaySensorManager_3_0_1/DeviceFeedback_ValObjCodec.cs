@@ -29,7 +29,7 @@ public class DeviceFeedback_ValObjCodec : Feedback_ValObjCodec {
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.DeviceFeedback) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.packageId = (String) json["packageId"];
         dec_vo.deviceId = (String) json["deviceId"];
         return dec_vo;
