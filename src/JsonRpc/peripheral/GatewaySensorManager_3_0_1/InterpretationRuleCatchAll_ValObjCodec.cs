@@ -26,7 +26,7 @@ public class InterpretationRuleCatchAll_ValObjCodec : InterpretationRule_ValObjC
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleCatchAll) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         return dec_vo;
     }
 }
