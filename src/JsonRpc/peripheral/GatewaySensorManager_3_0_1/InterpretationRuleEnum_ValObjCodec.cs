@@ -31,7 +31,7 @@ public class InterpretationRuleEnum_ValObjCodec : InterpretationRuleInvertable_V
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleEnum) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.enumValues = new List<String>(((JsonArray)json["enumValues"]).Select(_value_120=>new Func<String>(()=>(String) _value_120)()));
         return dec_vo;
     }
