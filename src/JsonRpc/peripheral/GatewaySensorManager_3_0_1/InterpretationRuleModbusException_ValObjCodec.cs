@@ -31,7 +31,7 @@ public class InterpretationRuleModbusException_ValObjCodec : InterpretationRuleI
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusException) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.exceptions = new List<Int32>(((JsonArray)json["exceptions"]).Select(_value_117=>new Func<Int32>(()=>(Int32) _value_117)()));
         return dec_vo;
     }
