@@ -31,7 +31,7 @@ public class InterpretationRuleModbusSystemError_ValObjCodec : InterpretationRul
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSystemError) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.errnos = new List<Int32>(((JsonArray)json["errnos"]).Select(_value_118=>new Func<Int32>(()=>(Int32) _value_118)()));
         return dec_vo;
     }
