@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.portsmodel.PortFuse
                 dataVo = new Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.portsmodel.PortFuse.StatusChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.oldStatus = (Com.Jalsarix.Idl.portsmodel.PortFuse.Status)(int)json[@"oldStatus"];
             dataVo.newStatus = (Com.Jalsarix.Idl.portsmodel.PortFuse.Status)(int)json[@"newStatus"];
             return dataVo;
