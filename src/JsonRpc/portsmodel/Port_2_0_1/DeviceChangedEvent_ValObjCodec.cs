@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.portsmodel.Port_2_0_1
             {
                 evt = (Com.Jalsarix.Idl.portsmodel.Port_2_0_1.DeviceChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(evt, json, agent);
             // Both device entries are cast to JsonObject and turned back into proxies bound to the
             // given agent.
             evt.oldDevice = Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject) json["oldDevice"], agent);
