@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.portsmodel.Port_2_0_2
             {
                 evt = (Com.Jalsarix.Idl.portsmodel.Port_2_0_2.DeviceChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(evt, json, agent);
             // Each side is cast to JsonObject and decoded with the agent passed in, so both
             // rebuilt proxies share that agent.
             evt.oldDevice = Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject) json["oldDevice"], agent);
