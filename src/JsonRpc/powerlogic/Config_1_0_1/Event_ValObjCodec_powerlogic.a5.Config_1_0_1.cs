@@ -42,9 +42,9 @@ namespace Com.Jalsarix.JsonRpc.powerlogic.Config_1_0_1 {
                 valObj = (Com.Jalsarix.Idl.powerlogic.Config_1_0_1.SettingsChangedEvent) vo;
             }
             
-            // The base decoding is given the caller's vo, which may be null, together with the
+            // The base decoding is given valObj, so its fields land on the returned object, together with the
             // same json and agent. Its return value is not kept.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.powerlogic.Config_1_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.powerlogic.Config_1_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;
