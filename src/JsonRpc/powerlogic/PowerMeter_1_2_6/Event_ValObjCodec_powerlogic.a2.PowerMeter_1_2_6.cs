@@ -45,7 +45,7 @@ namespace Com.Jalsarix.JsonRpc.powerlogic.PowerMeter_1_2_6 {
                 valObj = (Com.Jalsarix.Idl.powerlogic.PowerMeter_1_2_6.ErrorStatusChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldStatus = Com.Jalsarix.Idl.powerlogic.PowerMeter_1_2_6.ErrorStatus.Decode((JsonObject)json["oldStatus"], agent);
             valObj.newStatus = Com.Jalsarix.Idl.powerlogic.PowerMeter_1_2_6.ErrorStatus.Decode((JsonObject)json["newStatus"], agent);
             return valObj;
