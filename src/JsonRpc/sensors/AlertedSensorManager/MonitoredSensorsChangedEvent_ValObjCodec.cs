@@ -50,7 +50,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.AlertedSensorManager
                 valObj = (Com.Jalsarix.Idl.sensors.AlertedSensorManager.MonitoredSensorsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//counts
                 valObj.counts = Com.Jalsarix.Idl.sensors.AlertedSensorManager.SensorCounts.Decode((JsonObject)json["counts"], agent);
