@@ -24,7 +24,7 @@ public class MonitoredSensorsChangedEvent_ValObjCodec: Com.Jalsarix.JsonRpc.idl.
             ValueObject vo, LightJson.JsonObject json, Agent agent)
     {
         var typedVo = (vo == null) ? new Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_1.MonitoredSensorsChangedEvent() : (Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_1.MonitoredSensorsChangedEvent)vo;
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(typedVo, json, agent);
         typedVo.counts = Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_1.SensorCounts.Decode((LightJson.JsonObject)(json["counts"]), agent);
         return typedVo;        
     }
