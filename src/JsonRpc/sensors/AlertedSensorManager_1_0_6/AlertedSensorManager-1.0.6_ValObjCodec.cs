@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.AlertedSensorManager_1_0_6
       {
         _vo = (Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.MonitoredSensorsChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       _vo.counts = Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.SensorCounts.Decode((LightJson.JsonObject)json["counts"], agent);
       return _vo;
     }
@@ -89,7 +89,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.AlertedSensorManager_1_0_6
       {
         _vo = (Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.AlertedSensorsChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       _vo.counts = Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.SensorCounts.Decode((LightJson.JsonObject)json["counts"], agent);
       _vo.changedSensors = new List<Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.SensorData>(json["changedSensors"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.sensors.AlertedSensorManager_1_0_6.SensorData.Decode((LightJson.JsonObject)_value, agent)));
       // Each element is decoded as a generic object proxy through the agent, then StaticCast turns
