@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_2_1_4
       {
         _vo = (Com.Jalsarix.Idl.sensors.Logger_2_1_4.SettingsChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       _vo.oldSettings = Com.Jalsarix.Idl.sensors.Logger_2_1_4.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
       _vo.newSettings = Com.Jalsarix.Idl.sensors.Logger_2_1_4.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
       return _vo;
@@ -80,7 +80,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_2_1_4
       {
         _vo = (Com.Jalsarix.Idl.sensors.Logger_2_1_4.LoggedSensorsChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       // The old and new sets are decoded independently, each from its own key, through
       // SensorSet.Decode.
       _vo.oldSensors = Com.Jalsarix.Idl.sensors.Logger_2_1_4.SensorSet.Decode((LightJson.JsonObject)json["oldSensors"], agent);
