@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_2_1_5
             else{
                 obj = (Com.Jalsarix.Idl.sensors.Logger_2_1_5.LoggedSensorsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // Both sets come from nested JSON objects and are decoded by SensorSet.Decode with the
             // caller's agent.
