@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_2_1_5
             else{
                 obj = (Com.Jalsarix.Idl.sensors.Logger_2_1_5.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // Each settings value is nested JSON, read as an object and decoded by Settings.Decode
             // with the same agent.
