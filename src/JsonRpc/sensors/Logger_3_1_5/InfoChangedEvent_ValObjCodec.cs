@@ -51,7 +51,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_3_1_5
             }
 
             // The agent is handed unchanged to the base decoder and to both Info.Decode calls.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//oldInfo
                 // These keys must stay identical to the ones written in EncodeValObj so that an
