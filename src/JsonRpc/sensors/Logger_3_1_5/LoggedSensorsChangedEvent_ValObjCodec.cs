@@ -56,7 +56,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_3_1_5
                 valObj = (Com.Jalsarix.Idl.sensors.Logger_3_1_5.LoggedSensorsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//oldSensors
                 valObj.oldSensors = Com.Jalsarix.Idl.sensors.Logger_3_1_5.SensorSet.Decode((JsonObject)json["oldSensors"], agent);
