@@ -54,7 +54,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Logger_3_1_5
 
             // Base decoding runs after the target instance is chosen and before the two Settings
             // fields are assigned, in the same order as encoding.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//oldSettings
                 valObj.oldSettings = Com.Jalsarix.Idl.sensors.Logger_3_1_5.Settings.Decode((JsonObject)json["oldSettings"], agent);
