@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_0
       {
         _vo = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.MetaDataChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       // Each key must hold the nested object MetaData's encoder wrote, since it is cast to
       // JsonObject before MetaData.Decode rebuilds it.
       _vo.oldMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"], agent);
@@ -84,7 +84,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_0
       {
         _vo = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.ThresholdsChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       _vo.oldThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.Thresholds.Decode((LightJson.JsonObject)json["oldThresholds"], agent);
       _vo.newThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.Thresholds.Decode((LightJson.JsonObject)json["newThresholds"], agent);
       return _vo;
@@ -121,7 +121,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_0
       {
         _vo = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.ReadingChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       // Reading.Decode rebuilds the reading from the nested object stored under newReading.
       _vo.newReading = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.Reading.Decode((LightJson.JsonObject)json["newReading"], agent);
       return _vo;
