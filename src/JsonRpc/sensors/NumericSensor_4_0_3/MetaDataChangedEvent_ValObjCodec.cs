@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_3 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.MetaDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             targetVal.oldMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.MetaData.Decode((JsonObject)json["oldMetaData"], agent);
             targetVal.newMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.MetaData.Decode((JsonObject)json["newMetaData"], agent);
             return targetVal;
@@ -77,7 +77,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_3 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.ThresholdsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             // The two keys read here are the ones EncodeValObj writes, so a message produced by
             // this codec decodes back to both threshold sets.
             targetVal.oldThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.Thresholds.Decode((JsonObject)json["oldThresholds"], agent);
