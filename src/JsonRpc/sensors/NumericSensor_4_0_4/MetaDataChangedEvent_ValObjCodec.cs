@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_4 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.MetaDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             targetVal.oldMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.MetaData.Decode((JsonObject)json["oldMetaData"], agent);
             targetVal.newMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.MetaData.Decode((JsonObject)json["newMetaData"], agent);
             return targetVal;
@@ -77,7 +77,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_4 {
             }
             // The base codec runs before this type's own keys are decoded, which is the same order
             // used when encoding.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             targetVal.oldThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.Thresholds.Decode((JsonObject)json["oldThresholds"], agent);
             targetVal.newThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.Thresholds.Decode((JsonObject)json["newThresholds"], agent);
             return targetVal;
@@ -109,7 +109,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_4 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             // Reading.Decode rebuilds the whole reading object, with the agent passed along.
             targetVal.newReading = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
             return targetVal;
