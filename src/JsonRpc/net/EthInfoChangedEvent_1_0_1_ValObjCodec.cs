@@ -45,7 +45,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             vo2.ifName = (String) json["ifName"];
             vo2.ifLabel = (String) json["ifLabel"];
             // ethInfo is read back through EthInfo_1_0_1.Decode, unlike the unversioned Ethernet

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.EthInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             vo2.ifName = (String) json["ifName"];
             // The nested object is read with EthInfo.Decode, not the EthInfo_1_0_1 type used by
             // the versioned Ethernet event.

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             // ifInfo is decoded as InterfaceInfo_2_0_0, so the nested JSON must have that type's
             // shape rather than InterfaceInfo's.
             vo2.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo_2_0_0.Decode((JsonObject) json["ifInfo"], agent);

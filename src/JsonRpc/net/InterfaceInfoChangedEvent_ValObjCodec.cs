@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             // ifInfo is read through InterfaceInfo.Decode; the 1_0_1 variant of this event reads
             // the same key through InterfaceInfo_2_0_0 instead.
             vo2.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo.Decode((JsonObject) json["ifInfo"], agent);

@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.LinkStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             vo2.ifName = (String) json["ifName"];
             vo2.ifLabel = (String) json["ifLabel"];
             // Casting the integer back to the enum does not check that it names a defined member,

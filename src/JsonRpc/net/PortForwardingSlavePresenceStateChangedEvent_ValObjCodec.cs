@@ -44,7 +44,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             vo2.slavePresent = (Boolean) json["slavePresent"];
             return vo2;
         }

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.net
                 vo2 = (Com.Jalsarix.Idl.net.WlanInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vo2, json, agent);
             // The keys read here must match those written in EncodeValObj; renaming one side alone
             // breaks the round trip.
             vo2.ifName = (String) json["ifName"];

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.JsonRpc.test
                 valObj = (Com.Jalsarix.Idl.test.MyEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.name = (string)json["name"];
             valObj.value = (double)json["value"];
             return valObj;

@@ -25,7 +25,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.PasswordChanged();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.PasswordChanged)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             return dataVo;
         }
     }
@@ -49,7 +49,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.RoleEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.RoleEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.rolename = (System.String)json[@"rolename"];
             return dataVo;
         }
@@ -75,7 +75,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.AccountChanged();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.AccountChanged)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.oldSettings = Com.Jalsarix.Idl.usermgmt.UserInfo.Decode((LightJson.JsonObject)json[@"oldSettings"], agent);
             dataVo.newSettings = Com.Jalsarix.Idl.usermgmt.UserInfo.Decode((LightJson.JsonObject)json[@"newSettings"], agent);
             return dataVo;
@@ -100,7 +100,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.RoleRemoved();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.RoleRemoved)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             return dataVo;
         }
     }
@@ -124,7 +124,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.AccountEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.AccountEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.username = (System.String)json[@"username"];
             return dataVo;
         }
@@ -148,7 +148,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.AccountRemoved();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.AccountRemoved)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             return dataVo;
         }
     }
@@ -173,7 +173,7 @@ namespace Com.Jalsarix.JsonRpc.usermgmt
                 dataVo = new Com.Jalsarix.Idl.usermgmt.RoleChanged();
             else
                 dataVo = (Com.Jalsarix.Idl.usermgmt.RoleChanged)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.oldSettings = Com.Jalsarix.Idl.usermgmt.Role.Info.Decode((LightJson.JsonObject)json[@"oldSettings"], agent);
             dataVo.newSettings = Com.Jalsarix.Idl.usermgmt.Role.Info.Decode((LightJson.JsonObject)json[@"newSettings"], agent);
             return dataVo;

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
             } else {
                 value = (Com.Jalsarix.Idl.webcam.WebcamAddedEvent_1_0_1) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
                 obj = (Com.Jalsarix.Idl.webcam.WebcamEvent_1_0_1)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.webcam = Com.Jalsarix.Idl.webcam.Webcam_2_0_1.StaticCast(ObjectProxy.Decode((JsonObject)json["webcam"], agent));
             obj.information = Com.Jalsarix.Idl.webcam.Information_3_0_0.Decode((JsonObject)json["information"], agent);

@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
                 obj = (Com.Jalsarix.Idl.webcam.WebcamEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.webcam = Com.Jalsarix.Idl.webcam.Webcam_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["webcam"], agent));
 

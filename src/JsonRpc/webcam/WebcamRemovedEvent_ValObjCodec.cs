@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
                 obj = (Com.Jalsarix.Idl.webcam.WebcamRemovedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             return obj;
         }

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.JsonRpc.webcam
                 obj = (Com.Jalsarix.Idl.webcam.WebcamSettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.username = (string)json["username"];
             obj.oldSettings = Com.Jalsarix.Idl.webcam.Settings_2_0_0.Decode((JsonObject)json["oldSettings"], agent);

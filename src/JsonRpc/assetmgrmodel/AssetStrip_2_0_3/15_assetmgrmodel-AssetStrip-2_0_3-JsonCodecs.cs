@@ -48,7 +48,7 @@ public class  TagRemovedEvent_ValObjCodec : TagEvent_ValObjCodec
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.TagRemovedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   return nativeResult;
  }
 
@@ -93,7 +93,7 @@ public class  RackUnitChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.Use
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.RackUnitChangedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   nativeResult.rackUnitNumber = (int)json["rackUnitNumber"];
   // Decoding reverses this: the rackUnit value is cast to a JsonObject and rebuilt by
   // RackUnitInfo.Decode, which also receives the agent.
@@ -139,7 +139,7 @@ public class  TagAddedEvent_ValObjCodec : TagEvent_ValObjCodec
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.TagAddedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   return nativeResult;
  }
 
@@ -185,7 +185,7 @@ public class  FirmwareUpdateStateChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.FirmwareUpdateStateChangedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   // The cast from int does not check the value, so a number with no named FirmwareUpdateState
   // member still yields an enum that holds that number.
   nativeResult.state = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.FirmwareUpdateState)(int)json["state"];
@@ -229,7 +229,7 @@ public class  BladeOverflowChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.E
     nativeResult = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_3.BladeOverflowChangedEvent)vo;
   }
 
-  base.DecodeValObj(vo, json, agent);
+  base.DecodeValObj(nativeResult, json, agent);
   nativeResult.overflow = (bool)json["overflow"];
   return nativeResult;
  }

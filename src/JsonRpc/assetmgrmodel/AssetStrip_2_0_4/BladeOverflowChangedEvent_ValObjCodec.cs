@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             } else {
                 retVal = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.BladeOverflowChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(retVal, json, agent);
             // The explicit bool conversion reads the overflow key, the counterpart of the boolean
             // written in EncodeValObj.
             retVal.overflow = (bool) json["overflow"];

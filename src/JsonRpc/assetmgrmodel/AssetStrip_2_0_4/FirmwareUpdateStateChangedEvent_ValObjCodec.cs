@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             } else {
                 retVal = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.FirmwareUpdateStateChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(retVal, json, agent);
             // The number is cast to int, then to the enum. C# does not check enum casts, so an
             // unknown number yields an unnamed state rather than an error.
             retVal.state = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.FirmwareUpdateState) (int) json["state"];

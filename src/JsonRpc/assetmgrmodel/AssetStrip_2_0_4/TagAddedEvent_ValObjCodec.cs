@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             } else {
                 retVal = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.TagAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(retVal, json, agent);
             Com.Jalsarix.JsonRpc.ValueObject ret = (Com.Jalsarix.JsonRpc.ValueObject) retVal;
             return ret;
         }

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4 {
                 valObj_ = (TagRemovedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
     
             return valObj_;
         }

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
                 valObj_ = (FirmwareUpdateStateChangedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
             // The number is read back as int and cast to the enum with no range check, so an
             // integer with no named member still becomes a FirmwareUpdateState.
             valObj_.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.FirmwareUpdateState)(int) json["state"];
@@ -73,7 +73,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
                 valObj_ = (BladeOverflowChangedEvent) vo;
             }
     
-            base.DecodeValObj( vo, json, agent );
+            base.DecodeValObj( valObj_, json, agent );
             valObj_.overflow = (bool) json["overflow"];
     
             return valObj_;

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
             {
                 xvo = ((RackUnitChangedEvent)(vo));
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(xvo, json, agent);
             // For JSON such as {"rackUnitNumber": 12, ...}, rackUnitNumber becomes 12. The
             // "rackUnit" value must be a JSON object for the cast on the next line to succeed.
             xvo.rackUnitNumber = ((int)(json["rackUnitNumber"]));

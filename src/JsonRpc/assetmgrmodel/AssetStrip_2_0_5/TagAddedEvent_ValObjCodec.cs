@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
             {
                 xvo = ((TagAddedEvent)(vo));
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(xvo, json, agent);
             return xvo;
         }
     }

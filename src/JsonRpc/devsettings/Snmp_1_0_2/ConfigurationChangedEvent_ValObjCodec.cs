@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.devsettings.Snmp_1_0_2
                 dataVo = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.ConfigurationChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.userName = (System.String)json[@"userName"];
             dataVo.ipAddr = (System.String)json[@"ipAddr"];
             dataVo.oldConfig = Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.Configuration.Decode((LightJson.JsonObject)json[@"oldConfig"], agent);

@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.devsettings.Zeroconf
                 dataVo = new Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.devsettings.Zeroconf.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.oldSettings = Com.Jalsarix.Idl.devsettings.Zeroconf.Settings.Decode((LightJson.JsonObject)json[@"oldSettings"], agent);
             dataVo.newSettings = Com.Jalsarix.Idl.devsettings.Zeroconf.Settings.Decode((LightJson.JsonObject)json[@"newSettings"], agent);
             return dataVo;

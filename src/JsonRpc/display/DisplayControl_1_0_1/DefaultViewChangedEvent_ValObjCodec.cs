@@ -25,7 +25,7 @@ namespace Com.Jalsarix.JsonRpc.display.DisplayControl_1_0_1
                 dataVo = new Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent();
             else
                 dataVo = (Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dataVo, json, agent);
             dataVo.newView = Com.Jalsarix.Idl.display.DisplayControl_1_0_1.DefaultViewItem.Decode((LightJson.JsonObject)json[@"newView"], agent);
             return dataVo;
         }

@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Config_1_0_1
             }
             // The agent is passed only to the base codec, because plain strings need no nested
             // decoding.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // Explicit LightJson string casts, reading each key by name.
             v.oldName = (string)json["oldName"];
             v.newName = (string)json["newName"];

@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_1
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
             v.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["newSettings"], agent);
             return v;

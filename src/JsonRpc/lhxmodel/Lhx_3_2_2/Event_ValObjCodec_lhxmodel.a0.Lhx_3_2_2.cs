@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_2 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_2.SettingsChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_2.Settings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_2.Settings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;

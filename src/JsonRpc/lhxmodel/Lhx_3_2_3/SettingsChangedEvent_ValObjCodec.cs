@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_3
             }
             // The base codec reads the user-event fields from the same json before the two
             // settings keys are decoded.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // Both snapshots go through the same Lhx_3_2_3 Settings decoder, so they always share
             // that version's shape.
             v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["oldSettings"], agent);

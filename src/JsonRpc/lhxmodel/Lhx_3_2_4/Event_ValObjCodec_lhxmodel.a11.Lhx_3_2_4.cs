@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_4 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_4.SettingsChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // Both sides are decoded with this version's Settings type, so JSON from another model
             // version must still match its layout.
             valObj.oldSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_4.Settings.Decode((JsonObject)json["oldSettings"], agent);

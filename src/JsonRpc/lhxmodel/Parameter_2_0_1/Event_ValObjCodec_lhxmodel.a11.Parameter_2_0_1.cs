@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Parameter_2_0_1 {
             
             // The base decoding runs first on the same json and agent. After it, both metadata
             // fields are set from the nested objects, with the agent handed on to them.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldMetaData = Com.Jalsarix.Idl.lhxmodel.Parameter_2_0_1.MetaData.Decode((JsonObject)json["oldMetaData"], agent);
             valObj.newMetaData = Com.Jalsarix.Idl.lhxmodel.Parameter_2_0_1.MetaData.Decode((JsonObject)json["newMetaData"], agent);
             return valObj;

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Parameter_2_0_1 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Parameter_2_0_1.ValueChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.newValue = Com.Jalsarix.Idl.lhxmodel.Parameter_2_0_1.Value.Decode((JsonObject)json["newValue"], agent);
             return valObj;
         }

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_0
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["newReading"], agent);
             return v;
         }

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_0
             } else {
                 v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(v, json, agent);
             // Each reading is decoded on its own from its key, so the two keys may appear in any
             // order.
             v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["oldReading"], agent);

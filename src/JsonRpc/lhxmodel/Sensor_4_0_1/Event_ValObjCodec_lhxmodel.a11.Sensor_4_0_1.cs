@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_1 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_1.StateChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_1.Reading.Decode((JsonObject)json["oldReading"], agent);
             valObj.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_1.Reading.Decode((JsonObject)json["newReading"], agent);
             return valObj;

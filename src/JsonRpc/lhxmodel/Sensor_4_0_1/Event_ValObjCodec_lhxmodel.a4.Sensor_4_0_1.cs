@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_1 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_1.ReadingChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_1.Reading.Decode((JsonObject)json["newReading"], agent);
             return valObj;
         }

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_2 {
                 valObj = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.StateChangedEvent) vo;
             }
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // The old reading is decoded before the new one, and both are assigned to the instance
             // returned below.
             valObj.oldReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["oldReading"], agent);

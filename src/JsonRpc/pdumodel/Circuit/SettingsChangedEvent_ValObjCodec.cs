@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit
                 specificData = (Com.Jalsarix.Idl.pdumodel.Circuit.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificData, json, agent);
 
             specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit.Settings)Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
             specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.Circuit.Settings)Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);

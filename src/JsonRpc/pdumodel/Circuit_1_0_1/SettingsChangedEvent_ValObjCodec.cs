@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_1 {
             SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);

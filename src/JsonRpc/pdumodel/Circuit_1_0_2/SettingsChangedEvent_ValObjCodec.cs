@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_2
                 obj = new Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Settings.Decode((JsonObject)json["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Settings.Decode((JsonObject)json["newSettings"], agent);
             return obj;

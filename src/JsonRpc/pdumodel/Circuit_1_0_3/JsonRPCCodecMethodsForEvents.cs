@@ -22,7 +22,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -55,7 +55,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Setting
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -87,7 +87,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEven
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.enabled = (bool)json["enabled"];
 return val;
 }
@@ -116,7 +116,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent()
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -149,7 +149,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEv
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.oldMetaData = Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"], agent);
 	val.newMetaData = Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaData.Decode((LightJson.JsonObject)json["newMetaData"], agent);
 return val;
@@ -179,7 +179,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEven
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.oldStatus = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.Status)(int)json["oldStatus"];
 	val.newStatus = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.Status)(int)json["newStatus"];
 return val;
@@ -211,7 +211,7 @@ val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEven
 val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent)vo;
 }	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent val = val_temp_null;
 
-base.DecodeValObj(vo, json, agent);
+base.DecodeValObj(val_temp_null, json, agent);
 	val.enabled = (bool)json["enabled"];
 return val;
 }

@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_4
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             typedObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Settings.Decode((JsonObject)json["oldSettings"], agent);
             typedObj.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Settings.Decode((JsonObject)json["newSettings"], agent);
             return typedObj;

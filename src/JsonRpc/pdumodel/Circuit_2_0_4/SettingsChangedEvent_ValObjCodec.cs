@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_2_0_4
             else
                 ret = (SettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // Both keys are decoded with the same agent into Settings objects. The class shares
             // its name with the outlet codec and is kept apart from it only by namespace.

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Controller_3_0_0
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Controller_3_0_0.MetaDataChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // Each key is read as a nested JSON object and rebuilt by MetaData.Decode, with the
             // agent passed through unchanged.
             value.oldMetaData = Com.Jalsarix.Idl.pdumodel.Controller_3_0_0.MetaData.Decode((JsonObject)json["oldMetaData"], agent);

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Controller_3_0_0
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Controller_3_0_0.StatusChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // The integer is cast straight to Status, so a number with no matching member still
             // converts without error into an unnamed enum value.
             value.oldStatus = (Com.Jalsarix.Idl.pdumodel.Controller_3_0_0.Status) (int)json["oldStatus"];

@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_1_2_6 {
 			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent() :
 				(Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			// The JSON value is assigned straight to the field through an implicit conversion of
 			// the JsonValue. When vo is null, a new event is created, filled and returned instead.
 			obj.enabled = (bool)json["enabled"];

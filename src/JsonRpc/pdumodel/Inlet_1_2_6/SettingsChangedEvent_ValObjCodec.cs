@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_1_2_6 {
 			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent() :
 				(Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.Settings.Decode((JsonObject)json["oldSettings"], agent);
 			obj.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.Settings.Decode((JsonObject)json["newSettings"], agent);
 			return obj;

@@ -24,7 +24,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_4
 		{
 			EnableStateChangedEvent _vo = vo == null ? new EnableStateChangedEvent() : (EnableStateChangedEvent)vo;
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(_vo, json, agent);
 			_vo.enabled = (Boolean)(json["enabled"]);
 			return _vo;
 		}
@@ -50,7 +50,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_4
 		{
 			SettingsChangedEvent _vo = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(_vo, json, agent);
 			_vo.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_4.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
 			_vo.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_4.Settings.Decode((JsonObject)(json["newSettings"]), agent);
 			return _vo;

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_3_0_4
                 obj = new Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.EnableStateChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.EnableStateChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.enabled = (bool)json["enabled"];
             return obj;
         }

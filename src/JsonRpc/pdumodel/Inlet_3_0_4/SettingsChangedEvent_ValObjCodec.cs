@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_3_0_4
                 obj = new Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.Settings.Decode((JsonObject)json["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.Settings.Decode((JsonObject)json["newSettings"], agent);
             return obj;

@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 			Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent() :
 				(Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			obj.state = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_4.PowerState)(int)json["state"];
 			obj.cycle = (bool)json["cycle"];
 			return obj;

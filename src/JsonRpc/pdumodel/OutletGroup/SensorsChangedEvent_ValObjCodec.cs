@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 			Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent() :
 				(Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			// Both keys are read as JsonObject and passed to Sensors.Decode together with the
 			// agent, old sensors first, then new.
 			obj.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup.Sensors.Decode((JsonObject)json["oldSensors"], agent);

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 			Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent() :
 				(Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			obj.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup.Settings.Decode((JsonObject)json["oldSettings"], agent);
 			obj.newSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup.Settings.Decode((JsonObject)json["newSettings"], agent);
 			return obj;

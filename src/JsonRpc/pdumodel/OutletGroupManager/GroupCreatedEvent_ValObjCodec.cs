@@ -40,7 +40,7 @@ public class GroupCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
         {
             castVo = (Com.Jalsarix.Idl.pdumodel.OutletGroupManager.GroupCreatedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(castVo, json, agent);
         castVo.id = (int)json["id"];
         castVo.uniqueId = (int)json["uniqueId"];
         // The group arrives as an object reference, so it is rebuilt as a proxy through the agent

@@ -38,7 +38,7 @@ public class GroupDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEve
         {
             castVo = (Com.Jalsarix.Idl.pdumodel.OutletGroupManager.GroupDeletedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(castVo, json, agent);
         castVo.id = (int)json["id"];
         castVo.uniqueId = (int)json["uniqueId"];
         // The settings are rebuilt with the agent passed in, like the other decoded values.

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			// Each key must hold a JSON object for the JsonObject cast to work.
 			t.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["oldSensors"], agent);
 			t.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["newSensors"], agent);

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 			{
 				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(t, json, agent);
 			t.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
 			t.newSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
 			Com.Jalsarix.JsonRpc.ValueObject ret = t;

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_2 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.SensorsChangedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.SensorsChangedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // Decoding reads the same two keys that the encoder wrote.
             realVo.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.Sensors.Decode(json["oldSensors"].AsJsonObject, agent);
             realVo.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.Sensors.Decode(json["newSensors"].AsJsonObject, agent);

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_2 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.SettingsChangedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.SettingsChangedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // Both values go through Settings.Decode with the caller's agent, the same one handed
             // to the base.
             realVo.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_2.Settings.Decode(json["oldSettings"].AsJsonObject, agent);

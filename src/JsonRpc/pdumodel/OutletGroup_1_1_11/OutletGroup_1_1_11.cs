@@ -100,7 +100,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             else {
                 theObj = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, ((Agent)(agent)));
             // Each nested object is rebuilt by Settings.Decode, which is given the same agent the
             // caller supplied.
             theObj.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Settings.Decode(((LightJson.JsonObject)(json["oldSettings"])), agent);
@@ -144,7 +144,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             else {
                 theObj = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.SensorsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, ((Agent)(agent)));
             // Sensors.Decode rebuilds each summary from its nested object and also receives the
             // agent.
             theObj.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Sensors.Decode(((LightJson.JsonObject)(json["oldSensors"])), agent);

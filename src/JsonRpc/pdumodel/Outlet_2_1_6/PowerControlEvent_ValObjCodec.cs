@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_6
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_6.PowerControlEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // Reading reverses this: the JSON number is taken as an int and cast back to
             // PowerState. C# allows that cast for any integer, including one that matches no
             // member.

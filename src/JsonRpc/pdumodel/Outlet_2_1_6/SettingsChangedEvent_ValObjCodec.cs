@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_6
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_6.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_6.Settings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_2_1_6.Settings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             PowerControlEvent return_type = (vo != null) ? (PowerControlEvent) vo : new PowerControlEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.state = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState) (int) json["state"]; 

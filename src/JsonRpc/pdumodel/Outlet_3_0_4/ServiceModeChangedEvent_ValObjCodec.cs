@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             ServiceModeChangedEvent return_type = (vo != null) ? (ServiceModeChangedEvent) vo : new ServiceModeChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.enabled = (bool) json["enabled"]; 

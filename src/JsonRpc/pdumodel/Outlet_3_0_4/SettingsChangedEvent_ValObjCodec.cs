@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["oldSettings"], agent);

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_2 {
                 obj = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Both members are read the same way, each as a JsonObject decoded with the same
             // agent, so old and new settings always come back as the same Settings type.
             obj.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_2.Settings.Decode((global::LightJson.JsonObject)json[@"oldSettings"], agent);

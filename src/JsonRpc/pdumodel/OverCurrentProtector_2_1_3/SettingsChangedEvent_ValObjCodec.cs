@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_3 {
             SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(return_type, json, agent);
             
             // decode struct members
             return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["oldSettings"], agent);

@@ -24,7 +24,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_0 {
             } else {
                 specificVo = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_0.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificVo, json, agent);
             specificVo.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_0.Settings.Decode(json["oldSettings"].AsJsonObject, agent);
             specificVo.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_0.Settings.Decode(json["newSettings"].AsJsonObject, agent);
             return specificVo;

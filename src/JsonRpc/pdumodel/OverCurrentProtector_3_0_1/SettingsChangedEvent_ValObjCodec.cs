@@ -24,7 +24,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_1
 		{
 			SettingsChangedEvent _vo = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(_vo, json, agent);
 			_vo.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_1.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
 			_vo.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_1.Settings.Decode((JsonObject)(json["newSettings"]), agent);
 			return _vo;

@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_2
                 specificData = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(specificData, json, agent);
 
             // Both keys are treated as JSON objects and decoded with the same agent. Both settings
             // fields are overwritten on the returned event.

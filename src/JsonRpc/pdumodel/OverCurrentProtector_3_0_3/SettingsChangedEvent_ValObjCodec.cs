@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_3 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_3.SettingsChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_3.SettingsChangedEvent() : (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_3.SettingsChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Uses the protector's settings type; swapping in another namespace's Settings would
             // decode the wrong fields.
             voTyped.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_3.Settings.Decode((JsonObject)json["oldSettings"], agent);

@@ -46,7 +46,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.User
             obj = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_4.SettingsChangedEvent)vo;
         }
  
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         
         obj.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_4.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
         obj.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_4.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);

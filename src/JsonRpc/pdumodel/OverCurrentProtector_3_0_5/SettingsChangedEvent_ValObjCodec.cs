@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_5 {
 			Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent obj = (
 				vo == null ? new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent() :
 				(Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent)vo);
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(obj, json, agent);
 			obj.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.Settings.Decode((JsonObject)json["oldSettings"], agent);
 			obj.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.Settings.Decode((JsonObject)json["newSettings"], agent);
 			return obj;

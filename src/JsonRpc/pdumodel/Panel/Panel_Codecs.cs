@@ -47,7 +47,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
             else
                 ret = (CircuitCreatedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // The JSON under circuit is first decoded into a generic object proxy bound to the
             // agent, and StaticCast then turns that proxy into a Circuit reference.
@@ -97,7 +97,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
             else
                 ret = (CircuitDeletedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             ret.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)json["config"], agent);
             ret.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)json["settings"], agent);
@@ -143,7 +143,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
             else
                 ret = (PanelSettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // PanelSettings resolves through the imported panel model namespace without
             // qualification, and both keys are decoded with the same agent.

@@ -43,7 +43,7 @@ public class CircuitCreatedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserE
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.CircuitCreatedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // ObjectProxy.Decode rebuilds a generic proxy using the agent, and StaticCast then narrows
         // it to the circuit type.
         valObj.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)json["circuit"], agent));

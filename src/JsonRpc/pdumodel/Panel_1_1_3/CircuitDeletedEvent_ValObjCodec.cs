@@ -41,7 +41,7 @@ public class CircuitDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserE
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.CircuitDeletedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // Keys are read under exactly the names EncodeValObj writes, so renaming one side breaks
         // round-tripping.
         valObj.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Config.Decode((JsonObject)json["config"], agent);

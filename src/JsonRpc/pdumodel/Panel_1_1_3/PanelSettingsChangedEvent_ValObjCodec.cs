@@ -43,7 +43,7 @@ public class PanelSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.PanelSettingsChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.PanelSettings.Decode((JsonObject)json["oldSettings"], agent);
         valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.PanelSettings.Decode((JsonObject)json["newSettings"], agent);
         return valObj;

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_4
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.CircuitCreatedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // The circuit travels as an object reference rather than a value. Its JSON and the
             // agent go to ObjectProxy.Decode, and StaticCast turns the result into a
             // Circuit_1_0_2.

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_4
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.CircuitDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Config.Decode((JsonObject)json["config"], agent);
             valObj.settings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_2.Settings.Decode((JsonObject)json["settings"], agent);
             return valObj;

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_4
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.PanelSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.PanelSettings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.PanelSettings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_5
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.CircuitCreatedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // The generic proxy is decoded with the agent and then passed to StaticCast to get the
             // circuit-typed value.
             value.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.StaticCast(ObjectProxy.Decode((JsonObject)json["circuit"], agent));

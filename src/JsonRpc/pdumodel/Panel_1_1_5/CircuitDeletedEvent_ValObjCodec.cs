@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_5
             } else {
                 value = (Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.CircuitDeletedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);/* decode the base value object first */            
+            base.DecodeValObj(value, json, agent);/* decode the base value object first */            
             // Each key is cast to a nested JSON object and decoded with the same agent.
             value.config = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Config.Decode((JsonObject)json["config"], agent);
             value.settings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Settings.Decode((JsonObject)json["settings"], agent);

@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_1_5 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.PanelSettingsChangedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.PanelSettingsChangedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // The JSON keys must match the remote side exactly, and both values decode with the
             // same agent that is passed to the base.
             realVo.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_5.PanelSettings.Decode(json["oldSettings"].AsJsonObject, agent);

@@ -46,7 +46,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_3
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.OutletSequenceStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.OutletSequenceState.Decode((JsonObject)json["newState"], agent);
             return valObj;
         }

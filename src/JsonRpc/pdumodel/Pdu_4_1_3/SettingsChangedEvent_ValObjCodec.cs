@@ -45,7 +45,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_3
             {
                 valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
             valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_3.Settings.Decode((JsonObject)json["newSettings"], agent);
             return valObj;

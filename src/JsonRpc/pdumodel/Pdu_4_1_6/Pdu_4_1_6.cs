@@ -41,7 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_6
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_6.LoadSheddingModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             // The flag is read back from the JSON boolean under "enabled", the same key the inlet
             // enable event uses, through LightJson's bool conversion.
             typedObj.enabled = (bool)json["enabled"];
@@ -81,7 +81,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_6
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_6.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             // These are the Pdu_4_1_6 Settings, not the inlet or circuit ones, so the nested JSON
             // must match this model's Settings type.
             typedObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_6.Settings.Decode((JsonObject)json["oldSettings"], agent);
@@ -127,7 +127,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_6
             else {
                 typedObj = (Com.Jalsarix.Idl.pdumodel.Pdu_4_1_6.OutletSequenceStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(typedObj, json, agent);
             // The "newState" key must hold a JSON object, which is decoded with the agent passed
             // in.
             typedObj.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_6.OutletSequenceState.Decode((JsonObject)json["newState"], agent);

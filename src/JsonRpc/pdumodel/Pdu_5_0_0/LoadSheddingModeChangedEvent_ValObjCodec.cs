@@ -39,7 +39,7 @@ public class LoadSheddingModeChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._ev
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.LoadSheddingModeChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // This reads the same enabled key that EncodeValObj writes, so the two must stay in step.
         valObj.enabled = (bool)json["enabled"];
         return valObj;

@@ -39,7 +39,7 @@ public class OutletSequenceStateChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.OutletSequenceStateChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         // OutletSequenceState.Decode rebuilds the nested state with the same agent.
         valObj.newState = Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.OutletSequenceState.Decode((JsonObject)json["newState"], agent);
         return valObj;

@@ -41,7 +41,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.User
         } else {
             valObj = (Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.SettingsChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(valObj, json, agent);
         valObj.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.Settings.Decode((JsonObject)json["oldSettings"], agent);
         valObj.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_5_0_0.Settings.Decode((JsonObject)json["newSettings"], agent);
         return valObj;

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_6 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.LoadSheddingModeChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.LoadSheddingModeChangedEvent() : (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.LoadSheddingModeChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Reads the same "enabled" key back with LightJson's explicit bool conversion.
             voTyped.enabled = (bool)json["enabled"];
             return voTyped;

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_6 {
             // A passed-in instance is filled in place; a new event is built only when vo is null.
             Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.OutletSequenceStateChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.OutletSequenceStateChangedEvent() : (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.OutletSequenceStateChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Keep this key in step with the one written in EncodeValObj.
             voTyped.newState = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.OutletSequenceState.Decode((JsonObject)json["newState"], agent);
             return voTyped;

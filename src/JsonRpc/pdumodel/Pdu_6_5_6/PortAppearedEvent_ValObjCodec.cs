@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_6 {
             // created only when vo is null.
             Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortAppearedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortAppearedEvent() : (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortAppearedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // The key must match the one written in EncodeValObj exactly, or the port is not
             // restored.
             voTyped.port = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortWithProperties.Decode((JsonObject)json["port"], agent);

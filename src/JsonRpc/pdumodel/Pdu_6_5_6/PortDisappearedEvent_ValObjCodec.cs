@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_6 {
             Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortDisappearedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortDisappearedEvent() : (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.PortDisappearedEvent)vo);
             // The parent codec restores the inherited event fields before this class sets portId.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             voTyped.portId = (string)json["portId"];
             return voTyped;
         }

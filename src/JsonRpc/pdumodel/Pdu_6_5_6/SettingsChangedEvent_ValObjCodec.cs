@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_6 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.SettingsChangedEvent voTyped =
                 ((vo == null) ? new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.SettingsChangedEvent() : (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.SettingsChangedEvent)vo);
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTyped, json, agent);
             // Both keys use the same Settings.Decode, and each produces a separate object.
             voTyped.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.Settings.Decode((JsonObject)json["oldSettings"], agent);
             voTyped.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_6_5_6.Settings.Decode((JsonObject)json["newSettings"], agent);

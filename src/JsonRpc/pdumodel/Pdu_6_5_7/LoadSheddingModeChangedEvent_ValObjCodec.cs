@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_6_5_7
                 obj = new Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.LoadSheddingModeChangedEvent();
             else
                 obj = (Com.Jalsarix.Idl.pdumodel.Pdu_6_5_7.LoadSheddingModeChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.enabled = (bool)json["enabled"];
             return obj;
         }

@@ -53,7 +53,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
             else
                 ret = (PanelCreatedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             // PanelSettings lives in the panel model namespace, which this file does not import,
             // so it is named in full.
@@ -96,7 +96,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
             else
                 ret = (PowerMeterDeletedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             ret.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Config.Decode((JsonObject)json["config"], agent);
             ret.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Settings.Decode((JsonObject)json["settings"], agent);
@@ -143,7 +143,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
             else
                 ret = (PanelDeletedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(ret, json, agent);
 
             ret.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
 

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_3 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PanelCreatedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PanelCreatedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // panelSettings decodes as the Panel_1_1_3 PanelSettings type, so the payload must
             // carry that model's settings.
             realVo.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.PanelSettings.Decode(json["panelSettings"].AsJsonObject, agent);

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_3 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PanelDeletedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PanelDeletedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // panelSettings uses the Panel_1_1_3 PanelSettings type, the same type the
             // panel-created event carries.
             realVo.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_3.PanelSettings.Decode(json["panelSettings"].AsJsonObject, agent);

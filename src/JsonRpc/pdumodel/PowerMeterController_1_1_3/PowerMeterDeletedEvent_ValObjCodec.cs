@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_3 {
                 realVo = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PowerMeterDeletedEvent();
             else
                 realVo = vo as Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_3.PowerMeterDeletedEvent;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(realVo, json, agent);
             // Both values use the PowerMeter_1_1_3 types and the caller's agent.
             realVo.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.Config.Decode(json["config"].AsJsonObject, agent);
             realVo.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_3.Settings.Decode(json["settings"].AsJsonObject, agent);

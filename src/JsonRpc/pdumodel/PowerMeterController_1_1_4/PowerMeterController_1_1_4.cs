@@ -45,7 +45,7 @@ public class PanelCreatedEvent_ValObjCodec : PowerMeterCreatedEvent_ValObjCodec
         }
  
         // The parent codec decodes the power meter creation fields before panelSettings is read.
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         
         obj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_4.PanelSettings.Decode((LightJson.JsonObject)json["panelSettings"], agent);
  
@@ -84,7 +84,7 @@ public class PowerMeterDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.Us
             obj = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_4.PowerMeterDeletedEvent)vo;
         }
  
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         
         // Both parts are decoded with the agent that was passed in, in the same way as the
         // settings of the other events.

@@ -324,7 +324,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_2
                 val = (Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.EnergyPulseSettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             // Both snapshots must be EnergyPulseSettings JSON objects, because they are cast to
             // JsonObject before being decoded.
             val.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.EnergyPulseSettings.Decode(

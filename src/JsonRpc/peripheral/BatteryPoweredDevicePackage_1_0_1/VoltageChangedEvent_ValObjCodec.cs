@@ -23,7 +23,7 @@ public class VoltageChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_Va
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         obj.oldVoltage = (double) json["oldVoltage"];
         obj.newVoltage = (double) json["newVoltage"];
         return obj;

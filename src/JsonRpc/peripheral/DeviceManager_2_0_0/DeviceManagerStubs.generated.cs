@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				dae = (DeviceAddedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(dae, json, agent);
 
 			return dae;
 		}
@@ -66,7 +66,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				dre = (DeviceRemovedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(dre, json, agent);
 
 			return dre;
 		}
@@ -106,7 +106,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				event_c = (DeviceFirmwareUpdateStateChangedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(event_c, json, agent);
 			event_c.oldVersion = (string)json["oldVersion"];
 			event_c.newVersion = (string)json["newVersion"];
 			event_c.serial = (string)json["serial"];
@@ -148,7 +148,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				sce = (SettingsChangedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(sce, json, agent);
 			sce.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
 			sce.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
 
@@ -186,7 +186,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				prae = (PackageRemovedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(prae, json, agent);
 
 			return prae;
 		}
@@ -222,7 +222,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 				pae = (PackageAddedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(pae, json, agent);
 
 			return pae;
 		}

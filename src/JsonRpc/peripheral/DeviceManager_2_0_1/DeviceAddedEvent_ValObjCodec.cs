@@ -21,7 +21,7 @@ public class DeviceAddedEvent_ValObjCodec : DeviceEvent_ValObjCodec {
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.DeviceAddedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         return obj;
     }
 }

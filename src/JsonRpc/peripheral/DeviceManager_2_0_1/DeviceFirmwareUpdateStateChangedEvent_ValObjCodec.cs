@@ -25,7 +25,7 @@ public class DeviceFirmwareUpdateStateChangedEvent_ValObjCodec : Com.Jalsarix.Js
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         obj.oldVersion = (string) json["oldVersion"];
         obj.newVersion = (string) json["newVersion"];
         obj.serial = (string) json["serial"];

@@ -21,7 +21,7 @@ public class PackageRemovedEvent_ValObjCodec : PackageEvent_ValObjCodec {
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.PackageRemovedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         return obj;
     }
 }

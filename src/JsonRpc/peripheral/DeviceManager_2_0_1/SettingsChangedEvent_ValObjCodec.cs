@@ -23,7 +23,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.User
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.SettingsChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         obj.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
         obj.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_2_0_1.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
         return obj;

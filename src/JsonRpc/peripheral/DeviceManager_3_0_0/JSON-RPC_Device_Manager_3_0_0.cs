@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             SettingsChangedEvent sstruct = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             sstruct.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
             sstruct.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
             return sstruct;
@@ -55,7 +55,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             DeviceFirmwareUpdateStateChangedEvent sstruct = vo == null ? new DeviceFirmwareUpdateStateChangedEvent() : (DeviceFirmwareUpdateStateChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             sstruct.oldVersion = (string) json["oldVersion"];
             sstruct.newVersion = (string) json["newVersion"];
             sstruct.serial = (string) json["serial"];
@@ -83,7 +83,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             FirmwareUpdateStateChangedEvent sstruct = vo == null ? new FirmwareUpdateStateChangedEvent() : (FirmwareUpdateStateChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             sstruct.newState = FirmwareUpdateState.Decode((LightJson.JsonObject) json["newState"], agent);
             return sstruct;
         }
@@ -107,7 +107,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             PackageAddedEvent_2_0_0 sstruct = vo == null ? new PackageAddedEvent_2_0_0() : (PackageAddedEvent_2_0_0)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             return sstruct;
         }
     }
@@ -130,7 +130,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             PackageRemovedEvent_2_0_0 sstruct = vo == null ? new PackageRemovedEvent_2_0_0() : (PackageRemovedEvent_2_0_0)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             return sstruct;
         }
     }
@@ -153,7 +153,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             DeviceAddedEvent_2_0_0 sstruct = vo == null ? new DeviceAddedEvent_2_0_0() : (DeviceAddedEvent_2_0_0)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             return sstruct;
         }
     }
@@ -176,7 +176,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             DeviceRemovedEvent_2_0_0 sstruct = vo == null ? new DeviceRemovedEvent_2_0_0() : (DeviceRemovedEvent_2_0_0)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             return sstruct;
         }
     }

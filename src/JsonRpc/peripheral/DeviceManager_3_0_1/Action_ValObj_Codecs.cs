@@ -30,7 +30,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
 				value = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.DeviceAddedEvent_2_0_0) vo;
 			}
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(value, json, agent);
 			
 			return value;
 		}
@@ -66,7 +66,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
 				value = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.SettingsChangedEvent) vo;
 			}
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(value, json, agent);
 			
 			value.oldSettings = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings) Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
 			value.newSettings = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings) Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
@@ -107,7 +107,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
 				value = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
 			}
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(value, json, agent);
 			
 			value.oldVersion = (string) json["oldVersion"];
 			value.newVersion = (string) json["newVersion"];
@@ -146,7 +146,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
 				value = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.DeviceRemovedEvent_2_0_0) vo;
 			}
 			
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(value, json, agent);
 			
 			return value;
 		}

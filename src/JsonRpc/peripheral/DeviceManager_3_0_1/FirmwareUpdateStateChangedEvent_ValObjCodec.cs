@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
             else
                 vc_FirmwareUpdateStateChangedEvent = (FirmwareUpdateStateChangedEvent)vo;
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vc_FirmwareUpdateStateChangedEvent, json, agent);
             
             vc_FirmwareUpdateStateChangedEvent.newState = FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
             

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
             else
                 vc_PackageAddedEvent_2_0_0 = (PackageAddedEvent_2_0_0)vo;
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vc_PackageAddedEvent_2_0_0, json, agent);
             
             return vc_PackageAddedEvent_2_0_0;
         }

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
             else
                 vc_PackageRemovedEvent_2_0_0 = (PackageRemovedEvent_2_0_0)vo;
             
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(vc_PackageRemovedEvent_2_0_0, json, agent);
             
             return vc_PackageRemovedEvent_2_0_0;
         }

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
 				event_c = (FirmwareUpdateStateChangedEvent)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(event_c, json, agent);
 			event_c.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2.FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
 
 			return event_c;
@@ -68,7 +68,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
 				prae = (PackageRemovedEvent_2_0_0)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(prae, json, agent);
 
 			return prae;
 		}
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
 				pae = (PackageAddedEvent_2_0_0)vo;
 			}
 
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(pae, json, agent);
 
 			return pae;
 		}

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
             {
                 _vo = (DeviceRemovedEvent_2_0_0)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
 

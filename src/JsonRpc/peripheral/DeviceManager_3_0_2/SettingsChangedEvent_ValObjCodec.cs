@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
             {
                 _vo = (SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2.Settings.Decode((JsonObject)json["oldSettings"], agent);
             _vo.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2.Settings.Decode((JsonObject)json["newSettings"], agent);
             return _vo;

@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             // Each array element is cast to JsonObject and decoded with DecodeAs against
             // Device_7_0_2.typeInfo. The List constructor enumerates the Select at once, so all
@@ -92,7 +92,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             return _vo_;
         }
@@ -122,7 +122,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             return _vo_;
         }
@@ -156,7 +156,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             // Each settings value is cast to JsonObject and decoded independently of the other.
             _vo_.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
@@ -189,7 +189,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             return _vo_;
         }
@@ -227,7 +227,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             // Version and serial strings are copied as they are, with no parsing.
             _vo_.oldVersion = (string)json["oldVersion"];
@@ -266,7 +266,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             _vo_.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateState.Decode((JsonObject) json["newState"], agent);
 
@@ -302,7 +302,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             else {
                 _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo_, json, agent);
 
             _vo_.romCode = (string)json["romCode"];
             // Each element is cast to JsonObject and decoded by PosElement_2_0_0.Decode with the

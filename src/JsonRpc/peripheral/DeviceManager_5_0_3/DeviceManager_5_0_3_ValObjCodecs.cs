@@ -25,7 +25,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             PackageEvent value = vo != null ? (PackageEvent)vo : new PackageEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.packageInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value_205 in json["packageInfos"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value_205, agent));
             value.allPackages = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value_206 in json["allPackages"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value_206, agent));
             return value;
@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             DeviceAddedEvent value = vo != null ? (DeviceAddedEvent)vo : new DeviceAddedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (DeviceFirmwareUpdateStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldVersion = (string)json["oldVersion"];
             _vo.newVersion = (string)json["newVersion"];
             _vo.serial = (string)json["serial"];

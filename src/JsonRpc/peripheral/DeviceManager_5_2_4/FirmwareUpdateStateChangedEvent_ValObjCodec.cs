@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (FirmwareUpdateStateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_2_4.FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
             return _vo;
         }

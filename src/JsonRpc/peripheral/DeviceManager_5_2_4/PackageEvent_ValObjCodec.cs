@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (PackageEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.packageInfos = new List<PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(_value => PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
             _vo.allPackages = new List<PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(_value => PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
             return _vo;

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (PackageRemovedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
 

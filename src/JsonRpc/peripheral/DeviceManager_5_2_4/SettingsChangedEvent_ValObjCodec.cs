@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_2_4.Settings.Decode((JsonObject)json["oldSettings"], agent);
             _vo.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_2_4.Settings.Decode((JsonObject)json["newSettings"], agent);
             return _vo;

@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4
             {
                 _vo = (UnknownDeviceAttachedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.romCode = (string)json["romCode"];
             _vo.position = new List<PosElement_2_0_0>(json["position"].AsJsonArray.Select(_value => PosElement_2_0_0.Decode((JsonObject)_value, agent)));
             return _vo;

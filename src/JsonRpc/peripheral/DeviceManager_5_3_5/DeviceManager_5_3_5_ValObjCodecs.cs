@@ -25,7 +25,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             DeviceEvent value = vo != null ? (DeviceEvent)vo : new DeviceEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.devices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value_202 in json["devices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value_202, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
             value.allDevices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value_203 in json["allDevices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value_203, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
             return value;
@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             PackageAddedEvent value = vo != null ? (PackageAddedEvent)vo : new PackageAddedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }
@@ -69,7 +69,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             PackageRemovedEvent value = vo != null ? (PackageRemovedEvent)vo : new PackageRemovedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }
@@ -92,7 +92,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             SettingsChangedEvent value = vo != null ? (SettingsChangedEvent)vo : new SettingsChangedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.Settings.Decode((JsonObject)json["oldSettings"], agent);
             value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.Settings.Decode((JsonObject)json["newSettings"], agent);
             return value;
@@ -115,7 +115,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             DeviceRemovedEvent value = vo != null ? (DeviceRemovedEvent)vo : new DeviceRemovedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }
@@ -140,7 +140,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             DeviceFirmwareUpdateStateChangedEvent value = vo != null ? (DeviceFirmwareUpdateStateChangedEvent)vo : new DeviceFirmwareUpdateStateChangedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldVersion = (string)json["oldVersion"];
             value.newVersion = (string)json["newVersion"];
             value.serial = (string)json["serial"];
@@ -166,7 +166,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             FirmwareUpdateStateChangedEvent value = vo != null ? (FirmwareUpdateStateChangedEvent)vo : new FirmwareUpdateStateChangedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
             return value;
         }
@@ -190,7 +190,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             UnknownDeviceAttachedEvent value = vo != null ? (UnknownDeviceAttachedEvent)vo : new UnknownDeviceAttachedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.romCode = (string)json["romCode"];
             value.position = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(from _value_204 in json["position"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject)_value_204, agent));
             return value;

@@ -29,7 +29,7 @@ public class PackageEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCod
         } else {
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.PackageEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(obj, json, agent);
         obj.packageInfos = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_205) {
             return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value_205, agent);
         }));

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             DeviceChangedEvent pVo = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             pVo.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
  

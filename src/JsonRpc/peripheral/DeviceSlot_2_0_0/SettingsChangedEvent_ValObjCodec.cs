@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             SettingsChangedEvent pVo = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_0.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             pVo.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_0.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
  

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_1
             {
                 voTmp = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.DeviceChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTmp, json, agent);
             voTmp.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             voTmp.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             return voTmp;

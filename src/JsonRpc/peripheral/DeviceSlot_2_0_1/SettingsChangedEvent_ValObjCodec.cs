@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_1
             {
                 voTmp = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(voTmp, json, agent);
             voTmp.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
             voTmp.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
             return voTmp;

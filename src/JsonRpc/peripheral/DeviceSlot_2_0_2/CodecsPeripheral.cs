@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_2 {
             } else {
                 _vo = (_Iec.peripheral.DeviceSlot_2_0_2.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldSettings = _Iec.peripheral.DeviceSlot_2_0_2.Settings.Decode((JsonObject) json["oldSettings"], agent);
             _vo.newSettings = _Iec.peripheral.DeviceSlot_2_0_2.Settings.Decode((JsonObject) json["newSettings"], agent);
             return _vo;
@@ -60,7 +60,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_2 {
             } else {
                 _vo = (_Iec.peripheral.DeviceSlot_2_0_2.DeviceChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldDevice = (_Iec.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_3_0_1.typeInfo);
             _vo.newDevice = (_Iec.peripheral.Device_3_0_1) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_3_0_1.typeInfo);
             return _vo;
@@ -91,7 +91,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.BatteryPoweredDevicePackage {
             } else {
                 _vo = (_Iec.peripheral.BatteryPoweredDevicePackage_1_0_1.VoltageChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldVoltage = (double) json["oldVoltage"];
             _vo.newVoltage = (double) json["newVoltage"];
             return _vo;
@@ -122,7 +122,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_2 {
             } else {
                 _vo = (_Iec.peripheral.DeviceSlot_4_0_2.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldSettings = _Iec.peripheral.DeviceSlot_4_0_2.Settings.Decode((JsonObject) json["oldSettings"], agent);
             _vo.newSettings = _Iec.peripheral.DeviceSlot_4_0_2.Settings.Decode((JsonObject) json["newSettings"], agent);
             return _vo;
@@ -151,7 +151,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_2 {
             } else {
                 _vo = (_Iec.peripheral.DeviceSlot_4_0_2.DeviceChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldDevice = (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) json["oldDevice"], agent, _Iec.peripheral.Device_7_0_3.typeInfo);
             _vo.newDevice = (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) json["newDevice"], agent, _Iec.peripheral.Device_7_0_3.typeInfo);
             return _vo;
@@ -184,7 +184,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
             } else {
                 _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.devices = new List<_Iec.peripheral.Device_7_0_3>((from _value_203 in json["devices"].AsJsonArray
                 select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value_203, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
             _vo.allDevices = new List<_Iec.peripheral.Device_7_0_3>((from _value_204 in json["allDevices"].AsJsonArray
@@ -213,7 +213,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
             } else {
                 _vo = (_Iec.peripheral.DeviceManager_5_2_4.PackageAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
     }

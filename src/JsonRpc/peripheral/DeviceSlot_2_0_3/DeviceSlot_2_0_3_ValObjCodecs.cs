@@ -24,7 +24,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             SettingsChangedEvent value = vo != null ? (SettingsChangedEvent)vo : new SettingsChangedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
             value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_3.Settings.Decode((JsonObject)json["newSettings"], agent);
             return value;
@@ -49,7 +49,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             DeviceChangedEvent value = vo != null ? (DeviceChangedEvent)vo : new DeviceChangedEvent();
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             value.newDevice = (Com.Jalsarix.Idl.peripheral.Device_3_0_1)ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_3_0_1.typeInfo);
             return value;

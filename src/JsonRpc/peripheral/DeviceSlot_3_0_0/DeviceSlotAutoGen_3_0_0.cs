@@ -23,7 +23,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_3_0_0 {
             else {
                 val = (Com.Jalsarix.Idl.peripheral.DeviceSlot_3_0_0.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             val.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_3_0_0.Settings.Decode((JsonObject)json["oldSettings"], agent);
             val.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_3_0_0.Settings.Decode((JsonObject)json["newSettings"], agent);
             return val;
@@ -49,7 +49,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_3_0_0 {
             else {
                 val = (Com.Jalsarix.Idl.peripheral.DeviceSlot_3_0_0.DeviceChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             val.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0)ValueObjectCodec.DecodeAs((JsonObject)json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
             val.newDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0)ValueObjectCodec.DecodeAs((JsonObject)json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
             return val;

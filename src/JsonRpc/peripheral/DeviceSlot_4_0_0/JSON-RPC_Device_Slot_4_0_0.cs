@@ -26,7 +26,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             SettingsChangedEvent sstruct = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             sstruct.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
             sstruct.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
             return sstruct;
@@ -53,7 +53,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             DeviceChangedEvent sstruct = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(sstruct, json, agent);
             sstruct.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
             sstruct.newDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
             return sstruct;

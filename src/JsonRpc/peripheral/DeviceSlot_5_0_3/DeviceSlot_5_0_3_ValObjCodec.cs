@@ -44,7 +44,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.SettingsChangedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.SettingsChangedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.SettingsChangedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Each settings key must hold a JSON object, because the value is cast to JsonObject
             // before Settings.Decode reads it.
             value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
@@ -89,7 +89,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_5_0_3
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.DeviceChangedEvent value = (null == vo) ? new Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.DeviceChangedEvent() : (Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.DeviceChangedEvent) vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // DecodeAs is given Device_7_0_3.typeInfo as the expected type, and its result is cast
             // to Device_7_0_3. A result of any other type makes the cast throw
             // InvalidCastException.

@@ -60,7 +60,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 data = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackChangedEvent) vo;
             }
             
-            base.DecodeValObj (vo, json, agent);
+            base.DecodeValObj (data, json, agent);
             
             data.feedback = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.Feedback>(
                      from _value_131 in json["feedback"].AsJsonArray

@@ -52,7 +52,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 data = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRuleInvertable) vo;
             }
             
-            base.DecodeValObj (vo, json, agent);
+            base.DecodeValObj (data, json, agent);
             
             data.invertCondition = (bool) (json["invertCondition"]);
         

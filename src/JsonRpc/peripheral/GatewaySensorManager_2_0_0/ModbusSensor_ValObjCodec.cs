@@ -54,7 +54,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 data = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ModbusSensor) vo;
             }
             
-            base.DecodeValObj (vo, json, agent);
+            base.DecodeValObj (data, json, agent);
             
             data.function = (Com.Jalsarix.Idl.peripheral.ModbusCfg.ModbusFunction) ((int) json["function"]);
             

@@ -62,7 +62,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 data = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.RemoteSnmpV3Device) vo;
             }
             
-            base.DecodeValObj (vo, json, agent);
+            base.DecodeValObj (data, json, agent);
             
             data.user = (string) (json["user"]);
             

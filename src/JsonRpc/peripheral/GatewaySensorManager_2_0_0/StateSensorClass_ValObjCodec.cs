@@ -52,7 +52,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 data = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.StateSensorClass) vo;
             }
             
-            base.DecodeValObj (vo, json, agent);
+            base.DecodeValObj (data, json, agent);
             
             data.type = Com.Jalsarix.Idl.sensors.Sensor_4_0_5.TypeSpec.Decode((LightJson.JsonObject)json["type"], agent);
         

@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             InterpretationRuleCatchAll pVo = vo == null ? new InterpretationRuleCatchAll() : (InterpretationRuleCatchAll)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
          
             return pVo;
         }  

@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             InterpretationRuleModbusException pVo = vo == null ? new InterpretationRuleModbusException() : (InterpretationRuleModbusException)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.exceptions = new List<int>(json["exceptions"].AsJsonArray.Select(_value => (int)_value));
          
             return pVo;

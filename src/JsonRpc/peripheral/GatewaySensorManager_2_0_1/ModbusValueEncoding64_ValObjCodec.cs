@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             ModbusValueEncoding64 pVo = vo == null ? new ModbusValueEncoding64() : (ModbusValueEncoding64)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
          
             return pVo;
         }  

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             NumericValueEncoding pVo = vo == null ? new NumericValueEncoding() : (NumericValueEncoding)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.scalingFactor = (float)json["scalingFactor"];
             pVo.offset = (float)json["offset"];
  

@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             RemoteSnmpDevice pVo = vo == null ? new RemoteSnmpDevice() : (RemoteSnmpDevice)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.host = (string)json["host"];
  
             return pVo;

@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             SnmpSensor pVo = vo == null ? new SnmpSensor() : (SnmpSensor)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(pVo, json, agent);
             pVo.oid = (string)json["oid"];
  
             return pVo;

@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.NumericSensorClass();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.metadata = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_8.MetaData.Decode(json["metadata"].AsJsonObject, agent);
             dec.defaultThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_8.Thresholds.Decode(json["defaultThresholds"].AsJsonObject, agent);
             dec.preferCommonThresholds = (bool)json["preferCommonThresholds"];
@@ -69,7 +69,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.DeviceFeedback();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.packageId = (string)json["packageId"];
             dec.deviceId = (string)json["deviceId"];
             return dec;
@@ -105,7 +105,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.InterpretationRuleModbusSystemError();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.errnos = new List<int>(
                 from _value in json["errnos"].AsJsonArray select (int)_value
             );
@@ -143,7 +143,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ModbusValueEncoding8();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.byteSwap = (bool)json["byteSwap"];
             dec.mask = (long)json["mask"];
             dec.start = (int)json["start"];
@@ -179,7 +179,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ModbusValueEncoding32();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.endianness = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ModbusEndianness)(int)json["endianness"];
             return dec;
         }
@@ -214,7 +214,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1 {
             {
                 dec = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.InterpretationRuleEnum();
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(dec, json, agent);
             dec.enumValues = new List<long>(
                 from _value in json["enumValues"].AsJsonArray select (long)_value
             );

@@ -26,7 +26,7 @@ public class ModbusValueEncodingBit_ValObjCodec : Com.Jalsarix.JsonRpc.periphera
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         return _valObj;
     }
 }
@@ -52,7 +52,7 @@ public class InterpretationRuleIEEE754INF_ValObjCodec : Com.Jalsarix.JsonRpc.per
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         return _valObj;
     }
 }
@@ -79,7 +79,7 @@ public class InterpretationRuleModbusSpecificError_ValObjCodec : Com.Jalsarix.Js
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         _valObj.errors = new List<Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors>(json["errors"].AsJsonArray.Select(_value => (Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors)(int)_value));
         return _valObj;
     }
@@ -106,7 +106,7 @@ public class SwitchSensorClass_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral.Gat
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         return _valObj;
     }
 }
@@ -134,7 +134,7 @@ public class RemoteModbusTCPDevice_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         _valObj.ipAddress = (String)json["ipAddress"];
         _valObj.tcpPort = (int)json["tcpPort"];
         return _valObj;
@@ -207,7 +207,7 @@ public class RemoteSnmpV1V2Device_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral.
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         _valObj.community = (String)json["community"];
         return _valObj;
     }
@@ -234,7 +234,7 @@ public class InterpretationRuleIEEE754NAN_ValObjCodec : Com.Jalsarix.JsonRpc.per
         } else {
             _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_valObj, json, agent);
         return _valObj;
     }
 }

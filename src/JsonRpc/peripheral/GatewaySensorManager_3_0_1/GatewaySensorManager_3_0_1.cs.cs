@@ -42,7 +42,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRangeRAW();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRangeRAW)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.min = (long)json["min"];
             result.max = (long)json["max"];
             result.mask = (long)json["mask"];
@@ -116,7 +116,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.configuration = DictionaryHelper.Create<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(from _value in json["configuration"].AsJsonArray select new KeyValuePair<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>((string)_value["key"], (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage)Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage.Decode(_value["value"], agent)));
             return result;
         }
@@ -156,7 +156,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusRTUDevice();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusRTUDevice)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.busInterface = (string)json["busInterface"];
             result.busSettings = (Idl.peripheral.ModbusCfg.SerialSettings)Idl.peripheral.ModbusCfg.SerialSettings.Decode(json["busSettings"], agent);
             result.interframeDelayDeciChars = (int)json["interframeDelayDeciChars"];
@@ -196,7 +196,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.StateSensorClass();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.StateSensorClass)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.type = (Idl.sensors.Sensor_4_0_8.TypeSpec)Idl.sensors.Sensor_4_0_8.TypeSpec.Decode(json["type"], agent);
             return result;
         }
@@ -236,7 +236,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusDevice();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusDevice)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.detectionIdentifiers = DictionaryHelper.Create<int, string>(from _value in json["detectionIdentifiers"].AsJsonArray select new KeyValuePair<int, string>((int)_value["key"], (string)_value["value"]));
             result.unitId = (int)json["unitId"];
             result.unsupportedFunctionCodes = new List<byte>(from _value in json["unsupportedFunctionCodes"].AsJsonArray select (byte)(int)_value);
@@ -276,7 +276,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackChangedEvent();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.feedback = new List<Idl.peripheral.GatewaySensorManager_3_0_1.Feedback>(from _value in json["feedback"].AsJsonArray select (Idl.peripheral.GatewaySensorManager_3_0_1.Feedback)ValueObjectCodec.DecodeAs(_value, agent, Idl.peripheral.GatewaySensorManager_3_0_1.Feedback.typeInfo));
             return result;
         }
@@ -314,7 +314,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleInvertable();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleInvertable)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.invertCondition = (bool)json["invertCondition"];
             return result;
         }
@@ -353,7 +353,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.ModbusSensor();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.ModbusSensor)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.function = (Idl.peripheral.ModbusCfg.ModbusFunction)(int)json["function"];
             result.regAddr = (int)json["regAddr"];
             return result;
@@ -397,7 +397,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV3Device();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV3Device)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.user = (string)json["user"];
             result.level = (Idl.peripheral.GatewaySensorManager_3_0_1.SnmpSecurityLevel)(int)json["level"];
             result.authProtocol = (Idl.peripheral.GatewaySensorManager_3_0_1.SnmpAuthProtocol)(int)json["authProtocol"];
@@ -441,7 +441,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRAW();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleRAW)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.value = (long)json["value"];
             result.mask = (long)json["mask"];
             return result;
@@ -482,7 +482,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = new Idl.peripheral.GatewaySensorManager_3_0_1.SensorFeedback();
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.SensorFeedback)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             result.packageId = (string)json["packageId"];
             result.deviceId = (string)json["deviceId"];
             result.sensorId = (string)json["sensorId"];

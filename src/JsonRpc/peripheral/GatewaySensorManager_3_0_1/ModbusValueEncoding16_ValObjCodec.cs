@@ -26,7 +26,7 @@ public class ModbusValueEncoding16_ValObjCodec : ModbusValueEncoding8_ValObjCode
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncoding16) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         return dec_vo;
     }
 }

@@ -28,7 +28,7 @@ public class ModbusValueEncoding32_ValObjCodec : ModbusValueEncoding16_ValObjCod
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncoding32) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.endianness = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusEndianness) ((Int32)json["endianness"]);
         return dec_vo;
     }

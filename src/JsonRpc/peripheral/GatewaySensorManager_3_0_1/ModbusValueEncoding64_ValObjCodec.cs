@@ -26,7 +26,7 @@ public class ModbusValueEncoding64_ValObjCodec : ModbusValueEncoding32_ValObjCod
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncoding64) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         return dec_vo;
     }
 }

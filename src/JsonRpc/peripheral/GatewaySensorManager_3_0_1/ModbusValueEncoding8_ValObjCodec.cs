@@ -31,7 +31,7 @@ public class ModbusValueEncoding8_ValObjCodec : NumericValueEncoding_ValObjCodec
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncoding8) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.byteSwap = (Boolean) json["byteSwap"];
         dec_vo.mask = (String) json["mask"];
         dec_vo.start = (Int32) json["start"];

@@ -30,7 +30,7 @@ public class NumericSensorClass_ValObjCodec : SensorClass_ValObjCodec {
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.NumericSensorClass) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.metadata = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((JsonObject)json["metadata"], agent);
         dec_vo.defaultThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((JsonObject)json["defaultThresholds"], agent);
         dec_vo.preferCommonThresholds = (Boolean) json["preferCommonThresholds"];

@@ -29,7 +29,7 @@ public class NumericValueEncoding_ValObjCodec : ValueEncoding_ValObjCodec {
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.NumericValueEncoding) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.scalingFactor = (Single) json["scalingFactor"];
         dec_vo.offset = (Single) json["offset"];
         return dec_vo;

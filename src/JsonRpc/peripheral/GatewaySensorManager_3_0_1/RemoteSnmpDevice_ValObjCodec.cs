@@ -28,7 +28,7 @@ public class RemoteSnmpDevice_ValObjCodec : RemoteDevice_ValObjCodec {
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpDevice) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.host = (String) json["host"];
         return dec_vo;
     }

@@ -28,7 +28,7 @@ public class SnmpSensor_ValObjCodec : Sensor_ValObjCodec {
         } else {
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SnmpSensor) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(dec_vo, json, agent);
         dec_vo.oid = (String) json["oid"];
         return dec_vo;
     }

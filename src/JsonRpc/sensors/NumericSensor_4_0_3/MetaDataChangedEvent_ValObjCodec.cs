@@ -110,7 +110,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_3 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             // The returned object is either the caller's event or the new one, now with newReading
             // set.
             targetVal.newReading = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             } else {
                 newVO = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(newVO, json, agent);
             // Each key is decoded on its own through MetaData.Decode with the same agent, and the
             // cast expects the value under the key to be a JSON object.
             newVO.oldMetaData = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"],agent);

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             } else {
                 newVO = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMaxResetEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(newVO, json, agent);
             // Both ranges are decoded through MinMax.Decode, which receives each key's value as a
             // JSON object.
             newVO.oldMinMax = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["oldMinMax"],agent);

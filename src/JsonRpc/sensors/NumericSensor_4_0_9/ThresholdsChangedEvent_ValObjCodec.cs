@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             } else {
                 newVO = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.ThresholdsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(newVO, json, agent);
             // The value under each key is cast to a JSON object before Thresholds.Decode reads it;
             // both sides use the same agent.
             newVO.oldThresholds = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["oldThresholds"],agent);

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_0
                 obj = (Com.Jalsarix.Idl.sensors.Sensor_4_0_0.TypeSpecChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.oldTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_0.TypeSpec.Decode((JsonObject)json["oldTypeSpec"], agent);
             obj.newTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_0.TypeSpec.Decode((JsonObject)json["newTypeSpec"], agent);

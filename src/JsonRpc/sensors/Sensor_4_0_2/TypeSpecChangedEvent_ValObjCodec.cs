@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_2 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.Sensor_4_0_2.TypeSpecChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             targetVal.oldTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_2.TypeSpec.Decode((JsonObject)json["oldTypeSpec"], agent);
             targetVal.newTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_2.TypeSpec.Decode((JsonObject)json["newTypeSpec"], agent);
             return targetVal;

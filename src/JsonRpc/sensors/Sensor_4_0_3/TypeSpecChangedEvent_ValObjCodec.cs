@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_3 {
             else {
                 targetVal = (Com.Jalsarix.Idl.sensors.Sensor_4_0_3.TypeSpecChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(targetVal, json, agent);
             targetVal.oldTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_3.TypeSpec.Decode((JsonObject)json["oldTypeSpec"], agent);
             targetVal.newTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_3.TypeSpec.Decode((JsonObject)json["newTypeSpec"], agent);
             return targetVal;

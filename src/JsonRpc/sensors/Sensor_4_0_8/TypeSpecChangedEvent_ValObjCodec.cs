@@ -54,7 +54,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Sensor_4_0_8
 
             // Base decoding happens after the target instance is chosen and before the type spec
             // fields are set, mirroring the encode order.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//oldTypeSpec
                 valObj.oldTypeSpec = Com.Jalsarix.Idl.sensors.Sensor_4_0_8.TypeSpec.Decode((JsonObject)json["oldTypeSpec"], agent);

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_3_0_1 {
             } else {
                 newVO = (Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.StateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(newVO, json, agent);
             // Both states go through State.Decode with the same agent, and the value under each
             // key is cast to a JSON object first.
             newVO.oldState = (Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State) Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State.Decode((LightJson.JsonObject)json["oldState"],agent);

@@ -53,7 +53,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_4_0_1
                 valObj = (Com.Jalsarix.Idl.sensors.StateSensor_4_0_1.StateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
 
             {//oldState
                 // oldState and newState are decoded separately, each from its own nested JSON

@@ -25,7 +25,7 @@ public class StateChangedEvent_ValObjCodec: Com.Jalsarix.JsonRpc.idl.Event_ValOb
             ValueObject vo, LightJson.JsonObject json, Agent agent)
     {
         var typedVo = (vo == null) ? new Com.Jalsarix.Idl.sensors.StateSensor_4_0_3.StateChangedEvent() : (Com.Jalsarix.Idl.sensors.StateSensor_4_0_3.StateChangedEvent)vo;
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(typedVo, json, agent);
         typedVo.oldState = Com.Jalsarix.Idl.sensors.StateSensor_4_0_3.State.Decode((LightJson.JsonObject)(json["oldState"]), agent);
         typedVo.newState = Com.Jalsarix.Idl.sensors.StateSensor_4_0_3.State.Decode((LightJson.JsonObject)(json["newState"]), agent);
         return typedVo;        

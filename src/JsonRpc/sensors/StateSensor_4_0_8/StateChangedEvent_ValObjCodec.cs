@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_4_0_8
       {
         _vo = (Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StateChangedEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       _vo.oldState = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.State.Decode((LightJson.JsonObject)json["oldState"], agent);
       _vo.newState = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.State.Decode((LightJson.JsonObject)json["newState"], agent);
       return _vo;

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Switch_2_0_10
       {
         _vo = (Com.Jalsarix.Idl.sensors.Switch_2_0_10.SwitchEvent)vo;
       }
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(_vo, json, agent);
       // LightJson's explicit conversion turns the JSON number back into the int stored in
       // targetState.
       _vo.targetState = (int)json["targetState"];

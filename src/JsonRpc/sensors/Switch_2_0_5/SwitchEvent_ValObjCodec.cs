@@ -24,7 +24,7 @@ public class SwitchEvent_ValObjCodec: Com.Jalsarix.JsonRpc._event.UserEvent_ValO
             ValueObject vo, LightJson.JsonObject json, Agent agent)
     {
         var typedVo = (vo == null) ? new Com.Jalsarix.Idl.sensors.Switch_2_0_5.SwitchEvent() : (Com.Jalsarix.Idl.sensors.Switch_2_0_5.SwitchEvent)vo;
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(typedVo, json, agent);
         typedVo.targetState = (int)json["targetState"];
         return typedVo;        
     }

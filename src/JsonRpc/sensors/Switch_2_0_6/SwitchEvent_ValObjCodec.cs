@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.Switch_2_0_6 {
             } else {
                 newVO = (Com.Jalsarix.Idl.sensors.Switch_2_0_6.SwitchEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(newVO, json, agent);
             // The value is read back with an int cast, in the same order as in encode, after the
             // base.
             newVO.targetState = (int) json["targetState"];

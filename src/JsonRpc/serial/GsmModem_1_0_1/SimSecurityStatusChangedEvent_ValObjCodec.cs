@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.serial.GsmModem_1_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.serial.GsmModem_1_0_1.SimSecurityStatusChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The int is cast straight to the enum without a range check.
             obj.newSimStatus = (Com.Jalsarix.Idl.serial.GsmModem_1_0_1.SimSecurityStatus) (int) json["newSimStatus"];
             return obj;

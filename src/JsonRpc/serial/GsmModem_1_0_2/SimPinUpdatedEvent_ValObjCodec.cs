@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.serial.GsmModem_1_0_2 {
             else {
                 obj = (Com.Jalsarix.Idl.serial.GsmModem_1_0_2.SimPinUpdatedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.newPin = (System.String) json["newPin"];
             return obj;
         }

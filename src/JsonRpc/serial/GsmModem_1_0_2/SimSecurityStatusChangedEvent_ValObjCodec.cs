@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.serial.GsmModem_1_0_2 {
             else {
                 obj = (Com.Jalsarix.Idl.serial.GsmModem_1_0_2.SimSecurityStatusChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Casting the integer back to the enum does not check it, so a number outside the
             // defined members still decodes as an enum value.
             obj.newSimStatus = (Com.Jalsarix.Idl.serial.GsmModem_1_0_2.SimSecurityStatus) (int) json["newSimStatus"];

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.serial.SerialPort_3_0_0 {
             else {
                 obj = (Com.Jalsarix.Idl.serial.SerialPort_3_0_0.ModemAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.serial.SerialPort_3_0_0 {
             else {
                 obj = (Com.Jalsarix.Idl.serial.SerialPort_3_0_0.ModemEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The modem value is cast to a JsonObject and rebuilt through ObjectProxy.Decode with
             // the agent passed in.
             obj.modem = ObjectProxy.Decode((JsonObject) json["modem"], agent);

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerAddedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The JSON number is read as int, so an id of 7 round-trips as 7.
             obj.id = (System.Int32) (int) json["id"];
             obj.settings = Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettings.Decode((JsonObject) json["settings"], agent);

@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerDeletedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.id = (System.Int32) (int) json["id"];
             return obj;
         }

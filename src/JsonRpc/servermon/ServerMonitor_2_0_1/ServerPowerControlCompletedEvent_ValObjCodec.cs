@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlCompletedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.id = (System.Int32) (int) json["id"];
             obj.host = (System.String) json["host"];
             obj.result = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlResult) (int) json["result"];

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlInitiatedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // id and host are read with the same conversions as in the other server event codecs.
             obj.id = (System.Int32) (int) json["id"];
             obj.host = (System.String) json["host"];

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerStateEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.id = (System.Int32) (int) json["id"];
             obj.host = (System.String) json["host"];
             // Decoding casts each number straight back to ServerPowerState with no range check.

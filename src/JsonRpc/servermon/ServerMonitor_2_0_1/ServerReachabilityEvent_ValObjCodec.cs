@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerReachabilityEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.id = (System.Int32) (int) json["id"];
             // host is read back through a string conversion of the JSON value.
             obj.host = (System.String) json["host"];

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             else {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.id = (System.Int32) (int) json["id"];
             // Old and new settings are decoded by the same ServerSettings.Decode call with the
             // same agent.

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.DoorAccessControl
             } else {
                 value = (Com.Jalsarix.Idl.smartlock.DoorAccessControl_1_2_5.DoorAccessRuleDeletedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.ruleId =
                     (int) json["ruleId"];
             value.rule =

@@ -22,7 +22,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.Keypad {
             } else {
                  val = (Com.Jalsarix.Idl.smartlock.Keypad.PINEnteredEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(val, json, agent);
             val.metaData = (Com.Jalsarix.Idl.smartlock.Keypad.MetaData) Com.Jalsarix.Idl.smartlock.Keypad.MetaData.Decode((JsonObject)json["metaData"], agent);
             return val;
         }

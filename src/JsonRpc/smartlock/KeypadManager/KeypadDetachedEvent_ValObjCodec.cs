@@ -29,7 +29,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.KeypadManager
             } else {
                 value = (Com.Jalsarix.Idl.smartlock.KeypadManager.KeypadDetachedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             return value;
         }
     }

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.KeypadManager
             } else {
                 value = (Com.Jalsarix.Idl.smartlock.KeypadManager.KeypadEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.keypad =
                         Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(
                         Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)json["keypad"], agent));

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.KeypadManager
             } else {
                 value = (Com.Jalsarix.Idl.smartlock.KeypadManager.KeypadSettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.oldSettings =
                     Com.Jalsarix.Idl.smartlock.KeypadManager.KeypadSettings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
             value.newSettings =

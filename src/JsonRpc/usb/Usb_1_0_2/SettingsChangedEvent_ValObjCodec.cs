@@ -33,7 +33,7 @@ namespace Com.Jalsarix.JsonRpc.usb.Usb_1_0_2 {
             else {
                 obj = (Com.Jalsarix.Idl.usb.Usb_1_0_2.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Each nested object is cast to JsonObject and passed with the agent to
             // Settings.Decode.
             obj.oldSettings = Com.Jalsarix.Idl.usb.Usb_1_0_2.Settings.Decode((JsonObject) json["oldSettings"], agent);

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.webcam.StorageManager_1_0_2
                 obj = (Com.Jalsarix.Idl.webcam.StorageManager_1_0_2.ImageUploadStartedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.webcam = Com.Jalsarix.Idl.webcam.Webcam_2_0_1.StaticCast(ObjectProxy.Decode((JsonObject)json["webcam"], agent));
             obj.folderUrl = (string)json["folderUrl"];

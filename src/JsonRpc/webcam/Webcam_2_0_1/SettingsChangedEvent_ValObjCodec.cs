@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.webcam.Webcam_2_0_1
                 obj = (Com.Jalsarix.Idl.webcam.Webcam_2_0_1.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             obj.oldSettings = Com.Jalsarix.Idl.webcam.Settings_2_0_0.Decode((JsonObject)json["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.Idl.webcam.Settings_2_0_0.Decode((JsonObject)json["newSettings"], agent);

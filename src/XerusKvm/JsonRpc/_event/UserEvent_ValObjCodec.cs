@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc._event
             // their own notice in; otherwise creates a new UserEvent.
             Com.Jalsarix.XerusKvm.Idl._event.UserEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl._event.UserEvent() : (Com.Jalsarix.XerusKvm.Idl._event.UserEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             value.actUserName = (string)json["actUserName"];
             value.actIpAddr = (string)json["actIpAddr"];

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (SystemShutdownEvent_1_0_1)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.resettingToFactoryDefaults = (bool)json["resettingToFactoryDefaults"];
 
@@ -75,7 +75,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (FirmwareValidationFailedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -111,7 +111,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (SystemStartupEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -147,7 +147,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (FirmwareUpdateCompletedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -183,7 +183,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (FirmwareUpdateStartedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -219,7 +219,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (FirmwareUpdateFailedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -257,7 +257,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.firmware
             {
                 valueObj = (FirmwareUpdateEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.oldVersion = (string)json["oldVersion"];
             valueObj.newVersion = (string)json["newVersion"];

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.logging
             // type.
             Com.Jalsarix.XerusKvm.Idl.logging.EventLogClearedEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.logging.EventLogClearedEvent() : (Com.Jalsarix.XerusKvm.Idl.logging.EventLogClearedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             return value;
         }

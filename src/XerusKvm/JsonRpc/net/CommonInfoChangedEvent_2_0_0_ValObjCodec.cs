@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
             // A supplied object is filled; null leads to a new notice.
             Com.Jalsarix.XerusKvm.Idl.net.CommonInfoChangedEvent_2_0_0 value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.CommonInfoChangedEvent_2_0_0() : (Com.Jalsarix.XerusKvm.Idl.net.CommonInfoChangedEvent_2_0_0)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The commonInfo value must be a JSON object, because it is cast to JsonObject before
             // decoding; the agent is passed down unchanged.

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
             // is null.
             Com.Jalsarix.XerusKvm.Idl.net.EthernetFailoverEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.EthernetFailoverEvent() : (Com.Jalsarix.XerusKvm.Idl.net.EthernetFailoverEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             value.ifName = (string)json["ifName"];
             value.ifLabel = (string)json["ifLabel"];

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
             // Fills the supplied object, or a new notice when the argument is null.
             Com.Jalsarix.XerusKvm.Idl.net.InterfaceInfoChangedEvent_3_0_0 value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.InterfaceInfoChangedEvent_3_0_0() : (Com.Jalsarix.XerusKvm.Idl.net.InterfaceInfoChangedEvent_3_0_0)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The ifInfo value must be a JSON object, because it is cast to JsonObject; the agent
             // is passed down to the nested decoder unchanged.

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
         {
             Com.Jalsarix.XerusKvm.Idl.net.LinkStateChangedEvent_2_0_0 value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.LinkStateChangedEvent_2_0_0() : (Com.Jalsarix.XerusKvm.Idl.net.LinkStateChangedEvent_2_0_0)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             value.ifName = (string)json["ifName"];
             value.ifLabel = (string)json["ifLabel"];

@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
             // Reuses the caller's object if one is given; otherwise builds a new notice.
             Com.Jalsarix.XerusKvm.Idl.net.PortForwardingExpansionUnitPresenceStateChangedEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.PortForwardingExpansionUnitPresenceStateChangedEvent() : (Com.Jalsarix.XerusKvm.Idl.net.PortForwardingExpansionUnitPresenceStateChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The value is cast to bool, so the key is expected to hold a JSON boolean; a JSON
             // false gives a false field.

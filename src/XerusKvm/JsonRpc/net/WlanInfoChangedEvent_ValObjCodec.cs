@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
         {
             Com.Jalsarix.XerusKvm.Idl.net.WlanInfoChangedEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.WlanInfoChangedEvent() : (Com.Jalsarix.XerusKvm.Idl.net.WlanInfoChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             value.ifName = (string)json["ifName"];
             // The wlanInfo value must be a JSON object, because it is cast to JsonObject before

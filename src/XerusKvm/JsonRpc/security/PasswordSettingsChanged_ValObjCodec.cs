@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.security
             // method works both on its own and under a subclass.
             Com.Jalsarix.XerusKvm.Idl.security.PasswordSettingsChanged value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.security.PasswordSettingsChanged() : (Com.Jalsarix.XerusKvm.Idl.security.PasswordSettingsChanged)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The values under oldSettings and newSettings must be JSON objects, because each is
             // cast to JsonObject before PasswordSettings.Decode reads it.

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.security
             // is built.
             Com.Jalsarix.XerusKvm.Idl.security.RestrictedServiceAgreementChanged value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.security.RestrictedServiceAgreementChanged() : (Com.Jalsarix.XerusKvm.Idl.security.RestrictedServiceAgreementChanged)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // Both agreement values must be JSON objects, because each is cast to JsonObject
             // before its decoder runs; the agent is passed down unchanged.

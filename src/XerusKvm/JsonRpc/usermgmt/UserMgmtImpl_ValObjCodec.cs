@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (PasswordChanged)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -73,7 +73,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (RoleEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.rolename = (string)json["rolename"];
 
@@ -111,7 +111,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (RoleRemoved)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -148,7 +148,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (AccountEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.username = (string)json["username"];
 
@@ -186,7 +186,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (AccountRemoved)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -224,7 +224,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (RoleChanged_2_0_0)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.oldSettings = Com.Jalsarix.XerusKvm.Idl.usermgmt.Role_2_0_0.Info.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             valueObj.newSettings = Com.Jalsarix.XerusKvm.Idl.usermgmt.Role_2_0_0.Info.Decode((LightJson.JsonObject)json["newSettings"], agent);
@@ -263,7 +263,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (AccountAdded)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -299,7 +299,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (RoleAdded)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -336,7 +336,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (AccountRenamed)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.newUsername = (string)json["newUsername"];
 
@@ -374,7 +374,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usermgmt
             {
                 valueObj = (AccountChanged_3_0_0)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   

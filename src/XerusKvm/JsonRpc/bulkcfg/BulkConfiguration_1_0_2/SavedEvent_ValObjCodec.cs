@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SavedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.isBackup = (bool)json["isBackup"];
 

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             return theObject;
         }

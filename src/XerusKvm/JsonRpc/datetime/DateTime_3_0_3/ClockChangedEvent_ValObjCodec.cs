@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ClockChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.oldTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["oldTime"] * 10000000L), DateTimeKind.Utc).ToLocalTime();
             theObject.newTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["newTime"] * 10000000L), DateTimeKind.Utc).ToLocalTime();

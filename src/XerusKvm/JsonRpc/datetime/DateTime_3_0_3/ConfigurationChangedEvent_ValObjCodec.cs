@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ConfigurationChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             return theObject;
         }

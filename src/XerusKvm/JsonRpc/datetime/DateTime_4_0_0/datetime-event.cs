@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_4_0_0
                 obj = new Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_4_0_0.ConfigurationChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_4_0_0.ConfigurationChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }
@@ -69,7 +69,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_4_0_0
                 obj = new Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_4_0_0.ClockChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_4_0_0.ClockChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // Reverses the encoding: seconds times 10,000,000 plus the epoch's ticks gives a UTC
             // instant, which is then shifted to local time. Decoded values therefore have Local

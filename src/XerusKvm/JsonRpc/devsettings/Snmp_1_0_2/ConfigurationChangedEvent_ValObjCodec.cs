@@ -40,7 +40,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.devsettings.Snmp_1_0_2
             {
                 valueObj = (ConfigurationChangedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.userName = (string)json["userName"];
             valueObj.ipAddr = (string)json["ipAddr"];

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.devsettings.Zeroconf_2_0_0
             {
                 valueObj = (SettingsChangedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             valueObj.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
             valueObj.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AccessPort {
             } else {
                 _vo = (Idl.radm.AccessPort.AssociatedOutletsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Each element goes through ObjectProxy.Decode with the agent and is typed by
             // StaticCast; the List constructor decodes all entries at once.
             _vo.oldAssociatedOutlets = new System.Collections.Generic.List<Idl.radm.OutletPort>(json["oldAssociatedOutlets"].AsJsonArray.Select(_value => Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));

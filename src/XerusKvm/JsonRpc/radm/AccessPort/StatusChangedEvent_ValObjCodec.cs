@@ -39,7 +39,7 @@ public class StatusChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc.idl.
         } else {
             evt = (Com.Jalsarix.XerusKvm.Idl.radm.AccessPort.StatusChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(evt, json, agent);
 
         // Each status is rebuilt by its own Decode from the nested object that EncodeValObj wrote,
         // so the keys here must match the ones used there.

@@ -46,7 +46,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.NfsStatusChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			// Casting the integer back to NfsStatus does not validate it, so a number with no
 			// named member still becomes an NfsStatus value.
 			val.newStatus = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.NfsStatus)(Int32)json["newStatus"];

@@ -45,7 +45,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.SettingsChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			// Both keys are decoded with the same Settings type. Swapping the two key names here
 			// would exchange the old and new values without any error.
 			val.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.Settings.Decode((JsonObject)json["oldSettings"], agent);

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan_1_0_1 {
             } else {
                 _vo = (Idl.radm.AutoScan_1_0_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Each snapshot is decoded independently by the same Settings decoder; the keys must
             // stay paired with the encoder's, or the old and new values swap.
             _vo.oldSettings = Idl.radm.AutoScan_1_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
@@ -72,7 +72,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan_1_0_1 {
             } else {
                 _vo = (Idl.radm.AutoScan_1_0_1.NfsStatusChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // The JsonValue is cast to int first because there is no direct conversion to the
             // enum; an integer outside the defined members still converts without error.
             _vo.newStatus = (Idl.radm.AutoScan_1_0_1.NfsStatus)(int)json["newStatus"];

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.BasePort
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.BasePort.NameChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Each name is read back by a direct cast from the JSON value under the key the encode
             // writes.
             _vo.oldName = (System.String)json["oldName"];

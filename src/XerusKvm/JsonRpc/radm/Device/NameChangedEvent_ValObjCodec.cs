@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device
             } else {
                 _v0 = (NameChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.oldName = (string)json["oldName"];
             _v0.newName = (string)json["newName"];
             return _v0;

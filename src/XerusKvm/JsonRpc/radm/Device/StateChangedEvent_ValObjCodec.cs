@@ -27,7 +27,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device
             } else {
                 _v0 = (StateChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.oldState = (State)(int)json["oldState"];
             _v0.newState = (State)(int)json["newState"];
             _v0.name = (string)json["name"];

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager.DeviceAttachedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The device is decoded as an object reference through ObjectProxy.Decode with the
             // agent, then narrowed by DsamDevice.StaticCast.
             obj.device = Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode ((JsonObject)json ["device"], agent));

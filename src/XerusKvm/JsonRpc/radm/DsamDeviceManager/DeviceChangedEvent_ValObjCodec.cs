@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager.DeviceChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The List constructor enumerates the Select at once, so every element is decoded
             // through ObjectProxy.Decode and DsamDevice.StaticCast before DecodeValObj returns.
             obj.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json ["dsamList"].AsJsonArray.Select (_value_46 => {

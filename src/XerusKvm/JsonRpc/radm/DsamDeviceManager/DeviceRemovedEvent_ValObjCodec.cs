@@ -43,7 +43,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager.DeviceRemovedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.deviceId = (string)json ["deviceId"];
             obj.serialNumber = (string)json ["serialNumber"];
             return obj;

@@ -68,7 +68,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager.KeywordMappingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Each outer element yields its key string and its value, whose array is read into a
             // new List. The inner sequences in the decoded dictionary are therefore Lists, even
             // though the declared type is IEnumerable.

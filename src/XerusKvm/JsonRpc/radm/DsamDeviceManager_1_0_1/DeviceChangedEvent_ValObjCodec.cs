@@ -50,7 +50,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
                 value = (DeviceChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Wrapping the Select in a new List enumerates it once, here, instead of lazily on
             // each later read. Each element is decoded as a proxy and narrowed to DsamDevice with
             // StaticCast.

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1.DeviceRemovedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.deviceId = (string)json ["deviceId"];
             obj.serialNumber = (string)json ["serialNumber"];
             return obj;

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.DsamDeviceManager_1_0_1.DsamFirmwareUpdateEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.oldVersion = (string)json ["oldVersion"];
             obj.newVersion = (string)json ["newVersion"];
             return obj;

@@ -77,7 +77,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
                 value = (KeywordMappingChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Each element of the array must be an object with "key" and "value" entries. The
             // resulting pairs are handed to DictionaryHelper.Create to build the map.
             value.oldMapping = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(

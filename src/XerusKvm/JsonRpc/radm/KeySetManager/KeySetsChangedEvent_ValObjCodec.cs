@@ -59,7 +59,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KeySetManager {
 				obj = ( _var ) vo;
 			}
 			// The base fields are decoded before the array.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// Each array element is cast to a JSON object and decoded with the agent into a new
 			// List that keeps the array order. Three elements give a three-item list.
 			obj.newKeySets = new List<Com.Jalsarix.XerusKvm.Idl.radm.KeySetManager.KeySet>( json["newKeySets"].AsJsonArray.Select( _value => Com.Jalsarix.XerusKvm.Idl.radm.KeySetManager.KeySet.Decode((JsonObject)_value, agent) ) ); // structure (1)

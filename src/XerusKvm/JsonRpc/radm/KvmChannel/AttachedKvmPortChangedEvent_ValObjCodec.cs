@@ -39,7 +39,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
                 value = (AttachedKvmPortChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // StaticCast narrows the generic decoded proxy to the KvmPort type that the field
             // holds.
             value.newPort = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode(json["newPort"].AsJsonObject, agent));

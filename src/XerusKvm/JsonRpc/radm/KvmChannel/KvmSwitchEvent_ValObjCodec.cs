@@ -45,7 +45,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
                 value = (KvmSwitchEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode(json["port"].AsJsonObject, agent));
             value.connected = (bool)json["connected"];
             value.connectedRemoteClients = (int)json["connectedRemoteClients"];

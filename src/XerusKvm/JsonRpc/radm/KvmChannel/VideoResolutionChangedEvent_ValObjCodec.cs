@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
                 value = (VideoResolutionChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             value.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode(json["port"].AsJsonObject, agent));
             // The resolution is rebuilt by VideoResolution.Decode from its nested object, while
             // the port above goes through the proxy decoder.

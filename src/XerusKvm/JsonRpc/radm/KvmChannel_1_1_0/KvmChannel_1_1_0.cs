@@ -42,7 +42,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.KvmSwitchEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // Apart from the base call, the agent is used here only for the port reference. The three
         // scalar fields are plain casts of their JSON values.
         returnValue.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
@@ -80,7 +80,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.AttachedKvmPortChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // Decoded along the same ObjectProxy.Decode and StaticCast path as the switch event's
         // port.
         returnValue.newPort = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["newPort"], agent));
@@ -116,7 +116,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel_1_1_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.VideoResolutionChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         returnValue.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)json["port"], agent));
         // newResolution is cast to JsonObject and passed with the agent to VideoResolution.Decode,
         // which mirrors its Encode.

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.CustomEdidDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
 
             // A new list is built on every decode: each element is cast to a JSON object and
             // decoded with the same agent.

@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 				obj = ( _var ) vo;
 			}
 			// The base event fields are decoded before the reading.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key name matches EncodeValObj. The value is read as a JSON object and decoded
 			// with the same agent.
 			obj.newReading = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.TemperatureReading.Decode( ( JsonObject ) json["newReading"], agent ); // structure (1)

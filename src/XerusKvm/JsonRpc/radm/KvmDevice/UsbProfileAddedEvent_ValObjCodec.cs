@@ -31,7 +31,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfileAddedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Reads the key that the encode above writes, so both sides must keep the name
             // profile.
             _vo.profile = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile.Decode((LightJson.JsonObject)json["profile"], agent);

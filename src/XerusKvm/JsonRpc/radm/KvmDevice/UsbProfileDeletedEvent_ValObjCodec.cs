@@ -30,7 +30,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfileDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // The stored value must be a JSON object, as the cast requires, and it is decoded by
             // the profile type's own Decode with the caller's agent.
             _vo.deletedProfile = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile.Decode((LightJson.JsonObject)json["deletedProfile"], agent);

@@ -59,7 +59,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 				obj = ( _var ) vo;
 			}
 			// The inherited fields are decoded before the array.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// Each element is cast to a JSON object and decoded with the agent. The resulting new
 			// List has the same length and order as the JSON array.
 			obj.newUsbProfiles = new List<Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile>( json["newUsbProfiles"].AsJsonArray.Select( _value => Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile.Decode((JsonObject)_value, agent) ) ); // structure (1)

@@ -39,7 +39,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmDevice_1_1_1.UsbProfilesChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // The List constructor enumerates the lazy Select at once, so every element is decoded
             // here with the agent and a malformed entry surfaces during this call rather than
             // later.
@@ -74,7 +74,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmDevice_1_1_1.TemperatureChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Decodes the reading from the nested object under newReading with the agent; the key
             // must match the one written by EncodeValObj.
             _vo.newReading = Idl.radm.KvmDevice_1_1_1.TemperatureReading.Decode((JsonObject)json["newReading"], agent);
@@ -108,7 +108,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmDevice_1_1_1.CustomEdidDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Uses the same eager list decode as the profile list, decoding each element as
             // EdidData with the agent.
             _vo.newCustomEdidData = new System.Collections.Generic.List<Idl.radm.KvmDevice_1_1_1.EdidData>(json["newCustomEdidData"].AsJsonArray.Select(_value => Idl.radm.KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
@@ -146,7 +146,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmDevice_1_1_1.UsbProfileDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Reads the single removed profile under deletedProfile, after the base call has
             // handled newUsbProfiles.
             _vo.deletedProfile = Idl.radm.KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)json["deletedProfile"], agent);
@@ -180,7 +180,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmDevice_1_1_1.UsbProfileAddedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Decodes the added profile from the profile key written by EncodeValObj.
             _vo.profile = Idl.radm.KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)json["profile"], agent);
             return _vo;

@@ -30,7 +30,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             }
             // The whole payload comes from the parent call. This method only supplies the right
             // concrete type when none was passed in.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
     }

@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.CimFirmwareUpdateEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldVersion = (System.String)json["oldVersion"];
             _vo.newVersion = (System.String)json["newVersion"];
             return _vo;

@@ -30,7 +30,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             }
             // Only the parent call fills this event. This codec's part is choosing the concrete
             // type when vo is null, so the result is a started event rather than the base event.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
     }

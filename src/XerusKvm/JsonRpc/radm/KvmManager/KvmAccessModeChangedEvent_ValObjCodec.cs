@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmAccessModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Each key is decoded on its own by the flags type's Decode, with the same agent
             // passed through.
             _vo.oldAccessFlags = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmAccessFlags.Decode((LightJson.JsonObject)json["oldAccessFlags"], agent);

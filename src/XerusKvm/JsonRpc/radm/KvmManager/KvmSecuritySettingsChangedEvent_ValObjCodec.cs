@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmSecuritySettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.SecuritySettings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             _vo.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.SecuritySettings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return _vo;

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.VirtualMediaSharesChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
 
             // Each element must be a JSON object for the cast to succeed. The decoded list
             // replaces whatever list the instance held.

@@ -46,7 +46,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.CimFirmwareUpdateEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.oldVersion = (String)json["oldVersion"];
 			val.newVersion = (String)json["newVersion"];
 			return val;

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
             } else {
                 _vo = (Idl.radm.KvmManager_1_1_1.CimFirmwareUpdateStartedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             return _vo;
         }
     }

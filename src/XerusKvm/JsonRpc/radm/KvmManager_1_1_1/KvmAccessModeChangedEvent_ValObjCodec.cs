@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.KvmAccessModeChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.oldAccessFlags = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)json["oldAccessFlags"], agent);
 			val.newAccessFlags = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)json["newAccessFlags"], agent);
 			return val;

@@ -45,7 +45,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.KvmSecuritySettingsChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			// The same SecuritySettings decoder serves both keys, so only the key names keep old
 			// and new apart. Exchanging them would swap the values without any error.
 			val.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.SecuritySettings.Decode((JsonObject)json["oldSettings"], agent);

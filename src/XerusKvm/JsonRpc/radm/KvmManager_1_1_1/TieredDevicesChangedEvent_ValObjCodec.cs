@@ -50,7 +50,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.TieredDevicesChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.newDevices = new List<Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice>(json["newDevices"].AsJsonArray.Select(delegate(JsonValue _value_113) {
 				// Each element is cast to JsonObject, passed to ObjectProxy.Decode, and then
 				// converted with TieredDevice.StaticCast.

@@ -50,7 +50,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaSharesChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			// Each element must be a JSON object and is cast before decoding. The result is always
 			// a new List, even when vo already held one.
 			val.newShares = new List<Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare>(json["newShares"].AsJsonArray.Select(delegate(JsonValue _value_112) {

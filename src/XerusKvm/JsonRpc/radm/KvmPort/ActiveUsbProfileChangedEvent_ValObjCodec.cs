@@ -58,7 +58,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			} else {
 				obj = ( _var ) vo;
 			}
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			obj.profileName = ( string ) json["profileName"]; // string (4)
 			// The value is read back under the same key name that EncodeValObj writes.
 			obj.profileKey = ( long ) json["profileKey"]; // longrng (2)

@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 				obj = ( _var ) vo;
 			}
 			// The base fields are decoded before the two Capabilities fields are filled.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names mirror EncodeValObj. The agent is passed on, so nested decoding uses
 			// the same proxy as the event.
 			obj.oldCapabilities = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.Capabilities.Decode( ( JsonObject ) json["oldCapabilities"], agent ); // structure (1)

@@ -59,7 +59,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			} else {
 				obj = ( _var ) vo;
 			}
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names must stay identical to those in EncodeValObj. Each value is cast to a
 			// JSON object and decoded with CimInfo's typeInfo as the expected type, and the result
 			// is cast to CimInfo.

@@ -61,7 +61,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 				obj = ( _var ) vo;
 			}
 			// The inherited user-event fields are read before the two GroupInfo values.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names must match EncodeValObj exactly, or the event cannot be rebuilt from
 			// its own output.
 			obj.oldGroupInfo = ( Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfo ) ValueObjectCodec.DecodeAs( ( JsonObject ) json["oldGroupInfo"], agent, Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfo.typeInfo); // structure (1)

@@ -95,7 +95,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.SettingsChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // Each key is cast to JsonObject before Settings.Decode, so both keys are expected to hold
         // JSON objects rather than scalars.
         returnValue.oldSettings = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Settings)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Settings.Decode((JsonObject)json["oldSettings"], agent);
@@ -132,7 +132,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.CimInfoChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // DecodeAs is given CimInfo.typeInfo, which names the expected type of each nested object
         // explicitly.
         returnValue.oldCimInfo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.CimInfo)ValueObjectCodec.DecodeAs((JsonObject)json["oldCimInfo"], agent, Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.CimInfo.typeInfo);
@@ -204,7 +204,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.ActiveUsbProfileChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         returnValue.profileName = (string)json["profileName"];
         returnValue.profileKey = (long)json["profileKey"];
         return returnValue;
@@ -242,7 +242,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.MultiMonitorGroupInfo)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // These reads match the encoder's keys: isPrimary is cast to bool and both positions are
         // cast to int.
         returnValue.isPrimary = (bool)json["isPrimary"];
@@ -280,7 +280,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.CapabilitiesChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         returnValue.oldCapabilities = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Capabilities)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Capabilities.Decode((JsonObject)json["oldCapabilities"], agent);
         returnValue.newCapabilities = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Capabilities)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.Capabilities.Decode((JsonObject)json["newCapabilities"], agent);
         return returnValue;
@@ -315,7 +315,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort_2_0_0 {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.GroupInfoChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // DecodeAs is given GroupInfo.typeInfo, so both nested objects are requested as GroupInfo.
         returnValue.oldGroupInfo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.GroupInfo)ValueObjectCodec.DecodeAs((JsonObject)json["oldGroupInfo"], agent, Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.GroupInfo.typeInfo);
         returnValue.newGroupInfo = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.GroupInfo)ValueObjectCodec.DecodeAs((JsonObject)json["newGroupInfo"], agent, Com.Jalsarix.XerusKvm.Idl.radm.KvmPort_2_0_0.GroupInfo.typeInfo);

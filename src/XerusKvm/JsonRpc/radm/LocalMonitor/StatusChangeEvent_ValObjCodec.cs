@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalMonitor
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.StatusChangeEvent)vo;
             }
             // Parent fields are read before the two statuses, mirroring the encode order.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.oldStatus = Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.Status.Decode((LightJson.JsonObject)json["oldStatus"], agent);
             _vo.newStatus = Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.Status.Decode((LightJson.JsonObject)json["newStatus"], agent);
             return _vo;

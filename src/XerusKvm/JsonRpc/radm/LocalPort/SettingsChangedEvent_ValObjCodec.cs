@@ -42,7 +42,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalPort
                 value = (SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Both settings are decoded from nested JSON objects under the same keys that
             // EncodeValObj writes.
             value.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode(json["oldSettings"].AsJsonObject, agent);

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalPort_2_0_0
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.LocalPort_2_0_0.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // The namespace fixes which settings type is used, so this codec only reads settings
             // shaped for that namespace's type.
             _vo.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort_2_0_0.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);

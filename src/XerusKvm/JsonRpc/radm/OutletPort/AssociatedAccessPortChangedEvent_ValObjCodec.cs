@@ -37,7 +37,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
             // Fills the caller's object, or a new notice when the argument is null.
             Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.AssociatedAccessPortChangedEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.AssociatedAccessPortChangedEvent() : (Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.AssociatedAccessPortChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The agent is passed to ObjectProxy.Decode so the proxy it builds is bound to the
             // same context; BasePort.StaticCast then gives the proxy the port type.

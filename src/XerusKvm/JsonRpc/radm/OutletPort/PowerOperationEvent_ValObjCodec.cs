@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
         {
             Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerOperationEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerOperationEvent() : (Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerOperationEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The enum is radm.PowerOperation, not a type in the OutletPort namespace; the integer
             // is cast without a range check, so any number is accepted.

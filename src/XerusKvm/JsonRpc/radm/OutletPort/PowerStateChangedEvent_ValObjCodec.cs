@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
         {
             Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerStateChangedEvent value = vo == null ? new Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerStateChangedEvent() : (Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.PowerStateChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // An integer is turned back into PowerState with a direct cast and no range check, so
             // a number outside the named members still becomes an enum value.

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.MultiMonitorConfig)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.columnCount = (Int32)json["columnCount"];
 			val.primaryIndex = (Int32)json["primaryIndex"];
 			return val;

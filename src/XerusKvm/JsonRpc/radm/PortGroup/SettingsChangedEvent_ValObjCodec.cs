@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.SettingsChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.Settings.Decode((JsonObject)json["oldSettings"], agent);
 			val.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.Settings.Decode((JsonObject)json["newSettings"], agent);
 			return val;

@@ -36,7 +36,7 @@ public class PortGroupCreatedEvent_ValObjCodec : PortGroupListChangedEvent_ValOb
          value = (PortGroupCreatedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.groupId = (string)(json["groupId"]);
       value.group = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.StaticCast(ObjectProxy.Decode((JsonObject)(json["group"]), agent));
       value.settings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.Settings.Decode((JsonObject)(json["settings"]), agent);
@@ -73,7 +73,7 @@ public class PortGroupDeletedEvent_ValObjCodec : PortGroupListChangedEvent_ValOb
          value = (PortGroupDeletedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.groupId = (string)(json["groupId"]);
       return value;
    }
@@ -114,7 +114,7 @@ public class PortGroupListChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonR
          value = (PortGroupListChangedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.portGroups = DictionaryHelper.Create(
          from _value in json["portGroups"].AsJsonArray
          select new KeyValuePair<string, Com.Jalsarix.XerusKvm.Idl.radm.PortGroup>(

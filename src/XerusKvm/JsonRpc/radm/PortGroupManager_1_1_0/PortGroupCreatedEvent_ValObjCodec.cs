@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager_1_1_0 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager_1_1_0.PortGroupCreatedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.groupId = (String)json["groupId"];
 			// ObjectProxy.Decode rebuilds a proxy from the JSON reference using agent, and
 			// StaticCast turns it into the PortGroup_1_1_0 type the field needs.

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager_1_1_0 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager_1_1_0.PortGroupDeletedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			val.groupId = (String)json["groupId"];
 			return val;
 		}

@@ -52,7 +52,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager_1_1_0 {
 			} else {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroupManager_1_1_0.PortGroupListChangedEvent)vo;
 			}
-			base.DecodeValObj(vo, json, agent);
+			base.DecodeValObj(val, json, agent);
 			// Each array element must be an object with key and value entries. The value goes back
 			// to a proxy through ObjectProxy.Decode with agent, then StaticCast.
 			val.portGroups = DictionaryHelper.Create<String, Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0>(json["portGroups"].AsJsonArray.Select(delegate(JsonValue _value) {

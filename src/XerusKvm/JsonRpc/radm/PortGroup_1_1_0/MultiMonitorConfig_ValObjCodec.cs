@@ -54,7 +54,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 			} else {
 				obj = ( _var ) vo;
 			}
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// Both values are read back as int under the key names used by EncodeValObj.
 			obj.columnCount = ( int ) json["columnCount"]; // rng* (3)
 			obj.primaryIndex = ( int ) json["primaryIndex"];

@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 				obj = ( _var ) vo;
 			}
 			// The base fields are read before the settings pair.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names mirror EncodeValObj, and the agent is passed on to each nested decode.
 			obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.Settings.Decode( ( JsonObject ) json["oldSettings"], agent ); // structure (1)
 			obj.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.Settings.Decode( ( JsonObject ) json["newSettings"], agent ); // structure (1)

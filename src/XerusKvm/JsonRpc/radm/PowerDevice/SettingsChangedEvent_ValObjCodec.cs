@@ -58,7 +58,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDevice {
 				obj = ( _var ) vo;
 			}
 			// The user-event fields are decoded first.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names mirror EncodeValObj. Each nested object is rebuilt by Settings.Decode
 			// with the caller's agent.
 			obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.Settings.Decode( ( JsonObject ) json["oldSettings"], agent ); // structure (1)

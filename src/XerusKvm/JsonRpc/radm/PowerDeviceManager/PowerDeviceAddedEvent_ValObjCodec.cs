@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.PowerDeviceAddedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The device comes back as an object reference: ObjectProxy.Decode builds it from the
             // JSON object with the agent, and PowerDevice.StaticCast narrows it to the
             // power-device type.

@@ -54,7 +54,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.PowerDeviceChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.powerDevices = DictionaryHelper.Create(json ["powerDevices"].AsJsonArray.Select (_value => {
                     return new KeyValuePair<string, Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice> (
                         (string)_value ["key"],

@@ -43,7 +43,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.PowerDeviceRemovedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.deviceId = (string)json ["deviceId"];
             obj.deviceName = (string)json ["deviceName"];
             return obj;

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             } else {
                 obj = (Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.Settings.Decode((LightJson.JsonObject)json ["oldSettings"], agent);
             obj.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.PowerDeviceManager.Settings.Decode((LightJson.JsonObject)json ["newSettings"], agent);
             return obj;

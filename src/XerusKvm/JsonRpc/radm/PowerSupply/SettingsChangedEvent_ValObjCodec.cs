@@ -40,7 +40,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
                 value = (SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Reads each settings object from the same keys that EncodeValObj writes, decoding
             // with the given agent.
             value.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.Settings.Decode(json["oldSettings"].AsJsonObject, agent);

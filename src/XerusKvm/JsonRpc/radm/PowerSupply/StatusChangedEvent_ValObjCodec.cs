@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
                 value = (StatusChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Reading converts the number to an int and casts it to Status. That cast does not
             // check that the int matches a defined member.
             value.oldStatus = (Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.Status)(int)json["oldStatus"];

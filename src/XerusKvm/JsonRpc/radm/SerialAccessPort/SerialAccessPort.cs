@@ -46,7 +46,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._e
         } else {
             evt = (Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.SettingsChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(evt, json, agent);
 
         evt.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.Settings.Decode((JsonObject) json["oldSettings"], agent);
         evt.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.Settings.Decode((JsonObject) json["newSettings"], agent);
@@ -85,7 +85,7 @@ public class DetectedInterfaceTypeChangedEvent_ValObjCodec : Com.Jalsarix.XerusK
         } else {
             evt = (Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.DetectedInterfaceTypeChangedEvent) vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(evt, json, agent);
 
         // Reading casts the number to int and then to the enum with no range check, so 3.0 becomes
         // value 3, and a code with no matching member still yields an enum value.

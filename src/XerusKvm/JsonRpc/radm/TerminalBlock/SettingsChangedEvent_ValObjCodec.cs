@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 				obj = ( _var ) vo;
 			}
 			// The inherited fields are decoded before the settings pair.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// Each key is read as a JSON object and passed with the agent to Settings.Decode. The
 			// key names mirror EncodeValObj.
 			obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.Settings.Decode( ( JsonObject ) json["oldSettings"], agent ); // structure (1)

@@ -58,7 +58,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 				obj = ( _var ) vo;
 			}
 			// The inherited user-event fields are decoded first.
-			base.DecodeValObj( vo, json, agent );
+			base.DecodeValObj( obj, json, agent );
 			// The key names must match EncodeValObj. The agent is passed through to Status.Decode
 			// for each nested object.
 			obj.oldStatus = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.Status.Decode( ( JsonObject ) json["oldStatus"], agent ); // structure (1)

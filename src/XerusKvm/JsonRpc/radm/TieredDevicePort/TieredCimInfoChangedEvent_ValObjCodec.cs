@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TieredDevicePort
             {
                 _vo = (Com.Jalsarix.XerusKvm.Idl.radm.TieredDevicePort.TieredCimInfoChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // DecodeAs receives the expected typeInfo and its result is cast to TieredCimInfo, so
             // a decoded object not of that type throws here.
             _vo.oldInfo = (Com.Jalsarix.XerusKvm.Idl.radm.TieredDevicePort.TieredCimInfo)ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["oldInfo"], agent, Com.Jalsarix.XerusKvm.Idl.radm.TieredDevicePort.TieredCimInfo.typeInfo);

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rawcfg.RawConfiguration_1_0_1
             {
                 valueObj = (RawConfigUpdatedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   
@@ -72,7 +72,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rawcfg.RawConfiguration_1_0_1
             {
                 valueObj = (RawConfigDownloadedEvent)vo;
             }           
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valueObj, json, agent);
             
             return valueObj;
         }   

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementStoppedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             return theObject;
         }

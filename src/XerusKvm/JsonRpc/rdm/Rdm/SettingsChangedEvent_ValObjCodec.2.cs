@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.SettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.oldSettings = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings.Decode((JsonObject)json["oldSettings"], agent);
             theObject.newSettings = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings.Decode((JsonObject)json["newSettings"], agent);

@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.StateChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.oldState = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.State.Decode((JsonObject)json["oldState"], agent);
             theObject.newState = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.State.Decode((JsonObject)json["newState"], agent);

@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.AnalogModem
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallEndedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.disconnectedRemotely = (bool)json["disconnectedRemotely"];
 

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.AnalogModem
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallReceivedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             return theObject;
         }

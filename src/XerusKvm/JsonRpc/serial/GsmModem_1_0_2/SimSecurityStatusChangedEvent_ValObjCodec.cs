@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.GsmModem_1_0_2
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimSecurityStatusChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.newSimStatus = (Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimSecurityStatus)(int)json["newSimStatus"];
 

@@ -47,7 +47,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.SerialPort_3_0_1
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemAddedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             return theObject;
         }

@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.SerialPort_3_0_1
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.modem = ObjectProxy.Decode((JsonObject)json["modem"], agent);
 

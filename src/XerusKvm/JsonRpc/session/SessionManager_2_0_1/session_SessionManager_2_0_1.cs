@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.session.SessionManager_2_0_1 {
 			 else {
 				 o = (Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionClosedEvent) vo;
 			 }
-			 base.DecodeValObj(vo, json, agent);
+			 base.DecodeValObj(o, json, agent);
 			 o.sessionId = (int) json["sessionId"];
 			 o.username = (string) json["username"];
 			 o.remoteIp = (string) json["remoteIp"];
@@ -68,7 +68,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.session.SessionManager_2_0_1 {
 			 else {
 				 o = (Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionCreatedEvent) vo;
 			 }
-			 base.DecodeValObj(vo, json, agent);
+			 base.DecodeValObj(o, json, agent);
 			 // sessionId is read back as int, matching the int written by EncodeValObj above.
 			 o.sessionId = (int) json["sessionId"];
 			 o.username = (string) json["username"];

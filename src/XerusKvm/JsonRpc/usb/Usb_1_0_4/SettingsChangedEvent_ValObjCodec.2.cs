@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usb.Usb_1_0_4
             else
                 theObject = (Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.SettingsChangedEvent)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(theObject, json, agent);
 
             theObject.oldSettings = Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.Settings.Decode((JsonObject)json["oldSettings"], agent);
             theObject.newSettings = Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.Settings.Decode((JsonObject)json["newSettings"], agent);
