@@ -53,10 +53,7 @@ namespace Com.Jalsarix.JsonRpc
                 ValueObjectCodec codec = Find(name, ti);
                 if (codec == null) throw new System.ArgumentException("no codec for value object type " + name);
                 JsonObject value = (JsonObject)json["value"];
-                // Codecs hand to their base the object they were given, so a first pass makes the
-                // object of the most derived type and a second pass fills the inherited fields into it.
-                ValueObject vo = codec.DecodeValObj(null, value, agent);
-                return codec.DecodeValObj(vo, value, agent);
+                return codec.DecodeValObj(null, value, agent);
             }
         }
 
