@@ -118,6 +118,7 @@ namespace Com.Jalsarix
                         if (fail != null) {
                             fail(_input_ex);
                         }
+                        return null;
                     }
 
                     return RpcCall("mute", _params, delegate(JsonObject _result)
@@ -258,6 +259,7 @@ namespace Com.Jalsarix
                         if (fail != null) {
                             fail(_input_ex);
                         }
+                        return null;
                     }
 
                     return RpcCall("activate", _params, delegate(JsonObject _result)

@@ -155,7 +155,7 @@ namespace Com.Jalsarix.XerusKvm {
                     try
                     {
                         _argObj["password"] = password;
-                    } catch (Exception _ex) { if (fail != null) fail(_ex); }
+                    } catch (Exception _ex) { if (fail != null) fail(_ex); return null; }
                     return RpcCall("setAccountPassword", _argObj,
                                    delegate(JsonObject _result) {
                                        // As in getInfo, an exception from the int cast or from rsp
@@ -209,7 +209,7 @@ namespace Com.Jalsarix.XerusKvm {
                     {
                         _argObj["password"] = password;
                         _argObj["info"] = info.Encode();
-                    } catch (Exception _ex) { if (fail != null) fail(_ex); }
+                    } catch (Exception _ex) { if (fail != null) fail(_ex); return null; }
                     return RpcCall("updateAccountFull", _argObj,
                                    delegate(JsonObject _result) {
                                        try
@@ -305,7 +305,7 @@ namespace Com.Jalsarix.XerusKvm {
                     try
                     {
                         _argObj["prefs"] = prefs.Encode();
-                    } catch (Exception _ex) { if (fail != null) fail(_ex); }
+                    } catch (Exception _ex) { if (fail != null) fail(_ex); return null; }
                     return RpcCall("setPreferences", _argObj,
                                    delegate(JsonObject _result) {
                                        try
@@ -683,7 +683,7 @@ namespace Com.Jalsarix.XerusKvm {
                     try
                     {
                         _argObj["info"] = info.Encode();
-                    } catch (Exception _ex) { if (fail != null) fail(_ex); }
+                    } catch (Exception _ex) { if (fail != null) fail(_ex); return null; }
                     return RpcCall("updateFull", _argObj,
                                    delegate(JsonObject _result) {
                                        try

@@ -122,6 +122,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             }
             catch (System.Exception e) {
                if (fail != null) fail(e);
+               return null;
             }
             Com.Jalsarix.Util.AsyncRequest _req = RpcCall("getRackUnitInfo", _params, delegate(JsonObject _result) {
                  try {
@@ -191,6 +192,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             }
             catch (System.Exception e) {
                if (fail != null) fail(e);
+               return null;
             }
             Com.Jalsarix.Util.AsyncRequest _req = RpcCall("getTag", _params, delegate(JsonObject _result) {
                  try {
@@ -287,6 +289,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             }
             catch (System.Exception e) {
                if (fail != null) fail(e);
+               return null;
             }
             Com.Jalsarix.Util.AsyncRequest _req = RpcCall("getExtensionTags", _params, delegate(JsonObject _result) {
                  try {
@@ -322,6 +325,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             }
             catch (System.Exception e) {
                if (fail != null) fail(e);
+               return null;
             }
             Com.Jalsarix.Util.AsyncRequest _req = RpcCall("triggerPowercycle", _params, delegate(JsonObject _result) {
                  try {

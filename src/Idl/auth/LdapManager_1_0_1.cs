@@ -161,6 +161,7 @@ namespace Com.Jalsarix.Idl.auth {
                 if (fail != null) {
                     fail(cvte);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("testLdapServer", _params, delegate(LightJson.JsonObject _result) {
               try {

@@ -106,6 +106,7 @@ namespace Com.Jalsarix.Idl.auth {
                 if (fail != null) {
                     fail(cvte);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("setLdapServers", _params, delegate(LightJson.JsonObject _result) {
               try {
@@ -162,6 +163,7 @@ namespace Com.Jalsarix.Idl.auth {
                 if (fail != null) {
                     fail(cvte);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("testLdapServer", _params, delegate(LightJson.JsonObject _result) {
               try {

@@ -427,6 +427,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if(null != fail) {
                     fail(_ex);
                 }
+                return null;
             }
             return RpcCall("getZoneInfos", _params, 
                 new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
@@ -481,6 +482,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if(null != fail) {
                     fail(_ex);
                 }
+                return null;
             }
             return RpcCall("checkNtpServer", _params, 
                 new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
@@ -598,6 +600,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if(null != fail) {
                     fail(_ex);
                 }
+                return null;
             }
             return RpcCall("setCfg", _params, 
                 new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
@@ -646,6 +649,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if(null != fail) {
                     fail(_ex);
                 }
+                return null;
             }
             return RpcCall("getTime", _params, 
                 new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {

@@ -279,6 +279,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             // Decoding and the rsp call share one try, so an exception thrown by rsp itself is
@@ -345,6 +346,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             return RpcCall("testNtp", _params, (_result) => {
@@ -447,6 +449,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             return RpcCall("setCfg", _params, (_result) => {
@@ -514,6 +517,7 @@ namespace Com.Jalsarix.Idl.datetime {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             // Same decoding as the blocking getTime, but cast failures and exceptions from rsp are

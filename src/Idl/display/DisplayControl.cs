@@ -133,6 +133,7 @@ namespace Com.Jalsarix.Idl.display {
             catch (Exception _e_)
             {
                 if (fail != null) fail(_e_);
+                return null;
             }
 
             return RpcCall("setDefaultView", _reqParam_, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result)

@@ -355,6 +355,7 @@ namespace Com.Jalsarix.Idl.display {
                 _args_["id"] = id;
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             // Decodes "_ret_" as an int and passes the result to rsp; a failure in either step
             // goes to fail when one is given.
@@ -531,6 +532,7 @@ namespace Com.Jalsarix.Idl.display {
                 _args_["msg"] = msg;
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             // The success path only builds an empty ShowSmileyResult and passes it to rsp.
             return RpcCall("showSmiley", _args_, (_result) => {

@@ -296,6 +296,7 @@ namespace Com.Jalsarix.Idl.emdmodel
                 {
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("setSettings", _params, delegate(LightJson.JsonObject _result)
             {

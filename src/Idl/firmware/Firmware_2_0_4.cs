@@ -507,6 +507,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
             _params["flags"] = (LightJson.JsonValue) new LightJson.JsonArray(from _value in flags select (LightJson.JsonValue) ((double) (int) _value));
         } catch (System.Exception ex) {
             if (fail != null) fail(ex);
+            return null;
         }
         return RpcCall(
             "startUpdate",

@@ -194,6 +194,7 @@ namespace Com.Jalsarix.Idl.hmi
                     // run the failure callback if the argument isn't correct.
                     fail(e);
                 }
+                return null;
             }
 
             // fail is handed to RpcCall and is also used inside the lambda. The lambda runs only
@@ -309,6 +310,7 @@ namespace Com.Jalsarix.Idl.hmi
                     // run the failure callback if the argument isn't correct.
                     fail(e);
                 }
+                return null;
             }
 
             AsyncRequest req = RpcCall("activate", param, (LightJson.JsonObject _result) =>

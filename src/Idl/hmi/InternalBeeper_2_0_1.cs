@@ -212,6 +212,7 @@ namespace Com.Jalsarix.Idl.hmi
                     // run the failure callback if the argument isn't correct.
                     fail(e);
                 }
+                return null;
             }
 
             // fail is given to RpcCall and is also called from inside the lambda. The lambda runs
@@ -327,6 +328,7 @@ namespace Com.Jalsarix.Idl.hmi
                     // run the failure callback if the argument isn't correct.
                     fail(e);
                 }
+                return null;
             }
 
             AsyncRequest req = RpcCall("activate", param, (LightJson.JsonObject _result) =>

@@ -56,6 +56,7 @@ namespace Com.Jalsarix.Idl.lhx
                 {
                     fail(exception);
                 }
+                return null;
             }
             return base.RpcCall("setEnabled", localJsonArgs, delegate (JsonObject _result) {
                 try

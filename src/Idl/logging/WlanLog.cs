@@ -177,6 +177,7 @@ namespace Com.Jalsarix.Idl.logging
             catch (Exception ex)
             {
                 if (fail != null) fail(ex);
+                return null;
             }
             var _req_ = RpcCall("getChunk", rpcArgs, delegate(JsonObject _result)
             {

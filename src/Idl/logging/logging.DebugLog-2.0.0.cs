@@ -151,6 +151,7 @@ namespace Com.Jalsarix.Idl.logging
                 {
                     fail(_ex);
                 }
+                return null;
             }
             return RpcCall("getChunk", _params, (LightJson.JsonObject _result) => {
                 try

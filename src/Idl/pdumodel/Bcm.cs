@@ -202,7 +202,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 _params["channel"] = channel;
                 _params["config"] = config.Encode();
             }
-            catch (System.Exception e) { if (fail != null) fail(e); }
+            catch (System.Exception e) { if (fail != null) fail(e); return null; }
             return RpcCall("setChannelConfig", _params, (LightJson.JsonObject _result) => {
                 try {
                     var _rsp = new SetChannelConfigResult();

@@ -307,6 +307,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _params["settings"] = settings.Encode();
             } catch(Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setSettings", _params, new AsyncRpcResponse<JsonObject>.SuccessHandler(delegate(JsonObject _result) {
                 try {
@@ -338,6 +339,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _params["enabled"] = enabled;
             } catch(Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setEnabled", _params, new AsyncRpcResponse<JsonObject>.SuccessHandler(delegate(JsonObject _result) {
                 try {

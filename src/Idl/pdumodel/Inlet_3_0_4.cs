@@ -496,7 +496,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                                         AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, 
                                         AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _argsStruct = new JsonObject();
-            try{_argsStruct["settings"] = settings.Encode();}catch(Exception ex){if(fail != null) fail(ex);}
+            try{_argsStruct["settings"] = settings.Encode();}catch(Exception ex){if(fail != null) fail(ex); return null;}
             AsyncRequest request = RpcCall("setSettings", _argsStruct, (JsonObject _result) => {
                 try {
                     SetSettingsResult _outVal = new SetSettingsResult();
@@ -532,7 +532,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                                        AsyncRpcResponse<SetEnabledResult>.SuccessHandler rsp, 
                                        AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _argsStruct = new JsonObject();
-            try{_argsStruct["enabled"] = enabled;}catch(Exception ex){if(fail != null) fail(ex);}
+            try{_argsStruct["enabled"] = enabled;}catch(Exception ex){if(fail != null) fail(ex); return null;}
             AsyncRequest request = RpcCall("setEnabled", _argsStruct, (JsonObject _result) => {
                 try {
                     SetEnabledResult _outVal = new SetEnabledResult();

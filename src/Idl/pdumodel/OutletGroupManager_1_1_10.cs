@@ -120,6 +120,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _argv["name"] = name; _argv["members"] = new JsonArray(members.Select(_value => (_value == null ? JsonValue.Null : _value.Encode())));
             } catch (Exception e) {
                 if (fail != null) fail.Invoke(e);
+                return null;
             }
             // The lambda runs when the reply arrives. Any exception thrown while decoding, or
             // thrown inside rsp itself, is passed to fail if fail is set.
@@ -198,6 +199,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _argv["id"] = id;
             } catch (Exception e) {
                 if (fail != null) fail.Invoke(e);
+                return null;
             }
             return RpcCall("getGroup", _argv, _result => {
                 try {
@@ -238,6 +240,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _argv["id"] = id;
             } catch (Exception e) {
                 if (fail != null) fail.Invoke(e);
+                return null;
             }
             // Reports only _ret_ to rsp. Decoding failures and exceptions thrown by rsp go to fail
             // when fail is set.

@@ -55,6 +55,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "createGroup",
@@ -136,6 +137,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "getGroup",
@@ -181,6 +183,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "deleteGroup",

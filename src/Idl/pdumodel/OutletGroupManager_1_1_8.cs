@@ -135,6 +135,7 @@ public class OutletGroupManager_1_1_8 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return base.RpcCall("createGroup", _params, (_result) => {
             try {
@@ -234,6 +235,7 @@ public class OutletGroupManager_1_1_8 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return base.RpcCall("getGroup", _params, (_result) => {
             try {
@@ -288,6 +290,7 @@ public class OutletGroupManager_1_1_8 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return base.RpcCall("deleteGroup", _params, (_result) => {
             try {

@@ -98,6 +98,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 { 
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("createGroup", _params, delegate(JsonObject _result)
             {
@@ -220,6 +221,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 { 
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("getGroup", _params, delegate(JsonObject _result)
             {
@@ -284,6 +286,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 { 
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("deleteGroup", _params, delegate(JsonObject _result)
             {

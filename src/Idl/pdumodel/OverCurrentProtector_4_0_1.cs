@@ -383,6 +383,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             catch (Exception e) {
                 fail?.Invoke(e);
+                return null;
             }
             return RpcCall("setSettings", _params_, delegate(JsonObject _result) {
                         try {

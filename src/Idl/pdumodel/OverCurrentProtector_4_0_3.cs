@@ -423,6 +423,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _async = RpcCall("setSettings", _params, (LightJson.JsonObject _result) => {
             try {

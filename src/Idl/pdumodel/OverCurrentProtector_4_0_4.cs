@@ -425,6 +425,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 _argsStruct["settings"] = settings.Encode();
             } catch (System.Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             var req = RpcCall(_methodName, _argsStruct,
                 (LightJson.JsonObject _result) => {

@@ -87,6 +87,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "setPanelSettings",
@@ -169,6 +170,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "createCircuit",
@@ -214,6 +216,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             };
             return RpcCall(
                 "deleteCircuit",

@@ -275,6 +275,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 if (fail != null) {
                        fail(e);
                 }
+                return null;
             }
             return RpcCall("setPanelSettings", _params, delegate(JsonObject _result)
             {
@@ -364,6 +365,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 if (fail != null) {
                        fail(e);
                 }
+                return null;
             }
             return RpcCall("createCircuit", _params, delegate(JsonObject _result)
             {
@@ -414,6 +416,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 if (fail != null) {
                        fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteCircuit", _params, delegate(JsonObject _result)
             {

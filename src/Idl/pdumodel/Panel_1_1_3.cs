@@ -312,6 +312,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 {
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("setPanelSettings", _params,
                 delegate(LightJson.JsonObject _result)
@@ -464,6 +465,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 {
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("createCircuit", _params,
                 delegate(LightJson.JsonObject _result)
@@ -542,6 +544,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 {
                     fail(ex);
                 }
+                return null;
             }
             return RpcCall("deleteCircuit", _params,
                 delegate(LightJson.JsonObject _result)

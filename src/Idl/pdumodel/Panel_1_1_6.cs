@@ -67,6 +67,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(_e);
                 }
+                return null;
             }
             AsyncRequest _ret = RpcCall("setPanelSettings", _params, delegate(JsonObject _result) {
                         try {
@@ -141,6 +142,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(_e);
                 }
+                return null;
             }
             AsyncRequest _ret = RpcCall("createCircuit", _params, delegate(JsonObject _result) {
                         try {
@@ -181,6 +183,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(_e);
                 }
+                return null;
             }
             AsyncRequest _ret = RpcCall("deleteCircuit", _params, delegate(JsonObject _result) {
                         try {

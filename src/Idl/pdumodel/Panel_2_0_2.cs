@@ -213,6 +213,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception _exp_)
             {
                 if (fail != null) fail(_exp_);
+                return null;
             }
             return RpcCall("setPanelSettings", _in_, (LightJson.JsonObject _result) =>
             {
@@ -380,6 +381,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception _exp_)
             {
                 if (fail != null) fail(_exp_);
+                return null;
             }
             return RpcCall("createCircuit", _in_, (LightJson.JsonObject _result) =>
             {
@@ -444,6 +446,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception _exp_)
             {
                 if (fail != null) fail(_exp_);
+                return null;
             }
             return RpcCall("deleteCircuit", _in_, (LightJson.JsonObject _result) =>
             {

@@ -127,6 +127,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(exp);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("setPanelSettings", _in, (JsonObject _result) => {
                 try {
@@ -239,6 +240,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(exp);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("createCircuit", _in, (JsonObject _result) => {
                 try {
@@ -277,6 +279,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(exp);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("deleteCircuit", _in, (JsonObject _result) => {
                 try {

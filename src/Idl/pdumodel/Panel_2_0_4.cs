@@ -118,6 +118,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             } catch(System.Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             return RpcCall("setPanelSettings", _args, (LightJson.JsonObject _result) => {
                 try {
@@ -182,6 +183,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             } catch(System.Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             return RpcCall("createCircuit", _args, (LightJson.JsonObject _result) => {
                 try {
@@ -214,6 +216,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             } catch(System.Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             return RpcCall("deleteCircuit", _args, (LightJson.JsonObject _result) => {
                 try {

@@ -702,6 +702,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["settings"] = settings.Encode();
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("setSettings", _params, _result => {
@@ -735,6 +736,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["active"] = active;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("setLoadSheddingActive", _params, _result => {
@@ -855,6 +857,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["addr"] = addr;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("enterRS485ConfigModeAndAssignCtrlBoardAddress", _params, _result => {
@@ -893,6 +896,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["addr"] = addr;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("enterRS485ConfigModeAndAssignSCBoardAddress", _params, _result => {
@@ -957,6 +961,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["pstate"] = (int) pstate;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("setAllOutletPowerStates", _params, _result => {
@@ -997,6 +1002,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["respectSequence"] = respectSequence;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("setMultipleOutletPowerStates", _params, _result => {
@@ -1063,6 +1069,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _params["respectSequence"] = respectSequence;
                 } catch (Exception e) {
                     if (fail != null) fail(e);
+                    return null;
                 }
             }
             return RpcCall("cycleMultipleOutletPowerStates", _params, _result => {

@@ -734,6 +734,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setSettings", _params_, (JsonObject _result) => {
             try {
@@ -774,6 +775,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setLoadSheddingActive", _params_, (JsonObject _result) => {
             try {
@@ -911,6 +913,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("enterRS485ConfigModeAndAssignCtrlBoardAddress", _params_, (JsonObject _result) => {
             try {
@@ -955,6 +958,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("enterRS485ConfigModeAndAssignSCBoardAddress", _params_, (JsonObject _result) => {
             try {
@@ -1029,6 +1033,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setAllOutletPowerStates", _params_, (JsonObject _result) => {
             try {
@@ -1075,6 +1080,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setMultipleOutletPowerStates", _params_, (JsonObject _result) => {
             try {
@@ -1151,6 +1157,7 @@ public class Pdu_6_0_0 : Com.Jalsarix.JsonRpc.ObjectProxy {
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("cycleMultipleOutletPowerStates", _params_, (JsonObject _result) => {
             try {

@@ -506,6 +506,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("setSettings", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -544,6 +545,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("setLoadSheddingActive", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -690,6 +692,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("enterRS485ConfigModeAndAssignCtrlBoardAddress", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -731,6 +734,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("enterRS485ConfigModeAndAssignSCBoardAddress", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -800,6 +804,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("setAllOutletPowerStates", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -843,6 +848,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("setMultipleOutletPowerStates", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
@@ -914,6 +920,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             HandlerAsyncRequest request = this.RpcCall("cycleMultipleOutletPowerStates", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {

@@ -595,6 +595,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     fail(e);
                 }
+                return null;
             }
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
@@ -662,6 +663,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     fail(e);
                 }
+                return null;
             }
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try

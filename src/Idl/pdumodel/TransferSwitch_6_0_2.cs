@@ -295,6 +295,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setSettings", _params
                 , (_result) =>
@@ -451,6 +452,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("transferToSource", _params
                 , (_result) =>
@@ -770,6 +772,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch (Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setParameters", _params
                 , (_result) =>

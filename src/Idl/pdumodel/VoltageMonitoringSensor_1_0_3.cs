@@ -424,6 +424,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             catch( Exception _ex_ )
             {
                 if( null != fail ) { fail( _ex_ ); }
+                return null;
             }
 
             AsyncRequest _req_ = RpcCall( "setDipSwellThresholds", _params_, delegate ( JsonObject _result )

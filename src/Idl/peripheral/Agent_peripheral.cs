@@ -189,6 +189,7 @@ namespace Com.Jalsarix.Idl.peripheral
                 __params["devid"] = devid.Encode();
             } catch (System.Exception ex) {
                 if (fail != null) fail(ex);
+                return null;
             }
             return RpcCall("assign", __params, _result => {
                 try
@@ -230,6 +231,7 @@ namespace Com.Jalsarix.Idl.peripheral
                 __params["address"] = address.Encode();
             } catch (System.Exception ex) {
                 if (fail != null) fail(ex);
+                return null;
             }
             return RpcCall("assignAddress", __params, _result => {
                 try
@@ -361,6 +363,7 @@ namespace Com.Jalsarix.Idl.peripheral
                 __params["settings"] = settings.Encode();
             } catch (System.Exception ex) {
                 if (fail != null) fail(ex);
+                return null;
             }
             return RpcCall("setSettings", __params, _result => {
                 try

@@ -136,6 +136,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  _params["channel"] = channel;
             } catch (System.Exception e) {
                  if (fail != null) fail(e);
+                 return null;
             }
             return RpcCall("getHandleType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
@@ -167,6 +168,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  _params["channel"] = channel;
             } catch (System.Exception e) {
                  if (fail != null) fail(e);
+                 return null;
             }
             return RpcCall("getExternalDeviceType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
@@ -200,6 +202,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  _params["handleType"] = handleType;
             } catch (System.Exception e) {
                  if (fail != null) fail(e);
+                 return null;
             }
             return RpcCall("setHandleType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
@@ -233,6 +236,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  _params["type"] = type;
             } catch (System.Exception e) {
                  if (fail != null) fail(e);
+                 return null;
             }
             return RpcCall("setExternalDeviceType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {

@@ -249,6 +249,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
             _params["settings"] = settings.Encode();
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("setSettings", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
@@ -313,6 +314,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
             _params["hasPower"] = hasPower;
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("setPortPower", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
@@ -347,6 +349,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
             _params["hasPower"] = hasPower;
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("setAllPortPower", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {

@@ -255,6 +255,7 @@ namespace Com.Jalsarix.Idl.sensors {
                 if (fail != null) {
                     fail(_e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _arg_json, delegate(JsonObject _result) {
                 try {
@@ -291,6 +292,7 @@ namespace Com.Jalsarix.Idl.sensors {
                 if (fail != null) {
                     fail(_e);
                 }
+                return null;
             }
             return RpcCall("assign", _arg_json, delegate(JsonObject _result) {
                 try {

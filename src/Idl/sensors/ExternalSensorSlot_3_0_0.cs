@@ -427,6 +427,7 @@ namespace Com.Jalsarix.Idl.sensors
             }
             catch (System.Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             // fail is passed to RpcCall as well as being used inside the success delegate.
             return RpcCall("setSettings", _argsJson, delegate (JsonObject _result) {
@@ -491,6 +492,7 @@ namespace Com.Jalsarix.Idl.sensors
             }
             catch (System.Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("assign", _argsJson, delegate (JsonObject _result) {
                 try {

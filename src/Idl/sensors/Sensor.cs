@@ -333,6 +333,7 @@ namespace Com.Jalsarix.Idl.sensors
                 {
                     fail(e);
                 }
+                return null;
             }
             // The success delegate converts the reply the same way as the blocking overload.
             return RpcCall("setType", _params, 

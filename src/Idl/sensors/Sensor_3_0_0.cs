@@ -656,6 +656,7 @@ namespace Com.Jalsarix.Idl.sensors
                 {
                     fail(e);
                 }
+                return null;
             }
             Com.Jalsarix.Util.AsyncRequest _async_request = RpcCall("setType", _params, (_result) =>
             {

@@ -83,6 +83,7 @@ namespace Com.Jalsarix.Idl.sensors
         }
         catch (Exception _e_) {
             if (fail != null) fail (_e_);
+            return null;
         }
         // Errors while reading the reply or thrown by rsp, including a null rsp, are passed to
         // fail rather than thrown.

@@ -82,7 +82,7 @@ namespace Com.Jalsarix.Idl.serial {
             try {
             _argsStruct["recipient"] = recipient;
             _argsStruct["text"] = text;
-            } catch(Exception e) { if(fail != null) fail(e); }
+            } catch(Exception e) { if(fail != null) fail(e); return null; }
             return RpcCall("sendSms", _argsStruct, delegate(LightJson.JsonObject _result) { try { SendSmsResult result = new SendSmsResult() {
                 _ret_ = (int)_result["_ret_"]
             };
@@ -152,7 +152,7 @@ namespace Com.Jalsarix.Idl.serial {
             LightJson.JsonObject _argsStruct = new LightJson.JsonObject();
             try {
             _argsStruct["pin"] = pin;
-            } catch(Exception e) { if(fail != null) fail(e); }
+            } catch(Exception e) { if(fail != null) fail(e); return null; }
             return RpcCall("getInformationWithPin", _argsStruct, delegate(LightJson.JsonObject _result) { try { GetInformationWithPinResult result = new GetInformationWithPinResult() {
                 _ret_ = (int)_result["_ret_"],
                 info = Information.Decode((LightJson.JsonObject)_result["info"], agent)

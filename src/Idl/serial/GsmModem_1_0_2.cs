@@ -147,6 +147,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(encException);
                 }
+                return null;
             }
             return RpcCall("sendSms", _params,
                 (_result) => {
@@ -199,6 +200,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(encException);
                 }
+                return null;
             }
             return RpcCall("sendTestSms", _params,
                 (_result) => {
@@ -290,6 +292,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(encException);
                 }
+                return null;
             }
             return RpcCall("getInformationWithPin", _params,
                 (_result) => {
@@ -384,6 +387,7 @@ namespace Com.Jalsarix.Idl.serial {
                 if (fail != null) {
                     fail(encException);
                 }
+                return null;
             }
             return RpcCall("unlockSimCard", _params,
                 (_result) => {

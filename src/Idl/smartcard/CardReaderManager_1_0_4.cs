@@ -234,6 +234,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			{
 				if (fail != null)
 					fail(_e);
+				return null;
 			}
 			// This handler decodes the reply in the same way as the blocking getCardReaderById.
 			var _cb = new AsyncRpcResponse<JsonObject>.SuccessHandler((_result) => {

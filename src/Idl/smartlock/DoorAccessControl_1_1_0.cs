@@ -591,6 +591,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             catch (Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("setAllDoorAccessRules", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult _result_ = new DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult();
                 _result_._ret_ = ((int)_result["_ret_"]);
@@ -686,6 +687,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             catch (Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("addDoorAccessRule", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.AddDoorAccessRuleResult _result_ = new DoorAccessControl_1_1_0.AddDoorAccessRuleResult();
                 _result_._ret_ = ((int)_result["_ret_"]);
@@ -777,6 +779,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             catch (Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("modifyDoorAccessRule", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.ModifyDoorAccessRuleResult _result_ = new DoorAccessControl_1_1_0.ModifyDoorAccessRuleResult();
                 _result_._ret_ = ((int)_result["_ret_"]);
@@ -861,6 +864,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             catch (Exception _e) {
                 if (fail != null)
                     fail(_e);
+                return null;
             }
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("deleteDoorAccessRule", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.DeleteDoorAccessRuleResult _result_ = new DoorAccessControl_1_1_0.DeleteDoorAccessRuleResult();
                 _result_._ret_ = ((int)_result["_ret_"]);

@@ -728,6 +728,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setAllDoorAccessRules", _params, (JsonObject _result) => {
                 try {
@@ -783,6 +784,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("addDoorAccessRule", _params, (JsonObject _result) => {
                 try {
@@ -842,6 +844,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("modifyDoorAccessRule", _params, (JsonObject _result) => {
                 try {
@@ -895,6 +898,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteDoorAccessRule", _params, (JsonObject _result) => {
                 try {

@@ -377,6 +377,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                   if (fail != null) {
                       fail(e);
                   }
+                  return null;
               }
               AsyncRpcResponse <JsonObject>.SuccessHandler _rspConverter = (_result) => {
                   try {
@@ -462,6 +463,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                   if (fail != null) {
                       fail(e);
                   }
+                  return null;
               }
               AsyncRpcResponse <JsonObject>.SuccessHandler _rspConverter = (_result) => {
                   try {
@@ -501,6 +503,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                   if (fail != null) {
                       fail(e);
                   }
+                  return null;
               }
               AsyncRpcResponse <JsonObject>.SuccessHandler _rspConverter = (_result) => {
                   try {

@@ -95,6 +95,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setAllDoorAccessRules", _params, delegate(JsonObject _result) {
                 try {
@@ -142,6 +143,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("addDoorAccessRule", _params, delegate(JsonObject _result) {
                 try {
@@ -189,6 +191,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("modifyDoorAccessRule", _params, delegate(JsonObject _result) {
                 try {
@@ -233,6 +236,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteDoorAccessRule", _params, delegate(JsonObject _result) {
                 try {

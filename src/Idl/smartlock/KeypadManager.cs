@@ -246,6 +246,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             Com.Jalsarix.Util.AsyncRequest _request_ = this.RpcCall(
                 "getKeypadById",

@@ -84,6 +84,7 @@ namespace Com.Jalsarix.Idl.test {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("testLoop", _params, delegate(JsonObject _result) {
                 try {

@@ -145,6 +145,7 @@ namespace Com.Jalsarix.Idl.test
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setPower", _params, _result => {
                 try {
@@ -212,6 +213,7 @@ namespace Com.Jalsarix.Idl.test
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("testLoopTxRx", _params, _result => {
                 try {
@@ -279,6 +281,7 @@ namespace Com.Jalsarix.Idl.test
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("testLoopDtrDcd", _params, _result => {
                 try {

@@ -98,7 +98,7 @@ namespace Com.Jalsarix.Idl.tfw
             {
                 _params["interval"] = (int?)interval;
             }
-            catch (Exception _e) { if (fail != null) fail(_e); }
+            catch (Exception _e) { if (fail != null) fail(_e); return null; }
 
             return RpcCall("setScanInterval", _params, delegate( JsonObject _result )
                 {

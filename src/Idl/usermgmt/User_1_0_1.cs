@@ -63,6 +63,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setAccountPassword", _params, delegate(LightJson.JsonObject _result) {
                 try {
@@ -99,6 +100,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("updateAccountFull", _params, delegate(LightJson.JsonObject _result) {
                 try {
@@ -161,6 +163,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setPreferences", _params, delegate(LightJson.JsonObject _result) {
                 try {

@@ -118,14 +118,14 @@ namespace Com.Jalsarix.Idl.usermgmt {
         }
         public AsyncRequest setAccountPassword(string password, AsyncRpcResponse<SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject jparams = new JsonObject() ;
-            // If packing throws, fail is called but execution still continues to RpcCall with the
-            // partly filled jparams, so a request can still go out after fail has run.
+            // If packing throws, fail is called and no request is sent.
             try{
                 jparams["password"] = password;
             } catch (Exception e) {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // A failure of the call itself is passed to RpcCall as fail; the lambda handles only
             // errors raised while building the result or inside rsp.
@@ -258,13 +258,13 @@ namespace Com.Jalsarix.Idl.usermgmt {
         public AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject jparams = new JsonObject() ;
             try{
-                // Encode failures, including a null prefs, go to fail, and the request is still
-                // sent without "prefs".
+                // Encode failures, including a null prefs, go to fail, and no request is then sent.
                 jparams["prefs"] = (JsonValue)prefs.Encode();
             } catch (Exception e) {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setPreferences", jparams, (JsonObject _result) => {
                 try {

@@ -93,6 +93,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			// The reply handler passes a new empty result to rsp, and any exception thrown from
 			// rsp is caught and also reported through fail.

@@ -221,6 +221,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             // The delegate receives the reply object from RpcCall; fail and rpcCtrl are passed to
@@ -411,6 +412,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("addAction", __args, delegate (JsonObject _result) {
@@ -470,6 +472,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("modifyAction", __args, delegate (JsonObject _result) {
@@ -522,6 +525,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("deleteAction", __args, delegate (JsonObject _result) {
@@ -636,6 +640,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("triggerAction", __args, delegate (JsonObject _result) {
@@ -701,6 +706,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("testAction", __args, delegate (JsonObject _result) {
@@ -947,6 +953,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("addRule", __args, delegate (JsonObject _result) {
@@ -999,6 +1006,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("modifyRule", __args, delegate (JsonObject _result) {
@@ -1051,6 +1059,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("enableRule", __args, delegate (JsonObject _result) {
@@ -1102,6 +1111,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("disableRule", __args, delegate (JsonObject _result) {
@@ -1153,6 +1163,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("deleteRule", __args, delegate (JsonObject _result) {
@@ -1256,6 +1267,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("deliverEvent", __args, delegate (JsonObject _result) {
@@ -1308,6 +1320,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             Util.AsyncRequest __request = RpcCall("rearmRule", __args, delegate (JsonObject _result) {

@@ -102,6 +102,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if (fail != null) {
                     fail.Invoke(_json_ex_28);
                 }
+                return null;
             }
             return RpcCall("addTimerEvent", _in_, (JsonObject _result)=> {
                 try {
@@ -183,6 +184,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if (fail != null) {
                     fail.Invoke(_json_ex_30);
                 }
+                return null;
             }
             return RpcCall("modifyTimerEvent", _in_, (JsonObject _result)=> {
                 try {
@@ -246,6 +248,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if (fail != null) {
                     fail.Invoke(_json_ex_32);
                 }
+                return null;
             }
             return RpcCall("deleteTimerEvent", _in_, (JsonObject _result)=> {
                 try {

@@ -128,14 +128,14 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public AsyncRequest destroyChannel(Channel_1_0_1 channel, AsyncRpcResponse<DestroyChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
 		{
 			JsonObject _params = new JsonObject();
-			// An encoding exception is reported through fail. Execution then continues to the
-			// RpcCall below.
+			// An encoding exception is reported through fail, and no request is then sent.
 			try {
 				_params["channel"] = channel != null ? channel.Encode() : JsonValue.Null;
 			}
 			catch (Exception _e) {
 				if (fail != null)
 					fail(_e);
+				return null;
 			}
 			return RpcCall("destroyChannel", _params, delegate(JsonObject _result) {
 				try {
@@ -174,6 +174,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			catch (Exception _e) {
 				if (fail != null)
 					fail(_e);
+				return null;
 			}
 			return RpcCall("pushEvent", _params, delegate(JsonObject _result) {
 				try {
@@ -211,6 +212,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			catch (Exception _e) {
 				if (fail != null)
 					fail(_e);
+				return null;
 			}
 			return RpcCall("pushEvents", _params, delegate(JsonObject _result) {
 				try {

@@ -110,6 +110,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 _args_["p"] = (JsonValue)p.Encode();
             } catch(Exception e_) {
                 if (fail != null) fail(e_);
+                return null;
             }
             return RpcCall("setPolicy", _args_, (_result) => {
                 try {

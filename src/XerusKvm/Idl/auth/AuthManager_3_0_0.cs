@@ -88,6 +88,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 _argsObject["p"] = (JsonValue) (p.Encode());
             } catch (Exception ex) {
                 fail?.Invoke(ex);
+                return null;
             }
 
             // Same reply handling as getPolicy, with an int cast in place of Decode.

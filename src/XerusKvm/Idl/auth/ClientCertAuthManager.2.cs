@@ -274,6 +274,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             catch(Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setClientCertAuthSettings", _parameters, (_result) =>
             {

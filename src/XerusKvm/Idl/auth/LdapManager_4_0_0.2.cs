@@ -269,6 +269,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             catch(Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("setLdapServers", _parameters, (_result) =>
             {
@@ -335,6 +336,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             catch(Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("testLdapServer", _parameters, (_result) =>
             {

@@ -146,6 +146,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setLdapServers", _argsObj, delegate(LightJson.JsonObject _result) {
                 try {
@@ -209,6 +210,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("testLdapServer", _argsObj, delegate(LightJson.JsonObject _result) {
                 try {

@@ -151,6 +151,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 _argsObject["serverList"] = new JsonArray(serverList.Select(_value=>(JsonValue) (_value.Encode())));
             } catch (Exception ex) {
                 fail?.Invoke(ex);
+                return null;
             }
 
             // Reply handling follows getRadiusServers: a failed int cast or an exception from rsp
@@ -196,6 +197,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 _argsObject["settings"] = (JsonValue) (settings.Encode());
             } catch (Exception ex) {
                 fail?.Invoke(ex);
+                return null;
             }
 
             // Same reply handling as setRadiusServers. Any exception in the cast or in rsp reaches

@@ -394,6 +394,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
@@ -436,6 +437,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
@@ -571,6 +573,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
@@ -677,6 +680,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
@@ -717,6 +721,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
@@ -761,6 +766,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
+            return null;
         }
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {

@@ -179,6 +179,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // The reply lambda decodes only the "_ret_" integer. Like every async operation here,
             // it sends decoding errors and exceptions from rsp to fail.
@@ -228,6 +229,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("generateSelfSignedKeyPair", _params, (_result) => {
                 try {
@@ -380,6 +382,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("getActiveKeyPEM", _params, (_result) => {
                 try {
@@ -486,6 +489,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("getPendingKeyPEM", _params, (_result) => {
                 try {
@@ -529,6 +533,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("setPendingCertChainPEM", _params, (_result) => {
                 try {
@@ -575,6 +580,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("setPendingKeyAndCertChainPEM", _params, (_result) => {
                 try {
@@ -650,6 +656,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("generateScepKey", _params, (_result) => {
                 try {
@@ -691,6 +698,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             AsyncRequest _req = RpcCall("installScepCertChain", _params, (_result) => {
                 try {

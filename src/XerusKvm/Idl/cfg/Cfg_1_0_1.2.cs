@@ -82,6 +82,7 @@ public class Cfg_1_0_1 : ObjectProxy
         }
         catch (Exception _e_) {
             if (fail != null) fail(_e_);
+            return null;
         }
         // The lambda runs when the reply arrives. Because rsp is called inside the try, an
         // exception thrown by rsp itself also reaches fail.
@@ -130,6 +131,7 @@ public class Cfg_1_0_1 : ObjectProxy
         }
         catch (Exception _e_) {
             if (fail != null) fail(_e_);
+            return null;
         }
         // As in getValues, a parse error or an exception from rsp is routed to fail.
         Com.Jalsarix.XerusKvm.Util.AsyncRequest asyncRequest = RpcCall("setValues", _argsRet_, _result => 

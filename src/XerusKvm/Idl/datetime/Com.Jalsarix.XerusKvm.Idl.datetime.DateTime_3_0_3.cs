@@ -364,6 +364,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                 {
                     fail(e);
                 }
+                return null;
             }
             // The lambda runs when the reply arrives. Decoding and the call to rsp share one try,
             // so a decode error or an exception thrown by rsp itself is reported through fail, or
@@ -440,6 +441,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                 {
                     fail(e);
                 }
+                return null;
             }
             // Follows the same pattern as getZoneInfos: decoding and rsp share one try, and errors
             // go to fail.
@@ -628,6 +630,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setCfg", _param_, (LightJson.JsonObject _result) =>
                 {
@@ -702,6 +705,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("getTime", _param_, (LightJson.JsonObject _result) =>
                 {

@@ -240,6 +240,7 @@ public class DateTime_4_0_0 : ObjectProxy{
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         // The lambda runs when the reply arrives; decoding and the rsp call share one try, so an
         // exception thrown by rsp itself is also passed to fail, and is dropped if fail is null.
@@ -290,6 +291,7 @@ public class DateTime_4_0_0 : ObjectProxy{
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         var request = RpcCall("checkNtpServer", _params, _result => {
             try {
@@ -397,6 +399,7 @@ public class DateTime_4_0_0 : ObjectProxy{
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         var request = RpcCall("setCfg", _params, _result => {
             try {
@@ -442,6 +445,7 @@ public class DateTime_4_0_0 : ObjectProxy{
             if (fail != null) {
                 fail(e);
             }
+            return null;
         }
         var request = RpcCall("getTime", _params, _result => {
             try {

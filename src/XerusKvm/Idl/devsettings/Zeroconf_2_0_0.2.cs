@@ -93,7 +93,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 
         public AsyncRequest setSettings(Zeroconf_2_0_0.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _params = new JsonObject();
-            try { _params["settings"] = settings.Encode(); } catch (Exception _exp) { if (fail != null) { fail(_exp); } }
+            try { _params["settings"] = settings.Encode(); } catch (Exception _exp) { if (fail != null) { fail(_exp); } return null; }
             return RpcCall("setSettings", _params, (JsonObject _result) => {
                 try {
                     SetSettingsResult result = new SetSettingsResult();

@@ -181,6 +181,7 @@ LightJson.JsonObject _p_setConfiguration = new LightJson.JsonObject();
 		if(fail != null) {
 			fail(_ex);
 		}
+		return null;
 	}
 	return RpcCall("setConfiguration", _p_setConfiguration, delegate(LightJson.JsonObject _result) {
 		try {

@@ -505,6 +505,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // The reply is ignored. The callback only creates an empty result and passes it to
             // rsp.

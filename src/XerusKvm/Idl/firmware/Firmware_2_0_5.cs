@@ -746,6 +746,7 @@ public class Firmware_2_0_5 : ObjectProxy {
         catch(Exception e) {
             if(null != fail)
                 fail(e);
+            return null;
         }
         AsyncRequest _req = RpcCall("startUpdate", _params, new AsyncRpcResponse<JsonObject>.SuccessHandler(
             delegate(JsonObject _result)

@@ -382,6 +382,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // The reply handler mirrors the blocking form. As in the other asynchronous calls,
             // exceptions from decoding and from rsp are both caught and routed to fail.

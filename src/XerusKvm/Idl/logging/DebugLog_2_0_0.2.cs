@@ -181,6 +181,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
                 // Any exception while building the arguments is reported to fail rather than to
                 // the caller.
                 if (fail != null) { fail(ex); }
+                return null;
             }
 
             AsyncRequest _req = RpcCall("getChunk", _args, (JsonObject _result) =>

@@ -194,6 +194,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
                 // A failure while building the arguments, such as a null categories sequence, goes
                 // to fail here instead of propagating to the caller.
                 if (fail != null) { fail(ex); }
+                return null;
             }
 
             AsyncRequest _req = RpcCall("getChunk", _args, (JsonObject _result) =>

@@ -69,6 +69,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("setScript", _argv, (delegate (JsonObject _result) {
                     try
@@ -116,6 +117,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("getScript", _argv, (delegate (JsonObject _result) {
                     try
@@ -203,6 +205,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("deleteScript", _argv, (delegate (JsonObject _result) {
                     try
@@ -251,6 +254,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("setScriptOptions", _argv, (delegate (JsonObject _result) {
                     try
@@ -298,6 +302,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("getScriptOptions", _argv, (delegate (JsonObject _result) {
                     try
@@ -385,6 +390,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("getScriptOutput", _argv, (delegate (JsonObject _result) {
                     try
@@ -435,6 +441,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("clearScriptOutput", _argv, (delegate (JsonObject _result) {
                     try
@@ -481,6 +488,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("startScript", _argv, (delegate (JsonObject _result) {
                     try
@@ -539,6 +547,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("startScriptWithArgs", _argv, (delegate (JsonObject _result) {
                     try
@@ -585,6 +594,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("terminateScript", _argv, (delegate (JsonObject _result) {
                     try
@@ -632,6 +642,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
                 {
                     fail(e);
                 }
+                return null;
             }
             return this.RpcCall("getScriptState", _argv, (delegate (JsonObject _result) {
                     try

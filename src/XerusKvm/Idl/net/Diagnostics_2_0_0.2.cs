@@ -52,6 +52,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			if (fail != null) {
 				fail(DynamicCastToRequestException);
 			}
+			return null;
 		}
 		return RpcCall("ping", _params, delegate(JsonObject _result) {
 			try {
@@ -100,6 +101,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			if (fail != null) {
 				fail(DynamicCastToRequestException);
 			}
+			return null;
 		}
 		return RpcCall("traceRoute", _params, delegate(JsonObject _result) {
 			try {
@@ -212,6 +214,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			if (fail != null) {
 				fail(DynamicCastToRequestException);
 			}
+			return null;
 		}
 		return RpcCall("resolveHostName", _params, delegate(JsonObject _result) {
 			try {
@@ -251,6 +254,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			if (fail != null) {
 				fail(DynamicCastToRequestException);
 			}
+			return null;
 		}
 		return RpcCall("flushRouteCache", _params, delegate(JsonObject _result) {
 			try {

@@ -225,6 +225,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             /* Make the async call. */

@@ -142,6 +142,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             }
             catch (Exception _ex) {
                 if (fail != null) fail(_ex);
+                return null;
             }
             // The reply lambda reads _ret_ and calls rsp inside one try, so a cast failure and an
             // exception from rsp both end at fail.

@@ -250,6 +250,7 @@ public class AccessPort : BasePort {
             if (fail != null) {
                 fail(exc);;
             }
+            return null;
         }
         return RpcCall("setAssociatedOutletPorts", _params, delegate(JsonObject _result) {
             try {
@@ -300,6 +301,7 @@ public class AccessPort : BasePort {
             if (fail != null) {
                 fail(exc);;
             }
+            return null;
         }
         return RpcCall("doPowerOperation", _params, delegate(JsonObject _result) {
             try {

@@ -145,6 +145,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 		    _arg["settings"] = settings.Encode();
 		} catch (Exception ex) {
 		      if (fail != null) fail(ex);
+		      return null;
 		}
 		return RpcCall("setSettings", _arg, delegate(LightJson.JsonObject _result) {
 			    try {

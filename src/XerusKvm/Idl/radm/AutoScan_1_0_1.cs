@@ -171,6 +171,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 if (null != fail)
                     fail(ex);
+                return null;
             }
 
             // As in getSettings, exceptions from reading "_ret_" or from rsp are routed to fail.

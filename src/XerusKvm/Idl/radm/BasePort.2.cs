@@ -162,6 +162,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 		    _arg["name"] = name;
 		} catch (Exception ex) {
 		      if (fail != null) fail(ex);
+		      return null;
 		}
 		return RpcCall("setName", _arg, delegate(LightJson.JsonObject _result) {
 			    try {

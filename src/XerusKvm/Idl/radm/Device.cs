@@ -280,6 +280,7 @@ public class Device : ObjectProxy {
         {
             if (fail != null)
                 fail(_e);
+            return null;
         }
         var _asyncReq = RpcCall("setName", _params, _result => {
             try

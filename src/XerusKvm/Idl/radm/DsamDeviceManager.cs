@@ -341,6 +341,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             return RpcCall("startFirmwareUpdate", _params, delegate (LightJson.JsonObject _result) {
@@ -533,6 +534,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
 
             return RpcCall("setKeywordMapping", _params, delegate (LightJson.JsonObject _result) {

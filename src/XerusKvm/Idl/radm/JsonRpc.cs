@@ -829,6 +829,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // The success delegate decodes the status and the keyset exactly as the blocking form
             // does.
@@ -921,6 +922,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // The success delegate reads only the integer status, like the blocking form.
             return RpcCall("addKeySet", _params,
@@ -1010,6 +1012,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // The success delegate casts the status to int and hands the result object to rsp.
             return RpcCall("updateKeySet", _params,
@@ -1098,6 +1101,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(ex);
                 }
+                return null;
             }
             // The success delegate decodes the same integer status as the blocking form.
             return RpcCall("deleteKeySet", _params,

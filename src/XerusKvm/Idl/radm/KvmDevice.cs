@@ -362,6 +362,7 @@ public class KvmDevice: Device {
             _params_["videoInterface"] = (int)videoInterface;
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("deleteCustomEdidData", _params_, (JsonObject _result) => {
             try {
@@ -393,6 +394,7 @@ public class KvmDevice: Device {
             _params_["resolution"] = resolution.Encode();
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("createCustomEdid", _params_, (JsonObject _result) => {
             try {
@@ -426,6 +428,7 @@ public class KvmDevice: Device {
             _params_["resolution"] = resolution.Encode();
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("validateCustomEdidArgument", _params_, (JsonObject _result) => {
             try {
@@ -508,6 +511,7 @@ public class KvmDevice: Device {
             _params_["profileId"] = (double)profileId;
         } catch (Exception e) {
             if (fail != null) fail(e);
+            return null;
         }
         return RpcCall("deleteUsbProfile", _params_, (JsonObject _result) => {
             try {

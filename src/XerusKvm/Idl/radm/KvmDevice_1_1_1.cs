@@ -542,6 +542,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(_e_);
                 }
+                return null;
             }
             AsyncRequest req_ = RpcCall("deleteCustomEdidData", _in_, delegate (JsonObject _result) {
                 try {
@@ -583,6 +584,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(_e_);
                 }
+                return null;
             }
             AsyncRequest req_ = RpcCall("createCustomEdid", _in_, delegate (JsonObject _result) {
                 try {
@@ -628,6 +630,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(_e_);
                 }
+                return null;
             }
             AsyncRequest req_ = RpcCall("validateCustomEdidArgument", _in_, delegate (JsonObject _result) {
                 try {
@@ -734,6 +737,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(_e_);
                 }
+                return null;
             }
             AsyncRequest req_ = RpcCall("deleteUsbProfile", _in_, delegate (JsonObject _result) {
                 try {

@@ -656,6 +656,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		catch (Exception e) {
 			if (fail != null)
 				fail(e);
+			return null;
 		}
 		
 		return (RpcCall("setSecuritySettings", _argsStruct, (JsonObject _result) => {
@@ -731,6 +732,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		catch (Exception e) {
 			if (fail != null)
 				fail(e);
+			return null;
 		}
 		
 		return (RpcCall("setVirtualMediaShares", _argsStruct, (JsonObject _result) => {
@@ -779,6 +781,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		catch (Exception e) {
 			if (fail != null)
 				fail(e);
+			return null;
 		}
 		
 		return (RpcCall("testVirtualMediaShare", _argsStruct, (JsonObject _result) => {
@@ -917,6 +920,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		catch (Exception e) {
 			if (fail != null)
 				fail(e);
+			return null;
 		}
 		
 		return (RpcCall("startCimUpdate", _argsStruct, (JsonObject _result) => {

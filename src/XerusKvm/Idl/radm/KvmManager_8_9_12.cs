@@ -737,6 +737,7 @@ try {
 @params["sessionId"] = sessionId;
  } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
+ return null;
 }
 return RpcCall("getTierPortPermissions", @params, (_result) => { 
  try { var _retX = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value_113) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value_113, this.agent)))))};
@@ -792,6 +793,7 @@ try {
 @params["settings"] = settings.Encode();
  } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
+ return null;
 }
 return RpcCall("setSecuritySettings", @params, (_result) => { 
  try { var _retX = new KvmManager_1_1_1.SetSecuritySettingsResult() {_ret_ = (int)_result["_ret_"]};
@@ -843,6 +845,7 @@ try {
 @params["shares"] = new JsonArray(shares.Select((_value) => ((JsonValue)_value.Encode())));
  } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
+ return null;
 }
 return RpcCall("setVirtualMediaShares", @params, (_result) => { 
  try { var _retX = new KvmManager_1_1_1.SetVirtualMediaSharesResult() {_ret_ = (int)_result["_ret_"]};
@@ -880,6 +883,7 @@ try {
 @params["password"] = password;
  } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
+ return null;
 }
 return RpcCall("testVirtualMediaShare", @params, (_result) => { 
  try { var _retX = new KvmManager_1_1_1.TestVirtualMediaShareResult() {_ret_ = (int)_result["_ret_"], errorDetails = (string)_result["errorDetails"]};
@@ -978,6 +982,7 @@ try {
 @params["ports"] = new JsonArray(ports.Select((_value) => (_value != null ? _value.Encode() : (JsonValue.Null))));
  } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
+ return null;
 }
 return RpcCall("startCimUpdate", @params, (_result) => { 
  try { var _retX = new KvmManager_1_1_1.StartCimUpdateResult();

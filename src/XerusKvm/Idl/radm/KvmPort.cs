@@ -207,6 +207,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 if (null != fail) {
                     fail(ex);
                 }
+                return null;
             }
 
             // The settings object is encoded before this point, on the calling thread; only the

@@ -689,6 +689,7 @@ public class KvmPort_2_0_0 : AccessPort {
         } catch (Exception __e) {
             if (fail != null)
                 fail(__e);
+            return null;
         }
 
         return RpcCall("setSettings", _argsObj, new AsyncRpcResponse<JsonObject>.SuccessHandler((JsonObject _result) => {

@@ -154,6 +154,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 {
                     fail(e);
                 }
+                return null;
             }
 
             Com.Jalsarix.XerusKvm.Util.AsyncRequest _request = RpcCall("setSettings", _params, 
@@ -216,6 +217,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 {
                     fail(e);
                 }
+                return null;
             }
 
             Com.Jalsarix.XerusKvm.Util.AsyncRequest _request = RpcCall("switchToPort", _params, 

@@ -349,6 +349,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _args.Add("settings", settings.Encode());
             } catch(Exception _ex) {
                 if(fail != null) fail(_ex);
+                return null;
             }
             return RpcCall("setSettings", _args, delegate (JsonObject _result)
             {
@@ -421,6 +422,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _args.Add("port", port == null ? JsonValue.Null : port.Encode());
             } catch(Exception _ex) {
                 if(fail != null) fail(_ex);
+                return null;
             }
             return RpcCall("switchToPort", _args, delegate (JsonObject _result)
             {

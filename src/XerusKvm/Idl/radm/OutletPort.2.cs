@@ -55,6 +55,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _in_["op"] = (int) op;
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("doPowerOperation", _in_, _result =>
             {

@@ -270,6 +270,7 @@ public class PortGroup : ObjectProxy {
             if (fail != null) {
                 fail(exc);;
             }
+            return null;
         }
         return RpcCall("setSettings", _params, delegate(JsonObject _result) {
             try {

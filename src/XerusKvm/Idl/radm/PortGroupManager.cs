@@ -127,7 +127,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // fail instead of being thrown to the caller. When fail is null, the exception is
             // dropped.
             try { _params_["settings"] = settings.Encode(); }
-            catch(Exception _ex_) { if (fail != null) fail(_ex_); }
+            catch(Exception _ex_) { if (fail != null) fail(_ex_); return null; }
 
 			// Returns an AsyncRequest at once. The anonymous delegate runs later with the reply's
 			// result object, and fail and rpcCtrl are handed to RpcCall as well.
@@ -227,7 +227,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // Mirrors the other callback methods: an exception while filling the parameters goes
             // to fail, if set, instead of to the caller.
             try { _params_["groupId"] = groupId; }
-            catch(Exception _ex_) { if (fail != null) fail(_ex_); }
+            catch(Exception _ex_) { if (fail != null) fail(_ex_); return null; }
 
 			AsyncRequest _request_ = RpcCall(
                 "deletePortGroup", _params_, delegate(JsonObject _result) {
@@ -385,7 +385,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public AsyncRequest getPortGroup(string groupId, AsyncRpcResponse<GetPortGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _params_ = new JsonObject();
             try { _params_["groupId"] = groupId; }
-            catch(Exception _ex_) { if (fail != null) fail(_ex_); }
+            catch(Exception _ex_) { if (fail != null) fail(_ex_); return null; }
 
 			AsyncRequest _request_ = RpcCall(
                 "getPortGroup", _params_, delegate(JsonObject _result) {

@@ -78,6 +78,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 _params["settings"] = settings.Encode();
             } catch (Exception _e) { 
                 if (fail != null) fail(_e);
+                return null;
             }
             // Runs on the raw JSON reply. Decoding errors, and any exception thrown by rsp itself,
             // are caught and passed to fail, so neither is thrown out of this handler.
@@ -123,6 +124,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 _params["groupId"] = groupId;
             } catch (Exception _e) { 
                 if (fail != null) fail(_e);
+                return null;
             }
             AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
                 try {
@@ -205,6 +207,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 _params["groupId"] = groupId;
             } catch (Exception _e) { 
                 if (fail != null) fail(_e);
+                return null;
             }
             AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
                 try {

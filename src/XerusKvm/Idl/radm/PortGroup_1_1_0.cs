@@ -218,7 +218,7 @@ public class PortGroup_1_1_0 : ObjectProxy
     {
         JsonObject _params = new JsonObject();
         try { _params["settings"] = settings.Encode(); }
-        catch (Exception _ex_) { if (fail != null) fail(_ex_); }
+        catch (Exception _ex_) { if (fail != null) fail(_ex_); return null; }
         return this.RpcCall("setSettings", _params, delegate(JsonObject _result)
              { try { SetSettingsResult _rsp = new SetSettingsResult();
                      _rsp._ret_ = (int)_result["_ret_"];

@@ -548,6 +548,7 @@ catch (Exception _e_)
     {
         fail(_e_);
     }
+    return null;
 }
 
             /* Execute RPC */

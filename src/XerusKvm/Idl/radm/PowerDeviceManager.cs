@@ -176,6 +176,7 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       catch (System.Exception exc) 
       {
          if (fail != null) { fail(exc); }
+         return null;
       }
       // Same reply handling as getPowerDevices, except that _ret_ is a single int cast straight
       // from the JSON value.
@@ -230,6 +231,7 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       catch (System.Exception exc) 
       {
          if (fail != null) { fail(exc); }
+         return null;
       }
       // Reply handling matches addPowerDevice: a single int result, and any decode or handler
       // exception goes to fail.
@@ -327,6 +329,7 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       catch (System.Exception exc) 
       {
          if (fail != null) { fail(exc); }
+         return null;
       }
       // Reply handling matches addPowerDevice: the int _ret_ is passed to rsp, and any exception
       // goes to fail.

@@ -380,6 +380,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setSettings", _inargs, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                 try {

@@ -363,6 +363,7 @@ public class SerialAccessPort : AccessPort {
         {
             if (fail != null)
                 fail(_e);
+            return null;
         }
         var _asyncReq = RpcCall("setSettings", _params, _result => {
             try

@@ -248,6 +248,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 				if (fail != null) {
 			 	fail(e);
 				}
+				return null;
 			}
 			AsyncRequest _req = RpcCall("setSettings", _argv,
 				 (JsonObject _result) => {

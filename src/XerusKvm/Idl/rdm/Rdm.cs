@@ -224,6 +224,7 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 			if (fail != null) {
 				fail(_e);
 			}
+			return null;
 		}
 		return RpcCall("setSettings", _argv, (JsonObject _result) => {
 			try {

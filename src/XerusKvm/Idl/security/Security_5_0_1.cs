@@ -162,6 +162,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			// The reply's contents are ignored here. Success is signalled purely by rsp being
 			// called with a new empty SetHttpRedirSettingsResult.
@@ -268,6 +269,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			// The remote method name passed here must equal the one used by the synchronous
 			// setHstsEnabled, so both forms reach the same operation.
@@ -384,6 +386,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setIpFwSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -487,6 +490,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setIpV6FwSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -589,6 +593,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setRoleAccessControlSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -690,6 +695,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setRoleAccessControlSettingsV6", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -789,6 +795,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setBlockSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -888,6 +895,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setPwSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -990,6 +998,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setIdleTimeoutSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1088,6 +1097,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setSingleLoginLimitation", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1185,6 +1195,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setSSHSettings", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1337,6 +1348,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setRestrictedServiceAgreement", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1506,6 +1518,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setFrontPanelPrivileges", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1570,6 +1583,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setDefaultAdminAccountPassword", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1627,6 +1641,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			return RpcCall("setAdminAccountPasswordHash", _in, (LightJson.JsonObject _result) => {
 				try {
@@ -1862,6 +1877,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				if (fail != null) {
 					fail(e);
 				}
+				return null;
 			}
 			// The reply content is ignored, and success is reported by calling rsp with an empty
 			// SetPersistentFipsSettingsResult.

@@ -318,6 +318,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 			{
 				if (fail != null)
 					fail(e);
+				return null;
 			}
 			AsyncRequest asyncRequest = RpcCall("setSettings", rpcParams,
 				delegate(LightJson.JsonObject _result)
@@ -382,6 +383,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 			{
 				if (fail != null)
 					fail(e);
+				return null;
 			}
 			AsyncRequest asyncRequest = RpcCall("sendSms", rpcParams,
 				delegate(LightJson.JsonObject _result)
@@ -446,6 +448,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 			{
 				if (fail != null)
 					fail(e);
+				return null;
 			}
 			AsyncRequest asyncRequest = RpcCall("sendTestSms", rpcParams,
 				delegate(LightJson.JsonObject _result)
@@ -568,6 +571,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 			{
 				if (fail != null)
 					fail(e);
+				return null;
 			}
 			AsyncRequest asyncRequest = RpcCall("getInformationWithPin", rpcParams,
 				delegate(LightJson.JsonObject _result)
@@ -687,6 +691,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 			{
 				if (fail != null)
 					fail(e);
+				return null;
 			}
 			AsyncRequest asyncRequest = RpcCall("unlockSimCard", rpcParams,
 				delegate(LightJson.JsonObject _result)

@@ -340,6 +340,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
             catch (Exception e)
             {
                 if (fail != null) fail(e);
+                return null;
             }
 
             return RpcCall(

@@ -133,6 +133,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             if (fail != null) {
                 fail(_e);
             }
+            return null;
         }
         var _req = RpcCall("getSessionForCcSessionData", _arg,
             (LightJson.JsonObject _result) => {
@@ -240,6 +241,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             if (fail != null) {
                 fail(_e);
             }
+            return null;
         }
         var _req = RpcCall("closeSession", _arg,
             (LightJson.JsonObject _result) => {
@@ -280,6 +282,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             if (fail != null) {
                 fail(_e);
             }
+            return null;
         }
         var _req = RpcCall("closeCurrentSession", _arg,
             (LightJson.JsonObject _result) => {
@@ -320,6 +323,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             if (fail != null) {
                 fail(_e);
             }
+            return null;
         }
         var _req = RpcCall("touchCurrentSession", _arg,
             (LightJson.JsonObject _result) => {

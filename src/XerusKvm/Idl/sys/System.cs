@@ -62,6 +62,7 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 			if (fail != null) {
 				fail(_e);
 			}
+			return null;
 		}
 		return RpcCall("isDaemonRunning", _argv, (JsonObject _result) => {
 			try {
@@ -111,6 +112,7 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 			if (fail != null) {
 				fail(_e);
 			}
+			return null;
 		}
 		return RpcCall("restartDaemon", _argv, (JsonObject _result) => {
 			try {

@@ -257,6 +257,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("createAccount", _in, result => {
                 // As in the other callback forms, a decoding error or an exception from rsp is
@@ -314,6 +315,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("renameAccount", _in, result => {
                 try {
@@ -365,6 +367,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("deleteAccount", _in, result => {
                 try {
@@ -416,6 +419,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("unblockAccount", _in, result => {
                 try {
@@ -538,6 +542,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("createAccountFull", _in, result => {
                 try {
@@ -605,6 +610,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("getAccountsByRole", _in, result => {
                 try {
@@ -721,6 +727,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("setDefaultPreferences", _in, result => {
                 try {

@@ -239,6 +239,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "createAccount",
@@ -294,6 +295,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "renameAccount",
@@ -346,6 +348,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "deleteAccount",
@@ -398,6 +401,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "unblockAccount",
@@ -499,6 +503,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "createAccountFull",
@@ -551,6 +556,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "getAccountsByRole",
@@ -647,6 +653,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
               if (fail != null) {
                 fail(e);
               }
+              return null;
             }
             return RpcCall(
                        "setDefaultPreferences",

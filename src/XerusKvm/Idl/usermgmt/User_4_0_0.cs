@@ -163,6 +163,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(ex);
                 }
+                return null;
             }
             // The delegate follows the same try pattern as getInfo, reading _ret_ as an int code.
             return this.RpcCall("setAccountPassword", _params, delegate (LightJson.JsonObject _result)
@@ -227,6 +228,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(ex);
                 }
+                return null;
             }
             return this.RpcCall("updateAccountFull", _params, delegate (LightJson.JsonObject _result)
             {
@@ -354,6 +356,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(ex);
                 }
+                return null;
             }
             return this.RpcCall("setPreferences", _params, delegate (LightJson.JsonObject _result)
             {
