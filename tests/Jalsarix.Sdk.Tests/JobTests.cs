@@ -81,6 +81,10 @@ namespace Jalsarix.Sdk.Tests
             Pdu_6_0_0.Settings read = pdu.getSettings()._ret_;
             Assert.Equal("rack-8", read.name);
             Assert.Equal(new[] { 1, 0 }, read.outletPowerStateSequence);
+
+            int failures = 0;
+            Assert.Null(pdu.setSettings(null, r => failures += 10, ex => failures++));
+            Assert.Equal(1, failures);
         }
 
         [Fact]
