@@ -162,6 +162,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             /* Make the async call. */
@@ -229,6 +230,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             /* Make the async call. */
@@ -298,6 +300,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 if(fail != null) {
                     fail(e);
                 }
+                return null;
             }
 
             /* Make the async call. */
