@@ -142,6 +142,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setClientCertAuthSettings", _argsObj, delegate(LightJson.JsonObject _result) {
                 try {
