@@ -632,6 +632,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // The reply carries only an int code, read from "_ret_" in the callback and wrapped in
             // a result object for rsp.
