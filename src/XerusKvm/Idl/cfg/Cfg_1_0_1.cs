@@ -83,6 +83,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
             {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("getValues", args, delegate (JsonObject _result) 
             {
@@ -140,6 +141,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
             {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             // Only "_ret_" is read from the reply, and the handler receives it wrapped in a
             // SetValuesResult.
