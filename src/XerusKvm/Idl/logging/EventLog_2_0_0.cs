@@ -144,6 +144,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                return null;
             }
             return RpcCall("getChunk", _arguments, _result => {
                 try {
