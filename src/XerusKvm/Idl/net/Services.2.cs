@@ -74,6 +74,7 @@ public class Services : ObjectProxy {
 			if (fail != null) {
 				fail(DynamicCastToRequestException);
 			}
+			return null;
 		}
 		return RpcCall("setSettings", _params, delegate(JsonObject _result) {
 			try {
