@@ -166,6 +166,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             } catch (Exception e1) {
                 if (fail != null)
                     fail(e1);
+                return null;
             }
 
             return this.RpcCall("setAssociatedOutletPorts", _argsJ, delegate(LightJson.JsonObject _result) {
