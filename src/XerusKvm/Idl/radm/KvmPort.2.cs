@@ -564,6 +564,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             catch (Exception ex)
             {
                 if (fail != null) fail.Invoke(ex);
+                return null;
             }
             return RpcCall("setSettings", _params, _result =>
                 {
