@@ -180,6 +180,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             } catch (Exception e1) {
                 if (fail != null)
                     fail(e1);
+                return null;
             }
 
             return this.RpcCall("setSettings", _argsJ, delegate(LightJson.JsonObject _result) {
