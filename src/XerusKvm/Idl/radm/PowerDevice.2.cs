@@ -209,6 +209,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             } catch (Exception e) {
                 if (fail != null)
                 	fail(e);
+                return null;
             }
             return RpcCall("setSettings", _params, delegate(JsonObject _result) {
 		        {
