@@ -94,6 +94,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 _params["settings"] = settings.Encode();
             } catch (Exception _e) { 
                 if (fail != null) fail(_e);
+                return null;
             }
             AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
                 try {
