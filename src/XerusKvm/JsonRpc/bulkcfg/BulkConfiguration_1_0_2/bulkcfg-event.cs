@@ -67,7 +67,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
                 obj = new Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // The flag is read only after the parent step has run, and it is taken from the
             // isBackup key with an explicit boolean cast.
