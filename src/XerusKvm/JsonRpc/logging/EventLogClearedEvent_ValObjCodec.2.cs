@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.logging
             }
 
             // The JSON is read only by the base codec, and the typed result is returned.
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
             return result;
         }
     }
