@@ -29,7 +29,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
             } else {
                 _v0 = (KvmSwitchEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
             _v0.connected = (bool)json["connected"];
             _v0.connectedRemoteClients = (int)json["connectedRemoteClients"];
