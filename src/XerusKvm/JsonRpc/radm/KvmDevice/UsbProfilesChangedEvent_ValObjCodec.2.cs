@@ -17,7 +17,7 @@ public class UsbProfilesChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc
     {
         base.EncodeValObj(json, vo);
         IDL.UsbProfilesChangedEvent _UsbProfilesChangedEvent_val = (IDL.UsbProfilesChangedEvent)vo;
-        json["newUsbProfiles"] = new JsonArray((from _value in _UsbProfilesChangedEvent_val.newUsbProfiles select (_value.Encode())).Cast<LightJson.JsonValue>());
+        json["newUsbProfiles"] = new JsonArray((from _value in _UsbProfilesChangedEvent_val.newUsbProfiles select (LightJson.JsonValue)(_value.Encode())).Cast<LightJson.JsonValue>());
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) 
