@@ -28,7 +28,7 @@ public class CimInfoChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc.idl
         else
             _CimInfoChangedEvent_val = (IDL.CimInfoChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_CimInfoChangedEvent_val, json, agent);
         _CimInfoChangedEvent_val.oldCimInfo = (IDL.CimInfo)ValueObjectCodec.DecodeAs((JsonObject)json["oldCimInfo"], agent, IDL.CimInfo.typeInfo);
         _CimInfoChangedEvent_val.newCimInfo = (IDL.CimInfo)ValueObjectCodec.DecodeAs((JsonObject)json["newCimInfo"], agent, IDL.CimInfo.typeInfo);
 
