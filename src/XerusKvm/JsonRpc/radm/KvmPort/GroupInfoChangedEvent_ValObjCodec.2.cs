@@ -28,7 +28,7 @@ public class GroupInfoChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._
         else
             _GroupInfoChangedEvent_val = (IDL.GroupInfoChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_GroupInfoChangedEvent_val, json, agent);
         _GroupInfoChangedEvent_val.oldGroupInfo = (IDL.GroupInfo)ValueObjectCodec.DecodeAs((JsonObject)json["oldGroupInfo"], agent, IDL.GroupInfo.typeInfo);
         _GroupInfoChangedEvent_val.newGroupInfo = (IDL.GroupInfo)ValueObjectCodec.DecodeAs((JsonObject)json["newGroupInfo"], agent, IDL.GroupInfo.typeInfo);
 
