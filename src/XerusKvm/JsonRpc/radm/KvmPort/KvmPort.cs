@@ -74,7 +74,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.SettingsChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // Both keys must hold JSON objects, because each is cast to JsonObject before being
         // decoded with the unversioned Settings type.
         returnValue.oldSettings = (Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.Settings)Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.Settings.Decode((JsonObject)json["oldSettings"], agent);
