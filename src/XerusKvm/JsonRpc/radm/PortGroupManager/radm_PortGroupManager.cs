@@ -45,7 +45,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager {
             } else {
                 _vo = (Idl.radm.PortGroupManager.PortGroupCreatedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.groupId = (string)json["groupId"];
             // The group arrives as an encoded object reference; ObjectProxy.Decode rebuilds it
             // with the agent, and StaticCast types it as a PortGroup.
@@ -80,7 +80,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager {
             } else {
                 _vo = (Idl.radm.PortGroupManager.PortGroupDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             _vo.groupId = (string)json["groupId"];
             return _vo;
         }
@@ -116,7 +116,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroupManager {
             } else {
                 _vo = (Idl.radm.PortGroupManager.PortGroupListChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_vo, json, agent);
             // Reads the pair array back, casting each key to a string and decoding each value as a
             // port group proxy, then builds the dictionary with DictionaryHelper.Create.
             _vo.portGroups = DictionaryHelper.Create<System.String, Idl.radm.PortGroup>(json["portGroups"].AsJsonArray.Select(_value => new KeyValuePair<System.String, Idl.radm.PortGroup>((string)_value["key"], Idl.radm.PortGroup.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))));
