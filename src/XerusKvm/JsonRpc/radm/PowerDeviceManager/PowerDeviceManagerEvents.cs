@@ -43,7 +43,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
                 result = (Idl.radm.PowerDeviceManager.SettingsChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Each side is rebuilt by Settings.Decode from its own nested object, using the same
             // agent.
@@ -133,10 +133,10 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
                 result = (Idl.radm.PowerDeviceManager.PowerDeviceRemovedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Both strings are read by LightJson's implicit string conversion after the base
-            // decode has run with the same vo.
+            // decode has run on the same result.
             result.deviceId = json["deviceId"];
             result.deviceName = json["deviceName"];
             return result;
@@ -175,7 +175,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
                 result = (Idl.radm.PowerDeviceManager.PowerDeviceAddedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // The device proxy is decoded with the agent and cast to PowerDevice by StaticCast.
             result.device = Idl.radm.PowerDevice.StaticCast(ObjectProxy.Decode(json["device"].AsJsonObject, agent));
