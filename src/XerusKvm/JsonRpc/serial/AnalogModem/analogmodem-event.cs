@@ -75,7 +75,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.AnalogModem
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallEndedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallEndedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // Read after the dial-in step has run, with an explicit boolean cast on the stored
             // value.
