@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.SerialPort_3_0_1
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemRemovedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemRemovedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }
@@ -72,7 +72,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.SerialPort_3_0_1
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemAddedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemAddedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }
