@@ -181,8 +181,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
 
         public AsyncRequest getChunk(System.Int32 refId, System.Int32 count, RangeDirection direction, System.Collections.Generic.IEnumerable<System.String> categories, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
         {
-            // Starting with an empty object keeps _args assigned for the RpcCall below even when
-            // the initializer inside the try throws.
+            // Starting with an empty object keeps _args definitely assigned for the RpcCall below.
             JsonObject _args = new LightJson.JsonObject();
             try {
                 _args = new LightJson.JsonObject {
