@@ -17,7 +17,7 @@ public class KeySetsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._ev
     {
         base.EncodeValObj(json, vo);
         IDL.KeySetsChangedEvent _KeySetsChangedEvent_val = (IDL.KeySetsChangedEvent)vo;
-        json["newKeySets"] = new JsonArray((from _value in _KeySetsChangedEvent_val.newKeySets select (_value.Encode())).Cast<LightJson.JsonValue>());
+        json["newKeySets"] = new JsonArray((from _value in _KeySetsChangedEvent_val.newKeySets select (LightJson.JsonValue)(_value.Encode())).Cast<LightJson.JsonValue>());
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) 
