@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc._event
          // A new UserEvent is built only when no target object is passed. A subclass instance
          // passed as vo is filled in place because it is a UserEvent.
          Idl._event.UserEvent userEvent = vo == null ? new Idl._event.UserEvent() : (Idl._event.UserEvent)vo;
-         base.DecodeValObj(vo, json, agent);
+         base.DecodeValObj(userEvent, json, agent);
          userEvent.actUserName = (string)json["actUserName"]; //this is a string which needs no special conversion
          userEvent.actIpAddr = (string)json["actIpAddr"]; //this is a string which needs no special conversion
 

@@ -53,7 +53,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
                 result = (Idl.net.LinkStateChangedEvent_2_0_0)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             result.ifName = json["ifName"];
             result.ifLabel = json["ifLabel"];
@@ -94,7 +94,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
                 result = (Idl.net.PortForwardingExpansionUnitPresenceStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // The field is read with a (bool) cast, so it must be present as a boolean.
             result.expansionUnitPresent = (bool)json["expansionUnitPresent"];
@@ -131,7 +131,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
                 result = (Idl.net.InterfaceInfoChangedEvent_3_0_0)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // The nested object is read with InterfaceInfo_3_1_0's Decode, which is given the same
             // agent that this codec received.
@@ -167,7 +167,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
                 result = (Idl.net.CommonInfoChangedEvent_2_0_0)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Mirrors EncodeValObj: the "commonInfo" member is read as a JSON object and rebuilt
             // by CommonInfo_2_0_0.Decode.
@@ -207,7 +207,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
                 result = (Idl.net.EthernetFailoverEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Both strings come from the JSON values by LightJson's implicit string conversion.
             result.ifName = json["ifName"];

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
              vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.WlanInfoChangedEvent() :
              (Com.Jalsarix.XerusKvm.Idl.net.WlanInfoChangedEvent)vo;
 
-         base.DecodeValObj(vo, json, agent);
+         base.DecodeValObj(valObj, json, agent);
          valObj.ifName = (string)json["ifName"]; //this is a string which needs no special conversion
          LightJson.JsonObject jsonObjwlanInfo = (LightJson.JsonObject)json["wlanInfo"];
          valObj.wlanInfo = Com.Jalsarix.XerusKvm.Idl.net.WlanInfo.Decode(jsonObjwlanInfo, agent);
@@ -62,7 +62,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.net
              vo == null ? new Com.Jalsarix.XerusKvm.Idl.net.EthInfoChangedEvent_2_0_0() :
              (Com.Jalsarix.XerusKvm.Idl.net.EthInfoChangedEvent_2_0_0)vo;
 
-         base.DecodeValObj(vo, json, agent);
+         base.DecodeValObj(valObj, json, agent);
          valObj.ifName = (string)json["ifName"]; //this is a string which needs no special conversion
          valObj.ifLabel = (string)json["ifLabel"]; //this is a string which needs no special conversion
          LightJson.JsonObject jsonObjethInfo = (LightJson.JsonObject)json["ethInfo"];

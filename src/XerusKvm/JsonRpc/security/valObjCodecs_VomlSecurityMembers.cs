@@ -40,7 +40,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.security
                 vo == null ? new Com.Jalsarix.XerusKvm.Idl.security.RestrictedServiceAgreementChanged() :
                 (Com.Jalsarix.XerusKvm.Idl.security.RestrictedServiceAgreementChanged)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             // The agent given to this method is handed on unchanged to the nested decoders.
             valObj.oldSettings = RestrictedServiceAgreement.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             valObj.newSettings = RestrictedServiceAgreement.Decode((LightJson.JsonObject)json["newSettings"], agent);
@@ -70,7 +70,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.security
                 vo == null ? new Com.Jalsarix.XerusKvm.Idl.security.PasswordSettingsChanged() :
                 (Com.Jalsarix.XerusKvm.Idl.security.PasswordSettingsChanged)vo;
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(valObj, json, agent);
             valObj.oldSettings = PasswordSettings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             valObj.newSettings = PasswordSettings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return valObj;

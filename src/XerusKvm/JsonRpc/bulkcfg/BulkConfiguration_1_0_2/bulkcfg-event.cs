@@ -37,7 +37,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
                 obj = new Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }
@@ -105,7 +105,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
                 obj = new Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SavedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.bulkcfg.BulkConfiguration_1_0_2.SavedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // Same read as for the restored event: the parent step runs first, then isBackup is
             // cast from the JSON value.

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
                 obj = new Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ConfigurationChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ConfigurationChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }
@@ -70,7 +70,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
                 obj = new Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ClockChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ClockChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // The whole seconds are scaled back to ticks and offset by the epoch to get a UTC
             // DateTime, which is then returned as local time. As a result, a round trip keeps the

@@ -38,7 +38,7 @@ public class AssociatedOutletsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.J
          value = (AssociatedOutletsChangedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.oldAssociatedOutlets = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(
          from _value_2 in json["oldAssociatedOutlets"].AsJsonArray
          select Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)(_value_2), agent)));
@@ -79,7 +79,7 @@ public class StatusChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc.idl.
          value = (StatusChangedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.oldStatus = Com.Jalsarix.XerusKvm.Idl.radm.AccessPort.Status.Decode((JsonObject)(json["oldStatus"]), agent);
       value.newStatus = Com.Jalsarix.XerusKvm.Idl.radm.AccessPort.Status.Decode((JsonObject)(json["newStatus"]), agent);
       return value;

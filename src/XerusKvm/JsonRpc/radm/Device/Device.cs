@@ -37,7 +37,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.Device.NameChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         returnValue.oldName = (string)json["oldName"];
         returnValue.newName = (string)json["newName"];
         return returnValue;
@@ -71,7 +71,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device {
         else {
           returnValue = (Com.Jalsarix.XerusKvm.Idl.radm.Device.StateChangedEvent)vo;
         }
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(returnValue, json, agent);
         // The double cast turns the number back into State. C# does not check the result, so an
         // integer with no named member still yields a State value.
         returnValue.oldState = (Com.Jalsarix.XerusKvm.Idl.radm.Device.State)(int)json["oldState"];

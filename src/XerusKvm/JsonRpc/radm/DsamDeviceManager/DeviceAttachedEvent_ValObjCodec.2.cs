@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 _v0 = (DeviceAttachedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.device = Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["device"], agent));
             return _v0;
         }

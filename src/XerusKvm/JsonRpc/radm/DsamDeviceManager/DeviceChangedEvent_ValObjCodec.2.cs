@@ -28,7 +28,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 _v0 = (DeviceChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json["dsamList"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
             return _v0;
         }

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
                 result = (Idl.radm.DsamDeviceManager.DeviceRemovedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Both values are read as strings by LightJson's implicit conversion, the reverse of
             // the direct assignments in EncodeValObj.

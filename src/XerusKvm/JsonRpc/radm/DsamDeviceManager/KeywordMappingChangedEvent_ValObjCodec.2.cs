@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             } else {
                 _v0 = (KeywordMappingChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.oldMapping = DictionaryHelper.Create(json["oldMapping"].AsJsonArray.Select(_value => {
                 var _key = (string)_value["key"];
                 var _value_ = _value["value"];

@@ -29,7 +29,7 @@ public class KeySetsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._ev
         else
             _KeySetsChangedEvent_val = (IDL.KeySetsChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_KeySetsChangedEvent_val, json, agent);
         _KeySetsChangedEvent_val.newKeySets = new List<IDL.KeySet>((from _value in ((JsonValue)json["newKeySets"]).AsJsonArray select IDL.KeySet.Decode((JsonObject)_value, agent)));
 
         return (ValueObject)_KeySetsChangedEvent_val;

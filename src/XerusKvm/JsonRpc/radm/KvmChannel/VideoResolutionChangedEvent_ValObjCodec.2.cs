@@ -27,7 +27,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
             } else {
                 _v0 = (VideoResolutionChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
             _v0.newResolution = Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((LightJson.JsonObject)json["newResolution"], agent);
             return _v0;

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.CustomEdidDataChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.newCustomEdidData = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.EdidData>(json["newCustomEdidData"].AsJsonArray.Select( _value => Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.EdidData.Decode((LightJson.JsonObject)_value, agent)));
             return _valueObj;
         }
@@ -56,7 +56,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfileDeletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.deletedProfile = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile.Decode((LightJson.JsonObject)json["deletedProfile"], agent);
             return _valueObj;
         }
@@ -84,7 +84,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfileAddedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.profile = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfile.Decode((LightJson.JsonObject)json["profile"], agent);
             return _valueObj;
         }
@@ -116,7 +116,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmAccessModeChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldAccessFlags = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmAccessFlags.Decode((LightJson.JsonObject)json["oldAccessFlags"], agent);
             _valueObj.newAccessFlags = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmAccessFlags.Decode((LightJson.JsonObject)json["newAccessFlags"], agent);
             return _valueObj;
@@ -144,7 +144,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.CimFirmwareUpdateCompletedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             return _valueObj;
         }
     }
@@ -172,7 +172,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.KvmSecuritySettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.SecuritySettings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             _valueObj.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.SecuritySettings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return _valueObj;
@@ -202,7 +202,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.CimFirmwareUpdateEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldVersion = (string)json["oldVersion"];
             _valueObj.newVersion = (string)json["newVersion"];
             return _valueObj;
@@ -231,7 +231,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.VirtualMediaSharesChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.newShares = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.VirtualMediaShare>(json["newShares"].AsJsonArray.Select( _value => Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.VirtualMediaShare.Decode((LightJson.JsonObject)_value, agent)));
             return _valueObj;
         }
@@ -258,7 +258,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager.CimFirmwareUpdateStartedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             return _valueObj;
         }
     }
@@ -289,7 +289,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalMonitor {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.StatusChangeEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldStatus = Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.Status.Decode((LightJson.JsonObject)json["oldStatus"], agent);
             _valueObj.newStatus = Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.Status.Decode((LightJson.JsonObject)json["newStatus"], agent);
             return _valueObj;
@@ -322,7 +322,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.BasePort {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.BasePort.NameChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldName = (string)json["oldName"];
             _valueObj.newName = (string)json["newName"];
             return _valueObj;
@@ -379,7 +379,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.MultiMonitorConfig)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.columnCount = (int)json["columnCount"];
             _valueObj.primaryIndex = (int)json["primaryIndex"];
             return _valueObj;
@@ -409,7 +409,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             _valueObj.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return _valueObj;
@@ -442,7 +442,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             _valueObj.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return _valueObj;
@@ -473,7 +473,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.AutoScan {
             } else {
                 _valueObj = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.NfsStatusChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_valueObj, json, agent);
             _valueObj.newStatus = (Com.Jalsarix.XerusKvm.Idl.radm.AutoScan.NfsStatus)(int)json["newStatus"];
             _valueObj.nfsServer = (string)json["nfsServer"];
             _valueObj.failureMessage = (string)json["failureMessage"];

@@ -27,7 +27,7 @@ public class TemperatureChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc
         else
             _TemperatureChangedEvent_val = (IDL.TemperatureChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_TemperatureChangedEvent_val, json, agent);
         _TemperatureChangedEvent_val.newReading = IDL.TemperatureReading.Decode((JsonObject)json["newReading"], agent);
 
         return (ValueObject)_TemperatureChangedEvent_val;

@@ -29,7 +29,7 @@ public class UsbProfilesChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc
         else
             _UsbProfilesChangedEvent_val = (IDL.UsbProfilesChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_UsbProfilesChangedEvent_val, json, agent);
         _UsbProfilesChangedEvent_val.newUsbProfiles = new List<IDL.UsbProfile>((from _value in ((JsonValue)json["newUsbProfiles"]).AsJsonArray select IDL.UsbProfile.Decode((JsonObject)_value, agent)));
 
         return (ValueObject)_UsbProfilesChangedEvent_val;

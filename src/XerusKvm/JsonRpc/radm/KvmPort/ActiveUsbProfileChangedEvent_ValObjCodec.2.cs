@@ -29,7 +29,7 @@ public class ActiveUsbProfileChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.Js
         else
             _ActiveUsbProfileChangedEvent_val = (IDL.ActiveUsbProfileChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_ActiveUsbProfileChangedEvent_val, json, agent);
         _ActiveUsbProfileChangedEvent_val.profileName = (System.String)json["profileName"];
         _ActiveUsbProfileChangedEvent_val.profileKey = (System.Int64)json["profileKey"];
 

@@ -28,7 +28,7 @@ public class CapabilitiesChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRp
         else
             _CapabilitiesChangedEvent_val = (IDL.CapabilitiesChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_CapabilitiesChangedEvent_val, json, agent);
         _CapabilitiesChangedEvent_val.oldCapabilities = IDL.Capabilities.Decode((JsonObject)json["oldCapabilities"], agent);
         _CapabilitiesChangedEvent_val.newCapabilities = IDL.Capabilities.Decode((JsonObject)json["newCapabilities"], agent);
 

@@ -27,7 +27,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalPort
             } else {
                 _v0 = (SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
             _v0.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
             return _v0;

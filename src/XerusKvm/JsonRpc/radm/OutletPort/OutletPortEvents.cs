@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
                 result = (Idl.radm.OutletPort.PowerStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // The integers are cast straight back to PowerState without a range check.
             result.oldState = (Idl.radm.OutletPort.PowerState)(int)json["oldState"];
@@ -83,7 +83,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
                 result = (Idl.radm.OutletPort.AssociatedAccessPortChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Each reference is decoded as an object proxy with the agent, then cast to BasePort
             // by StaticCast.
@@ -123,7 +123,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.OutletPort
                 result = (Idl.radm.OutletPort.PowerOperationEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // The integer is cast back to PowerOperation, so both sides must number the operations
             // the same way.

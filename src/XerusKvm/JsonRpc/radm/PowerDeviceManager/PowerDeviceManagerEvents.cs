@@ -90,7 +90,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
                 result = (Idl.radm.PowerDeviceManager.PowerDeviceChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(result, json, agent);
 
             // Reads the array back, builds a KeyValuePair from each element's "key" string and its
             // decoded, StaticCast "value" proxy, then lets DictionaryHelper.Create build the

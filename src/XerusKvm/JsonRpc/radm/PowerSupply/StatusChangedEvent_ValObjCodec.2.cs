@@ -27,7 +27,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
             } else {
                 _v0 = (StatusChangedEvent)vo;
             }
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(_v0, json, agent);
             _v0.oldStatus = (Status)(int)json["oldStatus"];
             _v0.newStatus = (Status)(int)json["newStatus"];
             return _v0;

@@ -33,7 +33,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._e
          value = (SettingsChangedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
       value.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.Settings.Decode((JsonObject)(json["newSettings"]), agent);
       return value;
@@ -70,7 +70,7 @@ public class DetectedInterfaceTypeChangedEvent_ValObjCodec : Com.Jalsarix.XerusK
          value = (DetectedInterfaceTypeChangedEvent)vo;
       }
 
-      base.DecodeValObj(vo, json, agent);
+      base.DecodeValObj(value, json, agent);
       value.oldIfType = (Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.DeviceInterfaceType)(Int32)(json["oldIfType"]);
       value.newIfType = (Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.DeviceInterfaceType)(Int32)(json["newIfType"]);
       return value;

@@ -28,7 +28,7 @@ public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._e
         else
             _SettingsChangedEvent_val = (IDL.SettingsChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_SettingsChangedEvent_val, json, agent);
         _SettingsChangedEvent_val.oldSettings = IDL.Settings.Decode((JsonObject)json["oldSettings"], agent);
         _SettingsChangedEvent_val.newSettings = IDL.Settings.Decode((JsonObject)json["newSettings"], agent);
 

@@ -28,7 +28,7 @@ public class StatusChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.JsonRpc._eve
         else
             _StatusChangedEvent_val = (IDL.StatusChangedEvent)vo;
 
-        base.DecodeValObj(vo, json, agent);
+        base.DecodeValObj(_StatusChangedEvent_val, json, agent);
         _StatusChangedEvent_val.oldStatus = IDL.Status.Decode((JsonObject)json["oldStatus"], agent);
         _StatusChangedEvent_val.newStatus = IDL.Status.Decode((JsonObject)json["newStatus"], agent);
 

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm
                 obj = new Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Rdm.Settings.Decode rebuilds each nested object with the caller's agent once the
             // parent decoding has run.
             obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);

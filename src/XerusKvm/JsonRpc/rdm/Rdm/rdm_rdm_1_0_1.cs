@@ -28,7 +28,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm {
 			 else {
 				 o = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementStoppedEvent) vo;
 			 }
-			 base.DecodeValObj(vo, json, agent);
+			 base.DecodeValObj(o, json, agent);
 			 return o;
 		 }
 	 }
@@ -55,7 +55,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.rdm.Rdm {
 			 else {
 				 o = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.StateChangedEvent) vo;
 			 }
-			 base.DecodeValObj(vo, json, agent);
+			 base.DecodeValObj(o, json, agent);
 			 // Each state key is cast to JsonObject and passed to State.Decode with the same
 			 // agent, so the payload must hold both states as objects, not as strings or numbers.
 			 o.oldState = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.State.Decode((LightJson.JsonObject) json["oldState"], agent);

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.AnalogModem
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.DialInEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.DialInEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // The number key is read back with an explicit string cast, after the generic step.
             obj.number = (string)json["number"];
@@ -110,7 +110,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.AnalogModem
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallReceivedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.AnalogModem.CallReceivedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             return obj;
         }
     }

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.GsmModem_1_0_2
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimPinUpdatedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimPinUpdatedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // The newPin key is cast back to a string after the generic step.
             obj.newPin = (string)json["newPin"];
@@ -69,7 +69,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.GsmModem_1_0_2
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimSecurityStatusChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.GsmModem_1_0_2.SimSecurityStatusChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
 
             // The integer is cast straight back to SimSecurityStatus. C# does not check this cast,
             // so a number with no matching member still decodes into an enum holding that number.

@@ -106,7 +106,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.serial.SerialPort_3_0_1
                 obj = new Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.serial.SerialPort_3_0_1.ModemEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // The modem key is cast to a JSON object and resolved by ObjectProxy.Decode with the
             // caller's agent, after the parent step has run.
             obj.modem = Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)json["modem"], agent);

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.session.SessionManager_2_0_1
              vo == null ? new Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionClosedEvent() :
              (Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionClosedEvent)vo;
 
-         base.DecodeValObj(vo, json, agent);
+         base.DecodeValObj(valObj, json, agent);
          // sessionId is read as an int, matching the int the encoder writes; both session events
          // use the same three keys.
          valObj.sessionId = (int)json["sessionId"];
@@ -67,7 +67,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.session.SessionManager_2_0_1
              vo == null ? new Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionCreatedEvent() :
              (Com.Jalsarix.XerusKvm.Idl.session.SessionManager_2_0_1.SessionCreatedEvent)vo;
 
-         base.DecodeValObj(vo, json, agent);
+         base.DecodeValObj(valObj, json, agent);
          valObj.sessionId = (int)json["sessionId"];
          valObj.username = (string)json["username"];
          valObj.remoteIp = (string)json["remoteIp"];

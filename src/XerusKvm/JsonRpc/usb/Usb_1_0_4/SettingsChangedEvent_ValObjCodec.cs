@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.usb.Usb_1_0_4
                 obj = new Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.SettingsChangedEvent();
             else
                 obj = (Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.SettingsChangedEvent)vo;
-            base.DecodeValObj(vo, json, agent);
+            base.DecodeValObj(obj, json, agent);
             // Each nested key is cast to a JSON object and rebuilt by Settings.Decode with the
             // same agent, after the parent step.
             obj.oldSettings = Com.Jalsarix.XerusKvm.Idl.usb.Usb_1_0_4.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
