@@ -819,6 +819,7 @@ namespace radm
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteCustomEdidData", _args_, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(
                 (_result) =>
@@ -892,6 +893,7 @@ namespace radm
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("createCustomEdid", _args_, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(
                 (_result) =>
@@ -968,6 +970,7 @@ namespace radm
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("validateCustomEdidArgument", _args_, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(
                 (_result) =>
@@ -1149,6 +1152,7 @@ namespace radm
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteUsbProfile", _args_, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(
                 (_result) =>

@@ -109,6 +109,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					from _value in eventIdPrefix select (JsonValue) _value);
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("listEventDescs", _params_,
 				(JsonObject _result) => {
@@ -242,6 +243,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["action"] = action.Encode();
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("addAction", _params_,
 				(JsonObject _result) => {
@@ -283,6 +285,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["action"] = action.Encode();
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("modifyAction", _params_,
 				(JsonObject _result) => {
@@ -323,6 +326,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["actionId"] = actionId;
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("deleteAction", _params_,
 				(JsonObject _result) => {
@@ -409,6 +413,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					from _value in context select (JsonValue) _value.Encode());
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("triggerAction", _params_,
 				(JsonObject _result) => {
@@ -456,6 +461,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					from _value in context select (JsonValue) _value.Encode());
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("testAction", _params_,
 				(JsonObject _result) => {
@@ -628,6 +634,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["rule"] = rule.Encode();
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("addRule", _params_,
 				(JsonObject _result) => {
@@ -669,6 +676,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["rule"] = rule.Encode();
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("modifyRule", _params_,
 				(JsonObject _result) => {
@@ -709,6 +717,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["ruleId"] = ruleId;
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("enableRule", _params_,
 				(JsonObject _result) => {
@@ -749,6 +758,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["ruleId"] = ruleId;
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("disableRule", _params_,
 				(JsonObject _result) => {
@@ -789,6 +799,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["ruleId"] = ruleId;
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("deleteRule", _params_,
 				(JsonObject _result) => {
@@ -869,6 +880,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["event"] = _event.Encode();
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("deliverEvent", _params_,
 				(JsonObject _result) => {
@@ -909,6 +921,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 				_params_["ruleId"] = ruleId;
 			} catch (Exception e) {
 				if (fail != null) fail(e);
+				return null;
 			}
 			var _req_ = RpcCall("rearmRule", _params_,
 				(JsonObject _result) => {

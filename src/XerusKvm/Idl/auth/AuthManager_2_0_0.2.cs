@@ -99,6 +99,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 if (null != fail) {
                     fail(e);
                 }
+                return null;
             }
 
             return RpcCall("setPolicy", argsDict, _result => {

@@ -289,6 +289,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 _args_["serverList"] = new JsonArray(serverList.Select(_value => (JsonValue)_value.Encode()));
             } catch(Exception e_) {
                 if (fail != null) fail(e_);
+                return null;
             }
             return RpcCall("setLdapServers", _args_, (_result) => {
                 try {
@@ -347,6 +348,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 _args_["settings"] = (JsonValue)settings.Encode();
             } catch(Exception e_) {
                 if (fail != null) fail(e_);
+                return null;
             }
             // As in the other callback forms, an exception thrown by rsp itself also lands in
             // fail, because rsp runs inside the try.

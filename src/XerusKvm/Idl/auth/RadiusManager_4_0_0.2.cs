@@ -207,6 +207,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 if (null != fail) {
                     fail(e);
                 }
+                return null;
             }
 
             return RpcCall("setRadiusServers", argsDict, _result => {
@@ -269,6 +270,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 if (null != fail) {
                     fail(e);
                 }
+                return null;
             }
 
             return RpcCall("testRadiusServer", argsDict, _result => {

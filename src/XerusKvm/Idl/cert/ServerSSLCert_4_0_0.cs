@@ -728,6 +728,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // Same callback shape as generateUnsignedKeyPair: one int is read from "_ret_" and
             // handed to rsp, with exceptions sent to fail.
@@ -1015,6 +1016,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // Returns the PEM key string from "_ret_" to rsp. A reply that cannot be cast goes to
             // fail.
@@ -1223,6 +1225,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // Casts the reply's "_ret_" to string for rsp.
             return RpcCall("getPendingKeyPEM", _params, delegate(JsonObject _result) {
@@ -1303,6 +1306,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // One int is read from "_ret_" in the callback and delivered to rsp.
             return RpcCall("setPendingCertChainPEM", _params, delegate(JsonObject _result) {
@@ -1393,6 +1397,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 if (fail != null) {
                     fail(e);
                 }
+                return null;
             }
             // The callback reads one int from "_ret_" and hands it to rsp, with errors sent to
             // fail.

@@ -182,6 +182,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                 if (fail != null) {
                     fail(ae);
                 }
+                return null;
             }
 
             Util.AsyncRequest req = RpcCall ("getZoneInfos", _arguments_,
@@ -230,6 +231,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                 if (fail != null) {
                     fail(ae);
                 }
+                return null;
             }
 
             Util.AsyncRequest req = RpcCall ("checkNtpServer", _arguments_,
@@ -358,6 +360,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                 if (fail != null) {
                     fail(ae);
                 }
+                return null;
             }
 
             Util.AsyncRequest req = RpcCall ("setCfg", _arguments_,
@@ -412,6 +415,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                 if (fail != null) {
                     fail(ae);
                 }
+                return null;
             }
 
             Util.AsyncRequest req = RpcCall ("getTime", _arguments_,

@@ -120,7 +120,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 
         public AsyncRequest setConfiguration(Snmp_1_0_2.Configuration cfg, AsyncRpcResponse<SetConfigurationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _params = new JsonObject();
-            try { _params["cfg"] = cfg.Encode(); } catch (Exception _exp) { if (fail != null) { fail(_exp); } }
+            try { _params["cfg"] = cfg.Encode(); } catch (Exception _exp) { if (fail != null) { fail(_exp); } return null; }
             return RpcCall("setConfiguration", _params, (JsonObject _result) => {
                 try {
                     SetConfigurationResult result = new SetConfigurationResult();

@@ -130,6 +130,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
             } catch (Exception e) {
                 if (fail != null)
                     fail(e);
+                    return null;
             }
             return RpcCall("getChunk", _arguments, _result => {
                 // LogChunk.Decode runs on the reply inside the callback, so decoding errors reach

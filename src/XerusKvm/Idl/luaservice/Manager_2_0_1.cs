@@ -153,6 +153,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             // The delegate runs with the reply object when RpcCall delivers one; fail is also
             // given to RpcCall so it can report failures of the call itself.
@@ -214,6 +215,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("getScript", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -318,6 +320,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("deleteScript", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -371,6 +374,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("setScriptOptions", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -423,6 +427,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("getScriptOptions", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -533,6 +538,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("getScriptOutput", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -586,6 +592,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("clearScriptOutput", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -637,6 +644,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("startScript", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -700,6 +708,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("startScriptWithArgs", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -749,6 +758,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("terminateScript", _argsDict, delegate (JsonObject _result) {
                     try {
@@ -803,6 +813,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                 if ((fail != null)) {
                     fail(arge);
                 }
+                return null;
             }
             AsyncRequest asyncRequest = this.RpcCall("getScriptState", _argsDict, delegate (JsonObject _result) {
                     try {

@@ -136,6 +136,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             }
             catch (Exception _ex) {
                 if (fail != null) fail(_ex);
+                return null;
             }
             // The lambda given to RpcCall receives the reply object and rebuilds PingResult field
             // by field. The outer fail is also passed to RpcCall as its own failure handler.
@@ -214,6 +215,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             }
             catch (Exception _ex) {
                 if (fail != null) fail(_ex);
+                return null;
             }
             // The reply is parsed inside the lambda's try, so a cast failure on _ret_ or on any
             // results element reaches fail instead of rsp.
@@ -389,6 +391,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             }
             catch (Exception _ex) {
                 if (fail != null) fail(_ex);
+                return null;
             }
             return RpcCall("resolveHostName", _args, (_result => {
                 try {
@@ -439,6 +442,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             }
             catch (Exception _ex) {
                 if (fail != null) fail(_ex);
+                return null;
             }
             return RpcCall("flushRouteCache", _args, (_result => {
                 try {

@@ -217,6 +217,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             } catch (Exception e1) {
                 if (fail != null)
                     fail(e1);
+                    return null;
             }
 
             return this.RpcCall("doPowerOperation", _argsJ, delegate(LightJson.JsonObject _result) {

@@ -92,6 +92,7 @@ public class AutoScan : ObjectProxy {
 		}
 		catch (Exception encode_exc) { 
 			if (fail != null) fail(encode_exc);
+			return null;
 		}
 
 		return RpcCall("setSettings", _params,

@@ -198,6 +198,7 @@ public class BasePort : ObjectProxy {
 		}
 		catch (Exception encode_exc) { 
 			if (fail != null) fail(encode_exc);
+			return null;
 		}
 
 		return RpcCall("setName", _params,

@@ -167,6 +167,7 @@ public class DsamDeviceManager : ObjectProxy {
             _params["dsams"] = new JsonArray(dsams.Select(_value => _value != null ? _value.Encode() : JsonValue.Null));
         } catch (Exception e) {
             if (fail != null) { fail(e); }
+            return null;
         }
         return RpcCall("startFirmwareUpdate", _params, _result => {
             try {
@@ -242,6 +243,7 @@ public class DsamDeviceManager : ObjectProxy {
                 {"value", new JsonArray(_entry.Value.Select(_value => _value != null ? _value.Encode() : JsonValue.Null))}}));
         } catch (Exception e) {
             if (fail != null) { fail(e); }
+            return null;
         }
         return RpcCall("setKeywordMapping", _params, _result => {
             try {

@@ -77,6 +77,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _in_["id"] = id;
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("getKeySetById", _in_, _result =>
             {
@@ -112,6 +113,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _in_["keyset"] = keyset.Encode();
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("addKeySet", _in_, _result =>
             {
@@ -146,6 +148,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _in_["keyset"] = keyset.Encode();
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("updateKeySet", _in_, _result =>
             {
@@ -180,6 +183,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 _in_["id"] = id;
             } catch (Exception e) {
                 if (fail != null) fail(e);
+                return null;
             }
             return RpcCall("deleteKeySet", _in_, _result =>
             {

@@ -110,7 +110,7 @@ public class OutletPort : BasePort
     {
         JsonObject _params = new JsonObject();
         try { _params["op"] = (double)(int)op; }
-        catch (Exception _ex_) { if (fail != null) fail(_ex_); }
+        catch (Exception _ex_) { if (fail != null) fail(_ex_); return null; }
         return this.RpcCall("doPowerOperation", _params, delegate(JsonObject _result)
              { try { DoPowerOperationResult _rsp = new DoPowerOperationResult();
                      _rsp._ret_ = (int)_result["_ret_"];

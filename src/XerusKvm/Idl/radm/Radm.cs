@@ -390,6 +390,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 if (fail != null)
                     fail(e);
+                    return null;
             }
 
             // The success lambda reads "_ret_" as an int and hands a SetNameResult to rsp.
@@ -873,6 +874,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 if (fail != null)
                     fail(e);
+                    return null;
             }
 
             return RpcCall("setSettings", _args_, (_result) =>

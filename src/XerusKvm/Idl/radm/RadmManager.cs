@@ -46,6 +46,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (null != fail) {
                     fail.Invoke(exc);
                 }
+                return null;
             }
             
             return RpcCall("createPortGroup", _params_030,
@@ -100,6 +101,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (null != fail) {
                     fail.Invoke(exc);
                 }
+                return null;
             }
             
             return RpcCall("deletePortGroup", _params_031,
@@ -195,6 +197,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 if (null != fail) {
                     fail.Invoke(exc);
                 }
+                return null;
             }
             
             return RpcCall("getPortGroup", _params_033,

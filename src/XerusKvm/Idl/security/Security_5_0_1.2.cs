@@ -106,6 +106,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setHttpRedirSettings",_params, (_result) =>
         {
@@ -204,6 +205,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setHstsEnabled",_params, (_result) =>
         {
@@ -301,6 +303,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setIpFwSettings",_params, (_result) =>
         {
@@ -399,6 +402,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setIpV6FwSettings",_params, (_result) =>
         {
@@ -497,6 +501,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setRoleAccessControlSettings",_params, (_result) =>
         {
@@ -595,6 +600,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setRoleAccessControlSettingsV6",_params, (_result) =>
         {
@@ -693,6 +699,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setBlockSettings",_params, (_result) =>
         {
@@ -791,6 +798,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setPwSettings",_params, (_result) =>
         {
@@ -892,6 +900,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setIdleTimeoutSettings",_params, (_result) =>
         {
@@ -991,6 +1000,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setSingleLoginLimitation",_params, (_result) =>
         {
@@ -1086,6 +1096,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setSSHSettings",_params, (_result) =>
         {
@@ -1226,6 +1237,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setRestrictedServiceAgreement",_params, (_result) =>
         {
@@ -1367,6 +1379,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setFrontPanelPrivileges",_params, (_result) =>
         {
@@ -1427,6 +1440,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setDefaultAdminAccountPassword",_params, (_result) =>
         {
@@ -1485,6 +1499,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setAdminAccountPasswordHash",_params, (_result) =>
         {
@@ -1710,6 +1725,7 @@ public class Security_5_0_1 : ObjectProxy
             {
                 fail(e);
             }
+            return null;
         }
         return RpcCall("setPersistentFipsSettings",_params, (_result) =>
         {

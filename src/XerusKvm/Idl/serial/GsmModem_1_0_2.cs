@@ -340,14 +340,15 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
       public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
       {
           JsonObject _argsObj = new JsonObject();
-          // A failure while encoding, such as a null settings, is given to fail; the statements
-          // after the catch still run.
+          // A failure while encoding, such as a null settings, is given to fail, and no request
+          // is sent.
           try {
               _argsObj["settings"] = settings.Encode();
           } catch (Exception ex) {
               if (fail != null) {
                   fail(ex);
               }
+              return null;
           }
           // The int status is read from "_ret_" only when the reply arrives.
           return RpcCall(
@@ -415,6 +416,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               if (fail != null) {
                   fail(ex);
               }
+              return null;
           }
           return RpcCall(
               "sendSms",
@@ -480,6 +482,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               if (fail != null) {
                   fail(ex);
               }
+              return null;
           }
           return RpcCall(
               "sendTestSms",
@@ -601,6 +604,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               if (fail != null) {
                   fail(ex);
               }
+              return null;
           }
           return RpcCall(
               "getInformationWithPin",
@@ -722,6 +726,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               if (fail != null) {
                   fail(ex);
               }
+              return null;
           }
           return RpcCall(
               "unlockSimCard",

@@ -156,6 +156,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("createAccount", _args_, (JsonObject _result) =>
             {
@@ -199,6 +200,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("renameAccount", _args_, (JsonObject _result) =>
             {
@@ -240,6 +242,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("deleteAccount", _args_, (JsonObject _result) =>
             {
@@ -281,6 +284,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("unblockAccount", _args_, (JsonObject _result) =>
             {
@@ -355,6 +359,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("createAccountFull", _args_, (JsonObject _result) =>
             {
@@ -396,6 +401,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("getAccountsByRole", _args_, (JsonObject _result) =>
             {
@@ -466,6 +472,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 {
                     fail(e);
                 }
+                return null;
             }
             return RpcCall("setDefaultPreferences", _args_, (JsonObject _result) =>
             {

@@ -250,6 +250,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			} catch (Exception ex) {
 				if (fail != null)
 					fail(ex);
+					return null;
 			}
 			var request = RpcCall("setAccountPassword", _params, delegate (JsonObject _result)
 			{
@@ -305,6 +306,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			} catch (Exception ex) {
 				if (fail != null)
 						fail(ex);
+						return null;
 			}
 			var request = RpcCall("updateAccountFull", _params, delegate (JsonObject _result)
 			{
@@ -403,6 +405,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			} catch (Exception ex) {
 				if (fail != null)
 					fail(ex);
+					return null;
 			}
 			var request = RpcCall("setPreferences", _params, delegate (JsonObject _result)
 			{
