@@ -51,7 +51,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // channel 0 give
                 // {"name":"A","rating":16,"ctRating":0,"poleSettings":[{"line":n,"meterChannel":0}]},
                 // where n is that pole's line number.
-                json["poleSettings"] = new JsonArray(this.poleSettings.Select(_value => { JsonValue _value_fold = (JsonValue)_value.Encode(); return _value_fold; }));
+                json["poleSettings"] = new JsonArray(this.poleSettings.Select(_value => (JsonValue)_value.Encode()));
                 return json;
             }
 
@@ -63,7 +63,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // Wrapping the lazy Select in a new List makes every element decode now. A
                 // malformed pole entry therefore throws from this Decode and not later when the
                 // list is read. An empty JSON array gives an empty list.
-                value.poleSettings = new List<Circuit_2_0_3.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => { Circuit_2_0_3.PoleSettings _value_52_fold = Circuit_2_0_3.PoleSettings.Decode((JsonObject)_value_52, agent); return _value_52_fold; }));
+                value.poleSettings = new List<Circuit_2_0_3.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => Circuit_2_0_3.PoleSettings.Decode((JsonObject)_value_52, agent)));
                 return value;
             }
         }

@@ -226,7 +226,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // channel 0 give
                 // {"name":"A","rating":16,"ctRating":0,"poleSettings":[{"line":n,"meterChannel":0}]},
                 // where n is that pole's line number.
-                json["poleSettings"] = new JsonArray(this.poleSettings.Select(_value => { JsonValue _value_fold = (JsonValue)_value.Encode(); return _value_fold; }));
+                json["poleSettings"] = new JsonArray(this.poleSettings.Select(_value => (JsonValue)_value.Encode()));
                 return json;
             }
 
@@ -238,7 +238,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // Wrapping the lazy Select in a new List makes every element decode now. A
                 // malformed pole entry therefore throws from this Decode and not later when the
                 // list is read. An empty JSON array gives an empty list.
-                value.poleSettings = new List<Circuit_2_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => { Circuit_2_0_4.PoleSettings _value_52_fold = Circuit_2_0_4.PoleSettings.Decode((JsonObject)_value_52, agent); return _value_52_fold; }));
+                value.poleSettings = new List<Circuit_2_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => Circuit_2_0_4.PoleSettings.Decode((JsonObject)_value_52, agent)));
                 return value;
             }
         }
@@ -399,7 +399,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getPoles", argsIn);
             Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-            result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_50 => { Pole_12_0_0 _value_50_fold = Pole_12_0_0.Decode((JsonObject)_value_50, agent); return _value_50_fold; }));
+            result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_50 => Pole_12_0_0.Decode((JsonObject)_value_50, agent)));
             return result;
         }
 
@@ -419,7 +419,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getPoles", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-                    result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_51 => { Pole_12_0_0 _value_51_fold = Pole_12_0_0.Decode((JsonObject)_value_51, agent); return _value_51_fold; }));
+                    result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_51 => Pole_12_0_0.Decode((JsonObject)_value_51, agent)));
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)

@@ -188,8 +188,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getControllers", _arguments);
             GetControllersResult _resultHolder = new GetControllersResult();
             _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_165 =>  {
-                        Controller_5_0_0 _proxied = Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_165)), this.agent));
-                        return _proxied;
+                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_165)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -205,8 +204,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetControllersResult _resultHolder = new GetControllersResult();
                             _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_166 =>  {
-                                        Controller_5_0_0 _proxied = Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_166)), this.agent));
-                                        return _proxied;
+                                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_166)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -224,8 +222,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getOutlets", _arguments);
             GetOutletsResult _resultHolder = new GetOutletsResult();
             _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_167 =>  {
-                        Outlet_3_0_0 _proxied = Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_167)), this.agent));
-                        return _proxied;
+                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_167)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -241,8 +238,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetOutletsResult _resultHolder = new GetOutletsResult();
                             _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_168 =>  {
-                                        Outlet_3_0_0 _proxied = Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_168)), this.agent));
-                                        return _proxied;
+                                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_168)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -260,8 +256,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getOverCurrentProtectors", _arguments);
             GetOverCurrentProtectorsResult _resultHolder = new GetOverCurrentProtectorsResult();
             _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_169 =>  {
-                        OverCurrentProtector_4_0_0 _proxied = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_169)), this.agent));
-                        return _proxied;
+                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_169)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -277,8 +272,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetOverCurrentProtectorsResult _resultHolder = new GetOverCurrentProtectorsResult();
                             _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_170 =>  {
-                                        OverCurrentProtector_4_0_0 _proxied = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_170)), this.agent));
-                                        return _proxied;
+                                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_170)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -296,8 +290,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getInlets", _arguments);
             GetInletsResult _resultHolder = new GetInletsResult();
             _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_171 =>  {
-                        Inlet_3_0_0 _proxied = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_171)), this.agent));
-                        return _proxied;
+                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_171)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -313,8 +306,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetInletsResult _resultHolder = new GetInletsResult();
                             _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_172 =>  {
-                                        Inlet_3_0_0 _proxied = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_172)), this.agent));
-                                        return _proxied;
+                                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_172)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -332,8 +324,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getTransferSwitches", _arguments);
             GetTransferSwitchesResult _resultHolder = new GetTransferSwitchesResult();
             _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_173 =>  {
-                        TransferSwitch_5_0_1 _proxied = TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_173)), this.agent));
-                        return _proxied;
+                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_173)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -349,8 +340,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetTransferSwitchesResult _resultHolder = new GetTransferSwitchesResult();
                             _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_174 =>  {
-                                        TransferSwitch_5_0_1 _proxied = TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_174)), this.agent));
-                                        return _proxied;
+                                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_174)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -566,8 +556,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getFeaturePorts", _arguments);
             GetFeaturePortsResult _resultHolder = new GetFeaturePortsResult();
             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_175 =>  {
-                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_175)), this.agent));
-                        return _proxied;
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_175)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -583,8 +572,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetFeaturePortsResult _resultHolder = new GetFeaturePortsResult();
                             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_176 =>  {
-                                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_176)), this.agent));
-                                        return _proxied;
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_176)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -602,8 +590,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getSensorPorts", _arguments);
             GetSensorPortsResult _resultHolder = new GetSensorPortsResult();
             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_177 =>  {
-                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_177)), this.agent));
-                        return _proxied;
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_177)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -619,8 +606,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetSensorPortsResult _resultHolder = new GetSensorPortsResult();
                             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_178 =>  {
-                                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_178)), this.agent));
-                                        return _proxied;
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_178)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -638,8 +624,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = this.RpcCall("getRemoteHubPorts", _arguments);
             GetRemoteHubPortsResult _resultHolder = new GetRemoteHubPortsResult();
             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_179 =>  {
-                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_179)), this.agent));
-                        return _proxied;
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_179)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -655,8 +640,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             GetRemoteHubPortsResult _resultHolder = new GetRemoteHubPortsResult();
                             _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_180 =>  {
-                                        Com.Jalsarix.Idl.portsmodel.Port_2_0_3 _proxied = Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_180)), this.agent));
-                                        return _proxied;
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_180)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -1121,8 +1105,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static Pdu_6_1_1.Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Sensors powerSupplyStatus = new Pdu_6_1_1.Sensors {
                     powerSupplyStatus = new List<Com.Jalsarix.Idl.sensors.StateSensor_4_0_5>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["powerSupplyStatus"].AsJsonArray)), _value_160 =>  {
-                                Com.Jalsarix.Idl.sensors.StateSensor_4_0_5 _proxied = Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_160)), agent));
-                                return _proxied;
+                                return Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_160)), agent));
                             })), activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activePower"])), agent)), apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentPower"])), agent)), activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activeEnergy"])), agent)), apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentEnergy"])), agent))};
                 return powerSupplyStatus;
             }
@@ -1156,14 +1139,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static Pdu_6_1_1.Statistic Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Statistic cbStats = new Pdu_6_1_1.Statistic {
                     cbStats = new List<CircuitBreakerStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["cbStats"].AsJsonArray)), _value_161 =>  {
-                                CircuitBreakerStatistic _proxied = CircuitBreakerStatistic.Decode(((LightJson.JsonObject)(_value_161)), agent);
-                                return _proxied;
+                                return CircuitBreakerStatistic.Decode(((LightJson.JsonObject)(_value_161)), agent);
                             })), ctrlStats = new List<CtrlStatistic_2_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["ctrlStats"].AsJsonArray)), _value_162 =>  {
-                                CtrlStatistic_2_0_0 _proxied = CtrlStatistic_2_0_0.Decode(((LightJson.JsonObject)(_value_162)), agent);
-                                return _proxied;
+                                return CtrlStatistic_2_0_0.Decode(((LightJson.JsonObject)(_value_162)), agent);
                             })), outletStats = new List<OutletStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletStats"].AsJsonArray)), _value_163 =>  {
-                                OutletStatistic _proxied = OutletStatistic.Decode(((LightJson.JsonObject)(_value_163)), agent);
-                                return _proxied;
+                                return OutletStatistic.Decode(((LightJson.JsonObject)(_value_163)), agent);
                             })), peripheralStats = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_2.Statistics.Decode(((LightJson.JsonObject)(json["peripheralStats"])), agent)};
                 return cbStats;
             }
@@ -1213,8 +1193,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public static Pdu_6_1_1.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Settings name = new Pdu_6_1_1.Settings {
                     name = ((string)(json["name"])), startupState = ((Pdu_6_1_1.StartupState)(((int)(json["startupState"])))), cycleDelay = ((int)(json["cycleDelay"])), inRushGuardDelay = ((int)(json["inRushGuardDelay"])), outletPowerStateSequence = new List<int>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletPowerStateSequence"].AsJsonArray)), _value_164 =>  {
-                                int _proxied = ((int)(_value_164));
-                                return _proxied;
+                                return ((int)(_value_164));
                             })), powerOnDelay = ((int)(json["powerOnDelay"])), latchingRelays = ((bool)(json["latchingRelays"])), energyPulseEnabled = ((bool)(json["energyPulseEnabled"])), energyPulsesPerKWh = ((int)(json["energyPulsesPerKWh"])), demandUpdateInterval = ((int)(json["demandUpdateInterval"])), demandAveragingIntervals = ((int)(json["demandAveragingIntervals"])), suspendTripCauseOutlets = ((bool)(json["suspendTripCauseOutlets"]))};
                 return name;
             }

@@ -101,8 +101,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			LightJson.JsonObject _retJ__ = RpcCall("getPoles", _argsJ);
 			var _ret_ = new GetPolesResult() {
 				_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_retJ__["_ret_"].AsJsonArray, (LightJson.JsonValue _value_240) => {
-					Pole_12_0_0 _elem_240 = Pole_12_0_0.Decode(_value_240.AsJsonObject, agent);
-					return _elem_240;
+					return Pole_12_0_0.Decode(_value_240.AsJsonObject, agent);
 				})),
 			};
 			return _ret_;
@@ -117,8 +116,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 					try {
 						var _ret_ = new GetPolesResult() {
 							_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_241) => {
-								Pole_12_0_0 _elem_241 = Pole_12_0_0.Decode(_value_241.AsJsonObject, agent);
-								return _elem_241;
+								return Pole_12_0_0.Decode(_value_241.AsJsonObject, agent);
 							})),
 						};
 						rsp(_ret_);
