@@ -126,10 +126,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             // thrown inside rsp itself, is passed to fail if fail is set.
             return RpcCall("createGroup", _argv, _result => {
                 try {
-                    var _value = new CreateGroupResult();
-                    _value._ret_ = (int) _result["_ret_"];
-                    _value.group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _result["group"], agent));
-                    rsp.Invoke(_value);
+                    var _resultHolder = new CreateGroupResult();
+                    _resultHolder._ret_ = (int) _result["_ret_"];
+                    _resultHolder.group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _result["group"], agent));
+                    rsp.Invoke(_resultHolder);
                 } catch (Exception e) {
                     if (fail != null) fail.Invoke(e);
                 }
@@ -161,11 +161,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argv = null;
             return RpcCall("getAllGroups", _argv, _result => {
                 try {
-                    var _value = new GetAllGroupsResult();
+                    var _resultHolder = new GetAllGroupsResult();
                     // Performs the same key/value conversion as the blocking getAllGroups, but
                     // inside the reply callback.
-                    _value._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_173 => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value_173["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value_173["value"], agent)))));
-                    rsp.Invoke(_value);
+                    _resultHolder._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_173 => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value_173["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value_173["value"], agent)))));
+                    rsp.Invoke(_resultHolder);
                 } catch (Exception e) {
                     if (fail != null) fail.Invoke(e);
                 }
@@ -203,12 +203,12 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             return RpcCall("getGroup", _argv, _result => {
                 try {
-                    var _value = new GetGroupResult();
-                    _value._ret_ = (int) _result["_ret_"];
+                    var _resultHolder = new GetGroupResult();
+                    _resultHolder._ret_ = (int) _result["_ret_"];
                     // Decodes group in the same way as the blocking getGroup, so both forms
                     // produce the same proxy type.
-                    _value.group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _result["group"], agent));
-                    rsp.Invoke(_value);
+                    _resultHolder.group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _result["group"], agent));
+                    rsp.Invoke(_resultHolder);
                 } catch (Exception e) {
                     if (fail != null) fail.Invoke(e);
                 }
@@ -246,9 +246,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             // when fail is set.
             return RpcCall("deleteGroup", _argv, _result => {
                 try {
-                    var _value = new DeleteGroupResult();
-                    _value._ret_ = (int) _result["_ret_"];
-                    rsp.Invoke(_value);
+                    var _resultHolder = new DeleteGroupResult();
+                    _resultHolder._ret_ = (int) _result["_ret_"];
+                    rsp.Invoke(_resultHolder);
                 } catch (Exception e) {
                     if (fail != null) fail.Invoke(e);
                 }
