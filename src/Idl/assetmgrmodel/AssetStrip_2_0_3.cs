@@ -145,7 +145,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             JsonObject _result = RpcCall("getAllRackUnitInfos", _params);
             GetAllRackUnitInfosResult _ret = new GetAllRackUnitInfosResult
             {
-                _ret_ = _result["_ret_"].AsJsonArray.Select(_value_9=> RackUnitInfo.Decode((JsonObject) _value_9, agent)).ToList(),
+                _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> RackUnitInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
             return _ret;
         }        
@@ -158,7 +158,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                  try {
                      GetAllRackUnitInfosResult _ret = new GetAllRackUnitInfosResult
                      {
-                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value_10=> RackUnitInfo.Decode((JsonObject) _value_10, agent)).ToList(),
+                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> RackUnitInfo.Decode((JsonObject) _value, agent)).ToList(),
                      };
                      rsp(_ret);
                  }
@@ -215,7 +215,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             JsonObject _result = RpcCall("getAllTags", _params);
             GetAllTagsResult _ret = new GetAllTagsResult
             {
-                _ret_ = _result["_ret_"].AsJsonArray.Select(_value_11=> TagInfo.Decode((JsonObject) _value_11, agent)).ToList(),
+                _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
             return _ret;
         }        
@@ -228,7 +228,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                  try {
                      GetAllTagsResult _ret = new GetAllTagsResult
                      {
-                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value_12=> TagInfo.Decode((JsonObject) _value_12, agent)).ToList(),
+                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
                      };
                      rsp(_ret);
                  }
@@ -244,7 +244,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             JsonObject _result = RpcCall("getMainTags", _params);
             GetMainTagsResult _ret = new GetMainTagsResult
             {
-                _ret_ = _result["_ret_"].AsJsonArray.Select(_value_13=> TagInfo.Decode((JsonObject) _value_13, agent)).ToList(),
+                _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
             return _ret;
         }        
@@ -257,7 +257,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                  try {
                      GetMainTagsResult _ret = new GetMainTagsResult
                      {
-                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value_14=> TagInfo.Decode((JsonObject) _value_14, agent)).ToList(),
+                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
                      };
                      rsp(_ret);
                  }
@@ -275,7 +275,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             GetExtensionTagsResult _ret = new GetExtensionTagsResult
             {
                 _ret_ = (int) _result["_ret_"],
-                tags = _result["tags"].AsJsonArray.Select(_value_15=> TagInfo.Decode((JsonObject) _value_15, agent)).ToList(),
+                tags = _result["tags"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
             return _ret;
         }        
@@ -296,7 +296,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                      GetExtensionTagsResult _ret = new GetExtensionTagsResult
                      {
                         _ret_ = (int) _result["_ret_"],
-                        tags = _result["tags"].AsJsonArray.Select(_value_16=> TagInfo.Decode((JsonObject) _value_16, agent)).ToList(),
+                        tags = _result["tags"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
                      };
                      rsp(_ret);
                  }

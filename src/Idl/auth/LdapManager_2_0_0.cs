@@ -44,7 +44,7 @@ namespace Com.Jalsarix.Idl.auth {
             LightJson.JsonObject _params = null as LightJson.JsonObject;
             LightJson.JsonObject _result = RpcCall("getLdapServers", _params);
             GetLdapServersResult _result_value = new GetLdapServersResult() {
-              _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0>(_value_99 => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0.Decode((LightJson.JsonObject)_value_99, agent)).ToList(),
+              _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0>(_value => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList(),
             };
             return _result_value;
         }
@@ -60,7 +60,7 @@ namespace Com.Jalsarix.Idl.auth {
             AsyncRequest _req = RpcCall("getLdapServers", _params, delegate(LightJson.JsonObject _result) {
               try {
                  GetLdapServersResult _result_value = new GetLdapServersResult() {
-                    _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0>(_value_100 => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0.Decode((LightJson.JsonObject)_value_100, agent)).ToList(),
+                    _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0>(_value => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList(),
                   };
                   rsp(_result_value);
               } catch (System.Exception cvte) {

@@ -228,9 +228,9 @@ namespace Com.Jalsarix.Idl.datetime {
                 _r.server2 = (string)json["server2"];
                 _r.server2AuthKeyId = (int)json["server2AuthKeyId"];
                 _r.authKeys = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
-                    from _value_56 in json["authKeys"].AsJsonArray select new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
-                        (int)_value_56["key"],
-                        Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey.Decode((LightJson.JsonObject)_value_56["value"], agent)));
+                    from _value in json["authKeys"].AsJsonArray select new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
+                        (int)_value["key"],
+                        Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey.Decode((LightJson.JsonObject)_value["value"], agent)));
                 return _r;
             }
         }
@@ -407,7 +407,7 @@ namespace Com.Jalsarix.Idl.datetime {
             LightJson.JsonObject _result = RpcCall("getZoneInfos", _params);
             return new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetZoneInfosResult() {
                 zoneInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo>(
-                    from _value_57 in _result["zoneInfos"].AsJsonArray select Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_value_57, agent))};
+                    from _value in _result["zoneInfos"].AsJsonArray select Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_value, agent))};
         }
         #region getZoneInfos Async
         public Com.Jalsarix.Util.AsyncRequest getZoneInfos(bool useOlson, AsyncRpcResponse<Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetZoneInfosResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -434,7 +434,7 @@ namespace Com.Jalsarix.Idl.datetime {
                     try {
                         Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetZoneInfosResult _ret_ = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetZoneInfosResult();
                         _ret_.zoneInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo>(
-                            from _value_58 in _result["zoneInfos"].AsJsonArray select Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_value_58, agent));
+                            from _value in _result["zoneInfos"].AsJsonArray select Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo.Decode((LightJson.JsonObject)_value, agent));
                         rsp(_ret_);
                     }
                     catch (Exception _ex) {
@@ -508,7 +508,7 @@ namespace Com.Jalsarix.Idl.datetime {
             LightJson.JsonObject _result = RpcCall("getActiveNtpServers", _params);
             return new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetActiveNtpServersResult() {
                 _ret_ = new System.Collections.Generic.List<string>(
-                    from _value_59 in _result["_ret_"].AsJsonArray select (string)_value_59)};
+                    from _value in _result["_ret_"].AsJsonArray select (string)_value)};
         }
         #region getActiveNtpServers Async
         public Com.Jalsarix.Util.AsyncRequest getActiveNtpServers(AsyncRpcResponse<Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetActiveNtpServersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -526,7 +526,7 @@ namespace Com.Jalsarix.Idl.datetime {
                     try {
                         Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetActiveNtpServersResult _ret_ = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.GetActiveNtpServersResult();
                         _ret_._ret_ = new System.Collections.Generic.List<string>(
-                            from _value_60 in _result["_ret_"].AsJsonArray select (string)_value_60);
+                            from _value in _result["_ret_"].AsJsonArray select (string)_value);
                         rsp(_ret_);
                     }
                     catch (Exception _ex) {

@@ -255,7 +255,7 @@ namespace Com.Jalsarix.Idl.datetime {
             // Copying into a List runs the lazy Select at once, so decoding errors surface here
             // rather than later when the caller enumerates.
             var ret = new GetZoneInfosResult {
-                zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value_14 => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value_14, agent)))
+                zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
             };
 
             return ret;
@@ -287,7 +287,7 @@ namespace Com.Jalsarix.Idl.datetime {
             return RpcCall("getZoneInfos", _params, (_result) => {
                 try {
                     var ret = new GetZoneInfosResult {
-                        zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value_15 => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value_15, agent)))
+                        zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
                     };
                     rsp(ret);
                 }

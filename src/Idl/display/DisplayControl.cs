@@ -27,7 +27,7 @@ namespace Com.Jalsarix.Idl.display {
 
             GetAvailableDefaultViewsResult _ret_ = new GetAvailableDefaultViewsResult
             {
-                _ret_ = new System.Collections.Generic.List<DefaultViewItem>(from _value_61 in _result_["_ret_"].AsJsonArray select (DefaultViewItem.Decode((LightJson.JsonObject)_value_61, agent)))
+                _ret_ = new System.Collections.Generic.List<DefaultViewItem>(from _value in _result_["_ret_"].AsJsonArray select (DefaultViewItem.Decode((LightJson.JsonObject)_value, agent)))
             };
 
             return _ret_;
@@ -46,7 +46,7 @@ namespace Com.Jalsarix.Idl.display {
                 try
                 {
                     GetAvailableDefaultViewsResult _ret_ = new GetAvailableDefaultViewsResult();
-                    _ret_._ret_ = new System.Collections.Generic.List<DefaultViewItem>(from _value_62 in _result["_ret_"].AsJsonArray select (DefaultViewItem.Decode((LightJson.JsonObject)_value_62, agent)));
+                    _ret_._ret_ = new System.Collections.Generic.List<DefaultViewItem>(from _value in _result["_ret_"].AsJsonArray select (DefaultViewItem.Decode((LightJson.JsonObject)_value, agent)));
 
                     rsp(_ret_);
                 }

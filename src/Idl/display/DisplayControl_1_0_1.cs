@@ -167,7 +167,7 @@ namespace Com.Jalsarix.Idl.display {
             // new List, so an empty array gives an empty list and the list order follows the
             // reply's order.
             return new GetAvailableDefaultViewsResult {
-                _ret_ = new List<DefaultViewItem>(from _value_73 in _ret_["_ret_"].AsJsonArray select DefaultViewItem.Decode((JsonObject)_value_73, agent)),
+                _ret_ = new List<DefaultViewItem>(from _value in _ret_["_ret_"].AsJsonArray select DefaultViewItem.Decode((JsonObject)_value, agent)),
             };
         }
 
@@ -213,7 +213,7 @@ namespace Com.Jalsarix.Idl.display {
             return RpcCall("getAvailableDefaultViews", _args_, (_result) => {
                 try {
                     var _return = new GetAvailableDefaultViewsResult {
-                        _ret_ = new List<DefaultViewItem>(from _value_74 in _result["_ret_"].AsJsonArray select DefaultViewItem.Decode((JsonObject)_value_74, agent)),
+                        _ret_ = new List<DefaultViewItem>(from _value in _result["_ret_"].AsJsonArray select DefaultViewItem.Decode((JsonObject)_value, agent)),
                     };
                     rsp(_return);
                 } catch (Exception e) {

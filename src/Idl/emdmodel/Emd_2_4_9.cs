@@ -339,7 +339,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             GetFeaturePortsResult _ret_ = new GetFeaturePortsResult();
             JsonObject _argsObject = null;
             JsonObject _resp_ = RpcCall("getFeaturePorts", _argsObject);
-            _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value_79 in _resp_["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value_79, agent)));
+            _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _resp_["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent)));
             return _ret_;
         }
 
@@ -355,7 +355,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             {
                 try {
                     GetFeaturePortsResult _ret_ = new GetFeaturePortsResult();
-                    _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value_80 in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value_80, agent)));
+                    _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent)));
                     rsp(_ret_);
                 } catch (Exception e) {
                     if (fail != null) {
@@ -375,7 +375,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             GetAuxiliaryPortsResult _ret_ = new GetAuxiliaryPortsResult();
             JsonObject _argsObject = null;
             JsonObject _resp_ = RpcCall("getAuxiliaryPorts", _argsObject);
-            _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value_81 in _resp_["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value_81, agent)));
+            _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _resp_["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent)));
             return _ret_;
         }
 
@@ -391,7 +391,7 @@ namespace Com.Jalsarix.Idl.emdmodel
             {
                 try {
                     GetAuxiliaryPortsResult _ret_ = new GetAuxiliaryPortsResult();
-                    _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value_82 in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value_82, agent)));
+                    _ret_._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent)));
                     rsp(_ret_);
                 } catch (Exception e) {
                     if (fail != null) {

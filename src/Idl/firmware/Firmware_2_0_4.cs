@@ -313,7 +313,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getUpdateHistory", _params);
         GetUpdateHistoryResult _data = new GetUpdateHistoryResult {
-            _ret_ = new List<UpdateHistoryEntry_2_0_0>(from _value_109 in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode((LightJson.JsonObject) _value_109, agent)),
+            _ret_ = new List<UpdateHistoryEntry_2_0_0>(from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode((LightJson.JsonObject) _value, agent)),
         };
         return _data;
     }
@@ -335,7 +335,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
             delegate(LightJson.JsonObject _result) {
                 try {
                     GetUpdateHistoryResult _data = new GetUpdateHistoryResult();
-                    _data._ret_ = new List<UpdateHistoryEntry_2_0_0>(from _value_110 in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode((LightJson.JsonObject) _value_110, agent));
+                    _data._ret_ = new List<UpdateHistoryEntry_2_0_0>(from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode((LightJson.JsonObject) _value, agent));
                     rsp(_data);
                 } catch (System.Exception ex) {
                     if (fail != null) fail(ex);

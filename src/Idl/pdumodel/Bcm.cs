@@ -169,7 +169,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             return RpcCall("getChannelConfigs", _params, (LightJson.JsonObject _result) => {
                 try {
                     var _rsp = new GetChannelConfigsResult();
-                    _rsp._ret_ = new System.Collections.Generic.List<ChannelConfig>(from _value_28 in _result["_ret_"].AsJsonArray select ChannelConfig.Decode((LightJson.JsonObject) _value_28, agent));
+                    _rsp._ret_ = new System.Collections.Generic.List<ChannelConfig>(from _value in _result["_ret_"].AsJsonArray select ChannelConfig.Decode((LightJson.JsonObject) _value, agent));
                     rsp(_rsp);
                 }
                 catch (System.Exception e) { if (fail != null) fail(e); }
@@ -236,7 +236,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _params = null;
             var _result = RpcCall("getChannelConfigs", _params);
             var _rsp = new GetChannelConfigsResult();
-            _rsp._ret_ = new System.Collections.Generic.List<ChannelConfig>(from _value_27 in _result["_ret_"].AsJsonArray select ChannelConfig.Decode((LightJson.JsonObject) _value_27, agent));
+            _rsp._ret_ = new System.Collections.Generic.List<ChannelConfig>(from _value in _result["_ret_"].AsJsonArray select ChannelConfig.Decode((LightJson.JsonObject) _value, agent));
             return _rsp;
         }
 

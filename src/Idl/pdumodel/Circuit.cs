@@ -63,7 +63,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // Wrapping the lazy Select in a new List makes every element decode now. A
                 // malformed pole entry therefore throws from this Decode and not later when the
                 // list is read. An empty JSON array gives an empty list.
-                value.poleSettings = new List<Circuit.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => Circuit.PoleSettings.Decode((JsonObject)_value_52, agent)));
+                value.poleSettings = new List<Circuit.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value => Circuit.PoleSettings.Decode((JsonObject)_value, agent)));
                 return value;
             }
         }

@@ -63,7 +63,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // Wrapping the lazy Select in a new List makes every element decode now. A
                 // malformed pole entry therefore throws from this Decode and not later when the
                 // list is read. An empty JSON array gives an empty list.
-                value.poleSettings = new List<Circuit_1_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => Circuit_1_0_4.PoleSettings.Decode((JsonObject)_value_52, agent)));
+                value.poleSettings = new List<Circuit_1_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value => Circuit_1_0_4.PoleSettings.Decode((JsonObject)_value, agent)));
                 return value;
             }
         }

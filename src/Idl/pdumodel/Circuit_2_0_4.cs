@@ -238,7 +238,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 // Wrapping the lazy Select in a new List makes every element decode now. A
                 // malformed pole entry therefore throws from this Decode and not later when the
                 // list is read. An empty JSON array gives an empty list.
-                value.poleSettings = new List<Circuit_2_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value_52 => Circuit_2_0_4.PoleSettings.Decode((JsonObject)_value_52, agent)));
+                value.poleSettings = new List<Circuit_2_0_4.PoleSettings>(json["poleSettings"].AsJsonArray.Select(_value => Circuit_2_0_4.PoleSettings.Decode((JsonObject)_value, agent)));
                 return value;
             }
         }
@@ -399,7 +399,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getPoles", argsIn);
             Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-            result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_50 => Pole_12_0_0.Decode((JsonObject)_value_50, agent)));
+            result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
             return result;
         }
 
@@ -419,7 +419,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getPoles", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-                    result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value_51 => Pole_12_0_0.Decode((JsonObject)_value_51, agent)));
+                    result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)

@@ -52,7 +52,7 @@ namespace Com.Jalsarix.Idl {
                 var retStruct = new GetParentsResult();
                 // Each array element must be a JSON object. Decode binds it to this proxy's agent
                 // and StaticCast re-wraps it, so an empty array yields an empty list.
-                retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(funRet["_ret_"].AsJsonArray.Select(_value_75=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_75, agent))));
+                retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(funRet["_ret_"].AsJsonArray.Select(_value=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
                 return retStruct;
             }
 
@@ -73,7 +73,7 @@ namespace Com.Jalsarix.Idl {
                     // null they are dropped.
                     try {
                         var retStruct = new GetParentsResult();
-                        retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(_result["_ret_"].AsJsonArray.Select(_value_76=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_76, agent))));
+                        retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(_result["_ret_"].AsJsonArray.Select(_value=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
                         rsp(retStruct);
                     } catch(Exception exc) {
                         if (fail != null) {
@@ -98,7 +98,7 @@ namespace Com.Jalsarix.Idl {
                 // Mirrors getParents and reads the same "_ret_" key from the getChildren reply.
                 var funRet = RpcCall("getChildren", _params);
                 var retStruct = new GetChildrenResult();
-                retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(funRet["_ret_"].AsJsonArray.Select(_value_77=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_77, agent))));
+                retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(funRet["_ret_"].AsJsonArray.Select(_value=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
                 return retStruct;
             }
 
@@ -118,7 +118,7 @@ namespace Com.Jalsarix.Idl {
                 var handler = new Com.Jalsarix.JsonRpc.AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
                     try {
                         var retStruct = new GetChildrenResult();
-                        retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(_result["_ret_"].AsJsonArray.Select(_value_78=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_78, agent))));
+                        retStruct._ret_ =  new System.Collections.Generic.List<EDevice>(_result["_ret_"].AsJsonArray.Select(_value=>StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
                         rsp(retStruct);
                     } catch(Exception exc) {
                         if (fail != null) {

@@ -242,7 +242,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             var _result = RpcCall("getPoles", _params);
             var _out = new GetPolesResult {
-                _ret_ = ((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(_value_111 => Pole_7_0_0.Decode((JsonObject)_value_111, agent)).ToList(),
+                _ret_ = ((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(_value => Pole_7_0_0.Decode((JsonObject)_value, agent)).ToList(),
             };
             return _out;
         }
@@ -252,7 +252,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return RpcCall("getPoles", _params, new AsyncRpcResponse<JsonObject>.SuccessHandler(delegate(JsonObject _result) {
                 try {
                     var _out = new GetPolesResult {
-                        _ret_ = ((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(_value_112 => Pole_7_0_0.Decode((JsonObject)_value_112, agent)).ToList(),
+                        _ret_ = ((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(_value => Pole_7_0_0.Decode((JsonObject)_value, agent)).ToList(),
                     };
                     rsp(_out);
                 } catch(Exception e) {

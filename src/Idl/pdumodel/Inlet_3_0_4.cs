@@ -382,7 +382,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getPoles", _argsStruct);
             
-            GetPolesResult _result = new GetPolesResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value_135) => Pole_12_0_0.Decode((JsonObject)_value_135, agent)).ToList()};
+            GetPolesResult _result = new GetPolesResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => Pole_12_0_0.Decode((JsonObject)_value, agent)).ToList()};
             return _result;
         }
 
@@ -397,7 +397,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRequest request = RpcCall("getPoles", _argsStruct, (JsonObject _result) => {
                 try {
                     GetPolesResult _outVal = new GetPolesResult();
-                    _outVal._ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, (JsonValue _value_136) => Pole_12_0_0.Decode((JsonObject)_value_136, agent)).ToList();
+                    _outVal._ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, (JsonValue _value) => Pole_12_0_0.Decode((JsonObject)_value, agent)).ToList();
                     rsp(_outVal);}
                 catch(Exception ex) {
                     if(fail != null)
@@ -415,7 +415,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getLinePairs", _argsStruct);
             
-            GetLinePairsResult _result = new GetLinePairsResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value_137) => MeteredLinePair_5_0_0.Decode((JsonObject)_value_137, agent)).ToList()};
+            GetLinePairsResult _result = new GetLinePairsResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => MeteredLinePair_5_0_0.Decode((JsonObject)_value, agent)).ToList()};
             return _result;
         }
 
@@ -430,7 +430,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRequest request = RpcCall("getLinePairs", _argsStruct, (JsonObject _result) => {
                 try {
                     GetLinePairsResult _outVal = new GetLinePairsResult();
-                    _outVal._ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, (JsonValue _value_138) => MeteredLinePair_5_0_0.Decode((JsonObject)_value_138, agent)).ToList();
+                    _outVal._ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, (JsonValue _value) => MeteredLinePair_5_0_0.Decode((JsonObject)_value, agent)).ToList();
                     rsp(_outVal);}
                 catch(Exception ex) {
                     if(fail != null)

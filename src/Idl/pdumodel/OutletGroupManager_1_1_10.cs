@@ -149,7 +149,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _ret = RpcCall("getAllGroups", _argv);
             // The reply's _ret_ is an array of key/value objects. For example,
             // [{"key":3,"value":{...}}] becomes a dictionary that maps 3 to that group's proxy.
-            GetAllGroupsResult _result = new GetAllGroupsResult { _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value_172 => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value_172["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value_172["value"], agent))))) };
+            GetAllGroupsResult _result = new GetAllGroupsResult { _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value["value"], agent))))) };
             return _result;
         }
 
@@ -164,7 +164,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     var _resultHolder = new GetAllGroupsResult();
                     // Performs the same key/value conversion as the blocking getAllGroups, but
                     // inside the reply callback.
-                    _resultHolder._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_173 => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value_173["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value_173["value"], agent)))));
+                    _resultHolder._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value["value"], agent)))));
                     rsp.Invoke(_resultHolder);
                 } catch (Exception e) {
                     if (fail != null) fail.Invoke(e);

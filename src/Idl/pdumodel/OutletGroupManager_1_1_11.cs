@@ -80,7 +80,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _ret = RpcCall("getAllGroups", _params);
             GetAllGroupsResult _result = new GetAllGroupsResult()
             {
-                _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value_176 => new KeyValuePair<int, OutletGroup_1_1_11>((Int32)(_value_176["key"]), OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_value_176["value"], agent)))))
+                _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_11>((Int32)(_value["key"]), OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))))
             };
             return _result;
         }
@@ -99,7 +99,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 delegate(JsonObject _result) {
                     try {
                         GetAllGroupsResult _local_result = new GetAllGroupsResult();
-                        _local_result._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_177 => new KeyValuePair<int, OutletGroup_1_1_11>((Int32)(_value_177["key"]), OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_value_177["value"], agent)))));
+                        _local_result._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_11>((Int32)(_value["key"]), OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))));
                         rsp(_local_result);
                     } catch (Exception e) {
                         if (fail != null)

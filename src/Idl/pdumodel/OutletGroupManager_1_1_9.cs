@@ -141,7 +141,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _result = RpcCall("getAllGroups", _params);
             GetAllGroupsResult _ret = new GetAllGroupsResult();
             _ret._ret_ = DictionaryHelper.Create<int, OutletGroup_1_1_9>(((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(
-                _value_175 => new KeyValuePair<int, OutletGroup_1_1_9>((int)_value_175["key"], OutletGroup_1_1_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value_175["value"], agent)))));
+                _value => new KeyValuePair<int, OutletGroup_1_1_9>((int)_value["key"], OutletGroup_1_1_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value["value"], agent)))));
             return _ret;
         }
 
@@ -159,7 +159,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     GetAllGroupsResult _ret = new GetAllGroupsResult();
                     _ret._ret_ = DictionaryHelper.Create<int, OutletGroup_1_1_9>(((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(
-                        _value_176 => new KeyValuePair<int, OutletGroup_1_1_9>((int)_value_176["key"], OutletGroup_1_1_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value_176["value"], agent)))));
+                        _value => new KeyValuePair<int, OutletGroup_1_1_9>((int)_value["key"], OutletGroup_1_1_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value["value"], agent)))));
                     rsp(_ret);
                 }
                 catch (Exception ex)

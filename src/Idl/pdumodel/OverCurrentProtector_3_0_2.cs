@@ -479,7 +479,7 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult getPo
     // List, so decoding happens here. Without the List, Select would defer decoding until the
     // caller enumerates the result. An empty array gives an empty list.
     Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult() {
-                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(_result_["_ret_"].AsJsonArray, _value_132 => Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1.Decode(_value_132, agent)))
+                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(_result_["_ret_"].AsJsonArray, _value => Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1.Decode(_value, agent)))
             };
 
     return _ret_;
@@ -506,7 +506,7 @@ Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult _ret_ = new 
             // The List again forces decoding inside the try. A bad pole element is therefore
             // reported to fail rather than surfacing later, when code in rsp enumerates the
             // result.
-            _ret_._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(_result_["_ret_"].AsJsonArray, _value_133 => Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1.Decode(_value_133, agent)));
+            _ret_._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(_result_["_ret_"].AsJsonArray, _value => Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1.Decode(_value, agent)));
 
         rsp(
             _ret_);

@@ -181,7 +181,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getPoles", _argsJ);
 			GetPolesResult result = new GetPolesResult() {
-				_ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_retJ["_ret_"].AsJsonArray.Select(_value_157 => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value_157, this.agent))),
+				_ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_retJ["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value, this.agent))),
 			};
 			return result;
 		}
@@ -192,7 +192,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				(JsonObject _result) => {
 					try {
 						var _st = new GetPolesResult();
-						_st._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select(_value_158 => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value_158, agent)));
+						_st._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value, agent)));
 						rsp(_st);
 					}
 					catch (Exception ex) {

@@ -353,7 +353,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             var __result = RpcCall("getPoles", _params);
             var _result = new GetPolesResult();
-                                   _result._ret_ = new List<DoublePole_6_0_0>(__result["_ret_"].AsJsonArray.Select<JsonValue, DoublePole_6_0_0>(_value_163 => DoublePole_6_0_0.Decode((JsonObject)_value_163, agent)));
+                                   _result._ret_ = new List<DoublePole_6_0_0>(__result["_ret_"].AsJsonArray.Select<JsonValue, DoublePole_6_0_0>(_value => DoublePole_6_0_0.Decode((JsonObject)_value, agent)));
             return _result;
         }
         public class GetPolesResult
@@ -374,7 +374,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             return RpcCall("getPoles", _params, (JsonObject _result) => {
                     try {
-                        var __result = new GetPolesResult();                    __result._ret_ = new List<DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select<JsonValue, DoublePole_6_0_0>(_value_164 => DoublePole_6_0_0.Decode((JsonObject)_value_164, agent)));
+                        var __result = new GetPolesResult();                    __result._ret_ = new List<DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select<JsonValue, DoublePole_6_0_0>(_value => DoublePole_6_0_0.Decode((JsonObject)_value, agent)));
                         rsp(__result);
                     }
                     catch (Exception e) {

@@ -476,8 +476,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getPoles", _params);
-            var _result = new GetPolesResult {_ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_ret["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value_156) => {
-                    return Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0.Decode((LightJson.JsonObject)_value_156, this.agent);
+            var _result = new GetPolesResult {_ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_ret["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => {
+                    return Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0.Decode((LightJson.JsonObject)_value, this.agent);
                 }))};
             return _result;
         }
@@ -506,8 +506,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     try
                     {
                         var r = new GetPolesResult();
-                        r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value_157) => {
-                        return Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0.Decode((LightJson.JsonObject)_value_157, this.agent);
+                        r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => {
+                        return Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0.Decode((LightJson.JsonObject)_value, this.agent);
                     }));
                         rsp(r);
                     }

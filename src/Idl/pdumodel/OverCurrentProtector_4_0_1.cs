@@ -227,7 +227,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getPoles", _params_);
             GetPolesResult _ret_ = new GetPolesResult {
-                _ret_ = new List<DoublePole_8_0_0>(((JsonArray) _json_["_ret_"]).Select(_value_176 => DoublePole_8_0_0.Decode((JsonObject) _value_176, agent)))
+                _ret_ = new List<DoublePole_8_0_0>(((JsonArray) _json_["_ret_"]).Select(_value => DoublePole_8_0_0.Decode((JsonObject) _value, agent)))
             };
             return _ret_;
         }
@@ -239,7 +239,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return RpcCall("getPoles", _params_, delegate(JsonObject _result) {
                         try {
                             GetPolesResult _rsp_ = new GetPolesResult();
-                            _rsp_._ret_ = new List<DoublePole_8_0_0>(((JsonArray) _result["_ret_"]).Select(_value_177 => DoublePole_8_0_0.Decode((JsonObject) _value_177, agent)));
+                            _rsp_._ret_ = new List<DoublePole_8_0_0>(((JsonArray) _result["_ret_"]).Select(_value => DoublePole_8_0_0.Decode((JsonObject) _value, agent)));
                             rsp(_rsp_);
                         }
                         catch (Exception e) {

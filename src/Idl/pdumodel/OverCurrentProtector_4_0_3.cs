@@ -271,7 +271,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _ret = RpcCall("getPoles", _params);
             GetPolesResult _result = new GetPolesResult() {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0>
-                         (from _value_174 in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value_174, agent))
+                         (from _value in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value, agent))
                 };
             return _result;
         }
@@ -286,7 +286,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             try {
                 GetPolesResult _r = new GetPolesResult();
                 _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0>
-                         (from _value_175 in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value_175, agent));
+                         (from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value, agent));
                 rsp(_r);
             }
             catch(Exception e) {

@@ -111,7 +111,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _ret = RpcCall("getCircuits", _params);
             GetCircuitsResult _result = new GetCircuitsResult()
             {
-                _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value_123 => new KeyValuePair<int, Circuit>((Int32)(_value_123["key"]), Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_value_123["value"], agent)))))
+                _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, Circuit>((Int32)(_value["key"]), Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))))
             };
             return _result;
         }
@@ -130,7 +130,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                 delegate(JsonObject _result) {
                     try {
                         GetCircuitsResult _local_result = new GetCircuitsResult();
-                        _local_result._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_124 => new KeyValuePair<int, Circuit>((Int32)(_value_124["key"]), Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_value_124["value"], agent)))));
+                        _local_result._ret_ = DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, Circuit>((Int32)(_value["key"]), Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))));
                         rsp(_local_result);
                     } catch (Exception e) {
                         if (fail != null)

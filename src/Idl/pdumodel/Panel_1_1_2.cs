@@ -304,7 +304,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             // which is cast to Circuit_1_0_1.
             return new Panel_1_1_2.GetCircuitsResult()
             {
-                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create((from _value_134 in _result["_ret_"].AsJsonArray select new KeyValuePair<int, Circuit_1_0_1>((int)_value_134["key"], Circuit_1_0_1.StaticCast(ObjectProxy.Decode(((JsonObject)_value_134["value"]), this.agent))) ))
+                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create((from _value in _result["_ret_"].AsJsonArray select new KeyValuePair<int, Circuit_1_0_1>((int)_value["key"], Circuit_1_0_1.StaticCast(ObjectProxy.Decode(((JsonObject)_value["value"]), this.agent))) ))
             };
         }
         public AsyncRequest getCircuits(AsyncRpcResponse<Panel_1_1_2.GetCircuitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -321,7 +321,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                     Panel_1_1_2.GetCircuitsResult _rspValue = new Panel_1_1_2.GetCircuitsResult();
                     // Same decoding as the blocking getCircuits, done inside the callback so that
                     // failures reach fail.
-                    _rspValue._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create((from _value_135 in _result["_ret_"].AsJsonArray select new KeyValuePair<int, Circuit_1_0_1>((int)_value_135["key"], Circuit_1_0_1.StaticCast(ObjectProxy.Decode(((JsonObject)_value_135["value"]), this.agent))) ));
+                    _rspValue._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create((from _value in _result["_ret_"].AsJsonArray select new KeyValuePair<int, Circuit_1_0_1>((int)_value["key"], Circuit_1_0_1.StaticCast(ObjectProxy.Decode(((JsonObject)_value["value"]), this.agent))) ));
                     rsp(_rspValue);
                 }
                 catch(Exception e)

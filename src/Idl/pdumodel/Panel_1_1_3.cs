@@ -349,8 +349,8 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getCircuits", _params);
             GetCircuitsResult _result = new GetCircuitsResult() {
-                _ret_ = DictionaryHelper.Create<Int32, Circuit_1_0_2>(_ret_["_ret_"].AsJsonArray.Select(_value_135 => new KeyValuePair<Int32, Circuit_1_0_2>(
-                    (int)_value_135["key"], Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_135["value"], agent))
+                _ret_ = DictionaryHelper.Create<Int32, Circuit_1_0_2>(_ret_["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<Int32, Circuit_1_0_2>(
+                    (int)_value["key"], Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))
                 ))) };
             return _result;
         }
@@ -378,9 +378,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     {
                         GetCircuitsResult _ret_ = new GetCircuitsResult();
                         _ret_._ret_ = DictionaryHelper.Create<
-                        Int32, Circuit_1_0_2>(_result["_ret_"].AsJsonArray.Select(_value_134 => new
-                        KeyValuePair<Int32, Circuit_1_0_2>((int)_value_134["key"],
-                        Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_134 ["value"], agent)))));
+                        Int32, Circuit_1_0_2>(_result["_ret_"].AsJsonArray.Select(_value => new
+                        KeyValuePair<Int32, Circuit_1_0_2>((int)_value["key"],
+                        Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value ["value"], agent)))));
                         rsp(_ret_);
                     }
                     catch (System.Exception ex)

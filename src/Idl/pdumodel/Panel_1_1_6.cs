@@ -90,7 +90,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _ret = RpcCall("getCircuits", _params);
             Panel_1_1_6.GetCircuitsResult _result = new Panel_1_1_6.GetCircuitsResult() {
                 _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(
-                            _value_159 => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value_159["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value_159["value"])), agent)))))};
+                            _value => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value["value"])), agent)))))};
             return _result;
         }
         
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         try {
                             Panel_1_1_6.GetCircuitsResult _rslt = new Panel_1_1_6.GetCircuitsResult();
                             _rslt._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(
-                                            _value_160 => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value_160["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value_160["value"])), agent)))));
+                                            _value => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value["value"])), agent)))));
                             rsp(_rslt);
                         }
                         catch (System.Exception _e) {

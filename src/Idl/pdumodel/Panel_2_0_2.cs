@@ -249,8 +249,8 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetCircuitsResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetCircuitsResult
             {
-                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>(from _value_179 in _out_["_ret_"].AsJsonArray
-                        select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value_179["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_179["value"], agent)))),
+                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>(from _value in _out_["_ret_"].AsJsonArray
+                        select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent)))),
             };
             return _result_;
         }
@@ -275,8 +275,8 @@ namespace Com.Jalsarix.Idl.pdumodel
                 try
                 {
                     GetCircuitsResult _ret_ = new GetCircuitsResult();
-                    _ret_._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>(from _value_180 in _result["_ret_"].AsJsonArray
-                        select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value_180["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_180["value"], agent))));
+                    _ret_._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>(from _value in _result["_ret_"].AsJsonArray
+                        select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))));
                     rsp(_ret_);
                 }
                 catch (Exception _exp_)

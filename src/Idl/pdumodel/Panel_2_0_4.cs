@@ -136,9 +136,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _args = null;
             LightJson.JsonObject _result = RpcCall("getCircuits", _args);
             return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.GetCircuitsResult {
-                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value_180) => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(
-                        (int) _value_180["key"],
-                        Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value_180["value"], agent))
+                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(
+                        (int) _value["key"],
+                        Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value["value"], agent))
                     ))),
             };
         }
@@ -150,9 +150,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return RpcCall("getCircuits", _args, (LightJson.JsonObject _result) => {
                 try {
                     Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.GetCircuitsResult _ret = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.GetCircuitsResult {
-                        _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value_181) => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(
-                                (int) _value_181["key"],
-                                Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value_181["value"], agent))
+                        _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4>(
+                                (int) _value["key"],
+                                Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value["value"], agent))
                             ))),
                     };
                     rsp(_ret);

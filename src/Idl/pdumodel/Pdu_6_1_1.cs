@@ -187,8 +187,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getControllers", _arguments);
             GetControllersResult _resultHolder = new GetControllersResult();
-            _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_165 =>  {
-                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_165)), this.agent));
+            _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -203,8 +203,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getControllers", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetControllersResult _resultHolder = new GetControllersResult();
-                            _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_166 =>  {
-                                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_166)), this.agent));
+                            _resultHolder._ret_ = new List<Controller_5_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Controller_5_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -221,8 +221,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getOutlets", _arguments);
             GetOutletsResult _resultHolder = new GetOutletsResult();
-            _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_167 =>  {
-                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_167)), this.agent));
+            _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -237,8 +237,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getOutlets", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetOutletsResult _resultHolder = new GetOutletsResult();
-                            _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_168 =>  {
-                                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_168)), this.agent));
+                            _resultHolder._ret_ = new List<Outlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Outlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -255,8 +255,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getOverCurrentProtectors", _arguments);
             GetOverCurrentProtectorsResult _resultHolder = new GetOverCurrentProtectorsResult();
-            _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_169 =>  {
-                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_169)), this.agent));
+            _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -271,8 +271,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getOverCurrentProtectors", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetOverCurrentProtectorsResult _resultHolder = new GetOverCurrentProtectorsResult();
-                            _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_170 =>  {
-                                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_170)), this.agent));
+                            _resultHolder._ret_ = new List<OverCurrentProtector_4_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -289,8 +289,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getInlets", _arguments);
             GetInletsResult _resultHolder = new GetInletsResult();
-            _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_171 =>  {
-                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_171)), this.agent));
+            _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -305,8 +305,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getInlets", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetInletsResult _resultHolder = new GetInletsResult();
-                            _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_172 =>  {
-                                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_172)), this.agent));
+                            _resultHolder._ret_ = new List<Inlet_3_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -323,8 +323,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getTransferSwitches", _arguments);
             GetTransferSwitchesResult _resultHolder = new GetTransferSwitchesResult();
-            _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_173 =>  {
-                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_173)), this.agent));
+            _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -339,8 +339,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getTransferSwitches", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetTransferSwitchesResult _resultHolder = new GetTransferSwitchesResult();
-                            _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_174 =>  {
-                                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_174)), this.agent));
+                            _resultHolder._ret_ = new List<TransferSwitch_5_0_1>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return TransferSwitch_5_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -555,8 +555,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getFeaturePorts", _arguments);
             GetFeaturePortsResult _resultHolder = new GetFeaturePortsResult();
-            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_175 =>  {
-                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_175)), this.agent));
+            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -571,8 +571,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getFeaturePorts", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetFeaturePortsResult _resultHolder = new GetFeaturePortsResult();
-                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_176 =>  {
-                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_176)), this.agent));
+                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -589,8 +589,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getSensorPorts", _arguments);
             GetSensorPortsResult _resultHolder = new GetSensorPortsResult();
-            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_177 =>  {
-                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_177)), this.agent));
+            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -605,8 +605,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getSensorPorts", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetSensorPortsResult _resultHolder = new GetSensorPortsResult();
-                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_178 =>  {
-                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_178)), this.agent));
+                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -623,8 +623,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("getRemoteHubPorts", _arguments);
             GetRemoteHubPortsResult _resultHolder = new GetRemoteHubPortsResult();
-            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value_179 =>  {
-                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_179)), this.agent));
+            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_ret_["_ret_"].AsJsonArray)), _value =>  {
+                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                     }));
             return _resultHolder;
         }
@@ -639,8 +639,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             HandlerAsyncRequest request = this.RpcCall("getRemoteHubPorts", _arguments, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate (LightJson.JsonObject _result) {
                         try {
                             GetRemoteHubPortsResult _resultHolder = new GetRemoteHubPortsResult();
-                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value_180 =>  {
-                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_180)), this.agent));
+                            _resultHolder._ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_3>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray)), _value =>  {
+                                        return Com.Jalsarix.Idl.portsmodel.Port_2_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), this.agent));
                                     }));
                             rsp(_resultHolder);
                         }
@@ -1104,8 +1104,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             
             public static Pdu_6_1_1.Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Sensors powerSupplyStatus = new Pdu_6_1_1.Sensors {
-                    powerSupplyStatus = new List<Com.Jalsarix.Idl.sensors.StateSensor_4_0_5>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["powerSupplyStatus"].AsJsonArray)), _value_160 =>  {
-                                return Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value_160)), agent));
+                    powerSupplyStatus = new List<Com.Jalsarix.Idl.sensors.StateSensor_4_0_5>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["powerSupplyStatus"].AsJsonArray)), _value =>  {
+                                return Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), agent));
                             })), activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activePower"])), agent)), apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentPower"])), agent)), activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activeEnergy"])), agent)), apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentEnergy"])), agent))};
                 return powerSupplyStatus;
             }
@@ -1138,12 +1138,12 @@ namespace Com.Jalsarix.Idl.pdumodel {
             
             public static Pdu_6_1_1.Statistic Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Statistic cbStats = new Pdu_6_1_1.Statistic {
-                    cbStats = new List<CircuitBreakerStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["cbStats"].AsJsonArray)), _value_161 =>  {
-                                return CircuitBreakerStatistic.Decode(((LightJson.JsonObject)(_value_161)), agent);
-                            })), ctrlStats = new List<CtrlStatistic_2_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["ctrlStats"].AsJsonArray)), _value_162 =>  {
-                                return CtrlStatistic_2_0_0.Decode(((LightJson.JsonObject)(_value_162)), agent);
-                            })), outletStats = new List<OutletStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletStats"].AsJsonArray)), _value_163 =>  {
-                                return OutletStatistic.Decode(((LightJson.JsonObject)(_value_163)), agent);
+                    cbStats = new List<CircuitBreakerStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["cbStats"].AsJsonArray)), _value =>  {
+                                return CircuitBreakerStatistic.Decode(((LightJson.JsonObject)(_value)), agent);
+                            })), ctrlStats = new List<CtrlStatistic_2_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["ctrlStats"].AsJsonArray)), _value =>  {
+                                return CtrlStatistic_2_0_0.Decode(((LightJson.JsonObject)(_value)), agent);
+                            })), outletStats = new List<OutletStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletStats"].AsJsonArray)), _value =>  {
+                                return OutletStatistic.Decode(((LightJson.JsonObject)(_value)), agent);
                             })), peripheralStats = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_2.Statistics.Decode(((LightJson.JsonObject)(json["peripheralStats"])), agent)};
                 return cbStats;
             }
@@ -1192,8 +1192,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             
             public static Pdu_6_1_1.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Pdu_6_1_1.Settings name = new Pdu_6_1_1.Settings {
-                    name = ((string)(json["name"])), startupState = ((Pdu_6_1_1.StartupState)(((int)(json["startupState"])))), cycleDelay = ((int)(json["cycleDelay"])), inRushGuardDelay = ((int)(json["inRushGuardDelay"])), outletPowerStateSequence = new List<int>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletPowerStateSequence"].AsJsonArray)), _value_164 =>  {
-                                return ((int)(_value_164));
+                    name = ((string)(json["name"])), startupState = ((Pdu_6_1_1.StartupState)(((int)(json["startupState"])))), cycleDelay = ((int)(json["cycleDelay"])), inRushGuardDelay = ((int)(json["inRushGuardDelay"])), outletPowerStateSequence = new List<int>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletPowerStateSequence"].AsJsonArray)), _value =>  {
+                                return ((int)(_value));
                             })), powerOnDelay = ((int)(json["powerOnDelay"])), latchingRelays = ((bool)(json["latchingRelays"])), energyPulseEnabled = ((bool)(json["energyPulseEnabled"])), energyPulsesPerKWh = ((int)(json["energyPulsesPerKWh"])), demandUpdateInterval = ((int)(json["demandUpdateInterval"])), demandAveragingIntervals = ((int)(json["demandAveragingIntervals"])), suspendTripCauseOutlets = ((bool)(json["suspendTripCauseOutlets"]))};
                 return name;
             }

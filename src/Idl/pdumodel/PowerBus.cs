@@ -100,8 +100,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			LightJson.JsonObject _argsJ = null;
 			LightJson.JsonObject _retJ__ = RpcCall("getPoles", _argsJ);
 			var _ret_ = new GetPolesResult() {
-				_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_retJ__["_ret_"].AsJsonArray, (LightJson.JsonValue _value_240) => {
-					return Pole_12_0_0.Decode(_value_240.AsJsonObject, agent);
+				_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_retJ__["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+					return Pole_12_0_0.Decode(_value.AsJsonObject, agent);
 				})),
 			};
 			return _ret_;
@@ -115,8 +115,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				delegate (LightJson.JsonObject _result) {
 					try {
 						var _ret_ = new GetPolesResult() {
-							_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_241) => {
-								return Pole_12_0_0.Decode(_value_241.AsJsonObject, agent);
+							_ret_ = new System.Collections.Generic.List<Pole_12_0_0>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+								return Pole_12_0_0.Decode(_value.AsJsonObject, agent);
 							})),
 						};
 						rsp(_ret_);

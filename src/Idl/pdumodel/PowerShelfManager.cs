@@ -65,7 +65,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             // so an empty array gives an empty list.
             GetPowerSuppliesResult __res = new GetPowerSuppliesResult
             {
-                     _ret_ = new List<ShelfPowerSupply>(__result["_ret_"].AsJsonArray.Select(_value_249 => ShelfPowerSupply.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(_value_249.AsJsonObject, agent))))
+                     _ret_ = new List<ShelfPowerSupply>(__result["_ret_"].AsJsonArray.Select(_value => ShelfPowerSupply.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(_value.AsJsonObject, agent))))
             };
             return __res;
         }
@@ -91,7 +91,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                     try {
                         GetPowerSuppliesResult __res = new GetPowerSuppliesResult
                         {
-                                 _ret_ = new List<ShelfPowerSupply>(_result["_ret_"].AsJsonArray.Select(_value_250 => ShelfPowerSupply.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(_value_250.AsJsonObject, agent))))
+                                 _ret_ = new List<ShelfPowerSupply>(_result["_ret_"].AsJsonArray.Select(_value => ShelfPowerSupply.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(_value.AsJsonObject, agent))))
                         };
                         rsp(__res);
                     } catch (Exception rpcEx) {

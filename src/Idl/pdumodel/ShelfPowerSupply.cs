@@ -726,7 +726,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
                 "getInputPoles", _params);
             ShelfPowerSupply.GetInputPolesResult _result = new ShelfPowerSupply.GetInputPolesResult {
-                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value_309) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value_309, agent)))
+                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
             };
             return _result;
         }
@@ -748,7 +748,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 try
                 {
                     ShelfPowerSupply.GetInputPolesResult _r = new ShelfPowerSupply.GetInputPolesResult();
-                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value_310) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value_310, agent)));
+                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
                     rsp(_r);
                 }
                 catch (System.Exception e)
@@ -766,7 +766,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
                 "getOutputPoles", _params);
             ShelfPowerSupply.GetOutputPolesResult _result = new ShelfPowerSupply.GetOutputPolesResult {
-                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value_311) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value_311, agent)))
+                _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
             };
             return _result;
         }
@@ -788,7 +788,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 try
                 {
                     ShelfPowerSupply.GetOutputPolesResult _r = new ShelfPowerSupply.GetOutputPolesResult();
-                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value_312) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value_312, agent)));
+                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
                     rsp(_r);
                 }
                 catch (System.Exception e)

@@ -172,7 +172,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                     try
                     {
                         GetPolesResult _rval = new GetPolesResult();
-                        _rval._ret_ = new List<ThrowPole_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value_325) => (ThrowPole_3_0_0.Decode((_value_325.AsJsonObject), agent))));
+                        _rval._ret_ = new List<ThrowPole_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => (ThrowPole_3_0_0.Decode((_value.AsJsonObject), agent))));
                         rsp(_rval);
                     }
                     catch (Exception e)
@@ -203,7 +203,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             GetPolesResult _result = new GetPolesResult()
             {
-                _ret_ = new List<ThrowPole_3_0_0>(_jsonResult["_ret_"].AsJsonArray.Select((_value_326) => (ThrowPole_3_0_0.Decode((_value_326.AsJsonObject), agent)))),
+                _ret_ = new List<ThrowPole_3_0_0>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (ThrowPole_3_0_0.Decode((_value.AsJsonObject), agent)))),
             };
             return _result;
 
@@ -645,7 +645,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                     try
                     {
                         GetTransferLogResult _rval = new GetTransferLogResult();
-                        _rval._ret_ = new List<TransferSwitch_6_0_2.TransferLogEntry>(_result["_ret_"].AsJsonArray.Select((_value_328) => (TransferLogEntry.Decode((_value_328.AsJsonObject), agent))));
+                        _rval._ret_ = new List<TransferSwitch_6_0_2.TransferLogEntry>(_result["_ret_"].AsJsonArray.Select((_value) => (TransferLogEntry.Decode((_value.AsJsonObject), agent))));
                         rsp(_rval);
                     }
                     catch (Exception e)
@@ -676,7 +676,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             GetTransferLogResult _result = new GetTransferLogResult()
             {
-                _ret_ = new List<TransferSwitch_6_0_2.TransferLogEntry>(_jsonResult["_ret_"].AsJsonArray.Select((_value_329) => (TransferLogEntry.Decode((_value_329.AsJsonObject), agent)))),
+                _ret_ = new List<TransferSwitch_6_0_2.TransferLogEntry>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (TransferLogEntry.Decode((_value.AsJsonObject), agent)))),
             };
             return _result;
 
@@ -706,7 +706,7 @@ namespace Com.Jalsarix.Idl.pdumodel
                     try
                     {
                         GetParametersResult _rval = new GetParametersResult();
-                        _rval._ret_ = DictionaryHelper.Create<string, int>(_result["_ret_"].AsJsonArray.Select((_value_330) => (new KeyValuePair<string, int>((string)_value_330["key"], (int)_value_330["value"]))));
+                        _rval._ret_ = DictionaryHelper.Create<string, int>(_result["_ret_"].AsJsonArray.Select((_value) => (new KeyValuePair<string, int>((string)_value["key"], (int)_value["value"]))));
                         rsp(_rval);
                     }
                     catch (Exception e)
@@ -737,7 +737,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             GetParametersResult _result = new GetParametersResult()
             {
-                _ret_ = DictionaryHelper.Create<string, int>(_jsonResult["_ret_"].AsJsonArray.Select((_value_333) => (new KeyValuePair<string, int>((string)_value_333["key"], (int)_value_333["value"])))),
+                _ret_ = DictionaryHelper.Create<string, int>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (new KeyValuePair<string, int>((string)_value["key"], (int)_value["value"])))),
             };
             return _result;
 

@@ -129,7 +129,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
     {
         LightJson.JsonObject _in_ = null;
         LightJson.JsonObject _out_ = RpcCall("getRecentEvents", _in_);
-        var _result_ = new VoltageMonitoringSensor_1_0_1.GetRecentEventsResult{_ret_ = new System.Collections.Generic.List<Event>(_out_["_ret_"].AsJsonArray.Select(_value_337 => Event.Decode(_value_337.AsJsonObject, this.agent)))};
+        var _result_ = new VoltageMonitoringSensor_1_0_1.GetRecentEventsResult{_ret_ = new System.Collections.Generic.List<Event>(_out_["_ret_"].AsJsonArray.Select(_value => Event.Decode(_value.AsJsonObject, this.agent)))};
         return _result_;
     }
 
@@ -144,7 +144,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
         return RpcCall("getRecentEvents", _in_, delegate(LightJson.JsonObject _result) {
             try {
                 var _result_ = new VoltageMonitoringSensor_1_0_1.GetRecentEventsResult();
-                _result_._ret_ = new System.Collections.Generic.List<Event>(_result["_ret_"].AsJsonArray.Select(_value_338 => Event.Decode(_value_338.AsJsonObject, this.agent)));
+                _result_._ret_ = new System.Collections.Generic.List<Event>(_result["_ret_"].AsJsonArray.Select(_value => Event.Decode(_value.AsJsonObject, this.agent)));
                 rsp(_result_);
             } catch (Exception e) {
                 if (fail != null) { fail(e); }

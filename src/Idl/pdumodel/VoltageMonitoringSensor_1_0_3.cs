@@ -236,8 +236,8 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _ret_ = RpcCall( "getRecentEvents", _params_  );
             GetRecentEventsResult _getRecentEvents_ = new GetRecentEventsResult( )
             {
-                _ret_ = new System.Collections.Generic.List<Event>( System.Linq.Enumerable.Select( _ret_[ "_ret_" ].AsJsonArray, (JsonValue _value_342 ) => 
-                    { return Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Event.Decode( (JsonObject)_value_342, agent ); } ) )
+                _ret_ = new System.Collections.Generic.List<Event>( System.Linq.Enumerable.Select( _ret_[ "_ret_" ].AsJsonArray, (JsonValue _value ) => 
+                    { return Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Event.Decode( (JsonObject)_value, agent ); } ) )
             };
             return _getRecentEvents_;
         }
@@ -264,8 +264,8 @@ namespace Com.Jalsarix.Idl.pdumodel
                     try
                     {
                         GetRecentEventsResult _getRecentEvents_ = new GetRecentEventsResult( );
-                        _getRecentEvents_._ret_ = new System.Collections.Generic.List<Event>( System.Linq.Enumerable.Select( _result[ "_ret_" ].AsJsonArray, (JsonValue _value_343 ) => 
-                    { return Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Event.Decode( (JsonObject)_value_343, agent ); } ) );
+                        _getRecentEvents_._ret_ = new System.Collections.Generic.List<Event>( System.Linq.Enumerable.Select( _result[ "_ret_" ].AsJsonArray, (JsonValue _value ) => 
+                    { return Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Event.Decode( (JsonObject)_value, agent ); } ) );
                         rsp( _getRecentEvents_ );
                     }
                     catch( System.Exception _ex_ )

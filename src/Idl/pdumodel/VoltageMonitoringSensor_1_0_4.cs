@@ -201,7 +201,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
                 // Wrapping Select in a List makes every array element decode at once, inside this
                 // try, rather than later when the caller enumerates. Each element must be a JSON
                 // object.
-                _rsp._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_357) => (Event)Event.Decode((LightJson.JsonObject)_value_357, agent)));
+                _rsp._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => (Event)Event.Decode((LightJson.JsonObject)_value, agent)));
                 rsp(_rsp);
             }
             catch (System.Exception ex) {
@@ -219,7 +219,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
         var _result = RpcCall("getRecentEvents", _params);
             
         var res = new GetRecentEventsResult();
-        res._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_358) => (Event)Event.Decode((LightJson.JsonObject)_value_358, agent)));
+        res._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => (Event)Event.Decode((LightJson.JsonObject)_value, agent)));
 
         return res;
     }

@@ -124,7 +124,7 @@ namespace Com.Jalsarix.Idl.peripheral
                     description = (string)json["description"],
                     location = Location.Decode((JsonObject)json["location"], agent),
                     useDefaultThresholds = (bool)json["useDefaultThresholds"],
-                    properties = Com.Jalsarix.Util.DictionaryHelper.Create<string, string>(json["properties"].AsJsonArray.Select(_value_226 => new KeyValuePair<string, string>((string)_value_226["key"], (string)_value_226["value"]))),
+                    properties = Com.Jalsarix.Util.DictionaryHelper.Create<string, string>(json["properties"].AsJsonArray.Select(_value => new KeyValuePair<string, string>((string)_value["key"], (string)_value["value"]))),
                 };
             } // Decode
 

@@ -63,8 +63,8 @@ namespace Com.Jalsarix.Idl.peripheral {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getSupportedHandleTypes", _params);
             return new GetSupportedHandleTypesResult() {
-                _ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_ret_["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_201) {
-                        return (string)_value_201;
+                _ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_ret_["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                        return (string)_value;
                     })),
             };
         }
@@ -78,8 +78,8 @@ namespace Com.Jalsarix.Idl.peripheral {
             return RpcCall("getSupportedHandleTypes", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetSupportedHandleTypesResult _ret = new GetSupportedHandleTypesResult();
-                         _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_202) {
-                                return (string)_value_202;
+                         _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                                return (string)_value;
                            }));
                          rsp(_ret);
                     } catch (System.Exception e) {
@@ -92,8 +92,8 @@ namespace Com.Jalsarix.Idl.peripheral {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getSupportedExternalDeviceTypes", _params);
             return new GetSupportedExternalDeviceTypesResult() {
-                _ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_ret_["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_203) {
-                        return (string)_value_203;
+                _ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_ret_["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                        return (string)_value;
                     })),
             };
         }
@@ -107,8 +107,8 @@ namespace Com.Jalsarix.Idl.peripheral {
             return RpcCall("getSupportedExternalDeviceTypes", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetSupportedExternalDeviceTypesResult _ret = new GetSupportedExternalDeviceTypesResult();
-                         _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_204) {
-                                return (string)_value_204;
+                         _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                                return (string)_value;
                            }));
                          rsp(_ret);
                     } catch (System.Exception e) {

@@ -147,7 +147,7 @@ namespace Com.Jalsarix.Idl.peripheral {
         {
             PackageInfo decoded = new PackageInfo();
             decoded.state = (PackageInfo.State)(int)json["state"];
-            decoded.position = new List<PosElement>(json["position"].AsJsonArray.Select(_value_136 => PosElement.Decode((JsonObject)_value_136, agent)));
+            decoded.position = new List<PosElement>(json["position"].AsJsonArray.Select(_value => PosElement.Decode((JsonObject)_value, agent)));
             decoded.hwInfo = PackageInfo.HardwareInfo.Decode((JsonObject)json["hwInfo"], agent);
             decoded.fwInfo = PackageInfo.FirmwareInfo.Decode((JsonObject)json["fwInfo"], agent);
             return decoded;

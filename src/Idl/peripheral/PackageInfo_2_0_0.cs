@@ -159,7 +159,7 @@ namespace Com.Jalsarix.Idl.peripheral
             return new Com.Jalsarix.Idl.peripheral.PackageInfo_2_0_0()
             {
                 state = (State)(int)json["state"],
-                position = new List<PosElement>(from _value_169 in json["position"].AsJsonArray select PosElement.Decode((LightJson.JsonObject)_value_169, agent)),
+                position = new List<PosElement>(from _value in json["position"].AsJsonArray select PosElement.Decode((LightJson.JsonObject)_value, agent)),
                 hwInfo = HardwareInfo.Decode((LightJson.JsonObject)json["hwInfo"], agent),
                 fwInfo = FirmwareInfo.Decode((LightJson.JsonObject)json["fwInfo"], agent)
             };

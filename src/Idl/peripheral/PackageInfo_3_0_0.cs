@@ -40,7 +40,7 @@ public class PackageInfo_3_0_0 : ICloneable
         {
             state = (PackageInfo_3_0_0.State)(int)json["state"]
             ,position = new List<PosElement_2_0_0>(json["position"].AsJsonArray.Select(
-                _value_200 => PosElement_2_0_0.Decode(_value_200, agent)
+                _value => PosElement_2_0_0.Decode(_value, agent)
             ))
             ,hwInfo = HardwareInfo.Decode(json["hwInfo"], agent)
             ,fwInfo = FirmwareInfo.Decode(json["fwInfo"], agent)

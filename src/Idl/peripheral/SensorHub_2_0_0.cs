@@ -103,7 +103,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                 decoded.protocolVersion = (int)json["protocolVersion"];
                 decoded.bootVersion = (int)json["bootVersion"];
                 decoded.appVersion = (int)json["appVersion"];
-                decoded.hubPortInfos = new List< SensorHub_2_0_0.HubPortInfo>(json["hubPortInfos"].AsJsonArray.Select(_value_253 => SensorHub_2_0_0.HubPortInfo.Decode((JsonObject)_value_253, agent)));
+                decoded.hubPortInfos = new List< SensorHub_2_0_0.HubPortInfo>(json["hubPortInfos"].AsJsonArray.Select(_value => SensorHub_2_0_0.HubPortInfo.Decode((JsonObject)_value, agent)));
                 return decoded;
             }
         }

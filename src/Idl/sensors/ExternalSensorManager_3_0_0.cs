@@ -147,7 +147,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         LightJson.JsonObject _params = null;
         var _ret_ = RpcCall("getExternalSensorSlots", _params);
         GetExternalSensorSlotsResult _result__ = new GetExternalSensorSlotsResult();
-        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value_56 => ExternalSensorSlot_3_0_0.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_56, agent))
+        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value => ExternalSensorSlot_3_0_0.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))
             ).ToList();
         return _result__;
     }
@@ -160,7 +160,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         return RpcCall("getExternalSensorSlots", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
                 GetExternalSensorSlotsResult _result__ = new GetExternalSensorSlotsResult();
-                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value_57 => ExternalSensorSlot_3_0_0.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_57, agent))
+                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value => ExternalSensorSlot_3_0_0.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))
                     ).ToList();
                 rsp(_result__);
             }
@@ -177,7 +177,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         LightJson.JsonObject _params = null;
         var _ret_ = RpcCall("getDiscoveredExternalSensors", _params);
         GetDiscoveredExternalSensorsResult _result__ = new GetDiscoveredExternalSensorsResult();
-        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value_58 => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value_58, agent)
+        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
             ).ToList();
         return _result__;
     }
@@ -190,7 +190,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         return RpcCall("getDiscoveredExternalSensors", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
                 GetDiscoveredExternalSensorsResult _result__ = new GetDiscoveredExternalSensorsResult();
-                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value_58 => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value_58, agent)
+                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
                     ).ToList();
                 rsp(_result__);
             }

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.Idl.serial {
             JsonObject _result_ = RpcCall("getPorts", _params);
             GetPortsResult _ret_ = new GetPortsResult();
             _ret_._ret_ = DictionaryHelper.Create<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>(
-                _result_["_ret_"].AsJsonArray.Select(_value_237 => new KeyValuePair<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>((string)_value_237["key"], Com.Jalsarix.Idl.serial.SerialPort_3_0_1.StaticCast(ObjectProxy.Decode(_value_237["value"].AsJsonObject, agent))))
+                _result_["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>((string)_value["key"], Com.Jalsarix.Idl.serial.SerialPort_3_0_1.StaticCast(ObjectProxy.Decode(_value["value"].AsJsonObject, agent))))
                 );
             return _ret_;
         }
@@ -57,7 +57,7 @@ namespace Com.Jalsarix.Idl.serial {
                     try {
                         GetPortsResult _ret_ = new GetPortsResult();
                         _ret_._ret_ = DictionaryHelper.Create<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>(
-                            _result["_ret_"].AsJsonArray.Select(_value_238 => new KeyValuePair<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>((string)_value_238["key"], Com.Jalsarix.Idl.serial.SerialPort_3_0_1.StaticCast(ObjectProxy.Decode(_value_238["value"].AsJsonObject, agent))))
+                            _result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, Com.Jalsarix.Idl.serial.SerialPort_3_0_1>((string)_value["key"], Com.Jalsarix.Idl.serial.SerialPort_3_0_1.StaticCast(ObjectProxy.Decode(_value["value"].AsJsonObject, agent))))
                             );
                         rsp(_ret_);
                     } catch (Exception ex) {

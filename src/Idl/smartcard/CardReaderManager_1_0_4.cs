@@ -169,7 +169,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			GetCardReadersResult _out = new GetCardReadersResult();
 			// ToList runs the lazy Select at once, so every reader proxy is decoded before the
 			// result is returned and not later when a caller enumerates it.
-			_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value_42 => CardReader_1_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)(_value_42), agent))).ToList();
+			_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value => CardReader_1_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)(_value), agent))).ToList();
 			return _out;
 		}
 		public Com.Jalsarix.Util.AsyncRequest getCardReaders(AsyncRpcResponse<GetCardReadersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -183,7 +183,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			var _cb = new AsyncRpcResponse<JsonObject>.SuccessHandler((_result) => {
 				try {
 					GetCardReadersResult _out = new GetCardReadersResult();
-					_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value_43 => CardReader_1_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)(_value_43), agent))).ToList();
+					_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value => CardReader_1_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)(_value), agent))).ToList();
 					rsp(_out);
 				}
 				catch (System.Exception _e)
@@ -342,7 +342,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			// The dictionary arrives as an array of objects with "key" and "value" members; for
 			// example [{"key":"1","value":{"name":"A","description":"","cardFormat":""}}] yields
 			// one entry, "1", whose settings have name A.
-			_out._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<String, CardReaderSettings>(_result["_ret_"].AsJsonArray.Select(_value_44 => new KeyValuePair<String, CardReaderSettings>((String)(_value_44["key"]), CardReaderSettings.Decode((LightJson.JsonObject)(_value_44["value"]), agent))));
+			_out._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<String, CardReaderSettings>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<String, CardReaderSettings>((String)(_value["key"]), CardReaderSettings.Decode((LightJson.JsonObject)(_value["value"]), agent))));
 			return _out;
 		}
 		public Com.Jalsarix.Util.AsyncRequest getAllCardReaderSettings(AsyncRpcResponse<GetAllCardReaderSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -356,7 +356,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 					GetAllCardReaderSettingsResult _out = new GetAllCardReaderSettingsResult();
 					// This builds the dictionary from key and value pairs exactly as the blocking
 					// form does, so both forms return the same mapping.
-					_out._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<String, CardReaderSettings>(_result["_ret_"].AsJsonArray.Select(_value_45 => new KeyValuePair<String, CardReaderSettings>((String)(_value_45["key"]), CardReaderSettings.Decode((LightJson.JsonObject)(_value_45["value"]), agent))));
+					_out._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<String, CardReaderSettings>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<String, CardReaderSettings>((String)(_value["key"]), CardReaderSettings.Decode((LightJson.JsonObject)(_value["value"]), agent))));
 					rsp(_out);
 				}
 				catch (System.Exception _e)
@@ -381,7 +381,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 			GetSupportedCardFormatsResult _out = new GetSupportedCardFormatsResult();
 			// Each array element is converted to a string, and ToList copies them at once, so the
 			// result does not depend on the reply object afterwards.
-			_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value_46 => (String) _value_46).ToList();
+			_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value => (String) _value).ToList();
 			return _out;
 		}
 		public Com.Jalsarix.Util.AsyncRequest getSupportedCardFormats(AsyncRpcResponse<GetSupportedCardFormatsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -394,7 +394,7 @@ namespace Com.Jalsarix.Idl.smartcard {
 				try {
 					GetSupportedCardFormatsResult _out = new GetSupportedCardFormatsResult();
 					// An empty "_ret_" array gives an empty list, not null.
-					_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value_47 => (String) _value_47).ToList();
+					_out._ret_ = _result["_ret_"].AsJsonArray.Select(_value => (String) _value).ToList();
 					rsp(_out);
 				}
 				catch (System.Exception _e)

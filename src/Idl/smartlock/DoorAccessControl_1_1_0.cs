@@ -456,8 +456,8 @@ namespace Com.Jalsarix.Idl.smartlock {
             LightJson.JsonObject jsonParams = null;
             LightJson.JsonObject _ret_ = RpcCall("getDoorAccessRules", jsonParams);
             DoorAccessControl_1_1_0.GetDoorAccessRulesResult _result_ = new DoorAccessControl_1_1_0.GetDoorAccessRulesResult();
-            _result_._ret_ = global::Com.Jalsarix.Util.DictionaryHelper.Create<int, DoorAccessControl_1_1_0.DoorAccessRule>(_ret_["_ret_"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>>(_value_71 => {
-                    return new KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>((int)_value_71["key"], DoorAccessControl_1_1_0.DoorAccessRule.Decode((LightJson.JsonObject)_value_71["value"], agent));
+            _result_._ret_ = global::Com.Jalsarix.Util.DictionaryHelper.Create<int, DoorAccessControl_1_1_0.DoorAccessRule>(_ret_["_ret_"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>>(_value => {
+                    return new KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>((int)_value["key"], DoorAccessControl_1_1_0.DoorAccessRule.Decode((LightJson.JsonObject)_value["value"], agent));
                 }));
             return _result_;
         }
@@ -495,8 +495,8 @@ namespace Com.Jalsarix.Idl.smartlock {
         public global::Com.Jalsarix.Util.AsyncRequest getDoorAccessRules(AsyncRpcResponse<DoorAccessControl_1_1_0.GetDoorAccessRulesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, global::Com.Jalsarix.JsonRpc.RpcCtrl rpcCtrl) {
             LightJson.JsonObject jsonParams = null;
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("getDoorAccessRules", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.GetDoorAccessRulesResult _result_ = new DoorAccessControl_1_1_0.GetDoorAccessRulesResult();
-                _result_._ret_ = global::Com.Jalsarix.Util.DictionaryHelper.Create<int, DoorAccessControl_1_1_0.DoorAccessRule>(_result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>>(_value_72 => {
-                            return new KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>((int)_value_72["key"], DoorAccessControl_1_1_0.DoorAccessRule.Decode((LightJson.JsonObject)_value_72["value"], this.agent));
+                _result_._ret_ = global::Com.Jalsarix.Util.DictionaryHelper.Create<int, DoorAccessControl_1_1_0.DoorAccessRule>(_result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>>(_value => {
+                            return new KeyValuePair<int, DoorAccessControl_1_1_0.DoorAccessRule>((int)_value["key"], DoorAccessControl_1_1_0.DoorAccessRule.Decode((LightJson.JsonObject)_value["value"], this.agent));
                         }));
                 rsp(_result_);
             }
@@ -537,8 +537,8 @@ namespace Com.Jalsarix.Idl.smartlock {
             LightJson.JsonObject _ret_ = RpcCall("setAllDoorAccessRules", jsonParams);
             DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult _result_ = new DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult();
             _result_._ret_ = ((int)_ret_["_ret_"]);
-            _result_.invalidRuleIds = new System.Collections.Generic.List<int>(_ret_["invalidRuleIds"].AsJsonArray.Select<LightJson.JsonValue, int>(_value_73 => {
-                        return ((int)_value_73);
+            _result_.invalidRuleIds = new System.Collections.Generic.List<int>(_ret_["invalidRuleIds"].AsJsonArray.Select<LightJson.JsonValue, int>(_value => {
+                        return ((int)_value);
                     }));
             return _result_;
         }
@@ -595,8 +595,8 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
             global::Com.Jalsarix.Util.AsyncRequest request = RpcCall("setAllDoorAccessRules", jsonParams, (_result) => { try { DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult _result_ = new DoorAccessControl_1_1_0.SetAllDoorAccessRulesResult();
                 _result_._ret_ = ((int)_result["_ret_"]);
-                _result_.invalidRuleIds = new System.Collections.Generic.List<int>(_result["invalidRuleIds"].AsJsonArray.Select<LightJson.JsonValue, int>(_value_74 => {
-                            return ((int)_value_74);
+                _result_.invalidRuleIds = new System.Collections.Generic.List<int>(_result["invalidRuleIds"].AsJsonArray.Select<LightJson.JsonValue, int>(_value => {
+                            return ((int)_value);
                         }));
                 rsp(_result_);
             }

@@ -643,7 +643,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             JsonObject _params = null;
             var _ret_ = RpcCall("getDoorAccessRules", _params);
             var _result = new GetDoorAccessRulesResult {
-                _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(from _value_77 in _ret_["_ret_"].AsJsonArray select new KeyValuePair<int, DoorAccessRule>((int)_value_77["key"], DoorAccessRule.Decode((JsonObject)_value_77["value"], agent))),
+                _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(from _value in _ret_["_ret_"].AsJsonArray select new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], agent))),
             };
             return _result;
         }
@@ -668,7 +668,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             return RpcCall("getDoorAccessRules", _params, (JsonObject _result) => {
                 try {
                     var _ret_ = new GetDoorAccessRulesResult {
-                        _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(from _value_78 in _result["_ret_"].AsJsonArray select new KeyValuePair<int, DoorAccessRule>((int)_value_78["key"], DoorAccessRule.Decode((JsonObject)_value_78["value"], req.agent))),
+                        _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(from _value in _result["_ret_"].AsJsonArray select new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], req.agent))),
                     };
                     rsp(_ret_);
                 } catch (Exception e) {
@@ -694,7 +694,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             var _ret_ = RpcCall("setAllDoorAccessRules", _params);
             var _result = new SetAllDoorAccessRulesResult {
                 _ret_ = (int)_ret_["_ret_"],
-                invalidRuleIds = new List<int>(from _value_79 in _ret_["invalidRuleIds"].AsJsonArray select (int)_value_79),
+                invalidRuleIds = new List<int>(from _value in _ret_["invalidRuleIds"].AsJsonArray select (int)_value),
             };
             return _result;
         }
@@ -734,7 +734,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 try {
                     var _ret_ = new SetAllDoorAccessRulesResult {
                         _ret_ = (int)_result["_ret_"],
-                        invalidRuleIds = new List<int>(from _value_80 in _result["invalidRuleIds"].AsJsonArray select (int)_value_80),
+                        invalidRuleIds = new List<int>(from _value in _result["invalidRuleIds"].AsJsonArray select (int)_value),
                     };
                     rsp(_ret_);
                 } catch (Exception e) {

@@ -94,7 +94,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public static DoorAccessControl_1_2_3.PeriodicTimeCondition Decode(JsonObject json, Agent agent) {
                 return new DoorAccessControl_1_2_3.PeriodicTimeCondition {
                             enabled = (bool)json["enabled"],
-                            daysOfWeek = new System.Collections.Generic.List<int>(from _value_75 in json["daysOfWeek"].AsJsonArray select (int)_value_75),
+                            daysOfWeek = new System.Collections.Generic.List<int>(from _value in json["daysOfWeek"].AsJsonArray select (int)_value),
                             fromHourOfDay = (int)json["fromHourOfDay"],
                             tillHourOfDay = (int)json["tillHourOfDay"],
                             fromMinuteOfHour = (int)json["fromMinuteOfHour"],
@@ -268,7 +268,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public static DoorAccessControl_1_2_3.DoorAccessRule Decode(JsonObject json, Agent agent) {
                 return new DoorAccessControl_1_2_3.DoorAccessRule {
                             name = (string)json["name"],
-                            doorHandleLocks = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_1>(from _value_76 in json["doorHandleLocks"].AsJsonArray select Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_value_76, agent))),
+                            doorHandleLocks = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_1>(from _value in json["doorHandleLocks"].AsJsonArray select Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))),
                             cardCondition1 = DoorAccessControl_1_2_3.CardCondition.Decode((JsonObject)json["cardCondition1"], agent),
                             cardCondition2 = DoorAccessControl_1_2_3.CardCondition.Decode((JsonObject)json["cardCondition2"], agent),
                             keypadCondition1 = DoorAccessControl_1_2_3.KeypadCondition.Decode((JsonObject)json["keypadCondition1"], agent),
@@ -363,7 +363,7 @@ namespace Com.Jalsarix.Idl.smartlock {
               return new SetAllDoorAccessRulesResult
               {
                   _ret_ = (int)_ret_["_ret_"], 
-                  invalidRuleIds = new System.Collections.Generic.List<int>(from _value_79 in _ret_["invalidRuleIds"].AsJsonArray select (int)_value_79)
+                  invalidRuleIds = new System.Collections.Generic.List<int>(from _value in _ret_["invalidRuleIds"].AsJsonArray select (int)_value)
               };
         }
         public Com.Jalsarix.Util.AsyncRequest setAllDoorAccessRules(System.Collections.Generic.IDictionary<int, DoorAccessControl_1_2_3.DoorAccessRule> rules, AsyncRpcResponse <DoorAccessControl_1_2_3.SetAllDoorAccessRulesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -383,7 +383,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                   try {
                       var result = new DoorAccessControl_1_2_3.SetAllDoorAccessRulesResult {
                                       _ret_ = (int)_result["_ret_"], 
-                                      invalidRuleIds = new System.Collections.Generic.List<int>(from _value_80 in _result["invalidRuleIds"].AsJsonArray select (int)_value_80)
+                                      invalidRuleIds = new System.Collections.Generic.List<int>(from _value in _result["invalidRuleIds"].AsJsonArray select (int)_value)
                       };
                       rsp(result);
                   } catch(System.Exception e) {

@@ -30,7 +30,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             JsonObject _params = null;
             JsonObject _json_result = RpcCall("getDoorAccessRules", _params);
             GetDoorAccessRulesResult _result = new GetDoorAccessRulesResult() {
-                _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(_json_result["_ret_"].AsJsonArray.Select(_value_77 => new KeyValuePair<int, DoorAccessRule>((int)_value_77["key"], DoorAccessRule.Decode((JsonObject)_value_77["value"], agent))))
+                _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(_json_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], agent))))
             };
             return _result;
         }
@@ -47,7 +47,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             return RpcCall("getDoorAccessRules", _params, delegate(JsonObject _result) {
                 try {
                     GetDoorAccessRulesResult _ret_ = new GetDoorAccessRulesResult();
-                    _ret_._ret_ = DictionaryHelper.Create<int, DoorAccessRule>(_result["_ret_"].AsJsonArray.Select(_value_78 => new KeyValuePair<int, DoorAccessRule>((int)_value_78["key"], DoorAccessRule.Decode((JsonObject)_value_78["value"], agent))));
+                    _ret_._ret_ = DictionaryHelper.Create<int, DoorAccessRule>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], agent))));
                     rsp(_ret_);
                 } catch (Exception e) {
                     if (fail != null) {
@@ -72,7 +72,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             JsonObject _json_result = RpcCall("setAllDoorAccessRules", _params);
             SetAllDoorAccessRulesResult _result = new SetAllDoorAccessRulesResult() {
                 _ret_ = (int)_json_result["_ret_"],
-                invalidRuleIds = new List<int>(_json_result["invalidRuleIds"].AsJsonArray.Select(_value_79 => (int)_value_79))
+                invalidRuleIds = new List<int>(_json_result["invalidRuleIds"].AsJsonArray.Select(_value => (int)_value))
             };
             return _result;
         }
@@ -101,7 +101,7 @@ namespace Com.Jalsarix.Idl.smartlock {
                 try {
                     SetAllDoorAccessRulesResult _ret_ = new SetAllDoorAccessRulesResult();
                     _ret_._ret_ = (int)_result["_ret_"];
-                    _ret_.invalidRuleIds = new List<int>(_result["invalidRuleIds"].AsJsonArray.Select(_value_80 => (int)_value_80));
+                    _ret_.invalidRuleIds = new List<int>(_result["invalidRuleIds"].AsJsonArray.Select(_value => (int)_value));
                     rsp(_ret_);
                 } catch (Exception e) {
                     if (fail != null) {
@@ -326,7 +326,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public static PeriodicTimeCondition Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 PeriodicTimeCondition _out_value = new PeriodicTimeCondition();
                 _out_value.enabled = (bool)json["enabled"];
-                _out_value.daysOfWeek = new List<int>(json["daysOfWeek"].AsJsonArray.Select(_value_75 => (int)_value_75));
+                _out_value.daysOfWeek = new List<int>(json["daysOfWeek"].AsJsonArray.Select(_value => (int)_value));
                 _out_value.fromHourOfDay = (int)json["fromHourOfDay"];
                 _out_value.tillHourOfDay = (int)json["tillHourOfDay"];
                 _out_value.fromMinuteOfHour = (int)json["fromMinuteOfHour"];
@@ -512,7 +512,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public static DoorAccessRule Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 DoorAccessRule _out_value = new DoorAccessRule();
                 _out_value.name = (string)json["name"];
-                _out_value.doorHandleLocks = new List<Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3>(json["doorHandleLocks"].AsJsonArray.Select(_value_76 => Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value_76, agent))));
+                _out_value.doorHandleLocks = new List<Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3>(json["doorHandleLocks"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_value, agent))));
                 _out_value.cardCondition1 = DoorAccessControl_1_2_5.CardCondition.Decode((JsonObject)json["cardCondition1"], agent);
                 _out_value.cardCondition2 = DoorAccessControl_1_2_5.CardCondition.Decode((JsonObject)json["cardCondition2"], agent);
                 _out_value.keypadCondition1 = DoorAccessControl_1_2_5.KeypadCondition.Decode((JsonObject)json["keypadCondition1"], agent);

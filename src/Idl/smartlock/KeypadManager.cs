@@ -160,9 +160,9 @@ namespace Com.Jalsarix.Idl.smartlock {
                 _params);
             
             GetKeypadsResult _result_ = new GetKeypadsResult() {
-                _ret_ = new global::System.Collections.Generic.List<Com.Jalsarix.Idl.smartlock.Keypad>(global::System.Linq.Enumerable.Select(_ret_["_ret_"].AsJsonArray, (_value_113 =>
+                _ret_ = new global::System.Collections.Generic.List<Com.Jalsarix.Idl.smartlock.Keypad>(global::System.Linq.Enumerable.Select(_ret_["_ret_"].AsJsonArray, (_value =>
                 {
-                    return Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value_113, agent));
+                    return Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value, agent));
                 })))
             };
 
@@ -189,9 +189,9 @@ namespace Com.Jalsarix.Idl.smartlock {
                 (_result => {
                     try {
                         GetKeypadsResult _ret_ = new GetKeypadsResult() {
-                            _ret_ = new global::System.Collections.Generic.List<Com.Jalsarix.Idl.smartlock.Keypad>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (_value_114 =>
+                            _ret_ = new global::System.Collections.Generic.List<Com.Jalsarix.Idl.smartlock.Keypad>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (_value =>
                             {
-                                return Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value_114, agent));
+                                return Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _value, agent));
                             })))
                         };
                         rsp(_ret_);
@@ -359,11 +359,11 @@ namespace Com.Jalsarix.Idl.smartlock {
                 _params);
             
             GetAllKeypadSettingsResult _result_ = new GetAllKeypadSettingsResult() {
-                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(global::System.Linq.Enumerable.Select(_ret_["_ret_"].AsJsonArray, (_value_115 =>
+                _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(global::System.Linq.Enumerable.Select(_ret_["_ret_"].AsJsonArray, (_value =>
                 {
                     return new global::System.Collections.Generic.KeyValuePair<string, KeypadSettings>(
-                        (string)_value_115["key"],
-                        KeypadSettings.Decode((LightJson.JsonObject) _value_115["value"], agent));
+                        (string)_value["key"],
+                        KeypadSettings.Decode((LightJson.JsonObject) _value["value"], agent));
                 })))
             };
 
@@ -386,11 +386,11 @@ namespace Com.Jalsarix.Idl.smartlock {
                     // decoding or from rsp are passed to fail when it is set.
                     try {
                         GetAllKeypadSettingsResult _ret_ = new GetAllKeypadSettingsResult() {
-                            _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (_value_116 =>
+                            _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (_value =>
                             {
                                 return new global::System.Collections.Generic.KeyValuePair<string, KeypadSettings>(
-                                    (string)_value_116["key"],
-                                    KeypadSettings.Decode((LightJson.JsonObject) _value_116["value"], agent));
+                                    (string)_value["key"],
+                                    KeypadSettings.Decode((LightJson.JsonObject) _value["value"], agent));
                             })))
                         };
                         rsp(_ret_);

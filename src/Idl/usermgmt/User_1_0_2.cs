@@ -210,7 +210,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
             var result = new GetInfoAndPrivilegesResult(){
                 
                 info =  UserInfo.Decode((JsonObject)_ret_["info"], agent) ,
-                privileges =  new List<Role.Privilege>(_ret_["privileges"].AsJsonArray.Select(_value_317 => Role.Privilege.Decode((JsonObject)_value_317, agent)))
+                privileges =  new List<Role.Privilege>(_ret_["privileges"].AsJsonArray.Select(_value => Role.Privilege.Decode((JsonObject)_value, agent)))
             };
             return result;
         }
@@ -224,7 +224,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
                     var result = new GetInfoAndPrivilegesResult(){
                         
                         info =  UserInfo.Decode((JsonObject)_result["info"], agent) ,
-                        privileges =  new List<Role.Privilege>(_result["privileges"].AsJsonArray.Select(_value_318 => Role.Privilege.Decode((JsonObject)_value_318, agent)))
+                        privileges =  new List<Role.Privilege>(_result["privileges"].AsJsonArray.Select(_value => Role.Privilege.Decode((JsonObject)_value, agent)))
                     };
                     rsp(result);
                 } catch (Exception e) {

@@ -374,7 +374,7 @@ namespace radm
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getKvmPorts", _args_);
             GetKvmPortsResult _out_ = new GetKvmPortsResult {
-                _ret_ = new List<KvmPort>(from _value_83 in _ret_["_ret_"].AsJsonArray select KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_83, agent)))
+                _ret_ = new List<KvmPort>(from _value in _ret_["_ret_"].AsJsonArray select KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)))
             };
             return _out_;
         }
@@ -404,7 +404,7 @@ namespace radm
                         GetKvmPortsResult _out_ = new GetKvmPortsResult();
                         // Same decoding as the blocking form. The List is complete before rsp
                         // runs, so rsp never receives a partly decoded result.
-                        _out_._ret_ = new List<KvmPort>(from _value_84 in _result["_ret_"].AsJsonArray select KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_84, agent)));
+                        _out_._ret_ = new List<KvmPort>(from _value in _result["_ret_"].AsJsonArray select KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)));
                         // rsp is called inside the try block. An exception thrown by the caller's
                         // own handler therefore reaches fail, just as a decoding error does.
                         rsp(_out_);
@@ -447,7 +447,7 @@ namespace radm
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getLocalMonitors", _args_);
             GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult {
-                _ret_ = new List<LocalMonitor>(from _value_85 in _ret_["_ret_"].AsJsonArray select LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_85, agent)))
+                _ret_ = new List<LocalMonitor>(from _value in _ret_["_ret_"].AsJsonArray select LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)))
             };
             return _out_;
         }
@@ -470,7 +470,7 @@ namespace radm
                     try
                     {
                         GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult();
-                        _out_._ret_ = new List<LocalMonitor>(from _value_86 in _result["_ret_"].AsJsonArray select LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_86, agent)));
+                        _out_._ret_ = new List<LocalMonitor>(from _value in _result["_ret_"].AsJsonArray select LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)));
                         rsp(_out_);
                     }
                     catch (Exception e)
@@ -674,7 +674,7 @@ namespace radm
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getSupportedResolutionData", _args_);
             GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult {
-                _ret_ = new List<EdidData>(from _value_87 in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value_87, agent))
+                _ret_ = new List<EdidData>(from _value in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent))
             };
             return _out_;
         }
@@ -697,7 +697,7 @@ namespace radm
                     try
                     {
                         GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult();
-                        _out_._ret_ = new List<EdidData>(from _value_88 in _result["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value_88, agent));
+                        _out_._ret_ = new List<EdidData>(from _value in _result["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent));
                         rsp(_out_);
                     }
                     catch (Exception e)
@@ -731,7 +731,7 @@ namespace radm
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getCustomEdidData", _args_);
             GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult {
-                _ret_ = new List<EdidData>(from _value_89 in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value_89, agent))
+                _ret_ = new List<EdidData>(from _value in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent))
             };
             return _out_;
         }
@@ -753,7 +753,7 @@ namespace radm
                     try
                     {
                         GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult();
-                        _out_._ret_ = new List<EdidData>(from _value_90 in _result["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value_90, agent));
+                        _out_._ret_ = new List<EdidData>(from _value in _result["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent));
                         rsp(_out_);
                     }
                     catch (Exception e)
@@ -1069,7 +1069,7 @@ namespace radm
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getUsbProfiles", _args_);
             GetUsbProfilesResult _out_ = new GetUsbProfilesResult {
-                _ret_ = new List<UsbProfile>(from _value_91 in _ret_["_ret_"].AsJsonArray select UsbProfile.Decode((LightJson.JsonObject)_value_91, agent))
+                _ret_ = new List<UsbProfile>(from _value in _ret_["_ret_"].AsJsonArray select UsbProfile.Decode((LightJson.JsonObject)_value, agent))
             };
             return _out_;
         }
@@ -1092,7 +1092,7 @@ namespace radm
                     try
                     {
                         GetUsbProfilesResult _out_ = new GetUsbProfilesResult();
-                        _out_._ret_ = new List<UsbProfile>(from _value_92 in _result["_ret_"].AsJsonArray select UsbProfile.Decode((LightJson.JsonObject)_value_92, agent));
+                        _out_._ret_ = new List<UsbProfile>(from _value in _result["_ret_"].AsJsonArray select UsbProfile.Decode((LightJson.JsonObject)_value, agent));
                         rsp(_out_);
                     }
                     catch (Exception e)
