@@ -50,7 +50,7 @@ namespace Com.Jalsarix.Idl.datetime {
             /// <summary>
             /// Possible zone ID's
             /// </summary>
-            public int id = (int)0;
+            public int id = 0;
             /// <summary>
             /// Zone name
             /// </summary>
@@ -96,7 +96,7 @@ namespace Com.Jalsarix.Idl.datetime {
             /// <summary>
             /// may be set to zone IDs from the list obtained via getZoneInfos()
             /// </summary>
-            public int id = (int)0;
+            public int id = 0;
             /// <summary>
             /// A custom zone name (e.g. for NTP, DST rules must be defined manually)
             /// </summary>
@@ -184,12 +184,12 @@ namespace Com.Jalsarix.Idl.datetime {
             /// <summary>
             /// 0     no auth, authentication keys from authKeys
             /// </summary>
-            public int server1AuthKeyId = (int)0;
+            public int server1AuthKeyId = 0;
             /// <summary>
             /// IPv4 address or host name, if empty (default), it will be disabled
             /// </summary>
             public string server2 = "";
-            public int server2AuthKeyId = (int)0;
+            public int server2AuthKeyId = 0;
             public System.Collections.Generic.IDictionary<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey> authKeys = new System.Collections.Generic.Dictionary<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>();
 
             public NtpCfg() {
@@ -276,10 +276,10 @@ namespace Com.Jalsarix.Idl.datetime {
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
                 Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
-                _r.zoneCfg = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg)Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg.Decode((LightJson.JsonObject)json["zoneCfg"], agent);
+                _r.zoneCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg.Decode((LightJson.JsonObject)json["zoneCfg"], agent);
                 _r.protocol = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Protocol)(int)json["protocol"];
                 _r.deviceTime = (new System.DateTime((long)(json["deviceTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
-                _r.ntpCfg = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg)Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg.Decode((LightJson.JsonObject)json["ntpCfg"], agent);
+                _r.ntpCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg.Decode((LightJson.JsonObject)json["ntpCfg"], agent);
                 return _r;
             }
         }

@@ -45,7 +45,7 @@ namespace Com.Jalsarix.Idl.datetime {
         /// as JSON keys, so renaming a field changes the wire format.
         /// </summary>
         public class ZoneInfo : ICloneable {
-            public int id = (int)0;
+            public int id = 0;
             public System.String name = "";
             public bool hasDSTInfo = false;
 
@@ -98,7 +98,7 @@ namespace Com.Jalsarix.Idl.datetime {
         /// write, instead of hasDSTInfo.
         /// </summary>
         public class ZoneCfg : ICloneable {
-            public int id = (int)0;
+            public int id = 0;
             public System.String name = "";
             public bool enableAutoDST = false;
 
@@ -222,10 +222,10 @@ namespace Com.Jalsarix.Idl.datetime {
             /// </summary>
             public static Cfg Decode(JsonObject json, Agent agent) {
                 var result = new Cfg {
-                    zoneCfg = (datetime.DateTime.ZoneCfg)datetime.DateTime.ZoneCfg.Decode((JsonObject)json["zoneCfg"], agent),
+                    zoneCfg = datetime.DateTime.ZoneCfg.Decode((JsonObject)json["zoneCfg"], agent),
                     protocol = (datetime.DateTime.Protocol)(int)json["protocol"],
                     deviceTime = new System.DateTime((long)json["deviceTime"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
-                    ntpCfg = (datetime.DateTime.NtpCfg)datetime.DateTime.NtpCfg.Decode((JsonObject)json["ntpCfg"], agent),
+                    ntpCfg = datetime.DateTime.NtpCfg.Decode((JsonObject)json["ntpCfg"], agent),
                 };
                 return result;
             }
@@ -255,7 +255,7 @@ namespace Com.Jalsarix.Idl.datetime {
             // Copying into a List runs the lazy Select at once, so decoding errors surface here
             // rather than later when the caller enumerates.
             var ret = new GetZoneInfosResult {
-                zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
+                zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
             };
 
             return ret;
@@ -287,7 +287,7 @@ namespace Com.Jalsarix.Idl.datetime {
             return RpcCall("getZoneInfos", _params, (_result) => {
                 try {
                     var ret = new GetZoneInfosResult {
-                        zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
+                        zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
                     };
                     rsp(ret);
                 }
@@ -382,7 +382,7 @@ namespace Com.Jalsarix.Idl.datetime {
             // The nested cfg object goes through Cfg.Decode, which also turns deviceTime into
             // client local time.
             var ret = new GetCfgResult {
-                cfg = (datetime.DateTime.Cfg)datetime.DateTime.Cfg.Decode((JsonObject)_result["cfg"], agent)
+                cfg = datetime.DateTime.Cfg.Decode((JsonObject)_result["cfg"], agent)
             };
 
             return ret;
@@ -398,7 +398,7 @@ namespace Com.Jalsarix.Idl.datetime {
             return RpcCall("getCfg", _params, (_result) => {
                 try {
                     var ret = new GetCfgResult {
-                        cfg = (datetime.DateTime.Cfg)datetime.DateTime.Cfg.Decode((JsonObject)_result["cfg"], agent)
+                        cfg = datetime.DateTime.Cfg.Decode((JsonObject)_result["cfg"], agent)
                     };
                     rsp(ret);
                 }
@@ -494,7 +494,7 @@ namespace Com.Jalsarix.Idl.datetime {
 
             JsonObject _result = RpcCall("getTime", _params);
             var ret = new GetTimeResult {
-                zone = (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_result["zone"], agent),
+                zone = datetime.DateTime.ZoneInfo.Decode((JsonObject)_result["zone"], agent),
                 dstEnabled = (bool)_result["dstEnabled"],
                 utcOffset = (int)_result["utcOffset"],
                 currentTime = new System.DateTime((long)_result["currentTime"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
@@ -525,7 +525,7 @@ namespace Com.Jalsarix.Idl.datetime {
             return RpcCall("getTime", _params, (_result) => {
                 try {
                     var ret = new GetTimeResult {
-                        zone = (datetime.DateTime.ZoneInfo)datetime.DateTime.ZoneInfo.Decode((JsonObject)_result["zone"], agent),
+                        zone = datetime.DateTime.ZoneInfo.Decode((JsonObject)_result["zone"], agent),
                         dstEnabled = (System.Boolean)_result["dstEnabled"],
                         utcOffset = (System.Int32)_result["utcOffset"],
                         currentTime = new System.DateTime((long)_result["currentTime"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),

@@ -135,7 +135,7 @@ namespace Com.Jalsarix.Idl.devsettings
         {
             
             LightJson.JsonObject _req_json = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall("getSettings", _req_json);
+            LightJson.JsonObject _ret_ = RpcCall("getSettings", _req_json);
             
             Com.Jalsarix.Idl.devsettings.Modbus.GetSettingsResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Modbus.GetSettingsResult()
             {
@@ -204,7 +204,7 @@ namespace Com.Jalsarix.Idl.devsettings
             LightJson.JsonObject _req_json = new LightJson.JsonObject();
             _req_json["settings"] = settings.Encode();
             
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall("setSettings", _req_json);
+            LightJson.JsonObject _ret_ = RpcCall("setSettings", _req_json);
             
             Com.Jalsarix.Idl.devsettings.Modbus.SetSettingsResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Modbus.SetSettingsResult();
             return _ret_out_;

@@ -161,7 +161,7 @@ namespace Com.Jalsarix.Idl.devsettings
         {
             
             LightJson.JsonObject _req_json = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall("getConfiguration", _req_json);
+            LightJson.JsonObject _ret_ = RpcCall("getConfiguration", _req_json);
             
             Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetConfigurationResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetConfigurationResult()
             {
@@ -245,7 +245,7 @@ namespace Com.Jalsarix.Idl.devsettings
             LightJson.JsonObject _req_json = new LightJson.JsonObject();
             _req_json["cfg"] = cfg.Encode();
             
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall("setConfiguration", _req_json);
+            LightJson.JsonObject _ret_ = RpcCall("setConfiguration", _req_json);
             
             Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.SetConfigurationResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.SetConfigurationResult()
             {
@@ -329,7 +329,7 @@ namespace Com.Jalsarix.Idl.devsettings
         {
             
             LightJson.JsonObject _req_json = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall("getV3EngineId", _req_json);
+            LightJson.JsonObject _ret_ = RpcCall("getV3EngineId", _req_json);
             
             Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetV3EngineIdResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetV3EngineIdResult()
             {

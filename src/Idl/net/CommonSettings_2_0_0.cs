@@ -19,9 +19,9 @@ namespace Com.Jalsarix.Idl.net {
     
         public object Clone() {
             CommonSettings_2_0_0 newObj = new CommonSettings_2_0_0();
-            newObj.dns = ( DnsSettings_2_0_0 )this.dns;
-            newObj.routing = ( RoutingSettings_2_0_0 )this.routing;
-            newObj.portForwarding = ( PortForwardingSettings_2_0_0 )this.portForwarding;
+            newObj.dns = this.dns;
+            newObj.routing = this.routing;
+            newObj.portForwarding = this.portForwarding;
             return newObj;
         }
 

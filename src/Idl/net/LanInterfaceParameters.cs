@@ -31,10 +31,10 @@ namespace Com.Jalsarix.Idl.net {
     
         public object Clone() {
             LanInterfaceParameters newObj = new LanInterfaceParameters();
-            newObj.speed = ( Com.Jalsarix.Idl.net.LanSpeed )this.speed;
-            newObj.duplex = ( Com.Jalsarix.Idl.net.LanDuplex )this.duplex;
-            newObj.autonegotiation = ( bool )this.autonegotiation;
-            newObj.link = ( bool )this.link;
+            newObj.speed = this.speed;
+            newObj.duplex = this.duplex;
+            newObj.autonegotiation = this.autonegotiation;
+            newObj.link = this.link;
             return newObj;
         }
 

@@ -17,7 +17,7 @@ namespace Com.Jalsarix.Idl.net {
     
         public object Clone() {
             NetworkConfigIP newObj = new NetworkConfigIP();
-            newObj.gai_prefer_ipv6 = ( bool )this.gai_prefer_ipv6;
+            newObj.gai_prefer_ipv6 = this.gai_prefer_ipv6;
             return newObj;
         }
 

@@ -9,7 +9,7 @@ namespace Com.Jalsarix.Idl.net {
         /// <summary>
         /// The id of the application protocol
         /// </summary>
-        public int appProtoId = ((int)(0));
+        public int appProtoId = (0);
         /// <summary>
         /// The name of the application protocol
         /// </summary>
@@ -26,9 +26,9 @@ namespace Com.Jalsarix.Idl.net {
     
         public object Clone() {
             PortForwardingProtocolMapping newObj = new PortForwardingProtocolMapping();
-            newObj.appProtoId = ( int )this.appProtoId;
-            newObj.appProtoName = ( string )this.appProtoName;
-            newObj.transportProtoName = ( string )this.transportProtoName;
+            newObj.appProtoId = this.appProtoId;
+            newObj.appProtoName = this.appProtoName;
+            newObj.transportProtoName = this.transportProtoName;
             return newObj;
         }
 

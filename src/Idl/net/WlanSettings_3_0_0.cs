@@ -58,14 +58,14 @@ namespace Com.Jalsarix.Idl.net {
     
         public object Clone() {
             WlanSettings_3_0_0 newObj = new WlanSettings_3_0_0();
-            newObj.enableHT = ( bool )this.enableHT;
-            newObj.ssid = ( string )this.ssid;
-            newObj.bssid = ( string )this.bssid;
-            newObj.secProtocol = ( Com.Jalsarix.Idl.net.WlanSecProtocol )this.secProtocol;
-            newObj.authType = ( Com.Jalsarix.Idl.net.WlanAuthType_2_0_0 )this.authType;
-            newObj.psk = ( string )this.psk;
-            newObj.clearPsk = ( bool )this.clearPsk;
-            newObj.eap = ( Com.Jalsarix.Idl.net.EapAuthSettings_3_0_0 )this.eap;
+            newObj.enableHT = this.enableHT;
+            newObj.ssid = this.ssid;
+            newObj.bssid = this.bssid;
+            newObj.secProtocol = this.secProtocol;
+            newObj.authType = this.authType;
+            newObj.psk = this.psk;
+            newObj.clearPsk = this.clearPsk;
+            newObj.eap = this.eap;
             return newObj;
         }
 

@@ -42,9 +42,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
-                json["name"] = (string)name;
-                json["rating"] = (int)rating;
-                json["ctRating"] = (int)ctRating;
+                json["name"] = name;
+                json["rating"] = rating;
+                json["ctRating"] = ctRating;
                 // Each pole entry is encoded in sequence order into one JSON array, and
                 // poleSettings must not be null because Select throws ArgumentNullException on a
                 // null source. For example, name "A", rating 16, ctRating 0 and one pole on
@@ -87,7 +87,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// </summary>
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
-                json["position"] = (int)position;
+                json["position"] = position;
                 json["type"] = (int)type;
                 return json;
             }
@@ -124,7 +124,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
                 json["line"] = (int)line;
-                json["meterChannel"] = (int)meterChannel;
+                json["meterChannel"] = meterChannel;
                 return json;
             }
 

@@ -50,7 +50,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// </summary>
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
-                json["position"] = (int)position;
+                json["position"] = position;
                 json["type"] = (int)type;
                 return json;
             }
@@ -174,7 +174,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
                 json["line"] = (int)line;
-                json["meterChannel"] = (int)meterChannel;
+                json["meterChannel"] = meterChannel;
                 return json;
             }
 
@@ -217,9 +217,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
             public JsonObject Encode() {
                 JsonObject json = new JsonObject();
-                json["name"] = (string)name;
-                json["rating"] = (int)rating;
-                json["ctRating"] = (int)ctRating;
+                json["name"] = name;
+                json["rating"] = rating;
+                json["ctRating"] = ctRating;
                 // Each pole entry is encoded in sequence order into one JSON array, and
                 // poleSettings must not be null because Select throws ArgumentNullException on a
                 // null source. For example, name "A", rating 16, ctRating 0 and one pole on
@@ -323,7 +323,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getConfig", argsIn);
             Circuit_2_0_4.GetConfigResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetConfigResult();
-            result._ret_ = (Circuit_2_0_4.Config)Circuit_2_0_4.Config.Decode((JsonObject)_result["_ret_"], agent);
+            result._ret_ = Circuit_2_0_4.Config.Decode((JsonObject)_result["_ret_"], agent);
             return result;
         }
 
@@ -344,7 +344,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getConfig", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetConfigResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetConfigResult();
-                    result._ret_ = (Circuit_2_0_4.Config)Circuit_2_0_4.Config.Decode((JsonObject)_result["_ret_"], agent);
+                    result._ret_ = Circuit_2_0_4.Config.Decode((JsonObject)_result["_ret_"], agent);
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)
@@ -361,7 +361,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getSensors", argsIn);
             Circuit_2_0_4.GetSensorsResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetSensorsResult();
-            result._ret_ = (Circuit_2_0_4.Sensors)Circuit_2_0_4.Sensors.Decode((JsonObject)_result["_ret_"], agent);
+            result._ret_ = Circuit_2_0_4.Sensors.Decode((JsonObject)_result["_ret_"], agent);
             return result;
         }
 
@@ -381,7 +381,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getSensors", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetSensorsResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetSensorsResult();
-                    result._ret_ = (Circuit_2_0_4.Sensors)Circuit_2_0_4.Sensors.Decode((JsonObject)_result["_ret_"], agent);
+                    result._ret_ = Circuit_2_0_4.Sensors.Decode((JsonObject)_result["_ret_"], agent);
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)
@@ -399,7 +399,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getPoles", argsIn);
             Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-            result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
+            result._ret_ = new List<Pole_12_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
             return result;
         }
 
@@ -419,7 +419,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getPoles", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetPolesResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetPolesResult();
-                    result._ret_ = new List<Pole_12_0_0>(((JsonValue)_result["_ret_"]).AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
+                    result._ret_ = new List<Pole_12_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Pole_12_0_0.Decode((JsonObject)_value, agent)));
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)
@@ -436,7 +436,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject argsIn = null;
             JsonObject _result = this.RpcCall("getSettings", argsIn);
             Circuit_2_0_4.GetSettingsResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetSettingsResult();
-            result._ret_ = (Circuit_2_0_4.Settings)Circuit_2_0_4.Settings.Decode((JsonObject)_result["_ret_"], agent);
+            result._ret_ = Circuit_2_0_4.Settings.Decode((JsonObject)_result["_ret_"], agent);
             return result;
         }
 
@@ -455,7 +455,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             return this.RpcCall("getSettings", argsIn, delegate(JsonObject _result) {
                 try {
                     Circuit_2_0_4.GetSettingsResult result = new Com.Jalsarix.Idl.pdumodel.Circuit_2_0_4.GetSettingsResult();
-                    result._ret_ = (Circuit_2_0_4.Settings)Circuit_2_0_4.Settings.Decode((JsonObject)_result["_ret_"], agent);
+                    result._ret_ = Circuit_2_0_4.Settings.Decode((JsonObject)_result["_ret_"], agent);
                     rsp(result);
                 } catch(Exception e) {
                     if (fail != null)

@@ -78,14 +78,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				line = (Com.Jalsarix.Idl.pdumodel.PowerLine) ((int) json["line"]),
 				inNodeId = ((int) json["inNodeId"]),
 				outNodeId = ((int) json["outNodeId"]),
-				voltage = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltage"], agent)),
-				current = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["current"], agent)),
-				peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["peakCurrent"], agent)),
-				activePower = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activePower"], agent)),
-				apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentPower"], agent)),
-				powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["powerFactor"], agent)),
-				activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activeEnergy"], agent)),
-				apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentEnergy"], agent))
+				voltage = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltage"], agent)),
+				current = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["current"], agent)),
+				peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["peakCurrent"], agent)),
+				activePower = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activePower"], agent)),
+				apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentPower"], agent)),
+				powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["powerFactor"], agent)),
+				activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activeEnergy"], agent)),
+				apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentEnergy"], agent))
 			};
 
 			return switchedPole;
@@ -204,20 +204,20 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				rightLine = (Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0) ((int) json["rightLine"]),
 				leftNodeId = ((int) json["leftNodeId"]),
 				rightNodeId = ((int) json["rightNodeId"]),
-				voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltage"], agent)),
-				current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["current"], agent)),
-				peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["peakCurrent"], agent)),
-				activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activePower"], agent)),
-				reactivePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["reactivePower"], agent)),
-				apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentPower"], agent)),
-				powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["powerFactor"], agent)),
-				phaseAngle = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["phaseAngle"], agent)),
-				displacementPowerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["displacementPowerFactor"], agent)),
-				activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activeEnergy"], agent)),
-				apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentEnergy"], agent)),
-				crestFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["crestFactor"], agent)),
-				voltageThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltageThd"], agent)),
-				currentThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast((Com.Jalsarix.JsonRpc.ObjectProxy) Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["currentThd"], agent))
+				voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltage"], agent)),
+				current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["current"], agent)),
+				peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["peakCurrent"], agent)),
+				activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activePower"], agent)),
+				reactivePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["reactivePower"], agent)),
+				apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentPower"], agent)),
+				powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["powerFactor"], agent)),
+				phaseAngle = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["phaseAngle"], agent)),
+				displacementPowerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["displacementPowerFactor"], agent)),
+				activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activeEnergy"], agent)),
+				apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentEnergy"], agent)),
+				crestFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["crestFactor"], agent)),
+				voltageThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltageThd"], agent)),
+				currentThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["currentThd"], agent))
 			};
 
 			return meteredLinePair;

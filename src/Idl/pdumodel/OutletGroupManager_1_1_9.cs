@@ -18,11 +18,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
         // Member data definition block.
         public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.OutletGroupManager:1.1.9", null);
         
-        public const int ERR_INVALID_ARGUMENT = (int)1;
+        public const int ERR_INVALID_ARGUMENT = 1;
         
-        public const int ERR_NO_SUCH_ID = (int)2;
+        public const int ERR_NO_SUCH_ID = 2;
         
-        public const int ERR_MAX_GROUP_COUNT_REACHED = (int)3;
+        public const int ERR_MAX_GROUP_COUNT_REACHED = 3;
         
         public OutletGroupManager_1_1_9(Com.Jalsarix.JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti)
         {

@@ -242,7 +242,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
             OverCurrentProtector_4_0_4.GetPolesResult _result = new OverCurrentProtector_4_0_4.GetPolesResult {
-                _ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0>(_ret["_ret_"].AsJsonArray.Select(_value => (Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0)Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0.Decode((LightJson.JsonObject)_value, agent)))};
+                _ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0>(_ret["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0.Decode((LightJson.JsonObject)_value, agent)))};
             return _result;
         }
 
@@ -262,7 +262,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 (LightJson.JsonObject _result) => {
                     try {
                         var _ui_result = new OverCurrentProtector_4_0_4.GetPolesResult();
-                        _ui_result._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0>(_result["_ret_"].AsJsonArray.Select(_value => (Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0)Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0.Decode((LightJson.JsonObject)_value, agent)));
+                        _ui_result._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0.Decode((LightJson.JsonObject)_value, agent)));
                         rsp(_ui_result);
                     } catch (System.Exception e) {
                         if (fail != null) fail(e);

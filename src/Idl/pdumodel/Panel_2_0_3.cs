@@ -22,10 +22,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public PanelSettings() {
             }
 
-            public int meterCount = (int)0;
-            public int panelSize = (int)0;
-            public int columns = (int)0;
-            public LabelingScheme labelingScheme = (LabelingScheme)LabelingScheme.SEQUENTIAL;
+            public int meterCount = 0;
+            public int panelSize = 0;
+            public int columns = 0;
+            public LabelingScheme labelingScheme = LabelingScheme.SEQUENTIAL;
 
             public object Clone() {
                 return new PanelSettings() {
@@ -153,7 +153,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _in = null;
             JsonObject _out = RpcCall("getCircuits", _in);
             GetCircuitsResult _result_ = new GetCircuitsResult() {
-                _ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)(int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent))))),
+                _ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent))))),
             };
             return _result_;
         }
@@ -198,7 +198,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRequest _req = RpcCall("getCircuits", _in, (JsonObject _result) => {
                 try {
                     GetCircuitsResult _rpcOut = new GetCircuitsResult();
-                    _rpcOut._ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)(int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent)))));
+                    _rpcOut._ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent)))));
                     rsp(_rpcOut);
                 } catch (Exception exp) {
                     if (fail != null) {

@@ -67,15 +67,15 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         label = (System.String) json["label"],
                         line = (Com.Jalsarix.Idl.pdumodel.PowerLine) (int) json["line"],
                         nodeId = (System.Int32) json["nodeId"],
-                        voltage = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["voltage"]), agent)),
-                        voltageLN = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["voltageLN"]), agent)),
-                        current = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["current"]), agent)),
-                        peakCurrent = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["peakCurrent"]), agent)),
-                        activePower = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["activePower"]), agent)),
-                        apparentPower = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["apparentPower"]), agent)),
-                        powerFactor = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["powerFactor"]), agent)),
-                        activeEnergy = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["activeEnergy"]), agent)),
-                        apparentEnergy = (Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1) Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["apparentEnergy"]), agent)) } ;
+                        voltage = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["voltage"]), agent)),
+                        voltageLN = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["voltageLN"]), agent)),
+                        current = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["current"]), agent)),
+                        peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["peakCurrent"]), agent)),
+                        activePower = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["activePower"]), agent)),
+                        apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["apparentPower"]), agent)),
+                        powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["powerFactor"]), agent)),
+                        activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["activeEnergy"]), agent)),
+                        apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["apparentEnergy"]), agent)) } ;
 
             return __native_buf;
         }

@@ -66,15 +66,15 @@ public class Pole_2_0_0 : System.ICloneable
         _o_struct.label = (System.String)_struct["label"];
         _o_struct.line = (Com.Jalsarix.Idl.pdumodel.PowerLine)(System.Int32)_struct["line"];
         _o_struct.nodeId = (System.Int32)_struct["nodeId"];
-        _o_struct.voltage = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["voltage"], agent));
-        _o_struct.voltageLN = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["voltageLN"], agent));
-        _o_struct.current = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["current"], agent));
-        _o_struct.peakCurrent = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["peakCurrent"], agent));
-        _o_struct.activePower = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["activePower"], agent));
-        _o_struct.apparentPower = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["apparentPower"], agent));
-        _o_struct.powerFactor = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["powerFactor"], agent));
-        _o_struct.activeEnergy = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["activeEnergy"], agent));
-        _o_struct.apparentEnergy = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0)Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["apparentEnergy"], agent));
+        _o_struct.voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["voltage"], agent));
+        _o_struct.voltageLN = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["voltageLN"], agent));
+        _o_struct.current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["current"], agent));
+        _o_struct.peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["peakCurrent"], agent));
+        _o_struct.activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["activePower"], agent));
+        _o_struct.apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["apparentPower"], agent));
+        _o_struct.powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["powerFactor"], agent));
+        _o_struct.activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["activeEnergy"], agent));
+        _o_struct.apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_struct["apparentEnergy"], agent));
         return _o_struct;
     }
 }

@@ -354,7 +354,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public static readonly Com.Jalsarix.JsonRpc.TypeInfo typeInfo = new Com.Jalsarix.JsonRpc.TypeInfo("pdumodel.ShelfPowerSupply:1.0.0", EDevice_1_0_1.typeInfo);
         public ShelfPowerSupply.GetMetaDataResult getMetaData() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getMetaData", _params);
             ShelfPowerSupply.GetMetaDataResult _result = new ShelfPowerSupply.GetMetaDataResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
@@ -394,7 +394,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetStateResult getState() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getState", _params);
             ShelfPowerSupply.GetStateResult _result = new ShelfPowerSupply.GetStateResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
@@ -434,7 +434,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetInputSensorsResult getInputSensors() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getInputSensors", _params);
             ShelfPowerSupply.GetInputSensorsResult _result = new ShelfPowerSupply.GetInputSensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
@@ -474,7 +474,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetOutputSensorsResult getOutputSensors() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getOutputSensors", _params);
             ShelfPowerSupply.GetOutputSensorsResult _result = new ShelfPowerSupply.GetOutputSensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
@@ -514,7 +514,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetPowerSupplySensorsResult getPowerSupplySensors() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getPowerSupplySensors", _params);
             ShelfPowerSupply.GetPowerSupplySensorsResult _result = new ShelfPowerSupply.GetPowerSupplySensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
@@ -562,7 +562,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerState pstate) {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["pstate"] = (int)pstate;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "setPowerState", _params);
             ShelfPowerSupply.SetPowerStateResult _result = new ShelfPowerSupply.SetPowerStateResult {
                 _ret_ = (int)_ret_["_ret_"]
@@ -627,7 +627,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["enableOverride"] = enableOverride;
             _params["fanSpeedPercent"] = fanSpeedPercent;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "setFanSpeedOverride", _params);
             ShelfPowerSupply.SetFanSpeedOverrideResult _result = new ShelfPowerSupply.SetFanSpeedOverrideResult {
                 _ret_ = (int)_ret_["_ret_"]
@@ -686,7 +686,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         /// <exception cref="Com.Jalsarix.JsonRpc.AppException" />
         public ShelfPowerSupply.ClearFaultsResult clearFaults() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "clearFaults", _params);
             ShelfPowerSupply.ClearFaultsResult _result = new ShelfPowerSupply.ClearFaultsResult {
             };
@@ -723,7 +723,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetInputPolesResult getInputPoles() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getInputPoles", _params);
             ShelfPowerSupply.GetInputPolesResult _result = new ShelfPowerSupply.GetInputPolesResult {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
@@ -763,7 +763,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         public ShelfPowerSupply.GetOutputPolesResult getOutputPoles() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getOutputPoles", _params);
             ShelfPowerSupply.GetOutputPolesResult _result = new ShelfPowerSupply.GetOutputPolesResult {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
@@ -806,7 +806,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         /// </summary>
         public ShelfPowerSupply.GetControllerResult getController() {
             LightJson.JsonObject _params = null;
-            LightJson.JsonObject _ret_ = (LightJson.JsonObject)RpcCall(
+            LightJson.JsonObject _ret_ = RpcCall(
                 "getController", _params);
             ShelfPowerSupply.GetControllerResult _result = new ShelfPowerSupply.GetControllerResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.Controller_5_0_1.StaticCast (Com.Jalsarix.JsonRpc.ObjectProxy.Decode ((LightJson.JsonObject)_ret_["_ret_"], agent))

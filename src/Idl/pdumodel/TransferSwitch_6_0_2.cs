@@ -765,7 +765,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             {
                 _params["parameters"] = new JsonArray(parameters.Select((_entry) => (JsonValue)(new JsonObject(new List<KeyValuePair<string, JsonValue>>()
                 {
-                    new KeyValuePair<string, JsonValue>("key", (string)_entry.Key),
+                    new KeyValuePair<string, JsonValue>("key", _entry.Key),
                     new KeyValuePair<string, JsonValue>("value", (double)_entry.Value),
                 }))));
             }
@@ -809,7 +809,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = new JsonObject();
             _params["parameters"] = new JsonArray(parameters.Select((_entry) => (JsonValue)(new JsonObject(new List<KeyValuePair<string, JsonValue>>()
                 {
-                    new KeyValuePair<string, JsonValue>("key", (string)_entry.Key),
+                    new KeyValuePair<string, JsonValue>("key", _entry.Key),
                     new KeyValuePair<string, JsonValue>("value", (double)_entry.Value),
                 }))));
             JsonObject _jsonResult = RpcCall("setParameters", _params);
@@ -843,7 +843,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             public MetaData() {}
             public object Clone() {
-                return (object)this.MemberwiseClone();
+                return this.MemberwiseClone();
             }
             public LightJson.JsonObject Encode() {
                 LightJson.JsonObject _json = new LightJson.JsonObject();
@@ -887,7 +887,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             public Sensors() {}
             public object Clone() {
-                return (object)this.MemberwiseClone();
+                return this.MemberwiseClone();
             }
             public LightJson.JsonObject Encode() {
                 LightJson.JsonObject _json = new LightJson.JsonObject();
@@ -935,7 +935,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             public Settings() {}
             public object Clone() {
-                return (object)this.MemberwiseClone();
+                return this.MemberwiseClone();
             }
             public LightJson.JsonObject Encode() {
                 LightJson.JsonObject _json = new LightJson.JsonObject();
@@ -977,7 +977,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             public Statistics() {}
             public object Clone() {
-                return (object)this.MemberwiseClone();
+                return this.MemberwiseClone();
             }
             public LightJson.JsonObject Encode() {
                 LightJson.JsonObject _json = new LightJson.JsonObject();
@@ -1055,7 +1055,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
             public TransferLogEntry() {}
             public object Clone() {
-                return (object)this.MemberwiseClone();
+                return this.MemberwiseClone();
             }
             public LightJson.JsonObject Encode() {
                 LightJson.JsonObject _json = new LightJson.JsonObject();
@@ -1070,7 +1070,7 @@ namespace Com.Jalsarix.Idl.pdumodel
             }
             public static TransferLogEntry Decode(LightJson.JsonObject _json, Agent agent) {
                 TransferLogEntry _val = new TransferLogEntry();
-                _val.timestamp = new System.DateTime(((long)((long)_json["timestamp"]) * System.TimeSpan.TicksPerSecond + new System.DateTime(1970,1,1, 0,0,0,0, System.DateTimeKind.Utc).Ticks), System.DateTimeKind.Utc).ToLocalTime();
+                _val.timestamp = new System.DateTime(((long)_json["timestamp"] * System.TimeSpan.TicksPerSecond + new System.DateTime(1970,1,1, 0,0,0,0, System.DateTimeKind.Utc).Ticks), System.DateTimeKind.Utc).ToLocalTime();
                 _val.oldInlet = (int)_json["oldInlet"];
                 _val.newInlet = (int)_json["newInlet"];
                 _val.reason = (TransferSwitch_6_0_2.TransferReason)(int)_json["reason"];

@@ -95,7 +95,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
             _decodedObj_.timestamp = new System.DateTime((long)json["timestamp"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
             _decodedObj_.duration = (int)json["duration"];
             _decodedObj_.voltage = (double)json["voltage"];
-            _decodedObj_.waveform = Waveform.Decode((LightJson.JsonObject)json["waveform"].AsJsonObject, agent);
+            _decodedObj_.waveform = Waveform.Decode(json["waveform"].AsJsonObject, agent);
             return _decodedObj_;
         }
     }

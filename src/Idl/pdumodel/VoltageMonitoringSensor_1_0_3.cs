@@ -112,11 +112,11 @@ namespace Com.Jalsarix.Idl.pdumodel
                 return _decoded_struct_;
             }
 
-            public bool dipActive = (bool)false;
-            public double dipThreshold = (double)0d;
-            public bool swellActive = (bool)false;
-            public double swellThreshold = (double)0d;
-            public float deassertionHysteresis = (float)0f;
+            public bool dipActive = false;
+            public double dipThreshold = 0d;
+            public bool swellActive = false;
+            public double swellThreshold = 0d;
+            public float deassertionHysteresis = 0f;
         }
 
         /// <summary>
@@ -170,18 +170,18 @@ namespace Com.Jalsarix.Idl.pdumodel
                 // Encoded as a JSON number but read back as Int32.
                 _decoded_struct_.duration = (System.Int32)json[ "duration" ];
                 _decoded_struct_.voltage = (System.Double)json[ "voltage" ];
-                _decoded_struct_.waveform = (Com.Jalsarix.Idl.pdumodel.Waveform)Com.Jalsarix.Idl.pdumodel.Waveform.Decode( (JsonObject)json[ "waveform" ], agent );
+                _decoded_struct_.waveform = Com.Jalsarix.Idl.pdumodel.Waveform.Decode( (JsonObject)json[ "waveform" ], agent );
                 return _decoded_struct_;
             }
 
-            public EventType type = (EventType)Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.EventType.DIP;
+            public EventType type = Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.EventType.DIP;
             /// <summary>
             /// Tick 0 has DateTimeKind.Unspecified, which ToUniversalTime in Encode treats as local
             /// time.
             /// </summary>
             public System.DateTime timestamp = new System.DateTime( 0 );
-            public System.Int32 duration = (System.Int32)0;
-            public double voltage = (double)0d;
+            public System.Int32 duration = 0;
+            public double voltage = 0d;
             public Com.Jalsarix.Idl.pdumodel.Waveform waveform = new Com.Jalsarix.Idl.pdumodel.Waveform();
         }
 

@@ -147,7 +147,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
             return new LightJson.JsonObject
             {
                 ["type"] = (double)(int)this.type, 
-                ["timestamp"] = ((double)((long)(this.timestamp.ToUniversalTime()-new System.DateTime(1970,1,1,0,0,0,0,System.DateTimeKind.Utc).ToUniversalTime()).Ticks / System.TimeSpan.TicksPerSecond)), 
+                ["timestamp"] = ((double)((this.timestamp.ToUniversalTime()-new System.DateTime(1970,1,1,0,0,0,0,System.DateTimeKind.Utc).ToUniversalTime()).Ticks / System.TimeSpan.TicksPerSecond)), 
                 ["duration"] = (double)this.duration, 
                 ["voltage"] = this.voltage, 
                 ["waveform"] = (LightJson.JsonValue)this.waveform.Encode()
@@ -167,7 +167,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
                 timestamp = ((new System.DateTime(1970,1,1,0,0,0,0,System.DateTimeKind.Utc) + new System.TimeSpan ((long)json["timestamp"] * System.TimeSpan.TicksPerSecond)).ToLocalTime()),
                 duration = (int)json["duration"], 
                 voltage = (double)json["voltage"], 
-                waveform = (Waveform)Waveform.Decode((LightJson.JsonObject)json["waveform"], agent)
+                waveform = Waveform.Decode((LightJson.JsonObject)json["waveform"], agent)
             };
         }
     }
@@ -201,7 +201,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
                 // Wrapping Select in a List makes every array element decode at once, inside this
                 // try, rather than later when the caller enumerates. Each element must be a JSON
                 // object.
-                _rsp._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => (Event)Event.Decode((LightJson.JsonObject)_value, agent)));
+                _rsp._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => Event.Decode((LightJson.JsonObject)_value, agent)));
                 rsp(_rsp);
             }
             catch (System.Exception ex) {
@@ -219,7 +219,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
         var _result = RpcCall("getRecentEvents", _params);
             
         var res = new GetRecentEventsResult();
-        res._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => (Event)Event.Decode((LightJson.JsonObject)_value, agent)));
+        res._ret_ = new System.Collections.Generic.List<Event>(System.Linq.Enumerable.Select<LightJson.JsonValue, Event>(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => Event.Decode((LightJson.JsonObject)_value, agent)));
 
         return res;
     }
@@ -285,7 +285,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
                 var _rsp = new GetDipSwellThresholdsResult();
                 // The "_ret_" member must be a JSON object with all five threshold keys, or Decode
                 // throws and fail is called.
-                _rsp._ret_ = (DipSwellThresholds)DipSwellThresholds.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                _rsp._ret_ = DipSwellThresholds.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                 rsp(_rsp);
             }
             catch (System.Exception ex) {
@@ -300,7 +300,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
         var _result = RpcCall("getDipSwellThresholds", _params);
             
         var res = new GetDipSwellThresholdsResult();
-        res._ret_ = (DipSwellThresholds)DipSwellThresholds.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+        res._ret_ = DipSwellThresholds.Decode((LightJson.JsonObject)_result["_ret_"], agent);
 
         return res;
     }

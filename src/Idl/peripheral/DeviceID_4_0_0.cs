@@ -39,7 +39,7 @@ namespace Com.Jalsarix.Idl.peripheral {
 		{
 			var val = new DeviceID_4_0_0();
 			val.serial = (String) json["serial"];
-			val.type = (pSensors.Sensor_4_0_4.TypeSpec) pSensors.Sensor_4_0_4.TypeSpec.Decode(json["type"].AsJsonObject, agent);
+			val.type = pSensors.Sensor_4_0_4.TypeSpec.Decode(json["type"].AsJsonObject, agent);
 			val.isActuator = (bool) json["isActuator"];
 			val.channel = (int) json["channel"];
 			return val;

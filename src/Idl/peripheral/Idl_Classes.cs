@@ -18,7 +18,7 @@ namespace Com.Jalsarix.Idl.peripheral {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getPackageInfo", _params);
             return new GetPackageInfoResult() {
-                _ret_ = (PackageInfo_4_0_0)PackageInfo_4_0_0.Decode((LightJson.JsonObject)_ret_["_ret_"], agent),
+                _ret_ = PackageInfo_4_0_0.Decode((LightJson.JsonObject)_ret_["_ret_"], agent),
             };
         }
 
@@ -28,10 +28,10 @@ namespace Com.Jalsarix.Idl.peripheral {
 
         public Com.Jalsarix.Util.AsyncRequest getPackageInfo(AsyncRpcResponse<GetPackageInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
-            return RpcCall("getPackageInfo", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("getPackageInfo", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetPackageInfoResult _ret = new GetPackageInfoResult();
-                         _ret._ret_ = (PackageInfo_4_0_0)PackageInfo_4_0_0.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                         _ret._ret_ = PackageInfo_4_0_0.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                          rsp(_ret);
                     } catch (System.Exception e) {
                          if (fail != null) fail(e);
@@ -75,7 +75,7 @@ namespace Com.Jalsarix.Idl.peripheral {
 
         public Com.Jalsarix.Util.AsyncRequest getSupportedHandleTypes(AsyncRpcResponse<GetSupportedHandleTypesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
-            return RpcCall("getSupportedHandleTypes", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("getSupportedHandleTypes", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetSupportedHandleTypesResult _ret = new GetSupportedHandleTypesResult();
                          _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.Idl.peripheral {
 
         public Com.Jalsarix.Util.AsyncRequest getSupportedExternalDeviceTypes(AsyncRpcResponse<GetSupportedExternalDeviceTypesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             LightJson.JsonObject _params = null;
-            return RpcCall("getSupportedExternalDeviceTypes", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("getSupportedExternalDeviceTypes", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetSupportedExternalDeviceTypesResult _ret = new GetSupportedExternalDeviceTypesResult();
                          _ret._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select<LightJson.JsonValue, string>(_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
@@ -138,7 +138,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  if (fail != null) fail(e);
                  return null;
             }
-            return RpcCall("getHandleType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("getHandleType", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetHandleTypeResult _ret = new GetHandleTypeResult();
                          _ret._ret_ = (string)_result["_ret_"];
@@ -170,7 +170,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  if (fail != null) fail(e);
                  return null;
             }
-            return RpcCall("getExternalDeviceType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("getExternalDeviceType", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          GetExternalDeviceTypeResult _ret = new GetExternalDeviceTypeResult();
                          _ret._ret_ = (string)_result["_ret_"];
@@ -204,7 +204,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  if (fail != null) fail(e);
                  return null;
             }
-            return RpcCall("setHandleType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("setHandleType", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          SetHandleTypeResult _ret = new SetHandleTypeResult();
                          _ret._ret_ = (int)_result["_ret_"];
@@ -238,7 +238,7 @@ namespace Com.Jalsarix.Idl.peripheral {
                  if (fail != null) fail(e);
                  return null;
             }
-            return RpcCall("setExternalDeviceType", (LightJson.JsonObject)_params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
+            return RpcCall("setExternalDeviceType", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(delegate(LightJson.JsonObject _result) {
                     try {
                          SetExternalDeviceTypeResult _ret = new SetExternalDeviceTypeResult();
                          _ret._ret_ = (int)_result["_ret_"];

@@ -119,9 +119,9 @@ namespace Com.Jalsarix.Idl.peripheral
             {
                 return new LightJson.JsonObject()
                 {
-                    ["compileDate"] = (long)((this.compileDate.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond),
+                    ["compileDate"] = (this.compileDate.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond,
                     ["version"] = this.version.Encode(),
-                    ["updateDate"] = (long)((this.updateDate.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond)
+                    ["updateDate"] = (this.updateDate.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond
                 };
             }
             public static FirmwareInfo Decode(LightJson.JsonObject json, Agent agent)

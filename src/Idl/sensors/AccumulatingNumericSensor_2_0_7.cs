@@ -65,7 +65,7 @@ namespace Com.Jalsarix.Idl.sensors {
         /// Names its parent as NumericSensor_4_0_7.typeInfo, the 4.0.7 numeric sensor type this
         /// class inherits from.
         /// </summary>
-        public new static readonly TypeInfo typeInfo = new TypeInfo("sensors.AccumulatingNumericSensor:2.0.7", (TypeInfo) NumericSensor_4_0_7.typeInfo);
+        public new static readonly TypeInfo typeInfo = new TypeInfo("sensors.AccumulatingNumericSensor:2.0.7", NumericSensor_4_0_7.typeInfo);
 
         public class ResetEvent : Com.Jalsarix.Idl._event.UserEvent {
             public ResetEvent() {
@@ -79,7 +79,7 @@ namespace Com.Jalsarix.Idl.sensors {
 
             public NumericSensor_4_0_7.Reading newReading = new NumericSensor_4_0_7.Reading();
 
-            public new static readonly TypeInfo typeInfo = new TypeInfo("sensors.AccumulatingNumericSensor_2_0_7.ResetEvent:1.0.0", (TypeInfo) Com.Jalsarix.Idl._event.UserEvent.typeInfo);
+            public new static readonly TypeInfo typeInfo = new TypeInfo("sensors.AccumulatingNumericSensor_2_0_7.ResetEvent:1.0.0", Com.Jalsarix.Idl._event.UserEvent.typeInfo);
         }
 
         /// <summary>

@@ -177,7 +177,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         LightJson.JsonObject _params = null;
         var _ret_ = RpcCall("getDiscoveredExternalSensors", _params);
         GetDiscoveredExternalSensorsResult _result__ = new GetDiscoveredExternalSensorsResult();
-        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
+        _result__._ret_ = _ret_["_ret_"].AsJsonArray.Select(_value => ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
             ).ToList();
         return _result__;
     }
@@ -190,7 +190,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         return RpcCall("getDiscoveredExternalSensors", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
                 GetDiscoveredExternalSensorsResult _result__ = new GetDiscoveredExternalSensorsResult();
-                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value => (ExternalSensorData_3_0_0)ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
+                _result__._ret_ = _result["_ret_"].AsJsonArray.Select(_value => ExternalSensorData_3_0_0.Decode((LightJson.JsonObject)_value, agent)
                     ).ToList();
                 rsp(_result__);
             }
@@ -207,7 +207,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         LightJson.JsonObject _params = null;
         var _ret_ = RpcCall("getSettings", _params);
         GetSettingsResult _result__ = new GetSettingsResult();
-        _result__._ret_ = (Settings)Settings.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
+        _result__._ret_ = Settings.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
         return _result__;
     }
 
@@ -219,7 +219,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         return RpcCall("getSettings", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
                 GetSettingsResult _result__ = new GetSettingsResult();
-                _result__._ret_ = (Settings)Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                _result__._ret_ = Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                 rsp(_result__);
             }
             catch (Exception _ex) {
@@ -270,7 +270,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         LightJson.JsonObject _params = null;
         var _ret_ = RpcCall("getMetaData", _params);
         GetMetaDataResult _result__ = new GetMetaDataResult();
-        _result__._ret_ = (MetaData)MetaData.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
+        _result__._ret_ = MetaData.Decode((LightJson.JsonObject)_ret_["_ret_"], agent);
         return _result__;
     }
 
@@ -282,7 +282,7 @@ public class ExternalSensorManager_3_0_0 : ObjectProxy {
         return RpcCall("getMetaData", _params, new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler(_result => {
             try {
                 GetMetaDataResult _result__ = new GetMetaDataResult();
-                _result__._ret_ = (MetaData)MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                _result__._ret_ = MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                 rsp(_result__);
             }
             catch (Exception _ex) {

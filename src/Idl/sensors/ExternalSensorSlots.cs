@@ -58,7 +58,7 @@ namespace Com.Jalsarix.Idl.sensors {
       }
       public JsonObject Encode (){
             JsonObject json = new JsonObject();
-            json["count"] = (int)count;
+            json["count"] = count;
             return json;
       }
       public static Info Decode( JsonObject json, Agent agent ){

@@ -349,7 +349,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public static DoorAccessControl_1_1_0.DoorAccessRule Decode(LightJson.JsonObject json, global::Com.Jalsarix.JsonRpc.Agent agent) {
                 DoorAccessControl_1_1_0.DoorAccessRule result = new DoorAccessControl_1_1_0.DoorAccessRule();
                 result.name = ((string)json["name"]);
-                result.doorHandleLocks = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0>(json["doorHandleLocks"].AsJsonArray.Select((_value, _index) => { return ((Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0 )Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0.StaticCast(global::Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)_value), agent))); }));
+                result.doorHandleLocks = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0>(json["doorHandleLocks"].AsJsonArray.Select((_value, _index) => { return (Com.Jalsarix.Idl.peripheral.DeviceSlot_4_0_0.StaticCast(global::Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)_value), agent))); }));
                 result.cardCondition1 = DoorAccessControl_1_1_0.CardCondition.Decode(((LightJson.JsonObject)json["cardCondition1"]), agent);
                 result.cardCondition2 = DoorAccessControl_1_1_0.CardCondition.Decode(((LightJson.JsonObject)json["cardCondition2"]), agent);
                 result.keypadCondition1 = DoorAccessControl_1_1_0.KeypadCondition.Decode(((LightJson.JsonObject)json["keypadCondition1"]), agent);

@@ -165,8 +165,8 @@ namespace Com.Jalsarix.Idl.smartlock {
             public JsonObject Encode() {
                 var _result = new JsonObject {
                     ["enabled"] = enabled,
-                    ["validFrom"] = ((long)((validFrom.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond)),
-                    ["validTill"] = ((long)((validTill.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond)),
+                    ["validFrom"] = ((validFrom.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond),
+                    ["validTill"] = ((validTill.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond),
                 };
                 return _result;
             }

@@ -352,7 +352,7 @@ namespace Com.Jalsarix.Idl.smartlock {
               return RpcCall("getDoorAccessRules", _params, _rspConverter, fail, rpcCtrl);
         }
         public class SetAllDoorAccessRulesResult {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
             public System.Collections.Generic.IEnumerable<int> invalidRuleIds = null;
             public SetAllDoorAccessRulesResult() {}
         }
@@ -395,7 +395,7 @@ namespace Com.Jalsarix.Idl.smartlock {
               return RpcCall("setAllDoorAccessRules", _params, _rspConverter, fail, rpcCtrl);
         }
         public class AddDoorAccessRuleResult {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
             public int ruleId = 0;
             public AddDoorAccessRuleResult() {}
         }
@@ -438,7 +438,7 @@ namespace Com.Jalsarix.Idl.smartlock {
               return RpcCall("addDoorAccessRule", _params, _rspConverter, fail, rpcCtrl);
         }
         public class ModifyDoorAccessRuleResult {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
             public ModifyDoorAccessRuleResult() {}
         }
         public DoorAccessControl_1_2_3.ModifyDoorAccessRuleResult modifyDoorAccessRule(int id, DoorAccessControl_1_2_3.DoorAccessRule modifiedRule) {
@@ -480,7 +480,7 @@ namespace Com.Jalsarix.Idl.smartlock {
               return RpcCall("modifyDoorAccessRule", _params, _rspConverter, fail, rpcCtrl);
         }
         public class DeleteDoorAccessRuleResult {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
             public DeleteDoorAccessRuleResult() {}
         }
         public DoorAccessControl_1_2_3.DeleteDoorAccessRuleResult deleteDoorAccessRule(int id) {

@@ -498,7 +498,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
                 _out_struct["name"] = name;
-                _out_struct["doorHandleLocks"] = new JsonArray(from _value in doorHandleLocks select (JsonValue)(_value != null ? (JsonValue)_value.Encode() : JsonValue.Null));
+                _out_struct["doorHandleLocks"] = new JsonArray(from _value in doorHandleLocks select (_value != null ? (JsonValue)_value.Encode() : JsonValue.Null));
                 _out_struct["cardCondition1"] = cardCondition1.Encode();
                 _out_struct["cardCondition2"] = cardCondition2.Encode();
                 _out_struct["keypadCondition1"] = keypadCondition1.Encode();

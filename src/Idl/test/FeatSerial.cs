@@ -104,7 +104,7 @@ namespace Com.Jalsarix.Idl.test
         public SetPowerResult setPower(int portNum, bool hasPower) {
             JsonObject _params = new JsonObject();
             _params["portNum"] = (double) portNum;
-            _params["hasPower"] = (bool) hasPower;
+            _params["hasPower"] = hasPower;
             JsonObject _ret_ = RpcCall("setPower", _params);
             SetPowerResult _result = new SetPowerResult() {_ret_ = (int) _ret_["_ret_"]};
             return _result;
@@ -140,7 +140,7 @@ namespace Com.Jalsarix.Idl.test
             JsonObject _params = new JsonObject();
             try {
                 _params["portNum"]  = (double) portNum;
-                _params["hasPower"]  = (bool) hasPower;
+                _params["hasPower"]  = hasPower;
             } catch (Exception e) {
                 if(fail != null) {
                     fail(e);

@@ -24,7 +24,7 @@ namespace Com.Jalsarix.Idl.test {
         public JsonObject Encode() {
             JsonObject json = new JsonObject();
             json["code"] = (double)code;
-            json["errtext"] = (string)errtext;
+            json["errtext"] = errtext;
             return json;
         }
         
