@@ -481,7 +481,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static DeviceInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var o = new DeviceInfo
+               var result = new DeviceInfo
                {
                   @deviceId = (int) json["deviceId"],
                   @hardwareId = (int) json["hardwareId"],
@@ -492,7 +492,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @isCascadable = (bool) json["isCascadable"],
                   @rackUnitCountConfigurable = (bool) json["rackUnitCountConfigurable"],
                };
-               return o;
+               return result;
             }
         }
         public class StripInfo : ICloneable {
@@ -532,7 +532,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static StripInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var o = new StripInfo
+               var result = new StripInfo
                {
                   @maxMainTagCount = (int) json["maxMainTagCount"],
                   @maxBladeTagCount = (int) json["maxBladeTagCount"],
@@ -543,7 +543,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @componentCount = (int) json["componentCount"],
                   @cascadeState = (CascadeState)(int) json["cascadeState"],
                };
-               return o;
+               return result;
             }
         }
         public class TagInfo : ICloneable {
@@ -571,14 +571,14 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static TagInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var o = new TagInfo
+               var result = new TagInfo
                {
                   @rackUnitNumber = (int) json["rackUnitNumber"],
                   @slotNumber = (int) json["slotNumber"],
                   @familyDesc = (string) json["familyDesc"],
                   @rawId = (string) json["rawId"],
                };
-               return o;
+               return result;
             }
         }
         public class RackUnitInfo : ICloneable {
@@ -618,7 +618,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static RackUnitInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var o = new RackUnitInfo
+               var result = new RackUnitInfo
                {
                   @rackUnitNumber = (int) json["rackUnitNumber"],
                   @rackUnitPosition = (int) json["rackUnitPosition"],
@@ -629,7 +629,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @rackUnitRelativePosition = (int) json["rackUnitRelativePosition"],
                   @assetStripNumberOfRackUnits = (int) json["assetStripNumberOfRackUnits"],
                };
-               return o;
+               return result;
             }
         }    
         public class StripInfoChangedEvent : Com.Jalsarix.Idl.idl.Event {
@@ -691,14 +691,14 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static TagChangeInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var o = new TagChangeInfo
+               var result = new TagChangeInfo
                {
                   @tag = TagInfo.Decode((JsonObject) json["tag"], agent),
                   @info = RackUnitInfo.Decode((JsonObject) json["info"], agent),
                   @parentBladeTagId = (string) json["parentBladeTagId"],
                   @slotPosition = (int) json["slotPosition"],
                };
-               return o;
+               return result;
             }
         }
         public class TagEvent : Com.Jalsarix.Idl.idl.Event {

@@ -15,24 +15,24 @@ namespace Com.Jalsarix.Idl.bulkrpc {
 
 		public object Clone()
 		{
-			object b = new Request() {  rid = this.rid,  json = this.json  } ; 
-			return b;
+			object result = new Request() {  rid = this.rid,  json = this.json  } ; 
+			return result;
 		}
 
 		public JsonObject Encode()
 		{
-			JsonObject t  = new JsonObject();
-			t["rid"] = this.rid;   // string
-			t["json"] = this.json;   // string
-			return t;
+			JsonObject result  = new JsonObject();
+			result["rid"] = this.rid;   // string
+			result["json"] = this.json;   // string
+			return result;
 		}
 
 		public static Request Decode(JsonObject json, Agent agent)
 		{
-			Request t = new Request();
-			t.rid = (string) json["rid"];   // string
-			t.json = (string) json["json"];   // string = ""
-			return t;
+			Request result = new Request();
+			result.rid = (string) json["rid"];   // string
+			result.json = (string) json["json"];   // string = ""
+			return result;
 		}
 
 	}

@@ -15,24 +15,24 @@ namespace Com.Jalsarix.Idl.bulkrpc {
 
 		public object Clone()
 		{
-			object b = new Response() {  json = this.json,  statcode = this.statcode  } ; 
-			return b;
+			object result = new Response() {  json = this.json,  statcode = this.statcode  } ; 
+			return result;
 		}
 
 		public JsonObject Encode()
 		{
-			JsonObject t  = new JsonObject();
-			t["json"] = this.json;   // string
-			t["statcode"] = this.statcode;   // int
-			return t;
+			JsonObject result  = new JsonObject();
+			result["json"] = this.json;   // string
+			result["statcode"] = this.statcode;   // int
+			return result;
 		}
 
 		public static Response Decode(JsonObject json, Agent agent)
 		{
-			Response t = new Response();
-			t.json = (string) json["json"];   // string = ""
-			t.statcode = (int) json["statcode"];   // int
-			return t;
+			Response result = new Response();
+			result.json = (string) json["json"];   // string = ""
+			result.statcode = (int) json["statcode"];   // int
+			return result;
 		}
 
 	}

@@ -20,13 +20,13 @@ namespace Com.Jalsarix.Idl.logging
         /// </summary>
         public Object Clone()
         {
-            var _temp_ = new LogInfo
+            var result = new LogInfo
             {
                 creationTime = this.creationTime,
                 idFirst = this.idFirst,
                 idNext = this.idNext,
             };
-            return _temp_;
+            return result;
         }
         public long creationTime = 0;
         public int idFirst = 0;

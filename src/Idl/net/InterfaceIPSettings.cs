@@ -16,14 +16,14 @@ namespace Com.Jalsarix.Idl.net {
         public InterfaceIpSettings() {
         }
         public object Clone() {
-            object o = new InterfaceIpSettings
+            object result = new InterfaceIpSettings
             {
                             enabled = this.enabled, 
                             configMethod = this.configMethod, 
                             staticAddrCidr = this.staticAddrCidr, 
                             dhcpPreferredHostname = this.dhcpPreferredHostname
             };
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             JsonObject json = new JsonObject()

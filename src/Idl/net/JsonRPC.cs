@@ -18,21 +18,21 @@ namespace Com.Jalsarix.Idl.net
 		}
 
 		public LightJson.JsonObject Encode() {
-			var t = new LightJson.JsonObject()
+			var result = new LightJson.JsonObject()
 				.Add("mode", (int)mode)
 				.Add("activeMode", (int)activeMode)
 				.Add("wirelessSupported", wirelessSupported)
 				;
-			return t;
+			return result;
 		}
 
 		public static InterfaceState_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var t = new InterfaceState_2_0_0 {
+			var result = new InterfaceState_2_0_0 {
 				mode = (Com.Jalsarix.Idl.net.InterfaceMode_2_0_0) (int) json["mode"],
 				activeMode = (Com.Jalsarix.Idl.net.InterfaceMode_2_0_0) (int) json["activeMode"],
 				wirelessSupported = (bool) json["wirelessSupported"],
 			};
-			return t;
+			return result;
 		}
 	}
 
@@ -50,21 +50,21 @@ namespace Com.Jalsarix.Idl.net
 		}
 
 		public LightJson.JsonObject Encode() {
-			var t = new LightJson.JsonObject()
+			var result = new LightJson.JsonObject()
 				.Add("service", service)
 				.Add("enable", enable)
 				.Add("port", port)
 				;
-			return t;
+			return result;
 		}
 
 		public static ServiceConfig Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var t = new ServiceConfig {
+			var result = new ServiceConfig {
 				service = (string) json["service"],
 				enable = (bool) json["enable"],
 				port = (int) json["port"],
 			};
-			return t;
+			return result;
 		}
 	}
 }
@@ -84,19 +84,19 @@ namespace Com.Jalsarix.Idl.cfg
 		}
 
 		public LightJson.JsonObject Encode() {
-			var t = new LightJson.JsonObject()
+			var result = new LightJson.JsonObject()
 				.Add("key", key)
 				.Add("value", value)
 				;
-			return t;
+			return result;
 		}
 
 		public static KeyValue Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var t = new KeyValue {
+			var result = new KeyValue {
 				key = (string) json["key"],
 				value = (string) json["value"],
 			};
-			return t;
+			return result;
 		}
 	}
 }

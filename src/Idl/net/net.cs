@@ -11,15 +11,15 @@ namespace Com.Jalsarix.Idl.net {
         }
 
        public object Clone() {
-          IPv6RoutingEntry o = new IPv6RoutingEntry();
+          IPv6RoutingEntry result = new IPv6RoutingEntry();
 
         {
-            o.dest= dest;
-            o.nexthop= nexthop;
-            o.intf= intf;
+            result.dest= dest;
+            result.nexthop= nexthop;
+            result.intf= intf;
         }
 
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             var result = new JsonObject();
@@ -63,15 +63,15 @@ namespace Com.Jalsarix.Idl.net {
         }
 
        public object Clone() {
-          IPv4RoutingEntry o = new IPv4RoutingEntry();
+          IPv4RoutingEntry result = new IPv4RoutingEntry();
 
         {
-            o.dest= dest;
-            o.nexthop= nexthop;
-            o.intf= intf;
+            result.dest= dest;
+            result.nexthop= nexthop;
+            result.intf= intf;
         }
 
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             var result = new JsonObject();
@@ -114,17 +114,17 @@ namespace Com.Jalsarix.Idl.net {
         }
 
        public object Clone() {
-          WlanInfo o = new WlanInfo();
+          WlanInfo result = new WlanInfo();
 
         {
-            o.associated= associated;
-            o.ssid= ssid;
-            o.bssid= bssid;
-            o.channel= channel;
-            o.channelWidth= channelWidth;
+            result.associated= associated;
+            result.ssid= ssid;
+            result.bssid= bssid;
+            result.channel= channel;
+            result.channelWidth= channelWidth;
         }
 
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             var result = new JsonObject();
@@ -175,14 +175,14 @@ namespace Com.Jalsarix.Idl.net {
         }
 
        public object Clone() {
-          LanInterfaceSettings o = new LanInterfaceSettings();
+          LanInterfaceSettings result = new LanInterfaceSettings();
 
         {
-            o.speed= speed;
-            o.duplex= duplex;
+            result.speed= speed;
+            result.duplex= duplex;
         }
 
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             var result = new JsonObject();
@@ -239,22 +239,22 @@ namespace Com.Jalsarix.Idl.net {
         }
 
        public object Clone() {
-          EapAuthSettings_2_0_0 o = new EapAuthSettings_2_0_0();
+          EapAuthSettings_2_0_0 result = new EapAuthSettings_2_0_0();
 
         {
-            o.identity= identity;
-            o.password= password;
-            o.clearPassword= clearPassword;
-            o.outerMethod= outerMethod;
-            o.innerMethod= innerMethod;
-            o.caCertChain= caCertChain;
-            o.forceTrustedCert= forceTrustedCert;
-            o.allowOffTimeRangeCerts= allowOffTimeRangeCerts;
-            o.allowNotYetValidCertsIfTimeBeforeBuild= allowNotYetValidCertsIfTimeBeforeBuild;
-            o.authServerName= authServerName;
+            result.identity= identity;
+            result.password= password;
+            result.clearPassword= clearPassword;
+            result.outerMethod= outerMethod;
+            result.innerMethod= innerMethod;
+            result.caCertChain= caCertChain;
+            result.forceTrustedCert= forceTrustedCert;
+            result.allowOffTimeRangeCerts= allowOffTimeRangeCerts;
+            result.allowNotYetValidCertsIfTimeBeforeBuild= allowNotYetValidCertsIfTimeBeforeBuild;
+            result.authServerName= authServerName;
         }
 
-            return o;
+            return result;
         }
         public JsonObject Encode() {
             var result = new JsonObject();

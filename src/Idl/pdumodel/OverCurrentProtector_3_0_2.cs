@@ -93,13 +93,13 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// namePlate and rating are assigned as they stand and are not cloned by this method.
             /// </summary>
             public object Clone() {
-                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.MetaData temp = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.MetaData();
-                temp.label = this.label;
-                temp.namePlate = this.namePlate;
-                temp.rating = this.rating;
-                temp.type = this.type;
-                temp.maxTripCnt = this.maxTripCnt;
-                return temp;
+                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.MetaData result = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.MetaData();
+                result.label = this.label;
+                result.namePlate = this.namePlate;
+                result.rating = this.rating;
+                result.type = this.type;
+                result.maxTripCnt = this.maxTripCnt;
+                return result;
             }
 
             /// <summary>
@@ -219,22 +219,22 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// themselves are not cloned here.
             /// </summary>
             public object Clone() {
-                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Sensors temp = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Sensors();
-                temp.trip = this.trip;
-                temp.voltage = this.voltage;
-                temp.current = this.current;
-                temp.peakCurrent = this.peakCurrent;
-                temp.maximumCurrent = this.maximumCurrent;
-                temp.activePower = this.activePower;
-                temp.reactivePower = this.reactivePower;
-                temp.apparentPower = this.apparentPower;
-                temp.powerFactor = this.powerFactor;
-                temp.displacementPowerFactor = this.displacementPowerFactor;
-                temp.activeEnergy = this.activeEnergy;
-                temp.apparentEnergy = this.apparentEnergy;
-                temp.phaseAngle = this.phaseAngle;
-                temp.lineFrequency = this.lineFrequency;
-                return temp;
+                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Sensors result = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Sensors();
+                result.trip = this.trip;
+                result.voltage = this.voltage;
+                result.current = this.current;
+                result.peakCurrent = this.peakCurrent;
+                result.maximumCurrent = this.maximumCurrent;
+                result.activePower = this.activePower;
+                result.reactivePower = this.reactivePower;
+                result.apparentPower = this.apparentPower;
+                result.powerFactor = this.powerFactor;
+                result.displacementPowerFactor = this.displacementPowerFactor;
+                result.activeEnergy = this.activeEnergy;
+                result.apparentEnergy = this.apparentEnergy;
+                result.phaseAngle = this.phaseAngle;
+                result.lineFrequency = this.lineFrequency;
+                return result;
             }
 
             /// <summary>
@@ -301,9 +301,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             /// the copy cannot be changed through the original.
             /// </summary>
             public object Clone() {
-                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings temp = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings();
-                temp.name = this.name;
-                return temp;
+                Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings result = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings();
+                result.name = this.name;
+                return result;
             }
 
             /// <summary>

@@ -28,12 +28,12 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             public Object Clone()
             {
-                PanelSettings d = new PanelSettings();
-                d.meterCount = meterCount;
-                d.panelSize = panelSize;
-                d.columns = columns;
-                d.labelingScheme = labelingScheme;
-                return d;
+                PanelSettings result = new PanelSettings();
+                result.meterCount = meterCount;
+                result.panelSize = panelSize;
+                result.columns = columns;
+                result.labelingScheme = labelingScheme;
+                return result;
             }
 
             /// <summary>

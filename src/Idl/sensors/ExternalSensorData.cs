@@ -32,7 +32,7 @@ namespace Com.Jalsarix.Idl.sensors
         /// </summary>
         public object Clone()
         {
-            object o = new ExternalSensorData() {
+            object result = new ExternalSensorData() {
                 sensorClass = this.sensorClass,
                 id = this.id,
                 serial = this.serial,
@@ -40,34 +40,34 @@ namespace Com.Jalsarix.Idl.sensors
                 channel = this.channel,
                 port = this.port
             };
-            return o;
+            return result;
         }
 
         public JsonObject Encode()
         {
-            JsonObject o = new JsonObject();
-            o["sensorClass"] = (JsonValue)this.sensorClass;
-            o["id"] = (JsonValue)this.id;
-            o["serial"] = (JsonValue)this.serial;
-            o["type"] = (JsonValue)this.type.Encode();
+            JsonObject result = new JsonObject();
+            result["sensorClass"] = (JsonValue)this.sensorClass;
+            result["id"] = (JsonValue)this.id;
+            result["serial"] = (JsonValue)this.serial;
+            result["type"] = (JsonValue)this.type.Encode();
             // Written as a JSON double, so channel 3 is stored as 3.0, and Decode casts it back to
             // an int.
-            o["channel"] = (JsonValue)((double)this.channel);
-            o["port"] = (JsonValue)this.port;
-            return o;
+            result["channel"] = (JsonValue)((double)this.channel);
+            result["port"] = (JsonValue)this.port;
+            return result;
         }
 
         public static ExternalSensorData Decode(JsonObject json, Agent agent)
         {
-            ExternalSensorData o = new ExternalSensorData();
-            o.sensorClass = (string)json["sensorClass"];
-            o.id = (string)json["id"];
-            o.serial = (string)json["serial"];
+            ExternalSensorData result = new ExternalSensorData();
+            result.sensorClass = (string)json["sensorClass"];
+            result.id = (string)json["id"];
+            result.serial = (string)json["serial"];
             // The agent parameter is used only here, for decoding the nested type.
-            o.type = Com.Jalsarix.Idl.sensors.Sensor.TypeSpec.Decode((JsonObject)json["type"], agent);
-            o.channel = (int)json["channel"];
-            o.port = (string)json["port"];
-            return o;
+            result.type = Com.Jalsarix.Idl.sensors.Sensor.TypeSpec.Decode((JsonObject)json["type"], agent);
+            result.channel = (int)json["channel"];
+            result.port = (string)json["port"];
+            return result;
         }
 
     }

@@ -52,9 +52,9 @@ namespace Com.Jalsarix.Idl.sensors {
       public int count = 0;
       public Info(){}
       public object Clone(){
-            Info b = new Info();
-            b.count = count;
-            return b;
+            Info result = new Info();
+            result.count = count;
+            return result;
       }
       public JsonObject Encode (){
             JsonObject json = new JsonObject();

@@ -415,10 +415,10 @@ namespace Com.Jalsarix.Idl.serial {
             public Settings() {
             }
             public object Clone() {
-                GsmModem_1_0_2.Settings temp = new GsmModem_1_0_2.Settings();
-                temp.pin = pin;
-                temp.smsc = smsc;
-                return temp;
+                GsmModem_1_0_2.Settings result = new GsmModem_1_0_2.Settings();
+                result.pin = pin;
+                result.smsc = smsc;
+                return result;
             }
             public string pin = "";
             public string smsc = "";
@@ -429,10 +429,10 @@ namespace Com.Jalsarix.Idl.serial {
                 return _json_Settings;
             }
             public static GsmModem_1_0_2.Settings Decode(JsonObject json, Agent agent) {
-                GsmModem_1_0_2.Settings temp = new GsmModem_1_0_2.Settings();
-                temp.pin = (string)json["pin"];
-                temp.smsc = (string)json["smsc"];
-                return temp;
+                GsmModem_1_0_2.Settings result = new GsmModem_1_0_2.Settings();
+                result.pin = (string)json["pin"];
+                result.smsc = (string)json["smsc"];
+                return result;
             }
         }
         /// <summary>
@@ -443,18 +443,18 @@ namespace Com.Jalsarix.Idl.serial {
             public Information() {
             }
             public object Clone() {
-                GsmModem_1_0_2.Information temp = new GsmModem_1_0_2.Information();
-                temp.imei = imei;
-                temp.imsi = imsi;
-                temp.manufacturer = manufacturer;
-                temp.model = model;
-                temp.revision = revision;
-                temp.ownNumber = ownNumber;
-                temp.simSmsc = simSmsc;
-                temp.networkName = networkName;
-                temp.serviceProviderName = serviceProviderName;
-                temp.receptionLevel = receptionLevel;
-                return temp;
+                GsmModem_1_0_2.Information result = new GsmModem_1_0_2.Information();
+                result.imei = imei;
+                result.imsi = imsi;
+                result.manufacturer = manufacturer;
+                result.model = model;
+                result.revision = revision;
+                result.ownNumber = ownNumber;
+                result.simSmsc = simSmsc;
+                result.networkName = networkName;
+                result.serviceProviderName = serviceProviderName;
+                result.receptionLevel = receptionLevel;
+                return result;
             }
             /// <summary>
             /// --- IMEI of the modem
@@ -511,18 +511,18 @@ namespace Com.Jalsarix.Idl.serial {
                 return _json_Information;
             }
             public static GsmModem_1_0_2.Information Decode(JsonObject json, Agent agent) {
-                GsmModem_1_0_2.Information temp = new GsmModem_1_0_2.Information();
-                temp.imei = (string)json["imei"];
-                temp.imsi = (string)json["imsi"];
-                temp.manufacturer = (string)json["manufacturer"];
-                temp.model = (string)json["model"];
-                temp.revision = (string)json["revision"];
-                temp.ownNumber = (string)json["ownNumber"];
-                temp.simSmsc = (string)json["simSmsc"];
-                temp.networkName = (string)json["networkName"];
-                temp.serviceProviderName = (string)json["serviceProviderName"];
-                temp.receptionLevel = (int)json["receptionLevel"];
-                return temp;
+                GsmModem_1_0_2.Information result = new GsmModem_1_0_2.Information();
+                result.imei = (string)json["imei"];
+                result.imsi = (string)json["imsi"];
+                result.manufacturer = (string)json["manufacturer"];
+                result.model = (string)json["model"];
+                result.revision = (string)json["revision"];
+                result.ownNumber = (string)json["ownNumber"];
+                result.simSmsc = (string)json["simSmsc"];
+                result.networkName = (string)json["networkName"];
+                result.serviceProviderName = (string)json["serviceProviderName"];
+                result.receptionLevel = (int)json["receptionLevel"];
+                return result;
             }
         }
         #endregion NSStructs

@@ -263,11 +263,11 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                AbsoluteTimeCondition _tmp = new AbsoluteTimeCondition();
-                _tmp.enabled = this.enabled;
-                _tmp.validFrom = this.validFrom;
-                _tmp.validTill = this.validTill;
-                return _tmp;
+                AbsoluteTimeCondition result = new AbsoluteTimeCondition();
+                result.enabled = this.enabled;
+                result.validFrom = this.validFrom;
+                result.validTill = this.validTill;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -303,14 +303,14 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                PeriodicTimeCondition _tmp = new PeriodicTimeCondition();
-                _tmp.enabled = this.enabled;
-                _tmp.daysOfWeek = this.daysOfWeek;
-                _tmp.fromHourOfDay = this.fromHourOfDay;
-                _tmp.tillHourOfDay = this.tillHourOfDay;
-                _tmp.fromMinuteOfHour = this.fromMinuteOfHour;
-                _tmp.tillMinuteOfHour = this.tillMinuteOfHour;
-                return _tmp;
+                PeriodicTimeCondition result = new PeriodicTimeCondition();
+                result.enabled = this.enabled;
+                result.daysOfWeek = this.daysOfWeek;
+                result.fromHourOfDay = this.fromHourOfDay;
+                result.tillHourOfDay = this.tillHourOfDay;
+                result.fromMinuteOfHour = this.fromMinuteOfHour;
+                result.tillMinuteOfHour = this.tillMinuteOfHour;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -343,10 +343,10 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                CardReaderInfo _tmp = new CardReaderInfo();
-                _tmp.linkId = this.linkId;
-                _tmp.position = this.position;
-                return _tmp;
+                CardReaderInfo result = new CardReaderInfo();
+                result.linkId = this.linkId;
+                result.position = this.position;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -371,10 +371,10 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                KeypadInfo _tmp = new KeypadInfo();
-                _tmp.linkId = this.linkId;
-                _tmp.position = this.position;
-                return _tmp;
+                KeypadInfo result = new KeypadInfo();
+                result.linkId = this.linkId;
+                result.position = this.position;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -402,11 +402,11 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                CardCondition _tmp = new CardCondition();
-                _tmp.enabled = this.enabled;
-                _tmp.cardUid = this.cardUid;
-                _tmp.cardReader = this.cardReader;
-                return _tmp;
+                CardCondition result = new CardCondition();
+                result.enabled = this.enabled;
+                result.cardUid = this.cardUid;
+                result.cardReader = this.cardReader;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -436,11 +436,11 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                KeypadCondition _tmp = new KeypadCondition();
-                _tmp.enabled = this.enabled;
-                _tmp.pin = this.pin;
-                _tmp.keypad = this.keypad;
-                return _tmp;
+                KeypadCondition result = new KeypadCondition();
+                result.enabled = this.enabled;
+                result.pin = this.pin;
+                result.keypad = this.keypad;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();
@@ -483,17 +483,17 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                DoorAccessRule _tmp = new DoorAccessRule();
-                _tmp.name = this.name;
-                _tmp.doorHandleLocks = this.doorHandleLocks;
-                _tmp.cardCondition1 = this.cardCondition1;
-                _tmp.cardCondition2 = this.cardCondition2;
-                _tmp.keypadCondition1 = this.keypadCondition1;
-                _tmp.keypadCondition2 = this.keypadCondition2;
-                _tmp.conditionsTimeout = this.conditionsTimeout;
-                _tmp.absoluteTime = this.absoluteTime;
-                _tmp.periodicTime = this.periodicTime;
-                return _tmp;
+                DoorAccessRule result = new DoorAccessRule();
+                result.name = this.name;
+                result.doorHandleLocks = this.doorHandleLocks;
+                result.cardCondition1 = this.cardCondition1;
+                result.cardCondition2 = this.cardCondition2;
+                result.keypadCondition1 = this.keypadCondition1;
+                result.keypadCondition2 = this.keypadCondition2;
+                result.conditionsTimeout = this.conditionsTimeout;
+                result.absoluteTime = this.absoluteTime;
+                result.periodicTime = this.periodicTime;
+                return result;
             }
             public JsonObject Encode() {
                 JsonObject _out_struct = new JsonObject();

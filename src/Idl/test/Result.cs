@@ -13,12 +13,12 @@ namespace Com.Jalsarix.Idl.test {
     
     
         public Object Clone() {
-            Result o = new Result();
+            Result result = new Result();
             
-            o.code = this.code;
-            o.errtext = this.errtext;
+            result.code = this.code;
+            result.errtext = this.errtext;
     
-            return o;
+            return result;
         }
         
         public JsonObject Encode() {
