@@ -1069,9 +1069,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public static Pdu_6_1_1.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.MetaData nameplate = new Pdu_6_1_1.MetaData {
+                Pdu_6_1_1.MetaData result = new Pdu_6_1_1.MetaData {
                     nameplate = Nameplate_2_0_0.Decode(((LightJson.JsonObject)(json["nameplate"])), agent), ctrlBoardSerial = ((string)(json["ctrlBoardSerial"])), hwRevision = ((string)(json["hwRevision"])), fwRevision = ((string)(json["fwRevision"])), macAddress = ((string)(json["macAddress"])), hasSwitchableOutlets = ((bool)(json["hasSwitchableOutlets"])), hasMeteredOutlets = ((bool)(json["hasMeteredOutlets"])), hasLatchingOutletRelays = ((bool)(json["hasLatchingOutletRelays"])), isInlineMeter = ((bool)(json["isInlineMeter"])), isEnergyPulseSupported = ((bool)(json["isEnergyPulseSupported"])), hasDCInlets = ((bool)(json["hasDCInlets"])), pduOrientation = ((Pdu_6_1_1.PduOrientation)(((int)(json["pduOrientation"]))))};
-                return nameplate;
+                return result;
             }
         }
         
@@ -1103,11 +1103,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public static Pdu_6_1_1.Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.Sensors powerSupplyStatus = new Pdu_6_1_1.Sensors {
+                Pdu_6_1_1.Sensors result = new Pdu_6_1_1.Sensors {
                     powerSupplyStatus = new List<Com.Jalsarix.Idl.sensors.StateSensor_4_0_5>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["powerSupplyStatus"].AsJsonArray)), _value =>  {
                                 return Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(_value)), agent));
                             })), activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activePower"])), agent)), apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentPower"])), agent)), activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["activeEnergy"])), agent)), apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((LightJson.JsonObject)(json["apparentEnergy"])), agent))};
-                return powerSupplyStatus;
+                return result;
             }
         }
         
@@ -1137,7 +1137,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public static Pdu_6_1_1.Statistic Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.Statistic cbStats = new Pdu_6_1_1.Statistic {
+                Pdu_6_1_1.Statistic result = new Pdu_6_1_1.Statistic {
                     cbStats = new List<CircuitBreakerStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["cbStats"].AsJsonArray)), _value =>  {
                                 return CircuitBreakerStatistic.Decode(((LightJson.JsonObject)(_value)), agent);
                             })), ctrlStats = new List<CtrlStatistic_2_0_0>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["ctrlStats"].AsJsonArray)), _value =>  {
@@ -1145,7 +1145,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                             })), outletStats = new List<OutletStatistic>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletStats"].AsJsonArray)), _value =>  {
                                 return OutletStatistic.Decode(((LightJson.JsonObject)(_value)), agent);
                             })), peripheralStats = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_2.Statistics.Decode(((LightJson.JsonObject)(json["peripheralStats"])), agent)};
-                return cbStats;
+                return result;
             }
         }
         
@@ -1191,11 +1191,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public static Pdu_6_1_1.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.Settings name = new Pdu_6_1_1.Settings {
+                Pdu_6_1_1.Settings result = new Pdu_6_1_1.Settings {
                     name = ((string)(json["name"])), startupState = ((Pdu_6_1_1.StartupState)(((int)(json["startupState"])))), cycleDelay = ((int)(json["cycleDelay"])), inRushGuardDelay = ((int)(json["inRushGuardDelay"])), outletPowerStateSequence = new List<int>(System.Linq.Enumerable.Select(((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)(json["outletPowerStateSequence"].AsJsonArray)), _value =>  {
                                 return ((int)(_value));
                             })), powerOnDelay = ((int)(json["powerOnDelay"])), latchingRelays = ((bool)(json["latchingRelays"])), energyPulseEnabled = ((bool)(json["energyPulseEnabled"])), energyPulsesPerKWh = ((int)(json["energyPulsesPerKWh"])), demandUpdateInterval = ((int)(json["demandUpdateInterval"])), demandAveragingIntervals = ((int)(json["demandAveragingIntervals"])), suspendTripCauseOutlets = ((bool)(json["suspendTripCauseOutlets"]))};
-                return name;
+                return result;
             }
         }
         
@@ -1227,9 +1227,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public static Pdu_6_1_1.OutletSequenceState Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.OutletSequenceState sequenceRunning = new Pdu_6_1_1.OutletSequenceState {
+                Pdu_6_1_1.OutletSequenceState result = new Pdu_6_1_1.OutletSequenceState {
                     sequenceRunning = ((bool)(json["sequenceRunning"])), nextOutletToSwitch = ((int)(json["nextOutletToSwitch"])), timeUntilNextSwitch = ((int)(json["timeUntilNextSwitch"])), outletsRemaining = ((int)(json["outletsRemaining"])), cancelableOutletsRemaining = ((int)(json["cancelableOutletsRemaining"]))};
-                return sequenceRunning;
+                return result;
             }
         }
         

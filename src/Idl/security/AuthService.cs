@@ -22,20 +22,20 @@ namespace Com.Jalsarix.Idl.security
 
         public JsonObject Encode()
         {
-            JsonObject _agent__compound_helper = new JsonObject();
-            _agent__compound_helper[ "fingerprint" ] = fingerprint;
-            _agent__compound_helper[ "type" ] = (int)type;
+            JsonObject result = new JsonObject();
+            result[ "fingerprint" ] = fingerprint;
+            result[ "type" ] = (int)type;
 
-            return _agent__compound_helper;
+            return result;
         }
 
         public static SSHKeyFingerprint Decode( JsonObject json, Com.Jalsarix.JsonRpc.Agent agent )
         {
-            Com.Jalsarix.Idl.security.SSHKeyFingerprint _agent__compound_helper = new Com.Jalsarix.Idl.security.SSHKeyFingerprint();
+            Com.Jalsarix.Idl.security.SSHKeyFingerprint result = new Com.Jalsarix.Idl.security.SSHKeyFingerprint();
 
-            _agent__compound_helper.fingerprint = (string)json[ "fingerprint" ];
-            _agent__compound_helper.type = (Com.Jalsarix.Idl.security.SSHKeyFingerprintType)(int)json[ "type" ];
-            return _agent__compound_helper;
+            result.fingerprint = (string)json[ "fingerprint" ];
+            result.type = (Com.Jalsarix.Idl.security.SSHKeyFingerprintType)(int)json[ "type" ];
+            return result;
         }
     }
 
@@ -57,24 +57,24 @@ namespace Com.Jalsarix.Idl.security
 
         public JsonObject Encode()
         {
-            JsonObject _agent__compound_helper = new JsonObject();
-            _agent__compound_helper[ "startIp" ] = startIp;
-            _agent__compound_helper[ "endIp" ] = endIp;
-            _agent__compound_helper[ "roleId" ] = roleId;
-            _agent__compound_helper[ "policy" ] = (int)policy;
+            JsonObject result = new JsonObject();
+            result[ "startIp" ] = startIp;
+            result[ "endIp" ] = endIp;
+            result[ "roleId" ] = roleId;
+            result[ "policy" ] = (int)policy;
 
-            return _agent__compound_helper;
+            return result;
         }
 
         public static RoleAccessRule Decode( JsonObject json, Com.Jalsarix.JsonRpc.Agent agent )
         {
-            Com.Jalsarix.Idl.security.RoleAccessRule _agent__compound_helper = new Com.Jalsarix.Idl.security.RoleAccessRule();
+            Com.Jalsarix.Idl.security.RoleAccessRule result = new Com.Jalsarix.Idl.security.RoleAccessRule();
 
-            _agent__compound_helper.startIp = (string)json[ "startIp" ];
-            _agent__compound_helper.endIp = (string)json[ "endIp" ];
-            _agent__compound_helper.roleId = (int)json[ "roleId" ];
-            _agent__compound_helper.policy = (Com.Jalsarix.Idl.security.RoleAccessPolicy)(int)json[ "policy" ];
-            return _agent__compound_helper;
+            result.startIp = (string)json[ "startIp" ];
+            result.endIp = (string)json[ "endIp" ];
+            result.roleId = (int)json[ "roleId" ];
+            result.policy = (Com.Jalsarix.Idl.security.RoleAccessPolicy)(int)json[ "policy" ];
+            return result;
         }
     }
 }
