@@ -13,34 +13,34 @@ namespace Com.Jalsarix.Idl.net {
         public string bssid = "";
 
         public object Clone() {
-            object dc;
-            dc         = new Com.Jalsarix.Idl.net.WirelessInterfaceSettings() {
+            object result;
+            result         = new Com.Jalsarix.Idl.net.WirelessInterfaceSettings() {
                 ssid = ssid,
                 authentication = authentication,
                 psk = psk,
                 eap = eap,
                 bssid = bssid
             };
-            return dc;
+            return result;
         }
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject jdc = new LightJson.JsonObject();
-            jdc["ssid"] = ssid;
-            jdc["authentication"] = (int)authentication;
-            jdc["psk"] = psk;
-            jdc["eap"] = eap.Encode();
-            jdc["bssid"] = bssid;
-            return jdc;
+            LightJson.JsonObject result = new LightJson.JsonObject();
+            result["ssid"] = ssid;
+            result["authentication"] = (int)authentication;
+            result["psk"] = psk;
+            result["eap"] = eap.Encode();
+            result["bssid"] = bssid;
+            return result;
         }
         public static WirelessInterfaceSettings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-            Com.Jalsarix.Idl.net.WirelessInterfaceSettings dc = new Com.Jalsarix.Idl.net.WirelessInterfaceSettings();
-            dc.ssid = (string)json["ssid"];
-            dc.authentication = (Com.Jalsarix.Idl.net.WirelessInterfaceSettings.AuthenticationMode)((int)json["authentication"]);
-            dc.psk = (string)json["psk"];
-            dc.eap = Com.Jalsarix.Idl.net.WirelessInterfaceSettings.EapSettings.Decode((LightJson.JsonObject)json["eap"], agent);
-            dc.bssid = (string)json["bssid"];
-            return dc;
+            Com.Jalsarix.Idl.net.WirelessInterfaceSettings result = new Com.Jalsarix.Idl.net.WirelessInterfaceSettings();
+            result.ssid = (string)json["ssid"];
+            result.authentication = (Com.Jalsarix.Idl.net.WirelessInterfaceSettings.AuthenticationMode)((int)json["authentication"]);
+            result.psk = (string)json["psk"];
+            result.eap = Com.Jalsarix.Idl.net.WirelessInterfaceSettings.EapSettings.Decode((LightJson.JsonObject)json["eap"], agent);
+            result.bssid = (string)json["bssid"];
+            return result;
         }
     }
 

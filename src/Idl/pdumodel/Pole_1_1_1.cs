@@ -21,7 +21,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1 apparentEnergy = null;
         
         public object Clone() {
-            object buf = new Pole_1_1_1() {
+            object result = new Pole_1_1_1() {
                         label = this.label,
                         line = this.line,
                         nodeId = this.nodeId,
@@ -35,14 +35,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         activeEnergy = this.activeEnergy,
                         apparentEnergy = this.apparentEnergy } ;
 
-            return buf;
+            return result;
         }
 
         /**
          * Encode this struct to a JSON object.
          */
         public JsonObject Encode() {
-            JsonObject __json_buf = new JsonObject { 
+            JsonObject result = new JsonObject { 
                         { "label", label },
                         { "line", (double)(int)line },
                         { "nodeId", nodeId },
@@ -56,14 +56,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         { "activeEnergy", activeEnergy != null ? activeEnergy.Encode() : JsonValue.Null },
                         { "apparentEnergy", apparentEnergy != null ? apparentEnergy.Encode() : JsonValue.Null }};
 
-            return __json_buf;
+            return result;
         }
 
         /**
         * Decode a JSON object into a struct.
         */
         public static Pole_1_1_1 Decode(JsonObject json, Agent agent) {
-            Pole_1_1_1 __native_buf = new Pole_1_1_1() {
+            Pole_1_1_1 result = new Pole_1_1_1() {
                         label = (System.String) json["label"],
                         line = (Com.Jalsarix.Idl.pdumodel.PowerLine) (int) json["line"],
                         nodeId = (System.Int32) json["nodeId"],
@@ -77,7 +77,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["activeEnergy"]), agent)),
                         apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_3_0_1.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["apparentEnergy"]), agent)) } ;
 
-            return __native_buf;
+            return result;
         }
     }
 
