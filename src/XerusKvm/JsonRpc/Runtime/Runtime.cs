@@ -73,8 +73,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc
 
     public class ValueObjectCodec : Com.Jalsarix.JsonRpc.ValueObjectCodec
     {
-        // ValObjCodecRegistrar.Act lists every KVM codec; it is found by name so that this runtime builds
-        // while some of the codecs it lists are still out of the build.
+        // ValObjCodecRegistrar.Act registers every KVM codec; it is looked up by name and invoked through
+        // reflection, and nothing is registered if the class is missing from the assembly.
         static readonly Registry registry = new Registry(() =>
             typeof(ValueObjectCodec).Assembly.GetType("Com.Jalsarix.XerusKvm.JsonRpc.ValObjCodecRegistrar")?.GetMethod("Act").Invoke(null, null));
 
