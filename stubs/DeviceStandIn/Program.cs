@@ -1,5 +1,5 @@
 // A stand-in for the device, for the example and the tests: the device itself is a host and is not
-// rebuilt here. A loopback JSON-RPC 2.0 server over HTTP (see ../../../shared/SDK-NOTES.md) that keeps
+// rebuilt here. A loopback JSON-RPC 2.0 server over HTTP that keeps
 // an object tree in memory, seeded from seed.json beside it: rid -> type and stored values.
 // getX/isX return the stored value X, setX stores its parameter as X, stored rids are handed out as
 // object references, tfw.EventService creates and destroys channels; anything else is an error.
