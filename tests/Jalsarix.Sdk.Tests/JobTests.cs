@@ -33,7 +33,7 @@ namespace Jalsarix.Sdk.Tests
         public void Dispose() { device.Stop(); }
 
         [Fact]
-        public void Job1_BlockingCallReturnsTheNameplateWithItsRating()
+        public void BlockingCallReturnsTheNameplateWithItsRating()
         {
             Nameplate np = new Pdu_6_0_0(agent, "/model/pdu/0").getNameplate()._ret_;
             Assert.Equal("PX-8", np.model);
@@ -41,7 +41,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job2_AsyncCallReachesTheSuccessHandler()
+        public void AsyncCallReachesTheSuccessHandler()
         {
             string power = null;
             var done = new ManualResetEventSlim();
@@ -51,7 +51,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job3_RefusedCallThrowsAndReachesTheFailureHandler()
+        public void RefusedCallThrowsAndReachesTheFailureHandler()
         {
             Inlets inlets = new Inlets(agent, "/model/inlet/0");
             Assert.ThrowsAny<Exception>(() => inlets.getInfo());
@@ -63,7 +63,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job4_ObjectReferencesAreReTypedAndCalled()
+        public void ObjectReferencesAreReTypedAndCalled()
         {
             Pdu_6_0_0 pdu = new Pdu_6_0_0(agent, "/model/pdu/0");
             Assert.True(Inlet_3_0_4.StaticCast(pdu.getInlets()._ret_.Single()).isEnabled()._ret_);
@@ -71,7 +71,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job5_SetCallWithAStructHoldingAListIsReadBack()
+        public void SetCallWithAStructHoldingAListIsReadBack()
         {
             Pdu_6_0_0 pdu = new Pdu_6_0_0(agent, "/model/pdu/0");
             Pdu_6_0_0.Settings settings = pdu.getSettings()._ret_;
@@ -88,7 +88,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job7_EventChannelIsCreatedAndDestroyed()
+        public void EventChannelIsCreatedAndDestroyed()
         {
             EventService events = new EventService(agent, "/event_service");
             EventChannel channel = events.createChannel()._ret_;
@@ -98,7 +98,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job8_KvmBlockingAndAsyncCalls()
+        public void KvmBlockingAndAsyncCalls()
         {
             var kvmAgent = new Kvm.JsonRpc.Agent(url);
             Assert.Equal(41.5, new Kvm.Idl.radm.KvmDevice(kvmAgent, "/radm/kvm").getInternalTemperature()._ret_.currentValue);
@@ -110,7 +110,7 @@ namespace Jalsarix.Sdk.Tests
         }
 
         [Fact]
-        public void Job9_KvmEventDecodesToItsOwnClassAfterAct()
+        public void KvmEventDecodesToItsOwnClassAfterAct()
         {
             var kvmAgent = new Kvm.JsonRpc.Agent(url);
             Kvm.JsonRpc.ValObjCodecRegistrar.Act();
