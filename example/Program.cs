@@ -50,10 +50,10 @@ namespace Example
             Console.WriteLine("5 setSettings -> " + ret + ", read back " + read.name + " [" + string.Join(",", read.outletPowerStateSequence) + "]");
 
             // (6) an event encoded and decoded through the registered codecs
-            var ev = new Pdu_3_0_0.OutletSequenceStateChangedEvent { source = new ObjectProxy(agent, "/model/pdu/0", new TypeInfo("pdumodel.Pdu:3.0.0", null)) };
-            ev.newState.sequenceRunning = true;
-            ev.newState.outletsRemaining = 2;
-            LightJson.JsonValue json = ValueObjectCodec.Encode(ev);
+            var evt = new Pdu_3_0_0.OutletSequenceStateChangedEvent { source = new ObjectProxy(agent, "/model/pdu/0", new TypeInfo("pdumodel.Pdu:3.0.0", null)) };
+            evt.newState.sequenceRunning = true;
+            evt.newState.outletsRemaining = 2;
+            LightJson.JsonValue json = ValueObjectCodec.Encode(evt);
             var back = (Pdu_3_0_0.OutletSequenceStateChangedEvent)ValueObjectCodec.Decode(json.AsJsonObject, agent);
             Console.WriteLine("6 event: " + back.DynamicTypeInfo.name + " source " + back.source.Rid + ", running " + back.newState.sequenceRunning + ", remaining " + back.newState.outletsRemaining);
 

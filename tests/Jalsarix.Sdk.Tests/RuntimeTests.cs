@@ -51,8 +51,8 @@ namespace Jalsarix.Sdk.Tests
                 InternalBeeper beeper = new InternalBeeper(new Agent(server.Url), "/hmi/beeper/1");
                 int successes = 0, failures = 0;
                 CountdownEvent done = new CountdownEvent(2);
-                beeper.getState(r => { Interlocked.Increment(ref successes); done.Signal(); }, e => { Interlocked.Increment(ref failures); done.Signal(); });
-                beeper.isMuted(r => { Interlocked.Increment(ref successes); done.Signal(); }, e => { Interlocked.Increment(ref failures); done.Signal(); });
+                beeper.getState(r => { Interlocked.Increment(ref successes); done.Signal(); }, ex => { Interlocked.Increment(ref failures); done.Signal(); });
+                beeper.isMuted(r => { Interlocked.Increment(ref successes); done.Signal(); }, ex => { Interlocked.Increment(ref failures); done.Signal(); });
                 Assert.True(done.Wait(10000));
                 Thread.Sleep(100);
                 Assert.Equal(1, successes);
@@ -69,7 +69,7 @@ namespace Jalsarix.Sdk.Tests
             InternalBeeper beeper = new InternalBeeper(new Agent(url), "/hmi/beeper/0");
             Exception failure = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
-            beeper.getState(r => done.Set(), e => { failure = e; done.Set(); });
+            beeper.getState(r => done.Set(), ex => { failure = ex; done.Set(); });
             Assert.True(done.Wait(10000));
             Assert.NotNull(failure);
             Assert.ThrowsAny<Exception>(() => beeper.getState());
