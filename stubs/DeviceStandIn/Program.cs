@@ -88,7 +88,7 @@ namespace DeviceStandIn
         JsonNode Refs(JsonNode value)
         {
             if (value is JsonArray list) return new JsonArray(list.Select(Refs).ToArray());
-            if (value is JsonValue v && v.TryGetValue(out string s) && tree.ContainsKey(s)) return Ref(s);
+            if (value is JsonValue v && v.TryGetValue(out string rid) && tree.ContainsKey(rid)) return Ref(rid);
             return value?.DeepClone();
         }
 

@@ -171,8 +171,8 @@ namespace LightJson.Serialization
                     continue;
                 }
                 index++;
-                char e = Peek();
-                switch (e)
+                char escape = Peek();
+                switch (escape)
                 {
                     case '"': builder.Append('"'); break;
                     case '\\': builder.Append('\\'); break;
@@ -191,7 +191,7 @@ namespace LightJson.Serialization
                         index += 4;
                         break;
                     default:
-                        throw Error("Bad escape '\\" + e + "'");
+                        throw Error("Bad escape '\\" + escape + "'");
                 }
                 index++;
             }
