@@ -73,10 +73,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc
 
     public class ValueObjectCodec : Com.Jalsarix.JsonRpc.ValueObjectCodec
     {
-        // ValObjCodecRegistrar.Act registers every KVM codec; it is looked up by name and invoked through
-        // reflection, and nothing is registered if the class is missing from the assembly.
-        static readonly Registry registry = new Registry(() =>
-            typeof(ValueObjectCodec).Assembly.GetType("Com.Jalsarix.XerusKvm.JsonRpc.ValObjCodecRegistrar")?.GetMethod("Act").Invoke(null, null));
+        // ValObjCodecRegistrar.Act registers every KVM codec.
+        static readonly Registry registry = new Registry(ValObjCodecRegistrar.Act);
 
         public static void RegisterCodec(TypeInfo ti, ValueObjectCodec codec) { registry.Add(ti, codec); }
 
