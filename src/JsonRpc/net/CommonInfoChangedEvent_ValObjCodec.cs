@@ -25,27 +25,27 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.CommonInfoChangedEvent x = (Com.Jalsarix.Idl.net.CommonInfoChangedEvent)vo;
-            json["commonInfo"] = (JsonValue)x.commonInfo.Encode();
+            Com.Jalsarix.Idl.net.CommonInfoChangedEvent value = (Com.Jalsarix.Idl.net.CommonInfoChangedEvent)vo;
+            json["commonInfo"] = (JsonValue)value.commonInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.CommonInfoChangedEvent vo2;
+            Com.Jalsarix.Idl.net.CommonInfoChangedEvent value;
             // A null vo gets a new event; otherwise vo is filled in place and must already be this
             // event type, or the cast throws InvalidCastException.
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.CommonInfoChangedEvent();
+                value = new Com.Jalsarix.Idl.net.CommonInfoChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.CommonInfoChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.CommonInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
-            vo2.commonInfo = Com.Jalsarix.Idl.net.CommonInfo.Decode((JsonObject) json["commonInfo"], agent);
-            return vo2;
+            base.DecodeValObj(value, json, agent);
+            value.commonInfo = Com.Jalsarix.Idl.net.CommonInfo.Decode((JsonObject) json["commonInfo"], agent);
+            return value;
         }
     }
 }

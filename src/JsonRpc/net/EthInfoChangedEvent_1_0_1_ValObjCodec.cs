@@ -27,31 +27,31 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1 x = (Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1)vo;
-            json["ifName"] = (JsonValue)x.ifName;
-            json["ifLabel"] = (JsonValue)x.ifLabel;
-            json["ethInfo"] = (JsonValue)x.ethInfo.Encode();
+            Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1 value = (Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1)vo;
+            json["ifName"] = (JsonValue)value.ifName;
+            json["ifLabel"] = (JsonValue)value.ifLabel;
+            json["ethInfo"] = (JsonValue)value.ethInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1 vo2;
+            Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1 value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1();
+                value = new Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1)vo;
+                value = (Com.Jalsarix.Idl.net.EthInfoChangedEvent_1_0_1)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
-            vo2.ifName = (String) json["ifName"];
-            vo2.ifLabel = (String) json["ifLabel"];
+            base.DecodeValObj(value, json, agent);
+            value.ifName = (String) json["ifName"];
+            value.ifLabel = (String) json["ifLabel"];
             // ethInfo is read back through EthInfo_1_0_1.Decode, unlike the unversioned Ethernet
             // event, which reads the same key through EthInfo.
-            vo2.ethInfo = Com.Jalsarix.Idl.net.EthInfo_1_0_1.Decode((JsonObject) json["ethInfo"], agent);
-            return vo2;
+            value.ethInfo = Com.Jalsarix.Idl.net.EthInfo_1_0_1.Decode((JsonObject) json["ethInfo"], agent);
+            return value;
         }
     }
 }

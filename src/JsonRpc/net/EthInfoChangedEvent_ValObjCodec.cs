@@ -26,29 +26,29 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.EthInfoChangedEvent x = (Com.Jalsarix.Idl.net.EthInfoChangedEvent)vo;
-            json["ifName"] = (JsonValue)x.ifName;
-            json["ethInfo"] = (JsonValue)x.ethInfo.Encode();
+            Com.Jalsarix.Idl.net.EthInfoChangedEvent value = (Com.Jalsarix.Idl.net.EthInfoChangedEvent)vo;
+            json["ifName"] = (JsonValue)value.ifName;
+            json["ethInfo"] = (JsonValue)value.ethInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.EthInfoChangedEvent vo2;
+            Com.Jalsarix.Idl.net.EthInfoChangedEvent value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.EthInfoChangedEvent();
+                value = new Com.Jalsarix.Idl.net.EthInfoChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.EthInfoChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.EthInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
-            vo2.ifName = (String) json["ifName"];
+            base.DecodeValObj(value, json, agent);
+            value.ifName = (String) json["ifName"];
             // The nested object is read with EthInfo.Decode, not the EthInfo_1_0_1 type used by
             // the versioned Ethernet event.
-            vo2.ethInfo = Com.Jalsarix.Idl.net.EthInfo.Decode((JsonObject) json["ethInfo"], agent);
-            return vo2;
+            value.ethInfo = Com.Jalsarix.Idl.net.EthInfo.Decode((JsonObject) json["ethInfo"], agent);
+            return value;
         }
     }
 }

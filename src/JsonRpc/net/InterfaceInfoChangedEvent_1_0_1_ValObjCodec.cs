@@ -25,27 +25,27 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1 x = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1)vo;
-            json["ifInfo"] = (JsonValue)x.ifInfo.Encode();
+            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1 value = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1)vo;
+            json["ifInfo"] = (JsonValue)value.ifInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1 vo2;
+            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1 value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1();
+                value = new Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1)vo;
+                value = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent_1_0_1)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
+            base.DecodeValObj(value, json, agent);
             // ifInfo is decoded as InterfaceInfo_2_0_0, so the nested JSON must have that type's
             // shape rather than InterfaceInfo's.
-            vo2.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo_2_0_0.Decode((JsonObject) json["ifInfo"], agent);
-            return vo2;
+            value.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo_2_0_0.Decode((JsonObject) json["ifInfo"], agent);
+            return value;
         }
     }
 }

@@ -25,27 +25,27 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent x = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent)vo;
-            json["ifInfo"] = (JsonValue)x.ifInfo.Encode();
+            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent value = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent)vo;
+            json["ifInfo"] = (JsonValue)value.ifInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent vo2;
+            Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent();
+                value = new Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.InterfaceInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
+            base.DecodeValObj(value, json, agent);
             // ifInfo is read through InterfaceInfo.Decode; the 1_0_1 variant of this event reads
             // the same key through InterfaceInfo_2_0_0 instead.
-            vo2.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo.Decode((JsonObject) json["ifInfo"], agent);
-            return vo2;
+            value.ifInfo = Com.Jalsarix.Idl.net.InterfaceInfo.Decode((JsonObject) json["ifInfo"], agent);
+            return value;
         }
     }
 }

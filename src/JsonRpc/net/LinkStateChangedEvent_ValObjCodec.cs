@@ -25,35 +25,35 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.LinkStateChangedEvent x = (Com.Jalsarix.Idl.net.LinkStateChangedEvent)vo;
-            json["ifName"] = (JsonValue)x.ifName;
-            json["ifLabel"] = (JsonValue)x.ifLabel;
+            Com.Jalsarix.Idl.net.LinkStateChangedEvent value = (Com.Jalsarix.Idl.net.LinkStateChangedEvent)vo;
+            json["ifName"] = (JsonValue)value.ifName;
+            json["ifLabel"] = (JsonValue)value.ifLabel;
             // Both enums are written as their underlying integers rather than names, so an ifType
             // member with value 2 becomes the JSON number 2.
-            json["ifType"] = (JsonValue)(int)x.ifType;
-            json["ifState"] = (JsonValue)(int)x.ifState;
+            json["ifType"] = (JsonValue)(int)value.ifType;
+            json["ifState"] = (JsonValue)(int)value.ifState;
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.LinkStateChangedEvent vo2;
+            Com.Jalsarix.Idl.net.LinkStateChangedEvent value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.LinkStateChangedEvent();
+                value = new Com.Jalsarix.Idl.net.LinkStateChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.LinkStateChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.LinkStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
-            vo2.ifName = (String) json["ifName"];
-            vo2.ifLabel = (String) json["ifLabel"];
+            base.DecodeValObj(value, json, agent);
+            value.ifName = (String) json["ifName"];
+            value.ifLabel = (String) json["ifLabel"];
             // Casting the integer back to the enum does not check that it names a defined member,
             // so an unknown number still decodes without error.
-            vo2.ifType = (Com.Jalsarix.Idl.net.InterfaceType)(int)json["ifType"];
-            vo2.ifState = (Com.Jalsarix.Idl.net.InterfaceOpState)(int)json["ifState"];
-            return vo2;
+            value.ifType = (Com.Jalsarix.Idl.net.InterfaceType)(int)json["ifType"];
+            value.ifState = (Com.Jalsarix.Idl.net.InterfaceOpState)(int)json["ifState"];
+            return value;
         }
     }
 }

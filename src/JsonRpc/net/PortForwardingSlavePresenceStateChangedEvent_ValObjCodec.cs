@@ -26,27 +26,27 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent x = (Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent)vo;
-            json["slavePresent"] = (JsonValue)x.slavePresent;
+            Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent value = (Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent)vo;
+            json["slavePresent"] = (JsonValue)value.slavePresent;
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent vo2;
+            Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent value;
             // With a null vo a new event is built; otherwise the given object is reused and filled
             // in place, so it must already be this event type.
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent();
+                value = new Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.PortForwardingSlavePresenceStateChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
-            vo2.slavePresent = (Boolean) json["slavePresent"];
-            return vo2;
+            base.DecodeValObj(value, json, agent);
+            value.slavePresent = (Boolean) json["slavePresent"];
+            return value;
         }
     }
 }

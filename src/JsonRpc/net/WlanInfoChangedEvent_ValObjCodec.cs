@@ -26,29 +26,29 @@ namespace Com.Jalsarix.JsonRpc.net
         {
             base.EncodeValObj(json, vo);
 
-            Com.Jalsarix.Idl.net.WlanInfoChangedEvent x = (Com.Jalsarix.Idl.net.WlanInfoChangedEvent)vo;
-            json["ifName"] = (JsonValue)x.ifName;
-            json["wlanInfo"] = (JsonValue)x.wlanInfo.Encode();
+            Com.Jalsarix.Idl.net.WlanInfoChangedEvent value = (Com.Jalsarix.Idl.net.WlanInfoChangedEvent)vo;
+            json["ifName"] = (JsonValue)value.ifName;
+            json["wlanInfo"] = (JsonValue)value.wlanInfo.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) 
         {
-            Com.Jalsarix.Idl.net.WlanInfoChangedEvent vo2;
+            Com.Jalsarix.Idl.net.WlanInfoChangedEvent value;
             if (null == vo)
             {
-                vo2 = new Com.Jalsarix.Idl.net.WlanInfoChangedEvent();
+                value = new Com.Jalsarix.Idl.net.WlanInfoChangedEvent();
             }
             else
             {
-                vo2 = (Com.Jalsarix.Idl.net.WlanInfoChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.net.WlanInfoChangedEvent)vo;
             }
 
-            base.DecodeValObj(vo2, json, agent);
+            base.DecodeValObj(value, json, agent);
             // The keys read here must match those written in EncodeValObj; renaming one side alone
             // breaks the round trip.
-            vo2.ifName = (String) json["ifName"];
-            vo2.wlanInfo = Com.Jalsarix.Idl.net.WlanInfo.Decode((JsonObject) json["wlanInfo"], agent);
-            return vo2;
+            value.ifName = (String) json["ifName"];
+            value.wlanInfo = Com.Jalsarix.Idl.net.WlanInfo.Decode((JsonObject) json["wlanInfo"], agent);
+            return value;
         }
     }
 }

@@ -20,11 +20,11 @@ namespace Com.Jalsarix.JsonRpc.peripheral
 
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
-            Com.Jalsarix.Idl.peripheral.Device_7_0_3 _v = (Com.Jalsarix.Idl.peripheral.Device_7_0_3)vo;
-            json["deviceID"] = _v.deviceID.Encode();
-            json["position"] = new JsonArray(from _value in _v.position select (JsonValue)_value.Encode());
-            json["packageClass"] = _v.packageClass;
-            json["device"] = _v.device == null ? JsonValue.Null : _v.device.Encode();
+            Com.Jalsarix.Idl.peripheral.Device_7_0_3 value = (Com.Jalsarix.Idl.peripheral.Device_7_0_3)vo;
+            json["deviceID"] = value.deviceID.Encode();
+            json["position"] = new JsonArray(from _value in value.position select (JsonValue)_value.Encode());
+            json["packageClass"] = value.packageClass;
+            json["device"] = value.device == null ? JsonValue.Null : value.device.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

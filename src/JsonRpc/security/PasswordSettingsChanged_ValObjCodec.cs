@@ -30,9 +30,9 @@ namespace Com.Jalsarix.JsonRpc.security
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.security.PasswordSettingsChanged d_vo = (Com.Jalsarix.Idl.security.PasswordSettingsChanged)vo;
-            json["oldSettings"] = d_vo.oldSettings.Encode();
-            json["newSettings"] = d_vo.newSettings.Encode();
+            Com.Jalsarix.Idl.security.PasswordSettingsChanged value = (Com.Jalsarix.Idl.security.PasswordSettingsChanged)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)

@@ -30,8 +30,8 @@ namespace Com.Jalsarix.JsonRpc._event.DataPushService_1_0_1
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryDeletedEvent d_vo = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryDeletedEvent)vo;
-            json["entryId"] = new JsonValue((double)d_vo.entryId);
+            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryDeletedEvent value = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryDeletedEvent)vo;
+            json["entryId"] = new JsonValue((double)value.entryId);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -77,9 +77,9 @@ namespace Com.Jalsarix.JsonRpc._event.DataPushService_1_0_1
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryStatusChangedEvent d_vo = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryStatusChangedEvent)vo;
-            json["entryId"] = new JsonValue((double)d_vo.entryId);
-            json["newStatus"] = d_vo.newStatus.Encode();
+            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryStatusChangedEvent value = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryStatusChangedEvent)vo;
+            json["entryId"] = new JsonValue((double)value.entryId);
+            json["newStatus"] = value.newStatus.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -126,10 +126,10 @@ namespace Com.Jalsarix.JsonRpc._event.DataPushService_1_0_1
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryModifiedEvent d_vo = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryModifiedEvent)vo;
-            json["entryId"] = new JsonValue((double)d_vo.entryId);
-            json["oldSettings"] = d_vo.oldSettings.Encode();
-            json["newSettings"] = d_vo.newSettings.Encode();
+            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryModifiedEvent value = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryModifiedEvent)vo;
+            json["entryId"] = new JsonValue((double)value.entryId);
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -177,9 +177,9 @@ namespace Com.Jalsarix.JsonRpc._event.DataPushService_1_0_1
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryAddedEvent d_vo = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryAddedEvent)vo;
-            json["entryId"] = new JsonValue((double)d_vo.entryId);
-            json["settings"] = d_vo.settings.Encode();
+            Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryAddedEvent value = (Com.Jalsarix.Idl._event.DataPushService_1_0_1.EntryAddedEvent)vo;
+            json["entryId"] = new JsonValue((double)value.entryId);
+            json["settings"] = value.settings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -231,8 +231,8 @@ namespace Com.Jalsarix.JsonRpc._event.AlarmManager
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.AlarmManager.AlarmAcknowledgedEvent d_vo = (Com.Jalsarix.Idl._event.AlarmManager.AlarmAcknowledgedEvent)vo;
-            json["alarmId"] = new JsonValue(d_vo.alarmId);
+            Com.Jalsarix.Idl._event.AlarmManager.AlarmAcknowledgedEvent value = (Com.Jalsarix.Idl._event.AlarmManager.AlarmAcknowledgedEvent)vo;
+            json["alarmId"] = new JsonValue(value.alarmId);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -278,8 +278,8 @@ namespace Com.Jalsarix.JsonRpc._event.AlarmManager
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.AlarmManager.AlarmAddedEvent d_vo = (Com.Jalsarix.Idl._event.AlarmManager.AlarmAddedEvent)vo;
-            json["alarm"] = d_vo.alarm.Encode();
+            Com.Jalsarix.Idl._event.AlarmManager.AlarmAddedEvent value = (Com.Jalsarix.Idl._event.AlarmManager.AlarmAddedEvent)vo;
+            json["alarm"] = value.alarm.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -325,8 +325,8 @@ namespace Com.Jalsarix.JsonRpc._event.AlarmManager
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.AlarmManager.AlarmUpdatedEvent d_vo = (Com.Jalsarix.Idl._event.AlarmManager.AlarmUpdatedEvent)vo;
-            json["alarm"] = d_vo.alarm.Encode();
+            Com.Jalsarix.Idl._event.AlarmManager.AlarmUpdatedEvent value = (Com.Jalsarix.Idl._event.AlarmManager.AlarmUpdatedEvent)vo;
+            json["alarm"] = value.alarm.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -374,9 +374,9 @@ namespace Com.Jalsarix.JsonRpc._event
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl._event.UserEvent d_vo = (Com.Jalsarix.Idl._event.UserEvent)vo;
-            json["actUserName"] = new JsonValue(d_vo.actUserName);
-            json["actIpAddr"] = new JsonValue(d_vo.actIpAddr);
+            Com.Jalsarix.Idl._event.UserEvent value = (Com.Jalsarix.Idl._event.UserEvent)vo;
+            json["actUserName"] = new JsonValue(value.actUserName);
+            json["actIpAddr"] = new JsonValue(value.actIpAddr);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)

@@ -37,22 +37,22 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
             base.EncodeValObj(json, vo);
             // The cast throws InvalidCastException if the object passed in is not a
             // TagRemovedEvent.
-            _thisIdl.TagRemovedEvent _t = (_thisIdl.TagRemovedEvent)vo;
+            _thisIdl.TagRemovedEvent value = (_thisIdl.TagRemovedEvent)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _thisIdl.TagRemovedEvent _t;
+            _thisIdl.TagRemovedEvent value;
             // A null vo means this codec is the most derived one for the message, so it creates
             // the instance that will be returned.
             if (vo == null) {
-                _t = new _thisIdl.TagRemovedEvent();
+                value = new _thisIdl.TagRemovedEvent();
             } else {
-                _t = (_thisIdl.TagRemovedEvent)vo;
+                value = (_thisIdl.TagRemovedEvent)vo;
             }
             // The same instance is passed down, so the base codec fills inherited fields on the
             // object this method returns rather than on a separate one.
-            base.DecodeValObj(_t, json, agent);
-            ValueObject _out = _t;
+            base.DecodeValObj(value, json, agent);
+            ValueObject _out = value;
             return _out;
         }
     }
@@ -69,25 +69,25 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            _thisIdl.RackUnitChangedEvent _t = (_thisIdl.RackUnitChangedEvent)vo;
-            json["rackUnitNumber"] = _t.rackUnitNumber;
+            _thisIdl.RackUnitChangedEvent value = (_thisIdl.RackUnitChangedEvent)vo;
+            json["rackUnitNumber"] = value.rackUnitNumber;
             // The nested rack unit is encoded by its own Encode method and stored as a sub-object.
-            json["rackUnit"] = _t.rackUnit.Encode();
+            json["rackUnit"] = value.rackUnit.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _thisIdl.RackUnitChangedEvent _t;
+            _thisIdl.RackUnitChangedEvent value;
             if (vo == null) {
-                _t = new _thisIdl.RackUnitChangedEvent();
+                value = new _thisIdl.RackUnitChangedEvent();
             } else {
-                _t = (_thisIdl.RackUnitChangedEvent)vo;
+                value = (_thisIdl.RackUnitChangedEvent)vo;
             }
-            base.DecodeValObj(_t, json, agent);
-            _t.rackUnitNumber = (int)json["rackUnitNumber"];
+            base.DecodeValObj(value, json, agent);
+            value.rackUnitNumber = (int)json["rackUnitNumber"];
             // The nested object is rebuilt through RackUnitInfo.Decode, with the same agent passed
             // along that the base decode received.
-            _t.rackUnit = _thisIdl.RackUnitInfo.Decode(json["rackUnit"].AsJsonObject, agent);
-            ValueObject _out = _t;
+            value.rackUnit = _thisIdl.RackUnitInfo.Decode(json["rackUnit"].AsJsonObject, agent);
+            ValueObject _out = value;
             return _out;
         }
     }
@@ -108,18 +108,18 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            _thisIdl.TagAddedEvent _t = (_thisIdl.TagAddedEvent)vo;
+            _thisIdl.TagAddedEvent value = (_thisIdl.TagAddedEvent)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _thisIdl.TagAddedEvent _t;
+            _thisIdl.TagAddedEvent value;
             if (vo == null) {
-                _t = new _thisIdl.TagAddedEvent();
+                value = new _thisIdl.TagAddedEvent();
             } else {
-                _t = (_thisIdl.TagAddedEvent)vo;
+                value = (_thisIdl.TagAddedEvent)vo;
             }
-            base.DecodeValObj(_t, json, agent);
-            ValueObject _out = _t;
+            base.DecodeValObj(value, json, agent);
+            ValueObject _out = value;
             return _out;
         }
     }
@@ -136,24 +136,24 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            _thisIdl.FirmwareUpdateStateChangedEvent _t = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
+            _thisIdl.FirmwareUpdateStateChangedEvent value = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
             // The enum travels as its integer value, so a state encoded as 2 is written as the
             // number 2.
-            json["state"] = (int)_t.state;
+            json["state"] = (int)value.state;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _thisIdl.FirmwareUpdateStateChangedEvent _t;
+            _thisIdl.FirmwareUpdateStateChangedEvent value;
             if (vo == null) {
-                _t = new _thisIdl.FirmwareUpdateStateChangedEvent();
+                value = new _thisIdl.FirmwareUpdateStateChangedEvent();
             } else {
-                _t = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
+                value = (_thisIdl.FirmwareUpdateStateChangedEvent)vo;
             }
-            base.DecodeValObj(_t, json, agent);
+            base.DecodeValObj(value, json, agent);
             // The number is cast straight back to the enum, so an integer with no matching named
             // member still produces a value.
-            _t.state = (_thisIdl.FirmwareUpdateState)((int)json["state"]);
-            ValueObject _out = _t;
+            value.state = (_thisIdl.FirmwareUpdateState)((int)json["state"]);
+            ValueObject _out = value;
             return _out;
         }
     }
@@ -170,22 +170,22 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            _thisIdl.BladeOverflowChangedEvent _t = (_thisIdl.BladeOverflowChangedEvent)vo;
+            _thisIdl.BladeOverflowChangedEvent value = (_thisIdl.BladeOverflowChangedEvent)vo;
             // The overflow value is written under the key "overflow", and the decode below reads
             // it back from the same key.
-            json["overflow"] = _t.overflow;
+            json["overflow"] = value.overflow;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            _thisIdl.BladeOverflowChangedEvent _t;
+            _thisIdl.BladeOverflowChangedEvent value;
             if (vo == null) {
-                _t = new _thisIdl.BladeOverflowChangedEvent();
+                value = new _thisIdl.BladeOverflowChangedEvent();
             } else {
-                _t = (_thisIdl.BladeOverflowChangedEvent)vo;
+                value = (_thisIdl.BladeOverflowChangedEvent)vo;
             }
-            base.DecodeValObj(_t, json, agent);
-            _t.overflow = (bool)json["overflow"];
-            ValueObject _out = _t;
+            base.DecodeValObj(value, json, agent);
+            value.overflow = (bool)json["overflow"];
+            ValueObject _out = value;
             return _out;
         }
     }

@@ -25,23 +25,23 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            TagRemovedEvent valObj_ = (TagRemovedEvent) vo;
+            TagRemovedEvent value = (TagRemovedEvent) vo;
     
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            TagRemovedEvent valObj_;
+            TagRemovedEvent value;
             if (vo == null) {
                 // Creating the concrete TagRemovedEvent here decides the type handed back when the
                 // caller passes no event.
-                valObj_ = new TagRemovedEvent();
+                value = new TagRemovedEvent();
             } else {
-                valObj_ = (TagRemovedEvent) vo;
+                value = (TagRemovedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
     
-            return valObj_;
+            return value;
         }
 
     }
@@ -63,32 +63,32 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            RackUnitChangedEvent valObj_ = (RackUnitChangedEvent) vo;
+            RackUnitChangedEvent value = (RackUnitChangedEvent) vo;
     
             // The int is widened to double for JsonValue, so rack unit 12 is written as
             // "rackUnitNumber": 12.
-            json["rackUnitNumber"] = (JsonValue) (double) valObj_.rackUnitNumber;
+            json["rackUnitNumber"] = (JsonValue) (double) value.rackUnitNumber;
             // rackUnit must be set before encoding, since Encode is called on it directly; the
             // nested value produces its own JSON.
-            json["rackUnit"] = (JsonValue) valObj_.rackUnit.Encode();
+            json["rackUnit"] = (JsonValue) value.rackUnit.Encode();
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            RackUnitChangedEvent valObj_;
+            RackUnitChangedEvent value;
             if (vo == null) {
-                valObj_ = new RackUnitChangedEvent();
+                value = new RackUnitChangedEvent();
             } else {
-                valObj_ = (RackUnitChangedEvent) vo;
+                value = (RackUnitChangedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
             // The JSON number is cast back to int, reversing the widening done in EncodeValObj.
-            valObj_.rackUnitNumber = (int) json["rackUnitNumber"];
+            value.rackUnitNumber = (int) json["rackUnitNumber"];
             // The "rackUnit" entry must be a JSON object. It goes, with the agent, to
             // RackUnitInfo.Decode, which builds the nested value.
-            valObj_.rackUnit = global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2.RackUnitInfo.Decode( (JsonObject) json["rackUnit"], agent );
+            value.rackUnit = global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2.RackUnitInfo.Decode( (JsonObject) json["rackUnit"], agent );
     
-            return valObj_;
+            return value;
         }
 
     }
@@ -110,21 +110,21 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            TagAddedEvent valObj_ = (TagAddedEvent) vo;
+            TagAddedEvent value = (TagAddedEvent) vo;
     
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            TagAddedEvent valObj_;
+            TagAddedEvent value;
             if (vo == null) {
-                valObj_ = new TagAddedEvent();
+                value = new TagAddedEvent();
             } else {
-                valObj_ = (TagAddedEvent) vo;
+                value = (TagAddedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
     
-            return valObj_;
+            return value;
         }
 
     }
@@ -146,26 +146,26 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            FirmwareUpdateStateChangedEvent valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+            FirmwareUpdateStateChangedEvent value = (FirmwareUpdateStateChangedEvent) vo;
     
             // The enum is written as its underlying integer, widened to double.
-            json["state"] = (JsonValue) (double) (int) valObj_.state;
+            json["state"] = (JsonValue) (double) (int) value.state;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            FirmwareUpdateStateChangedEvent valObj_;
+            FirmwareUpdateStateChangedEvent value;
             if (vo == null) {
-                valObj_ = new FirmwareUpdateStateChangedEvent();
+                value = new FirmwareUpdateStateChangedEvent();
             } else {
-                valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+                value = (FirmwareUpdateStateChangedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
             // Any integer is accepted and cast straight to the enum, with no check that it names a
             // defined state.
-            valObj_.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2.FirmwareUpdateState)(int) json["state"];
+            value.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_2.FirmwareUpdateState)(int) json["state"];
     
-            return valObj_;
+            return value;
         }
 
     }
@@ -183,26 +183,26 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            BladeOverflowChangedEvent valObj_ = (BladeOverflowChangedEvent) vo;
+            BladeOverflowChangedEvent value = (BladeOverflowChangedEvent) vo;
     
             // The bool maps directly to a JSON true or false under "overflow", the key
             // DecodeValObj reads.
-            json["overflow"] = (JsonValue) (bool) valObj_.overflow;
+            json["overflow"] = (JsonValue) (bool) value.overflow;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            BladeOverflowChangedEvent valObj_;
+            BladeOverflowChangedEvent value;
             if (vo == null) {
-                valObj_ = new BladeOverflowChangedEvent();
+                value = new BladeOverflowChangedEvent();
             } else {
-                valObj_ = (BladeOverflowChangedEvent) vo;
+                value = (BladeOverflowChangedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
             // The value is read back under the same "overflow" key that EncodeValObj writes.
-            valObj_.overflow = (bool) json["overflow"];
+            value.overflow = (bool) json["overflow"];
     
-            return valObj_;
+            return value;
         }
 
     }

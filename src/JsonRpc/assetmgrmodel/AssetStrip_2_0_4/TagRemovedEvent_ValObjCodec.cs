@@ -18,23 +18,23 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            TagRemovedEvent valObj_ = (TagRemovedEvent) vo;
+            TagRemovedEvent value = (TagRemovedEvent) vo;
     
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            TagRemovedEvent valObj_;
+            TagRemovedEvent value;
             if (vo == null) {
                 // Building a TagRemovedEvent here is what makes a decode with no given event
                 // return this type.
-                valObj_ = new TagRemovedEvent();
+                value = new TagRemovedEvent();
             } else {
-                valObj_ = (TagRemovedEvent) vo;
+                value = (TagRemovedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
     
-            return valObj_;
+            return value;
         }
 
     }

@@ -20,27 +20,27 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            FirmwareUpdateStateChangedEvent valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+            FirmwareUpdateStateChangedEvent value = (FirmwareUpdateStateChangedEvent) vo;
     
             // The enum goes out as its underlying integer, widened to double for the JsonValue
             // conversion, so a state whose underlying value is 3 is written as "state": 3.
-            json["state"] = (JsonValue) (double) (int) valObj_.state;
+            json["state"] = (JsonValue) (double) (int) value.state;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            FirmwareUpdateStateChangedEvent valObj_;
+            FirmwareUpdateStateChangedEvent value;
             if (vo == null) {
-                valObj_ = new FirmwareUpdateStateChangedEvent();
+                value = new FirmwareUpdateStateChangedEvent();
             } else {
-                valObj_ = (FirmwareUpdateStateChangedEvent) vo;
+                value = (FirmwareUpdateStateChangedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
+            base.DecodeValObj( value, json, agent );
             // The number is read back as int and cast to the enum with no range check, so an
             // integer with no named member still becomes a FirmwareUpdateState.
-            valObj_.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.FirmwareUpdateState)(int) json["state"];
+            value.state = (global::Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.FirmwareUpdateState)(int) json["state"];
     
-            return valObj_;
+            return value;
         }
 
     }
@@ -58,25 +58,25 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
     
         public override void EncodeValObj( JsonObject json, ValueObject vo ) {
             base.EncodeValObj( json, vo );
-            BladeOverflowChangedEvent valObj_ = (BladeOverflowChangedEvent) vo;
+            BladeOverflowChangedEvent value = (BladeOverflowChangedEvent) vo;
     
             // The key "overflow" must match the one DecodeValObj reads, or a round trip loses the
             // flag.
-            json["overflow"] = (JsonValue) (bool) valObj_.overflow;
+            json["overflow"] = (JsonValue) (bool) value.overflow;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-            BladeOverflowChangedEvent valObj_;
+            BladeOverflowChangedEvent value;
             if (vo == null) {
-                valObj_ = new BladeOverflowChangedEvent();
+                value = new BladeOverflowChangedEvent();
             } else {
-                valObj_ = (BladeOverflowChangedEvent) vo;
+                value = (BladeOverflowChangedEvent) vo;
             }
     
-            base.DecodeValObj( valObj_, json, agent );
-            valObj_.overflow = (bool) json["overflow"];
+            base.DecodeValObj( value, json, agent );
+            value.overflow = (bool) json["overflow"];
     
-            return valObj_;
+            return value;
         }
 
     }

@@ -23,30 +23,30 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitChangedEvent xvo = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitChangedEvent)vo;
+            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitChangedEvent value = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitChangedEvent)vo;
             // Both keys are written after the base fields. rackUnit must not be null, because
             // Encode is called on it.
-            json["rackUnitNumber"] = xvo.rackUnitNumber;
-            json["rackUnit"] = xvo.rackUnit.Encode();
+            json["rackUnitNumber"] = value.rackUnitNumber;
+            json["rackUnit"] = value.rackUnit.Encode();
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            RackUnitChangedEvent xvo;
+            RackUnitChangedEvent value;
             if ((vo == null))
             {
-                xvo = new RackUnitChangedEvent();
+                value = new RackUnitChangedEvent();
             }
             else
             {
-                xvo = ((RackUnitChangedEvent)(vo));
+                value = ((RackUnitChangedEvent)(vo));
             }
-            base.DecodeValObj(xvo, json, agent);
+            base.DecodeValObj(value, json, agent);
             // For JSON such as {"rackUnitNumber": 12, ...}, rackUnitNumber becomes 12. The
             // "rackUnit" value must be a JSON object for the cast on the next line to succeed.
-            xvo.rackUnitNumber = ((int)(json["rackUnitNumber"]));
-            xvo.rackUnit = Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitInfo.Decode(((JsonObject)(json["rackUnit"])), agent);
-            return xvo;
+            value.rackUnitNumber = ((int)(json["rackUnitNumber"]));
+            value.rackUnit = Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.RackUnitInfo.Decode(((JsonObject)(json["rackUnit"])), agent);
+            return value;
         }
     }
 }

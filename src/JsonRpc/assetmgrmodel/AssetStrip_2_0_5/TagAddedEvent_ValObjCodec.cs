@@ -23,24 +23,24 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagAddedEvent xvo = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagAddedEvent)vo;
+            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagAddedEvent value = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagAddedEvent)vo;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            TagAddedEvent xvo;
+            TagAddedEvent value;
             // A null input yields a new TagAddedEvent. Otherwise the given object is cast, so an
             // object of a different event type throws InvalidCastException.
             if ((vo == null))
             {
-                xvo = new TagAddedEvent();
+                value = new TagAddedEvent();
             }
             else
             {
-                xvo = ((TagAddedEvent)(vo));
+                value = ((TagAddedEvent)(vo));
             }
-            base.DecodeValObj(xvo, json, agent);
-            return xvo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 }

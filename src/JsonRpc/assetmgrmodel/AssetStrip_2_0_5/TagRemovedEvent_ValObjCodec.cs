@@ -23,24 +23,24 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagRemovedEvent xvo = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagRemovedEvent)vo;
+            Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagRemovedEvent value = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_5.TagRemovedEvent)vo;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            TagRemovedEvent xvo;
+            TagRemovedEvent value;
             // A passed-in object is cast and reused, so one of another event type throws
             // InvalidCastException, while null gets a fresh TagRemovedEvent.
             if ((vo == null))
             {
-                xvo = new TagRemovedEvent();
+                value = new TagRemovedEvent();
             }
             else
             {
-                xvo = ((TagRemovedEvent)(vo));
+                value = ((TagRemovedEvent)(vo));
             }
-            base.DecodeValObj(xvo, json, agent);
-            return xvo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 }

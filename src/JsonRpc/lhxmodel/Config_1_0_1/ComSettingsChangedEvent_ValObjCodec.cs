@@ -25,27 +25,27 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Config_1_0_1
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
-            json["oldSettings"] = v.oldSettings.Encode();
-            json["newSettings"] = v.newSettings.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent value;
             // With no vo supplied a new event is built. Otherwise the given event is cast,
             // overwritten in place and returned.
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Both sides go through the same ComSettings decoder, with the result cast to
             // ComSettings.
-            v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["oldSettings"], agent);
-            v.newSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["newSettings"], agent);
-            return v;
+            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["newSettings"], agent);
+            return value;
         }
 
     }

@@ -23,28 +23,28 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Config_1_0_1
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent)vo;
+            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent)vo;
             // The names are assigned directly, relying on LightJson's implicit conversion from
             // string to a JSON value.
-            json["oldName"] = v.oldName;
-            json["newName"] = v.newName;
+            json["oldName"] = value.oldName;
+            json["newName"] = value.newName;
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.PortNameChangedEvent)vo;
             }
             // The agent is passed only to the base codec, because plain strings need no nested
             // decoding.
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Explicit LightJson string casts, reading each key by name.
-            v.oldName = (string)json["oldName"];
-            v.newName = (string)json["newName"];
-            return v;
+            value.oldName = (string)json["oldName"];
+            value.newName = (string)json["newName"];
+            return value;
         }
 
     }

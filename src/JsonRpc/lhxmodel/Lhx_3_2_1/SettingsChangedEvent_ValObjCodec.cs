@@ -25,25 +25,25 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_1
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
-            json["oldSettings"] = v.oldSettings.Encode();
-            json["newSettings"] = v.newSettings.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent value;
             // A null vo gets a new event. A non-null vo is cast, filled in place and returned as
             // is.
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
-            v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
-            v.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["newSettings"], agent);
-            return v;
+            base.DecodeValObj(value, json, agent);
+            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["newSettings"], agent);
+            return value;
         }
 
     }

@@ -23,28 +23,28 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_3
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent)vo;
+            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent)vo;
             // Each snapshot is encoded as a whole nested object by its own Encode call.
-            json["oldSettings"] = v.oldSettings.Encode();
-            json["newSettings"] = v.newSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.SettingsChangedEvent)vo;
             }
             // The base codec reads the user-event fields from the same json before the two
             // settings keys are decoded.
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Both snapshots go through the same Lhx_3_2_3 Settings decoder, so they always share
             // that version's shape.
-            v.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
-            v.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["newSettings"], agent);
-            return v;
+            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["newSettings"], agent);
+            return value;
         }
 
     }

@@ -24,27 +24,27 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_0
         {
             base.EncodeValObj(json, vo);
             // The cast throws InvalidCastException unless vo is a Sensor_4_0_0 StateChangedEvent.
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent)vo;
-            json["oldReading"] = v.oldReading.Encode();
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent)vo;
+            json["oldReading"] = value.oldReading.Encode();
+            json["newReading"] = value.newReading.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent value;
             // A null vo produces a new event. Otherwise the caller's object is filled in place and
             // is the one returned.
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.StateChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Each reading is decoded on its own from its key, so the two keys may appear in any
             // order.
-            v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["oldReading"], agent);
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

@@ -24,23 +24,23 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_2
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
+            json["newReading"] = value.newReading.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent value;
             // A null vo yields a new event. Otherwise the caller's object is cast, its fields are
             // overwritten in place, and that same object is returned.
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            base.DecodeValObj(value, json, agent);
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

@@ -25,21 +25,21 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_3
             base.EncodeValObj(json, vo);
             // The base fields are already in json at this point, so a key here with the same name
             // as a base key would replace the base value.
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent)vo;
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent)vo;
+            json["newReading"] = value.newReading.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            base.DecodeValObj(value, json, agent);
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

@@ -25,25 +25,25 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_3
             base.EncodeValObj(json, vo);
             // The cast throws InvalidCastException for any other event type, so this codec serves
             // only the type it registers.
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent)vo;
-            json["oldReading"] = v.oldReading.Encode();
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent)vo;
+            json["oldReading"] = value.oldReading.Encode();
+            json["newReading"] = value.newReading.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.StateChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // Both readings are looked up by key name, so their order in the incoming object does
             // not matter.
-            v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["oldReading"], agent);
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

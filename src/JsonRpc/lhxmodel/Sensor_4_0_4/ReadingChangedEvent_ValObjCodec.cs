@@ -23,23 +23,23 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
         {
             // The base codec writes its keys before "newReading" is added to the same object.
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
+            json["newReading"] = value.newReading.Encode();
         }
 
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
+            base.DecodeValObj(value, json, agent);
             // The reading is decoded with the Sensor_4_0_4 Reading type and cast to it, so this
             // codec yields readings of that version only.
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

@@ -24,9 +24,9 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
-            json["oldReading"] = v.oldReading.Encode();
-            json["newReading"] = v.newReading.Encode();
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
+            json["oldReading"] = value.oldReading.Encode();
+            json["newReading"] = value.newReading.Encode();
         }
 
         /// <summary>
@@ -35,16 +35,16 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
         /// </summary>
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
         {
-            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent v;
+            Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent value;
             if (vo == null) {
-                v = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent();
+                value = new Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent();
             } else {
-                v = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
             }
-            base.DecodeValObj(v, json, agent);
-            v.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["oldReading"], agent);
-            v.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
-            return v;
+            base.DecodeValObj(value, json, agent);
+            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
+            return value;
         }
 
     }

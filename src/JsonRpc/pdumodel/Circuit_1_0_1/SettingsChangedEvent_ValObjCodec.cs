@@ -27,29 +27,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_1 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            SettingsChangedEvent return_type = (SettingsChangedEvent) vo;
-            json["oldSettings"] = (JsonValue) return_type.oldSettings.Encode();
+            SettingsChangedEvent value = (SettingsChangedEvent) vo;
+            json["oldSettings"] = (JsonValue) value.oldSettings.Encode();
             // newSettings is encoded the same way as oldSettings, so both keys are always present
             // in the output.
-            json["newSettings"] = (JsonValue) return_type.newSettings.Encode();
+            json["newSettings"] = (JsonValue) value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // Reusing a supplied vo lets a caller decode into an object it already has; null means
             // a new event.
-            SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
+            SettingsChangedEvent value = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // The agent is passed through unchanged, giving the nested Settings decode the same
             // context as the event.
-            return_type.newSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
             
-            return return_type;
+            return value;
         }
     }
 }

@@ -18,8 +18,8 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_1_2_6 {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent o = (Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent)vo;
-			json["enabled"] = o.enabled;
+			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.EnableStateChangedEvent)vo;
+			json["enabled"] = value.enabled;
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -19,9 +19,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_1_2_6 {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent o = (Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent)vo;
-			json["oldSettings"] = o.oldSettings.Encode();
-			json["newSettings"] = o.newSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Inlet_1_2_6.SettingsChangedEvent)vo;
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

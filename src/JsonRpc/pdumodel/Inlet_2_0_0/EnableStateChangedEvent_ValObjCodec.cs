@@ -19,26 +19,26 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent t = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent) vo;
 			// Stored as a JSON boolean, not a number, so decoding reads it back with a bool
 			// conversion.
-			json["enabled"] = t.enabled;
+			json["enabled"] = value.enabled;
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent t;
+			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.EnableStateChangedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
-			t.enabled = ((bool) json["enabled"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			base.DecodeValObj(value, json, agent);
+			value.enabled = ((bool) json["enabled"]);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

@@ -20,29 +20,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent t = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent) vo;
 			// Each side is encoded on its own, so a null in either one throws at this point.
-			json["oldSettings"] = t.oldSettings.Encode();
-			json["newSettings"] = t.newSettings.Encode();
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent t;
+			Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// The cast to JsonObject expects each key to hold a nested object produced by
 			// Settings.Encode.
-			t.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
-			t.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+			value.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

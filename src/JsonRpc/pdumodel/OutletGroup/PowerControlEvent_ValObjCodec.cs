@@ -19,11 +19,11 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent o = (Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent)vo;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup.PowerControlEvent)vo;
 			// The enum goes out as a JSON number and DecodeValObj casts it back through int, so a
 			// state of 2 is written as 2.0 and read back as (int)2.
-			json["state"] = (double)o.state;
-			json["cycle"] = o.cycle;
+			json["state"] = (double)value.state;
+			json["cycle"] = value.cycle;
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -20,9 +20,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent o = (Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent)vo;
-			json["oldSensors"] = o.oldSensors.Encode();
-			json["newSensors"] = o.newSensors.Encode();
+			Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup.SensorsChangedEvent)vo;
+			json["oldSensors"] = value.oldSensors.Encode();
+			json["newSensors"] = value.newSensors.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -20,9 +20,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent o = (Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent)vo;
-			json["oldSettings"] = o.oldSettings.Encode();
-			json["newSettings"] = o.newSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup.SettingsChangedEvent)vo;
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -19,29 +19,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent t = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent) vo;
 			// The enum is written as a double, so an underlying value of 0 becomes 0.0.
-			json["state"] = (double) t.state;
-			json["cycle"] = t.cycle;
+			json["state"] = (double) value.state;
+			json["cycle"] = value.cycle;
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent t;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.PowerControlEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// The number is converted to int and cast to Outlet_2_1_5.PowerState, not to an
 			// OutletGroup type.
-			t.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_2_1_5.PowerState) ((int) json["state"]));
-			t.cycle = ((bool) json["cycle"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_2_1_5.PowerState) ((int) json["state"]));
+			value.cycle = ((bool) json["cycle"]);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

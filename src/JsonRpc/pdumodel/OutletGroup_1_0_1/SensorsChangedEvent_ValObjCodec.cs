@@ -20,28 +20,28 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent t = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent) vo;
 			// Either Sensors value being null throws before that key is written.
-			json["oldSensors"] = t.oldSensors.Encode();
-			json["newSensors"] = t.newSensors.Encode();
+			json["oldSensors"] = value.oldSensors.Encode();
+			json["newSensors"] = value.newSensors.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent t;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SensorsChangedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// Each key must hold a JSON object for the JsonObject cast to work.
-			t.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["oldSensors"], agent);
-			t.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["newSensors"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["oldSensors"], agent);
+			value.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["newSensors"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

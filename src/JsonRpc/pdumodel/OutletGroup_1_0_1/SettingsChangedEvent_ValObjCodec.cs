@@ -20,29 +20,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent t = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent) vo;
 			// A null settings value throws here, after the base fields have already been written.
-			json["oldSettings"] = t.oldSettings.Encode();
-			json["newSettings"] = t.newSettings.Encode();
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent t;
+			Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent value;
 			if (vo == null)
 			{
 				// A null vo means a new event is created; any other vo must be this event type, or
 				// the cast throws.
-				t = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
-			t.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
-			t.newSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			base.DecodeValObj(value, json, agent);
+			value.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+			value.newSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

@@ -20,30 +20,30 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent t = (Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent value = (Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent) vo;
 			// The enum is written as a JSON number through double, so a state with underlying
 			// value 1 becomes 1.0.
-			json["state"] = (double) t.state;
-			json["cycle"] = t.cycle;
+			json["state"] = (double) value.state;
+			json["cycle"] = value.cycle;
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent t;
+			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerControlEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// Decoding converts back through int, and an enum cast accepts any integer, including
 			// one that is not a defined member.
-			t.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerState) ((int) json["state"]));
-			t.cycle = ((bool) json["cycle"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerState) ((int) json["state"]));
+			value.cycle = ((bool) json["cycle"]);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

@@ -20,30 +20,30 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent t = (Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent) vo;
 			// If either settings object is null, calling Encode on it throws a
 			// NullReferenceException and the JSON is left partly filled.
-			json["oldSettings"] = t.oldSettings.Encode();
-			json["newSettings"] = t.newSettings.Encode();
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent t;
+			Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent value;
 			// When vo is null, a new event is built; otherwise the caller's object is filled in
 			// place and returned.
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.SettingsChangedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
-			t.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
-			t.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			base.DecodeValObj(value, json, agent);
+			value.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+			value.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

@@ -19,9 +19,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_3 {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent o = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent)vo;
-			json["state"] = (double)o.state;
-			json["cycle"] = o.cycle;
+			Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent value = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.PowerControlEvent)vo;
+			json["state"] = (double)value.state;
+			json["cycle"] = value.cycle;
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

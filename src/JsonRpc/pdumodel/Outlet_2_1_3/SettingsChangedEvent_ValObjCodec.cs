@@ -20,9 +20,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_2_1_3 {
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
 			// The cast throws InvalidCastException if vo is any other value object type.
-			Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.SettingsChangedEvent o = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.SettingsChangedEvent)vo;
-			json["oldSettings"] = o.oldSettings.Encode();
-			json["newSettings"] = o.newSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.Outlet_2_1_3.SettingsChangedEvent)vo;
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

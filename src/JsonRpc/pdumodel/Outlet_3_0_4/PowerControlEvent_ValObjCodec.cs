@@ -25,11 +25,11 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            PowerControlEvent return_type = (PowerControlEvent) vo;
+            PowerControlEvent value = (PowerControlEvent) vo;
             // The enum goes out as its underlying integer, widened to a JSON number; a member with
             // value 1 is written as 1.
-            json["state"] = (double?)(int) return_type.state;
-            json["cycle"] = (bool?) return_type.cycle;
+            json["state"] = (double?)(int) value.state;
+            json["cycle"] = (bool?) value.cycle;
         }
 
         /// <summary>
@@ -38,17 +38,17 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
         /// </summary>
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            PowerControlEvent return_type = (vo != null) ? (PowerControlEvent) vo : new PowerControlEvent();	
+            PowerControlEvent value = (vo != null) ? (PowerControlEvent) vo : new PowerControlEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.state = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState) (int) json["state"]; 
+            value.state = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState) (int) json["state"]; 
             // "cycle" travels as a plain JSON boolean both ways.
-            return_type.cycle = (bool) json["cycle"]; 
+            value.cycle = (bool) json["cycle"]; 
             
-            return return_type;
+            return value;
         }
     }
 }

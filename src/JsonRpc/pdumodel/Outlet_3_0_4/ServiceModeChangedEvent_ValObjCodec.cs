@@ -25,25 +25,25 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            ServiceModeChangedEvent return_type = (ServiceModeChangedEvent) vo;
+            ServiceModeChangedEvent value = (ServiceModeChangedEvent) vo;
             // The bool is widened to bool? so that LightJson stores it as a JSON boolean.
-            json["enabled"] = (bool?) return_type.enabled;
+            json["enabled"] = (bool?) value.enabled;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // vo is reused when given, so decoding fills the caller's object rather than a copy.
-            ServiceModeChangedEvent return_type = (vo != null) ? (ServiceModeChangedEvent) vo : new ServiceModeChangedEvent();	
+            ServiceModeChangedEvent value = (vo != null) ? (ServiceModeChangedEvent) vo : new ServiceModeChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.enabled = (bool) json["enabled"]; 
+            value.enabled = (bool) json["enabled"]; 
             
             // The returned object is vo itself when one was supplied, otherwise the newly built
             // event.
-            return return_type;
+            return value;
         }
     }
 }

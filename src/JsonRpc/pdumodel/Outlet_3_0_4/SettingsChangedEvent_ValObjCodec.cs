@@ -26,27 +26,27 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            SettingsChangedEvent return_type = (SettingsChangedEvent) vo;
-            json["oldSettings"] = (JsonValue) return_type.oldSettings.Encode();
+            SettingsChangedEvent value = (SettingsChangedEvent) vo;
+            json["oldSettings"] = (JsonValue) value.oldSettings.Encode();
             // Both settings objects are encoded through their own Encode method and stored under
             // separate keys.
-            json["newSettings"] = (JsonValue) return_type.newSettings.Encode();
+            json["newSettings"] = (JsonValue) value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // An existing vo is filled in place; only a null argument creates a new event object.
-            SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
+            SettingsChangedEvent value = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // Both keys must decode to the outlet Settings type, because the result is cast to it.
-            return_type.newSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["newSettings"], agent);
             
-            return return_type;
+            return value;
         }
     }
 }

@@ -26,29 +26,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_3 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            SettingsChangedEvent return_type = (SettingsChangedEvent) vo;
-            json["oldSettings"] = (JsonValue) return_type.oldSettings.Encode();
+            SettingsChangedEvent value = (SettingsChangedEvent) vo;
+            json["oldSettings"] = (JsonValue) value.oldSettings.Encode();
             // The old settings are written before the new ones, but since JSON objects are keyed,
             // decoding does not depend on that order.
-            json["newSettings"] = (JsonValue) return_type.newSettings.Encode();
+            json["newSettings"] = (JsonValue) value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // vo, if given, must already be this event type, because the cast throws on any other
             // ValueObject.
-            SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
+            SettingsChangedEvent value = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // Each key's value is cast to JsonObject before Settings.Decode, so both "oldSettings"
             // and "newSettings" are expected to hold objects.
-            return_type.newSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["newSettings"], agent);
             
-            return return_type;
+            return value;
         }
     }
 }

@@ -25,9 +25,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_5 {
 
 		public override void EncodeValObj(JsonObject json, ValueObject vo) {
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent o = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent)vo;
-			json["oldSettings"] = o.oldSettings.Encode();
-			json["newSettings"] = o.newSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent value = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_5.SettingsChangedEvent)vo;
+			json["oldSettings"] = value.oldSettings.Encode();
+			json["newSettings"] = value.newSettings.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

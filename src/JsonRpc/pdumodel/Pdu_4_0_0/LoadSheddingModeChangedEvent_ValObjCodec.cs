@@ -26,25 +26,25 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            LoadSheddingModeChangedEvent return_type = (LoadSheddingModeChangedEvent) vo;
+            LoadSheddingModeChangedEvent value = (LoadSheddingModeChangedEvent) vo;
             // The bool is widened to bool? so that LightJson can store it as a JSON true or false
             // under "enabled".
-            json["enabled"] = (bool?) return_type.enabled;
+            json["enabled"] = (bool?) value.enabled;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // A caller-supplied object is reused and filled in place; a new event is built only
             // when vo is null.
-            LoadSheddingModeChangedEvent return_type = (vo != null) ? (LoadSheddingModeChangedEvent) vo : new LoadSheddingModeChangedEvent();	
+            LoadSheddingModeChangedEvent value = (vo != null) ? (LoadSheddingModeChangedEvent) vo : new LoadSheddingModeChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.enabled = (bool) json["enabled"]; 
+            value.enabled = (bool) json["enabled"]; 
             
-            return return_type;
+            return value;
         }
     }
 }

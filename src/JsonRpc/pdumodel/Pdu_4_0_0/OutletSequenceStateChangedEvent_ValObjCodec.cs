@@ -26,24 +26,24 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            OutletSequenceStateChangedEvent return_type = (OutletSequenceStateChangedEvent) vo;
+            OutletSequenceStateChangedEvent value = (OutletSequenceStateChangedEvent) vo;
             // Only the new state is sent; no earlier state goes with it, so a receiver sees just
             // the current value.
-            json["newState"] = (JsonValue) return_type.newState.Encode();
+            json["newState"] = (JsonValue) value.newState.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            OutletSequenceStateChangedEvent return_type = (vo != null) ? (OutletSequenceStateChangedEvent) vo : new OutletSequenceStateChangedEvent();	
+            OutletSequenceStateChangedEvent value = (vo != null) ? (OutletSequenceStateChangedEvent) vo : new OutletSequenceStateChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.newState = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState.Decode((JsonObject) json["newState"], agent);
+            value.newState = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState.Decode((JsonObject) json["newState"], agent);
             
             // When vo was passed in, this is the same object, now filled from the JSON.
-            return return_type;
+            return value;
         }
     }
 }

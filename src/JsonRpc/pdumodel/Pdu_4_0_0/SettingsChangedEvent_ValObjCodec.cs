@@ -27,27 +27,27 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            SettingsChangedEvent return_type = (SettingsChangedEvent) vo;
+            SettingsChangedEvent value = (SettingsChangedEvent) vo;
             // Each Settings value produces its own JSON through Encode, and that result is nested
             // as an object under its key.
-            json["oldSettings"] = (JsonValue) return_type.oldSettings.Encode();
-            json["newSettings"] = (JsonValue) return_type.newSettings.Encode();
+            json["oldSettings"] = (JsonValue) value.oldSettings.Encode();
+            json["newSettings"] = (JsonValue) value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            SettingsChangedEvent return_type = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
+            SettingsChangedEvent value = (vo != null) ? (SettingsChangedEvent) vo : new SettingsChangedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.oldSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // The agent is passed on so that the nested decode works in the same context as the
             // event itself.
-            return_type.newSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["newSettings"], agent);
             
-            return return_type;
+            return value;
         }
     }
 }

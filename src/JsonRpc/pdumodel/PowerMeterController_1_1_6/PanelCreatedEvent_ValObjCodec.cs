@@ -22,26 +22,26 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			// The inherited encoder fills the shared JSON object before "panelSettings" is added
 			// to it.
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent t = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent) vo;
-			json["panelSettings"] = t.panelSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent value = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent) vo;
+			json["panelSettings"] = value.panelSettings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent t;
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelCreatedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// The nested object is decoded with Panel_1_1_6.PanelSettings.Decode, using the
 			// caller's agent.
-			t.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

@@ -21,25 +21,25 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			// The base call writes the user-event fields plus "config" and "settings"; only
 			// "panelSettings" is added afterwards.
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent t = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent) vo;
-			json["panelSettings"] = t.panelSettings.Encode();
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent value = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent) vo;
+			json["panelSettings"] = value.panelSettings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent t;
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PanelDeletedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// The panel settings use the Panel_1_1_6 PanelSettings decoder with the same agent.
-			t.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

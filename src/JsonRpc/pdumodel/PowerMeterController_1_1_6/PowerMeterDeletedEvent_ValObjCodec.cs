@@ -20,29 +20,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 		public override void EncodeValObj(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent t = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo;
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent value = (Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo;
 			// If config or settings is null, calling Encode throws a NullReferenceException.
-			json["config"] = t.config.Encode();
-			json["settings"] = t.settings.Encode();
+			json["config"] = value.config.Encode();
+			json["settings"] = value.settings.Encode();
 		}
 		
 		public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
 		{
-			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent t;
+			Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent value;
 			if (vo == null)
 			{
-				t = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent();
+				value = new Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent();
 			}
 			else
 			{
-				t = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo);
+				value = ((Com.Jalsarix.Idl.pdumodel.PowerMeterController_1_1_6.PowerMeterDeletedEvent) vo);
 			}
-			base.DecodeValObj(t, json, agent);
+			base.DecodeValObj(value, json, agent);
 			// Config is decoded before settings, and the JsonObject casts expect both keys to hold
 			// nested objects.
-			t.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Config.Decode((LightJson.JsonObject) json["config"], agent);
-			t.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Settings.Decode((LightJson.JsonObject) json["settings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = t;
+			value.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Config.Decode((LightJson.JsonObject) json["config"], agent);
+			value.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Settings.Decode((LightJson.JsonObject) json["settings"], agent);
+			Com.Jalsarix.JsonRpc.ValueObject ret = value;
 			return ret;
 		}
 	}

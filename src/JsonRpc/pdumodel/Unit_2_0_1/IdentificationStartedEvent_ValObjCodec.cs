@@ -25,25 +25,25 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Unit_2_0_1 {
             base.EncodeValObj(json, vo);
             
             // encode struct members
-            IdentificationStartedEvent return_type = (IdentificationStartedEvent) vo;
+            IdentificationStartedEvent value = (IdentificationStartedEvent) vo;
             // The int duration is widened to double? because LightJson holds numbers as doubles;
             // for example, 30 is written as the JSON number 30.
-            json["duration"] = (double?) return_type.duration;
+            json["duration"] = (double?) value.duration;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
             // On decode, "duration" is read back with an int cast, so the number 30 written above
             // returns as 30.
-            IdentificationStartedEvent return_type = (vo != null) ? (IdentificationStartedEvent) vo : new IdentificationStartedEvent();	
+            IdentificationStartedEvent value = (vo != null) ? (IdentificationStartedEvent) vo : new IdentificationStartedEvent();	
             
             // decode base types
-            base.DecodeValObj(return_type, json, agent);
+            base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            return_type.duration = (int) json["duration"]; 
+            value.duration = (int) json["duration"]; 
             
-            return return_type;
+            return value;
         }
     }
 }

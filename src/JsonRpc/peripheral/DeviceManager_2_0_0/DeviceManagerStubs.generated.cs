@@ -90,29 +90,29 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_2_0_0
 		public override void EncodeValObj(JsonObject json, ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			DeviceFirmwareUpdateStateChangedEvent event_c = (DeviceFirmwareUpdateStateChangedEvent)vo;
-			json["oldVersion"] = event_c.oldVersion;
-			json["newVersion"] = event_c.newVersion;
-			json["serial"] = event_c.serial;
-			json["state"] = (double)(int)event_c.state;
+			DeviceFirmwareUpdateStateChangedEvent value = (DeviceFirmwareUpdateStateChangedEvent)vo;
+			json["oldVersion"] = value.oldVersion;
+			json["newVersion"] = value.newVersion;
+			json["serial"] = value.serial;
+			json["state"] = (double)(int)value.state;
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
 		{
-			DeviceFirmwareUpdateStateChangedEvent event_c;
+			DeviceFirmwareUpdateStateChangedEvent value;
 			if (null == vo) {
-				event_c = new DeviceFirmwareUpdateStateChangedEvent();
+				value = new DeviceFirmwareUpdateStateChangedEvent();
 			} else {
-				event_c = (DeviceFirmwareUpdateStateChangedEvent)vo;
+				value = (DeviceFirmwareUpdateStateChangedEvent)vo;
 			}
 
-			base.DecodeValObj(event_c, json, agent);
-			event_c.oldVersion = (string)json["oldVersion"];
-			event_c.newVersion = (string)json["newVersion"];
-			event_c.serial = (string)json["serial"];
-			event_c.state = (DeviceFirmwareUpdateState)(int)json["state"];
+			base.DecodeValObj(value, json, agent);
+			value.oldVersion = (string)json["oldVersion"];
+			value.newVersion = (string)json["newVersion"];
+			value.serial = (string)json["serial"];
+			value.state = (DeviceFirmwareUpdateState)(int)json["state"];
 
-			return event_c;
+			return value;
 		}
 	}
 }

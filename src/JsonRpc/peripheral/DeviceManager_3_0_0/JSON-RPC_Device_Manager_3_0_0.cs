@@ -18,18 +18,18 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            SettingsChangedEvent sstruct = (SettingsChangedEvent)vo;
-            json["oldSettings"] = sstruct.oldSettings.Encode();
-            json["newSettings"] = sstruct.newSettings.Encode();
+            SettingsChangedEvent value = (SettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            SettingsChangedEvent sstruct = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            sstruct.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
-            sstruct.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-            return sstruct;
+            SettingsChangedEvent value = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
+            base.DecodeValObj(value, json, agent);
+            value.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+            value.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+            return value;
         }
     }
 
@@ -45,22 +45,22 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            DeviceFirmwareUpdateStateChangedEvent sstruct = (DeviceFirmwareUpdateStateChangedEvent)vo;
-            json["oldVersion"] = sstruct.oldVersion;
-            json["newVersion"] = sstruct.newVersion;
-            json["serial"] = sstruct.serial;
-            json["state"] = (double)sstruct.state;
+            DeviceFirmwareUpdateStateChangedEvent value = (DeviceFirmwareUpdateStateChangedEvent)vo;
+            json["oldVersion"] = value.oldVersion;
+            json["newVersion"] = value.newVersion;
+            json["serial"] = value.serial;
+            json["state"] = (double)value.state;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceFirmwareUpdateStateChangedEvent sstruct = vo == null ? new DeviceFirmwareUpdateStateChangedEvent() : (DeviceFirmwareUpdateStateChangedEvent)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            sstruct.oldVersion = (string) json["oldVersion"];
-            sstruct.newVersion = (string) json["newVersion"];
-            sstruct.serial = (string) json["serial"];
-            sstruct.state = (DeviceFirmwareUpdateState) (int)json["state"];
-            return sstruct;
+            DeviceFirmwareUpdateStateChangedEvent value = vo == null ? new DeviceFirmwareUpdateStateChangedEvent() : (DeviceFirmwareUpdateStateChangedEvent)vo;
+            base.DecodeValObj(value, json, agent);
+            value.oldVersion = (string) json["oldVersion"];
+            value.newVersion = (string) json["newVersion"];
+            value.serial = (string) json["serial"];
+            value.state = (DeviceFirmwareUpdateState) (int)json["state"];
+            return value;
         }
     }
 
@@ -76,16 +76,16 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            FirmwareUpdateStateChangedEvent sstruct = (FirmwareUpdateStateChangedEvent)vo;
-            json["newState"] = sstruct.newState.Encode();
+            FirmwareUpdateStateChangedEvent value = (FirmwareUpdateStateChangedEvent)vo;
+            json["newState"] = value.newState.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            FirmwareUpdateStateChangedEvent sstruct = vo == null ? new FirmwareUpdateStateChangedEvent() : (FirmwareUpdateStateChangedEvent)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            sstruct.newState = FirmwareUpdateState.Decode((LightJson.JsonObject) json["newState"], agent);
-            return sstruct;
+            FirmwareUpdateStateChangedEvent value = vo == null ? new FirmwareUpdateStateChangedEvent() : (FirmwareUpdateStateChangedEvent)vo;
+            base.DecodeValObj(value, json, agent);
+            value.newState = FirmwareUpdateState.Decode((LightJson.JsonObject) json["newState"], agent);
+            return value;
         }
     }
 
@@ -101,14 +101,14 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            PackageAddedEvent_2_0_0 sstruct = (PackageAddedEvent_2_0_0)vo;
+            PackageAddedEvent_2_0_0 value = (PackageAddedEvent_2_0_0)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PackageAddedEvent_2_0_0 sstruct = vo == null ? new PackageAddedEvent_2_0_0() : (PackageAddedEvent_2_0_0)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            return sstruct;
+            PackageAddedEvent_2_0_0 value = vo == null ? new PackageAddedEvent_2_0_0() : (PackageAddedEvent_2_0_0)vo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 
@@ -124,14 +124,14 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            PackageRemovedEvent_2_0_0 sstruct = (PackageRemovedEvent_2_0_0)vo;
+            PackageRemovedEvent_2_0_0 value = (PackageRemovedEvent_2_0_0)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PackageRemovedEvent_2_0_0 sstruct = vo == null ? new PackageRemovedEvent_2_0_0() : (PackageRemovedEvent_2_0_0)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            return sstruct;
+            PackageRemovedEvent_2_0_0 value = vo == null ? new PackageRemovedEvent_2_0_0() : (PackageRemovedEvent_2_0_0)vo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 
@@ -147,14 +147,14 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            DeviceAddedEvent_2_0_0 sstruct = (DeviceAddedEvent_2_0_0)vo;
+            DeviceAddedEvent_2_0_0 value = (DeviceAddedEvent_2_0_0)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceAddedEvent_2_0_0 sstruct = vo == null ? new DeviceAddedEvent_2_0_0() : (DeviceAddedEvent_2_0_0)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            return sstruct;
+            DeviceAddedEvent_2_0_0 value = vo == null ? new DeviceAddedEvent_2_0_0() : (DeviceAddedEvent_2_0_0)vo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 
@@ -170,14 +170,14 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            DeviceRemovedEvent_2_0_0 sstruct = (DeviceRemovedEvent_2_0_0)vo;
+            DeviceRemovedEvent_2_0_0 value = (DeviceRemovedEvent_2_0_0)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceRemovedEvent_2_0_0 sstruct = vo == null ? new DeviceRemovedEvent_2_0_0() : (DeviceRemovedEvent_2_0_0)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            return sstruct;
+            DeviceRemovedEvent_2_0_0 value = vo == null ? new DeviceRemovedEvent_2_0_0() : (DeviceRemovedEvent_2_0_0)vo;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 }

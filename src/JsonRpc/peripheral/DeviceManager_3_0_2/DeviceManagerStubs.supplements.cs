@@ -18,23 +18,23 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_2
 		public override void EncodeValObj(JsonObject json, ValueObject vo)
 		{
 			base.EncodeValObj(json, vo);
-			FirmwareUpdateStateChangedEvent event_c = (FirmwareUpdateStateChangedEvent)vo;
-			json["newState"] = event_c.newState.Encode();
+			FirmwareUpdateStateChangedEvent value = (FirmwareUpdateStateChangedEvent)vo;
+			json["newState"] = value.newState.Encode();
 		}
 
 		public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
 		{
-			FirmwareUpdateStateChangedEvent event_c;
+			FirmwareUpdateStateChangedEvent value;
 			if (null == vo) {
-				event_c = new FirmwareUpdateStateChangedEvent();
+				value = new FirmwareUpdateStateChangedEvent();
 			} else {
-				event_c = (FirmwareUpdateStateChangedEvent)vo;
+				value = (FirmwareUpdateStateChangedEvent)vo;
 			}
 
-			base.DecodeValObj(event_c, json, agent);
-			event_c.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2.FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
+			base.DecodeValObj(value, json, agent);
+			value.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_2.FirmwareUpdateState.Decode((JsonObject)json["newState"], agent);
 
-			return event_c;
+			return value;
 		}
 	}
 }

@@ -28,38 +28,38 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent) vo;
             // Each device goes through ValueObjectCodec.Encode rather than a method on the
             // element, so its encoding is found through the registry. The array keeps list order,
             // and an empty list gives an empty array.
-            json["devices"] = new JsonArray(_vo_.devices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["devices"] = new JsonArray(value.devices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
             // allDevices is encoded separately from devices, so a device held in both lists
             // appears twice in the JSON.
-            json["allDevices"] = new JsonArray(_vo_.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["allDevices"] = new JsonArray(value.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent value;
             // A null vo gets a fresh DeviceEvent; an object of an unrelated type throws
             // InvalidCastException.
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // Each array element is cast to JsonObject and decoded with DecodeAs against
             // Device_7_0_2.typeInfo. The List constructor enumerates the Select at once, so all
             // devices are decoded on this line, and an exception in any element stops the whole
             // decode. An empty array yields an empty list. On a reused object the old list is
             // replaced, not merged.
-            _vo_.devices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["devices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
+            value.devices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["devices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
             // Decoded exactly as devices, so the same empty-array and failure rules apply.
-            _vo_.allDevices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["allDevices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
+            value.allDevices = new List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(json["allDevices"].AsJsonArray.Select((LightJson.JsonValue _value) => { return (Com.Jalsarix.Idl.peripheral.Device_7_0_2) ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo); } ));
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -79,22 +79,22 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             base.EncodeValObj(json, vo);
             // The cast checks the type only: a value of another event type throws
             // InvalidCastException here, after the base keys have been written.
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent) vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent value;
             if(vo == null) {
                 // A null vo gets a PackageAddedEvent, so the new object matches the typeInfo this
                 // codec is registered under.
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageAddedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -111,20 +111,20 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent) vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.PackageRemovedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -141,28 +141,28 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent) vo;
             // Both settings values are nested through Settings' own Encode and read back with
             // Settings.Decode, so a key change there affects both fields.
-            json["oldSettings"] = _vo_.oldSettings.Encode();
-            json["newSettings"] = _vo_.newSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.SettingsChangedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // Each settings value is cast to JsonObject and decoded independently of the other.
-            _vo_.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
-            _vo_.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -178,20 +178,20 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent) vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceRemovedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -208,34 +208,34 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
-            json["oldVersion"] = _vo_.oldVersion;
-            json["newVersion"] = _vo_.newVersion;
-            json["serial"] = _vo_.serial;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
+            json["oldVersion"] = value.oldVersion;
+            json["newVersion"] = value.newVersion;
+            json["serial"] = value.serial;
             // The enum goes out as its integer value, first as int and then as a nullable double.
             // Decode reverses this with an int cast and then an enum cast, so a state with value 2
             // is written as 2.0 and read back as 2. C# does not check enum casts, so an integer
             // with no matching member still decodes without error.
-            json["state"] = (double?) (int) _vo_.state;
+            json["state"] = (double?) (int) value.state;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateStateChangedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // Version and serial strings are copied as they are, with no parsing.
-            _vo_.oldVersion = (string)json["oldVersion"];
-            _vo_.newVersion = (string)json["newVersion"];
-            _vo_.serial = (string)json["serial"];
-            _vo_.state = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateState)(int)json["state"];
+            value.oldVersion = (string)json["oldVersion"];
+            value.newVersion = (string)json["newVersion"];
+            value.serial = (string)json["serial"];
+            value.state = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceFirmwareUpdateState)(int)json["state"];
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -252,25 +252,25 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent) vo;
             // newState is nested through its own Encode and read back by
             // FirmwareUpdateState.Decode.
-            json["newState"] = _vo_.newState.Encode();
+            json["newState"] = value.newState.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateStateChangedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            _vo_.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateState.Decode((JsonObject) json["newState"], agent);
+            value.newState = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.FirmwareUpdateState.Decode((JsonObject) json["newState"], agent);
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -287,30 +287,30 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent) vo;
-            json["romCode"] = _vo_.romCode;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent) vo;
+            json["romCode"] = value.romCode;
             // Position elements are encoded by their own Encode, not through the registry as
             // devices are. The array keeps path order.
-            json["position"] = new JsonArray(_vo_.position.Select((Com.Jalsarix.Idl.peripheral.PosElement_2_0_0 _value) => { return (JsonValue)_value.Encode(); }));
+            json["position"] = new JsonArray(value.position.Select((Com.Jalsarix.Idl.peripheral.PosElement_2_0_0 _value) => { return (JsonValue)_value.Encode(); }));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.UnknownDeviceAttachedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            _vo_.romCode = (string)json["romCode"];
+            value.romCode = (string)json["romCode"];
             // Each element is cast to JsonObject and decoded by PosElement_2_0_0.Decode with the
             // same agent. The List constructor forces the whole array to decode here, and an empty
             // array gives an empty position list.
-            _vo_.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(json["position"].AsJsonArray.Select((LightJson.JsonValue _value) => { return Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject) _value, agent); } ));
+            value.position = new List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(json["position"].AsJsonArray.Select((LightJson.JsonValue _value) => { return Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject) _value, agent); } ));
 
-            return _vo_;
+            return value;
         }
     }
     /// <summary>
@@ -326,20 +326,20 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent) vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_1.DeviceAddedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            return _vo_;
+            return value;
         }
     }
 }

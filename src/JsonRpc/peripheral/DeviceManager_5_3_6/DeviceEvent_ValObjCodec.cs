@@ -21,9 +21,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent)vo;
-            json["devices"] = new JsonArray(from _value in _v.devices select (JsonValue)ValueObjectCodec.Encode(_value));
-            json["allDevices"] = new JsonArray(from _value in _v.allDevices select (JsonValue)ValueObjectCodec.Encode(_value));
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent)vo;
+            json["devices"] = new JsonArray(from _value in value.devices select (JsonValue)ValueObjectCodec.Encode(_value));
+            json["allDevices"] = new JsonArray(from _value in value.allDevices select (JsonValue)ValueObjectCodec.Encode(_value));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

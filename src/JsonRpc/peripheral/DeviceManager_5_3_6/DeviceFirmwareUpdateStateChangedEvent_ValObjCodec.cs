@@ -19,11 +19,11 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceFirmwareUpdateStateChangedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceFirmwareUpdateStateChangedEvent)vo;
-            json["oldVersion"] = _v.oldVersion;
-            json["newVersion"] = _v.newVersion;
-            json["serial"] = _v.serial;
-            json["state"] = (int)_v.state;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceFirmwareUpdateStateChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceFirmwareUpdateStateChangedEvent)vo;
+            json["oldVersion"] = value.oldVersion;
+            json["newVersion"] = value.newVersion;
+            json["serial"] = value.serial;
+            json["state"] = (int)value.state;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

@@ -19,8 +19,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.FirmwareUpdateStateChangedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.FirmwareUpdateStateChangedEvent)vo;
-            json["newState"] = _v.newState.Encode();
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.FirmwareUpdateStateChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.FirmwareUpdateStateChangedEvent)vo;
+            json["newState"] = value.newState.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

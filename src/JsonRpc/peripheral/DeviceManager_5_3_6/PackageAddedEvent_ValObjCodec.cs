@@ -19,7 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageAddedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageAddedEvent)vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageAddedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageAddedEvent)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

@@ -19,7 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent)vo;
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.PackageRemovedEvent)vo;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

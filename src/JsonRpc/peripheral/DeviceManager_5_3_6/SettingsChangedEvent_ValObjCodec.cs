@@ -19,9 +19,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         public override void EncodeValObj(JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.SettingsChangedEvent _v = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.SettingsChangedEvent)vo;
-            json["oldSettings"] = _v.oldSettings.Encode();
-            json["newSettings"] = _v.newSettings.Encode();
+            Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.SettingsChangedEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.SettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

@@ -17,27 +17,27 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_1
         public override void EncodeValObj(JsonObject json, ValueObject vo) 
         {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent voTmp = 
+            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent value = 
                 (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
-            json["oldSettings"] = voTmp.oldSettings.Encode();
-            json["newSettings"] = voTmp.newSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) 
         {
-            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent voTmp;
+            Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent value;
             if (vo == null)
             {
-                voTmp = new Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent();
             } 
             else
             {
-                voTmp = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
+                value = (Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(voTmp, json, agent);
-            voTmp.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
-            voTmp.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
-            return voTmp;
+            base.DecodeValObj(value, json, agent);
+            value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceSlot_2_0_1.Settings.Decode((JsonObject)json["newSettings"], agent);
+            return value;
         }
     }
 }

@@ -18,18 +18,18 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            SettingsChangedEvent sstruct = (SettingsChangedEvent)vo;
-            json["oldSettings"] = sstruct.oldSettings.Encode();
-            json["newSettings"] = sstruct.newSettings.Encode();
+            SettingsChangedEvent value = (SettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            SettingsChangedEvent sstruct = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            sstruct.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
-            sstruct.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-            return sstruct;
+            SettingsChangedEvent value = vo == null ? new SettingsChangedEvent() : (SettingsChangedEvent)vo;
+            base.DecodeValObj(value, json, agent);
+            value.oldSettings = Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
+            value.newSettings = Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
+            return value;
         }
     }
 
@@ -45,18 +45,18 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_4_0_0
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            DeviceChangedEvent sstruct = (DeviceChangedEvent)vo;
-            json["oldDevice"] = ValueObjectCodec.Encode(sstruct.oldDevice);
-            json["newDevice"] = ValueObjectCodec.Encode(sstruct.newDevice);
+            DeviceChangedEvent value = (DeviceChangedEvent)vo;
+            json["oldDevice"] = ValueObjectCodec.Encode(value.oldDevice);
+            json["newDevice"] = ValueObjectCodec.Encode(value.newDevice);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceChangedEvent sstruct = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
-            base.DecodeValObj(sstruct, json, agent);
-            sstruct.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
-            sstruct.newDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
-            return sstruct;
+            DeviceChangedEvent value = vo == null ? new DeviceChangedEvent() : (DeviceChangedEvent)vo;
+            base.DecodeValObj(value, json, agent);
+            value.oldDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["oldDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
+            value.newDevice = (Com.Jalsarix.Idl.peripheral.Device_4_0_0) ValueObjectCodec.DecodeAs((LightJson.JsonObject) json["newDevice"], agent, Com.Jalsarix.Idl.peripheral.Device_4_0_0.typeInfo);
+            return value;
         }
     }
 }

@@ -24,37 +24,37 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
         /// </summary>
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent value = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
             // packageInfo is nested as a JSON object through its own Encode and is read back by
             // PackageInfo_3_0_0.Decode in the decoder, so the two must stay symmetric.
-            json["packageInfo"] = _vo_.packageInfo.Encode();
+            json["packageInfo"] = value.packageInfo.Encode();
             // JSON numbers are held as doubles, so the int is widened here and the int cast on
             // decode narrows it back; channel 3 goes out as 3.0 and returns as 3.
-            json["channel"] = (double?) _vo_.channel;
-            json["doorStateName"] = _vo_.doorStateName;
-            json["doorHandleName"] = _vo_.doorHandleName;
-            json["doorLockName"] = _vo_.doorLockName;
+            json["channel"] = (double?) value.channel;
+            json["doorStateName"] = value.doorStateName;
+            json["doorHandleName"] = value.doorHandleName;
+            json["doorLockName"] = value.doorLockName;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent value;
             // With no existing object a new event is created; otherwise the caller's object is
             // filled in place, and an object of an unrelated type throws InvalidCastException.
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.MechanicallyUnlockedEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
-            _vo_.channel = (int)json["channel"];
-            _vo_.doorStateName = (string)json["doorStateName"];
-            _vo_.doorHandleName = (string)json["doorHandleName"];
-            _vo_.doorLockName = (string)json["doorLockName"];
+            value.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            value.channel = (int)json["channel"];
+            value.doorStateName = (string)json["doorStateName"];
+            value.doorHandleName = (string)json["doorHandleName"];
+            value.doorLockName = (string)json["doorLockName"];
 
-            return _vo_;
+            return value;
         }
     }
     public class DoorForcedOpenEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec {
@@ -71,31 +71,31 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DoorHandleControllerPackage_3_0_3 {
         /// </summary>
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
-            json["packageInfo"] = _vo_.packageInfo.Encode();
-            json["channel"] = (double?) _vo_.channel;
-            json["doorStateName"] = _vo_.doorStateName;
-            json["doorHandleName"] = _vo_.doorHandleName;
-            json["doorLockName"] = _vo_.doorLockName;
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent value = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
+            json["packageInfo"] = value.packageInfo.Encode();
+            json["channel"] = (double?) value.channel;
+            json["doorStateName"] = value.doorStateName;
+            json["doorHandleName"] = value.doorHandleName;
+            json["doorLockName"] = value.doorLockName;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent _vo_;
+            Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent value;
             if(vo == null) {
-                _vo_ = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent();
+                value = new Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent();
             }
             else {
-                _vo_ = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
+                value = (Com.Jalsarix.Idl.peripheral.DoorHandleControllerPackage_3_0_3.DoorForcedOpenEvent) vo;
             }
-            base.DecodeValObj(_vo_, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            _vo_.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
-            _vo_.channel = (int)json["channel"];
-            _vo_.doorStateName = (string)json["doorStateName"];
-            _vo_.doorHandleName = (string)json["doorHandleName"];
-            _vo_.doorLockName = (string)json["doorLockName"];
+            value.packageInfo = Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject) json["packageInfo"], agent);
+            value.channel = (int)json["channel"];
+            value.doorStateName = (string)json["doorStateName"];
+            value.doorHandleName = (string)json["doorHandleName"];
+            value.doorLockName = (string)json["doorLockName"];
 
-            return _vo_;
+            return value;
         }
     }
 }

@@ -19,24 +19,24 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
-            json["configuration"] = new JsonArray(_value.configuration.Select((KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage> _entry) => (JsonValue)new JsonObject(new List<KeyValuePair<string, JsonValue>>() {
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
+            json["configuration"] = new JsonArray(value.configuration.Select((KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage> _entry) => (JsonValue)new JsonObject(new List<KeyValuePair<string, JsonValue>>() {
                         new KeyValuePair<string, JsonValue>("key", new JsonValue(_entry.Key)),
                         new KeyValuePair<string, JsonValue>("value", _entry.Value.Encode())
                     })));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent _value = null;
+            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent value = null;
             if ((vo == null)) {
-                _value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent();
+                value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent();
             }
             else {
-                _value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
+                value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
             }
-            base.DecodeValObj(_value, json, agent);
-            _value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value_127 => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value_127["key"])), ConfigurationPackage.Decode(_value_127["value"].AsJsonObject, agent))));
-            return _value;
+            base.DecodeValObj(value, json, agent);
+            value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value_127 => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value_127["key"])), ConfigurationPackage.Decode(_value_127["value"].AsJsonObject, agent))));
+            return value;
         }
     }
 }

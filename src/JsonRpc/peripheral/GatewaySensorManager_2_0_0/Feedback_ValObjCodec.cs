@@ -17,22 +17,22 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
         }
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
-            Feedback _value = ((Feedback)(vo));
-            json["currentState"] = new JsonValue(((int)(_value.currentState)));
-            json["infos"] = new JsonArray(_value.infos.Select(_value_124 => (JsonValue)((FeedbackObject)(_value_124)).Encode()));
+            Feedback value = ((Feedback)(vo));
+            json["currentState"] = new JsonValue(((int)(value.currentState)));
+            json["infos"] = new JsonArray(value.infos.Select(_value_124 => (JsonValue)((FeedbackObject)(_value_124)).Encode()));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            Feedback _value = null;
+            Feedback value = null;
             if ((vo == null)) {
-                _value = new Feedback();
+                value = new Feedback();
             }
             else {
-                _value = ((Feedback)(vo));
+                value = ((Feedback)(vo));
             }
-            _value.currentState = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject.FeedbackState)(((int)(json["currentState"]))));
-            _value.infos = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject>(json["infos"].AsJsonArray.Select(_value_125 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject)(FeedbackObject.Decode(_value_125.AsJsonObject, agent)))));
-            return _value;
+            value.currentState = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject.FeedbackState)(((int)(json["currentState"]))));
+            value.infos = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject>(json["infos"].AsJsonArray.Select(_value_125 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject)(FeedbackObject.Decode(_value_125.AsJsonObject, agent)))));
+            return value;
         }
     }
 }

@@ -16,19 +16,19 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            InterpretationRuleIEEE754NAN _value = ((InterpretationRuleIEEE754NAN)(vo));
+            InterpretationRuleIEEE754NAN value = ((InterpretationRuleIEEE754NAN)(vo));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            InterpretationRuleIEEE754NAN _value = null;
+            InterpretationRuleIEEE754NAN value = null;
             if ((vo == null)) {
-                _value = new InterpretationRuleIEEE754NAN();
+                value = new InterpretationRuleIEEE754NAN();
             }
             else {
-                _value = ((InterpretationRuleIEEE754NAN)(vo));
+                value = ((InterpretationRuleIEEE754NAN)(vo));
             }
-            base.DecodeValObj(_value, json, agent);
-            return _value;
+            base.DecodeValObj(value, json, agent);
+            return value;
         }
     }
 }

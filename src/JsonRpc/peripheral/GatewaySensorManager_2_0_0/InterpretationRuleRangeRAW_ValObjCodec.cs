@@ -16,25 +16,25 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
-            InterpretationRuleRangeRAW _value = ((InterpretationRuleRangeRAW)(vo));
-            json["min"] = new JsonValue(_value.min);
-            json["max"] = new JsonValue(_value.max);
-            json["mask"] = new JsonValue(_value.mask);
+            InterpretationRuleRangeRAW value = ((InterpretationRuleRangeRAW)(vo));
+            json["min"] = new JsonValue(value.min);
+            json["max"] = new JsonValue(value.max);
+            json["mask"] = new JsonValue(value.mask);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            InterpretationRuleRangeRAW _value = null;
+            InterpretationRuleRangeRAW value = null;
             if ((vo == null)) {
-                _value = new InterpretationRuleRangeRAW();
+                value = new InterpretationRuleRangeRAW();
             }
             else {
-                _value = ((InterpretationRuleRangeRAW)(vo));
+                value = ((InterpretationRuleRangeRAW)(vo));
             }
-            base.DecodeValObj(_value, json, agent);
-            _value.min = ((long)(json["min"]));
-            _value.max = ((long)(json["max"]));
-            _value.mask = ((long)(json["mask"]));
-            return _value;
+            base.DecodeValObj(value, json, agent);
+            value.min = ((long)(json["min"]));
+            value.max = ((long)(json["max"]));
+            value.mask = ((long)(json["mask"]));
+            return value;
         }
     }
 }

@@ -15,28 +15,28 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
         }
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
-            RemoteDevice _value = ((RemoteDevice)(vo));
-            json["deviceId"] = new JsonValue(_value.deviceId);
-            json["disabled"] = new JsonValue(_value.disabled);
-            json["name"] = new JsonValue(_value.name);
-            json["timeoutMs"] = new JsonValue(_value.timeoutMs);
-            json["retry"] = new JsonValue(_value.retry);
+            RemoteDevice value = ((RemoteDevice)(vo));
+            json["deviceId"] = new JsonValue(value.deviceId);
+            json["disabled"] = new JsonValue(value.disabled);
+            json["name"] = new JsonValue(value.name);
+            json["timeoutMs"] = new JsonValue(value.timeoutMs);
+            json["retry"] = new JsonValue(value.retry);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            RemoteDevice _value = null;
+            RemoteDevice value = null;
             if ((vo == null)) {
-                _value = new RemoteDevice();
+                value = new RemoteDevice();
             }
             else {
-                _value = ((RemoteDevice)(vo));
+                value = ((RemoteDevice)(vo));
             }
-            _value.deviceId = ((string)(json["deviceId"]));
-            _value.disabled = ((bool)(json["disabled"]));
-            _value.name = ((string)(json["name"]));
-            _value.timeoutMs = ((int)(json["timeoutMs"]));
-            _value.retry = ((int)(json["retry"]));
-            return _value;
+            value.deviceId = ((string)(json["deviceId"]));
+            value.disabled = ((bool)(json["disabled"]));
+            value.name = ((string)(json["name"]));
+            value.timeoutMs = ((int)(json["timeoutMs"]));
+            value.retry = ((int)(json["retry"]));
+            return value;
         }
     }
 }

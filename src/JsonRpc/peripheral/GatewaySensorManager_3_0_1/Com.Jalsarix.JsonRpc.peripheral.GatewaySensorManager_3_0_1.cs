@@ -16,18 +16,18 @@ public class ModbusValueEncodingBit_ValObjCodec : Com.Jalsarix.JsonRpc.periphera
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit)vo;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit)vo;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.ModbusValueEncodingBit)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        return value;
     }
 }
 
@@ -42,18 +42,18 @@ public class InterpretationRuleIEEE754INF_ValObjCodec : Com.Jalsarix.JsonRpc.per
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF)vo;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF)vo;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754INF)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        return value;
     }
 }
 
@@ -68,20 +68,20 @@ public class InterpretationRuleModbusSpecificError_ValObjCodec : Com.Jalsarix.Js
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError)vo;
-        json["errors"] = new JsonArray(_valObj.errors.Select(_value => (JsonValue)(int)_value));
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError)vo;
+        json["errors"] = new JsonArray(value.errors.Select(_value => (JsonValue)(int)_value));
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSpecificError)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        _valObj.errors = new List<Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors>(json["errors"].AsJsonArray.Select(_value => (Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors)(int)_value));
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        value.errors = new List<Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors>(json["errors"].AsJsonArray.Select(_value => (Com.Jalsarix.Idl.peripheral.ModbusCfg.SpecificModbusErrors)(int)_value));
+        return value;
     }
 }
 
@@ -96,18 +96,18 @@ public class SwitchSensorClass_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral.Gat
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass)vo;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass)vo;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.SwitchSensorClass)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        return value;
     }
 }
 
@@ -122,22 +122,22 @@ public class RemoteModbusTCPDevice_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
-        json["ipAddress"] = (String)_valObj.ipAddress;
-        json["tcpPort"] = (int)_valObj.tcpPort;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
+        json["ipAddress"] = (String)value.ipAddress;
+        json["tcpPort"] = (int)value.tcpPort;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        _valObj.ipAddress = (String)json["ipAddress"];
-        _valObj.tcpPort = (int)json["tcpPort"];
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        value.ipAddress = (String)json["ipAddress"];
+        value.tcpPort = (int)json["tcpPort"];
+        return value;
     }
 }
 
@@ -151,37 +151,37 @@ public class Sensor_ValObjCodec : ValueObjectCodec {
     }
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor)vo;
-        json["sensorId"] = (String)_valObj.sensorId;
-        json["disabled"] = (Boolean)_valObj.disabled;
-        json["deviceId"] = (String)_valObj.deviceId;
-        json["classId"] = (String)_valObj.classId;
-        json["encodingId"] = (String)_valObj.encodingId;
-        json["defaultName"] = (String)_valObj.defaultName;
-        json["defaultDescription"] = (String)_valObj.defaultDescription;
-        json["defaultLocationX"] = (String)_valObj.defaultLocationX;
-        json["defaultLocationY"] = (String)_valObj.defaultLocationY;
-        json["defaultLocationZ"] = (String)_valObj.defaultLocationZ;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor)vo;
+        json["sensorId"] = (String)value.sensorId;
+        json["disabled"] = (Boolean)value.disabled;
+        json["deviceId"] = (String)value.deviceId;
+        json["classId"] = (String)value.classId;
+        json["encodingId"] = (String)value.encodingId;
+        json["defaultName"] = (String)value.defaultName;
+        json["defaultDescription"] = (String)value.defaultDescription;
+        json["defaultLocationX"] = (String)value.defaultLocationX;
+        json["defaultLocationY"] = (String)value.defaultLocationY;
+        json["defaultLocationZ"] = (String)value.defaultLocationZ;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor)vo;
         }
-        _valObj.sensorId = (String)json["sensorId"];
-        _valObj.disabled = (bool)json["disabled"];
-        _valObj.deviceId = (String)json["deviceId"];
-        _valObj.classId = (String)json["classId"];
-        _valObj.encodingId = (String)json["encodingId"];
-        _valObj.defaultName = (String)json["defaultName"];
-        _valObj.defaultDescription = (String)json["defaultDescription"];
-        _valObj.defaultLocationX = (String)json["defaultLocationX"];
-        _valObj.defaultLocationY = (String)json["defaultLocationY"];
-        _valObj.defaultLocationZ = (String)json["defaultLocationZ"];
-        return _valObj;
+        value.sensorId = (String)json["sensorId"];
+        value.disabled = (bool)json["disabled"];
+        value.deviceId = (String)json["deviceId"];
+        value.classId = (String)json["classId"];
+        value.encodingId = (String)json["encodingId"];
+        value.defaultName = (String)json["defaultName"];
+        value.defaultDescription = (String)json["defaultDescription"];
+        value.defaultLocationX = (String)json["defaultLocationX"];
+        value.defaultLocationY = (String)json["defaultLocationY"];
+        value.defaultLocationZ = (String)json["defaultLocationZ"];
+        return value;
     }
 }
 
@@ -196,20 +196,20 @@ public class RemoteSnmpV1V2Device_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral.
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
-        json["community"] = (String)_valObj.community;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
+        json["community"] = (String)value.community;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        _valObj.community = (String)json["community"];
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        value.community = (String)json["community"];
+        return value;
     }
 }
 
@@ -224,18 +224,18 @@ public class InterpretationRuleIEEE754NAN_ValObjCodec : Com.Jalsarix.JsonRpc.per
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN)vo;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN)vo;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleIEEE754NAN)vo;
         }
-        base.DecodeValObj(_valObj, json, agent);
-        return _valObj;
+        base.DecodeValObj(value, json, agent);
+        return value;
     }
 }
 
@@ -249,27 +249,27 @@ public class RemoteDevice_ValObjCodec : ValueObjectCodec {
     }
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice)vo;
-        json["deviceId"] = (String)_valObj.deviceId;
-        json["disabled"] = (Boolean)_valObj.disabled;
-        json["name"] = (String)_valObj.name;
-        json["timeoutMs"] = (int)_valObj.timeoutMs;
-        json["retry"] = (int)_valObj.retry;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice)vo;
+        json["deviceId"] = (String)value.deviceId;
+        json["disabled"] = (Boolean)value.disabled;
+        json["name"] = (String)value.name;
+        json["timeoutMs"] = (int)value.timeoutMs;
+        json["retry"] = (int)value.retry;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice _valObj;
+        Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice value;
         if (vo == null) {
-            _valObj = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice();
+            value = new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice();
         } else {
-            _valObj = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice)vo;
+            value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice)vo;
         }
-        _valObj.deviceId = (String)json["deviceId"];
-        _valObj.disabled = (bool)json["disabled"];
-        _valObj.name = (String)json["name"];
-        _valObj.timeoutMs = (int)json["timeoutMs"];
-        _valObj.retry = (int)json["retry"];
-        return _valObj;
+        value.deviceId = (String)json["deviceId"];
+        value.disabled = (bool)json["disabled"];
+        value.name = (String)json["name"];
+        value.timeoutMs = (int)json["timeoutMs"];
+        value.retry = (int)json["retry"];
+        return value;
     }
 }
 

@@ -17,28 +17,28 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1 {
         }
 
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
-            ValueEncoding _value = ((ValueEncoding)(vo));
-            json["encodingId"] = new JsonValue(_value.encodingId);
-            json["type"] = new JsonValue(((int)(_value.type)));
-            json["invertState"] = new JsonValue(_value.invertState);
-            json["interpretationRules"] = new JsonArray(_value.interpretationRules.Select(_value_120 => ((JsonValue)(ValueObjectCodec.Encode(_value_120)))));
-            json["minAccessInterval"] = new JsonValue(_value.minAccessInterval);
+            ValueEncoding value = ((ValueEncoding)(vo));
+            json["encodingId"] = new JsonValue(value.encodingId);
+            json["type"] = new JsonValue(((int)(value.type)));
+            json["invertState"] = new JsonValue(value.invertState);
+            json["interpretationRules"] = new JsonArray(value.interpretationRules.Select(_value_120 => ((JsonValue)(ValueObjectCodec.Encode(_value_120)))));
+            json["minAccessInterval"] = new JsonValue(value.minAccessInterval);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
-            ValueEncoding _value = null;
+            ValueEncoding value = null;
             if ((vo == null)) {
-                _value = new ValueEncoding();
+                value = new ValueEncoding();
             }
             else {
-                _value = ((ValueEncoding)(vo));
+                value = ((ValueEncoding)(vo));
             }
-            _value.encodingId = ((string)(json["encodingId"]));
-            _value.type = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.EncodingType)(((int)(json["type"]))));
-            _value.invertState = ((bool)(json["invertState"]));
-            _value.interpretationRules = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule>(json["interpretationRules"].AsJsonArray.Select(_value_121 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule)(ValueObjectCodec.DecodeAs(_value_121.AsJsonObject, agent, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule.typeInfo)))));
-            _value.minAccessInterval = ((int)(json["minAccessInterval"]));
-            return _value;
+            value.encodingId = ((string)(json["encodingId"]));
+            value.type = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.EncodingType)(((int)(json["type"]))));
+            value.invertState = ((bool)(json["invertState"]));
+            value.interpretationRules = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule>(json["interpretationRules"].AsJsonArray.Select(_value_121 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule)(ValueObjectCodec.DecodeAs(_value_121.AsJsonObject, agent, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule.typeInfo)))));
+            value.minAccessInterval = ((int)(json["minAccessInterval"]));
+            return value;
         }
     }
 }
