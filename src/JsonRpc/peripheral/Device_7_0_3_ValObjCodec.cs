@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral
                 _vo = (Com.Jalsarix.Idl.peripheral.Device_7_0_3)vo;
             }
             _vo.deviceID = Idl.peripheral.DeviceID_5_0_0.Decode(json["deviceID"].AsJsonObject, agent);
-            _vo.position = new System.Collections.Generic.List<Idl.peripheral.PosElement_2_0_0>(from _value_230 in json["position"].AsJsonArray select Idl.peripheral.PosElement_2_0_0.Decode(_value_230.AsJsonObject, agent));
+            _vo.position = new System.Collections.Generic.List<Idl.peripheral.PosElement_2_0_0>(from _value in json["position"].AsJsonArray select Idl.peripheral.PosElement_2_0_0.Decode(_value.AsJsonObject, agent));
             _vo.packageClass = (string)json["packageClass"];
             _vo.device = Idl.sensors.Sensor_4_0_8.StaticCast(ObjectProxy.Decode(json["device"].AsJsonObject, agent));
             return _vo;

@@ -26,8 +26,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_3
         {
             PackageEvent value = vo != null ? (PackageEvent)vo : new PackageEvent();
             base.DecodeValObj(value, json, agent);
-            value.packageInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value_205 in json["packageInfos"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value_205, agent));
-            value.allPackages = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value_206 in json["allPackages"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value_206, agent));
+            value.packageInfos = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value in json["packageInfos"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value, agent));
+            value.allPackages = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(from _value in json["allPackages"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((JsonObject)_value, agent));
             return value;
         }
     }

@@ -26,8 +26,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         {
             DeviceEvent value = vo != null ? (DeviceEvent)vo : new DeviceEvent();
             base.DecodeValObj(value, json, agent);
-            value.devices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value_202 in json["devices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value_202, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
-            value.allDevices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value_203 in json["allDevices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value_203, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
+            value.devices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value in json["devices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
+            value.allDevices = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.Device_7_0_2>(from _value in json["allDevices"].AsJsonArray select (Com.Jalsarix.Idl.peripheral.Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_value, agent, Com.Jalsarix.Idl.peripheral.Device_7_0_2.typeInfo));
             return value;
         }
     }
@@ -192,7 +192,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
             UnknownDeviceAttachedEvent value = vo != null ? (UnknownDeviceAttachedEvent)vo : new UnknownDeviceAttachedEvent();
             base.DecodeValObj(value, json, agent);
             value.romCode = (string)json["romCode"];
-            value.position = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(from _value_204 in json["position"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject)_value_204, agent));
+            value.position = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.PosElement_2_0_0>(from _value in json["position"].AsJsonArray select Com.Jalsarix.Idl.peripheral.PosElement_2_0_0.Decode((JsonObject)_value, agent));
             return value;
         }
     }

@@ -30,11 +30,11 @@ public class PackageEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCod
             obj = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.PackageEvent) vo;
         }
         base.DecodeValObj(obj, json, agent);
-        obj.packageInfos = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_205) {
-            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value_205, agent);
+        obj.packageInfos = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(delegate(LightJson.JsonValue _value) {
+            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value, agent);
         }));
-        obj.allPackages = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_206) {
-            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value_206, agent);
+        obj.allPackages = new List<Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(delegate(LightJson.JsonValue _value) {
+            return Com.Jalsarix.Idl.peripheral.PackageInfo_3_0_0.Decode((LightJson.JsonObject) _value, agent);
         }));
         return obj;
     }

@@ -34,8 +34,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
                 _vo = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent)vo;
             }
             base.DecodeValObj(_vo, json, agent);
-            _vo.devices = new System.Collections.Generic.List<Idl.peripheral.Device_7_0_3>(from _value_207 in json["devices"].AsJsonArray select (Idl.peripheral.Device_7_0_3)ValueObjectCodec.DecodeAs(_value_207.AsJsonObject, agent, Idl.peripheral.Device_7_0_3.typeInfo));
-            _vo.allDevices = new System.Collections.Generic.List<Idl.peripheral.Device_7_0_3>(from _value_208 in json["allDevices"].AsJsonArray select (Idl.peripheral.Device_7_0_3)ValueObjectCodec.DecodeAs(_value_208.AsJsonObject, agent, Idl.peripheral.Device_7_0_3.typeInfo));
+            _vo.devices = new System.Collections.Generic.List<Idl.peripheral.Device_7_0_3>(from _value in json["devices"].AsJsonArray select (Idl.peripheral.Device_7_0_3)ValueObjectCodec.DecodeAs(_value.AsJsonObject, agent, Idl.peripheral.Device_7_0_3.typeInfo));
+            _vo.allDevices = new System.Collections.Generic.List<Idl.peripheral.Device_7_0_3>(from _value in json["allDevices"].AsJsonArray select (Idl.peripheral.Device_7_0_3)ValueObjectCodec.DecodeAs(_value.AsJsonObject, agent, Idl.peripheral.Device_7_0_3.typeInfo));
             return _vo;
         }
 

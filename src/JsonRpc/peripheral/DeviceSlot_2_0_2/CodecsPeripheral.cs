@@ -185,10 +185,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
                 _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
             }
             base.DecodeValObj(_vo, json, agent);
-            _vo.devices = new List<_Iec.peripheral.Device_7_0_3>((from _value_203 in json["devices"].AsJsonArray
-                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value_203, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
-            _vo.allDevices = new List<_Iec.peripheral.Device_7_0_3>((from _value_204 in json["allDevices"].AsJsonArray
-                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value_204, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
+            _vo.devices = new List<_Iec.peripheral.Device_7_0_3>((from _value in json["devices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
+            _vo.allDevices = new List<_Iec.peripheral.Device_7_0_3>((from _value in json["allDevices"].AsJsonArray
+                select (_Iec.peripheral.Device_7_0_3) ValueObjectCodec.DecodeAs((JsonObject) _value, agent, _Iec.peripheral.Device_7_0_3.typeInfo)));
             return _vo;
         }
     }

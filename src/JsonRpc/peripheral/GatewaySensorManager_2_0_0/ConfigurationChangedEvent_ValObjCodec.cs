@@ -35,7 +35,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 value = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationChangedEvent)(vo));
             }
             base.DecodeValObj(value, json, agent);
-            value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value_127 => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value_127["key"])), ConfigurationPackage.Decode(_value_127["value"].AsJsonObject, agent))));
+            value.configuration = DictionaryHelper.Create<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(json["configuration"].AsJsonArray.Select(_value => new KeyValuePair<string, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.ConfigurationPackage>(((string)(_value["key"])), ConfigurationPackage.Decode(_value["value"].AsJsonObject, agent))));
             return value;
         }
     }

@@ -63,8 +63,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             base.DecodeValObj (data, json, agent);
             
             data.feedback = new System.Collections.Generic.List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.Feedback>(
-                     from _value_131 in json["feedback"].AsJsonArray
-                          select (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.Feedback)(ValueObjectCodec.DecodeAs((LightJson.JsonObject)_value_131, agent,
+                     from _value in json["feedback"].AsJsonArray
+                          select (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.Feedback)(ValueObjectCodec.DecodeAs((LightJson.JsonObject)_value, agent,
                               Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.Feedback.typeInfo)));
         
             return data;

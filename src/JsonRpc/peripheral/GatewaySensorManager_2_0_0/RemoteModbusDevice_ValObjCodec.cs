@@ -72,10 +72,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 LightJson.JsonArray array = json["detectionIdentifiers"].AsJsonArray;
                     
                 data.detectionIdentifiers = Com.Jalsarix.Util.DictionaryHelper.Create(
-                    from _value_115 in array
+                    from _value in array
                           select new KeyValuePair<int, string>(
-                                  (int) (_value_115["key"]),
-                                  (string) (_value_115["value"])
+                                  (int) (_value["key"]),
+                                  (string) (_value["value"])
                               )
                     
                     );

@@ -32,7 +32,7 @@ public class InterpretationRuleEnum_ValObjCodec : InterpretationRuleInvertable_V
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleEnum) vo;
         }
         base.DecodeValObj(dec_vo, json, agent);
-        dec_vo.enumValues = new List<String>(((JsonArray)json["enumValues"]).Select(_value_120=>new Func<String>(()=>(String) _value_120)()));
+        dec_vo.enumValues = new List<String>(((JsonArray)json["enumValues"]).Select(_value=>new Func<String>(()=>(String) _value)()));
         return dec_vo;
     }
 }

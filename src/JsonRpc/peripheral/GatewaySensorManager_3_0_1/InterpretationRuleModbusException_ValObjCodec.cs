@@ -32,7 +32,7 @@ public class InterpretationRuleModbusException_ValObjCodec : InterpretationRuleI
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusException) vo;
         }
         base.DecodeValObj(dec_vo, json, agent);
-        dec_vo.exceptions = new List<Int32>(((JsonArray)json["exceptions"]).Select(_value_117=>new Func<Int32>(()=>(Int32) _value_117)()));
+        dec_vo.exceptions = new List<Int32>(((JsonArray)json["exceptions"]).Select(_value=>new Func<Int32>(()=>(Int32) _value)()));
         return dec_vo;
     }
 }

@@ -32,7 +32,7 @@ public class InterpretationRuleModbusSystemError_ValObjCodec : InterpretationRul
             dec_vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSystemError) vo;
         }
         base.DecodeValObj(dec_vo, json, agent);
-        dec_vo.errnos = new List<Int32>(((JsonArray)json["errnos"]).Select(_value_118=>new Func<Int32>(()=>(Int32) _value_118)()));
+        dec_vo.errnos = new List<Int32>(((JsonArray)json["errnos"]).Select(_value=>new Func<Int32>(()=>(Int32) _value)()));
         return dec_vo;
     }
 }

@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1 {
             json["encodingId"] = new JsonValue(value.encodingId);
             json["type"] = new JsonValue(((int)(value.type)));
             json["invertState"] = new JsonValue(value.invertState);
-            json["interpretationRules"] = new JsonArray(value.interpretationRules.Select(_value_120 => ((JsonValue)(ValueObjectCodec.Encode(_value_120)))));
+            json["interpretationRules"] = new JsonArray(value.interpretationRules.Select(_value => ((JsonValue)(ValueObjectCodec.Encode(_value)))));
             json["minAccessInterval"] = new JsonValue(value.minAccessInterval);
         }
 
@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1 {
             value.encodingId = ((string)(json["encodingId"]));
             value.type = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.EncodingType)(((int)(json["type"]))));
             value.invertState = ((bool)(json["invertState"]));
-            value.interpretationRules = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule>(json["interpretationRules"].AsJsonArray.Select(_value_121 => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule)(ValueObjectCodec.DecodeAs(_value_121.AsJsonObject, agent, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule.typeInfo)))));
+            value.interpretationRules = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule>(json["interpretationRules"].AsJsonArray.Select(_value => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule)(ValueObjectCodec.DecodeAs(_value.AsJsonObject, agent, Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRule.typeInfo)))));
             value.minAccessInterval = ((int)(json["minAccessInterval"]));
             return value;
         }
