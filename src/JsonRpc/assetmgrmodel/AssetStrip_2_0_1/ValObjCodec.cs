@@ -52,8 +52,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
             // The same instance is passed down, so the base codec fills inherited fields on the
             // object this method returns rather than on a separate one.
             base.DecodeValObj(value, json, agent);
-            ValueObject _out = value;
-            return _out;
+            return value;
         }
     }
 
@@ -87,8 +86,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
             // The nested object is rebuilt through RackUnitInfo.Decode, with the same agent passed
             // along that the base decode received.
             value.rackUnit = _thisIdl.RackUnitInfo.Decode(json["rackUnit"].AsJsonObject, agent);
-            ValueObject _out = value;
-            return _out;
+            return value;
         }
     }
 
@@ -119,8 +117,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
                 value = (_thisIdl.TagAddedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            ValueObject _out = value;
-            return _out;
+            return value;
         }
     }
 
@@ -153,8 +150,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
             // The number is cast straight back to the enum, so an integer with no matching named
             // member still produces a value.
             value.state = (_thisIdl.FirmwareUpdateState)((int)json["state"]);
-            ValueObject _out = value;
-            return _out;
+            return value;
         }
     }
 
@@ -185,8 +181,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
             }
             base.DecodeValObj(value, json, agent);
             value.overflow = (bool)json["overflow"];
-            ValueObject _out = value;
-            return _out;
+            return value;
         }
     }
 }

@@ -35,8 +35,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             // The explicit bool conversion reads the overflow key, the counterpart of the boolean
             // written in EncodeValObj.
             retVal.overflow = (bool) json["overflow"];
-            Com.Jalsarix.JsonRpc.ValueObject ret = (Com.Jalsarix.JsonRpc.ValueObject) retVal;
-            return ret;
+            return retVal;
         }
     }
 }

@@ -35,8 +35,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             // The number is cast to int, then to the enum. C# does not check enum casts, so an
             // unknown number yields an unnamed state rather than an error.
             retVal.state = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.FirmwareUpdateState) (int) json["state"];
-            Com.Jalsarix.JsonRpc.ValueObject ret = (Com.Jalsarix.JsonRpc.ValueObject) retVal;
-            return ret;
+            return retVal;
         }
     }
 }

@@ -37,8 +37,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
             base.DecodeValObj(retVal, json, agent);
             retVal.rackUnitNumber = (int) json["rackUnitNumber"];
             retVal.rackUnit = Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.RackUnitInfo.Decode((JsonObject) json["rackUnit"], agent);
-            Com.Jalsarix.JsonRpc.ValueObject ret = (Com.Jalsarix.JsonRpc.ValueObject) retVal;
-            return ret;
+            return retVal;
         }
     }
 }

@@ -34,8 +34,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
                 retVal = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.TagAddedEvent) vo;
             }
             base.DecodeValObj(retVal, json, agent);
-            Com.Jalsarix.JsonRpc.ValueObject ret = (Com.Jalsarix.JsonRpc.ValueObject) retVal;
-            return ret;
+            return retVal;
         }
     }
 }

@@ -15,14 +15,14 @@ Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent val = (Com.Jalsarix
 	json["newSettings"] = val.newSettings.Encode();
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.SettingsChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_3.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -48,14 +48,14 @@ Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent val = 
 	json["newSettings"] = val.newSettings.Encode();
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.SettingsChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -80,14 +80,14 @@ Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent val = (Com.Jalsari
 	json["enabled"] = val.enabled;
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.EnableStateChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.enabled = (bool)json["enabled"];
 return val;
 }
@@ -109,14 +109,14 @@ Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent val = (Com.Jalsarix.I
 	json["newSettings"] = val.newSettings.Encode();
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.SettingsChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
 	val.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_5.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
 return val;
@@ -142,14 +142,14 @@ Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent val = (Com.Jalsa
 	json["newMetaData"] = val.newMetaData.Encode();
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaDataChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.oldMetaData = Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"], agent);
 	val.newMetaData = Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.MetaData.Decode((LightJson.JsonObject)json["newMetaData"], agent);
 return val;
@@ -172,14 +172,14 @@ Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent val = (Com.Jalsari
 	json["newStatus"] = (int)val.newStatus;
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.StatusChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.oldStatus = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.Status)(int)json["oldStatus"];
 	val.newStatus = (Com.Jalsarix.Idl.pdumodel.Controller_4_0_1.Status)(int)json["newStatus"];
 return val;
@@ -204,14 +204,14 @@ Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent val = (Com.Jalsari
 	json["enabled"] = val.enabled;
 }
 public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent) {
-Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent val_temp_null;
+Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent val;
 if (vo == null){
-val_temp_null = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent();
+val = new Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent();
 } else {
-val_temp_null = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent)vo;
-}	Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent val = val_temp_null;
+val = (Com.Jalsarix.Idl.pdumodel.Inlet_2_0_2.EnableStateChangedEvent)vo;
+}
 
-base.DecodeValObj(val_temp_null, json, agent);
+base.DecodeValObj(val, json, agent);
 	val.enabled = (bool)json["enabled"];
 return val;
 }

@@ -38,8 +38,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 			}
 			base.DecodeValObj(value, json, agent);
 			value.enabled = ((bool) json["enabled"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -42,8 +42,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Inlet_2_0_0
 			// Settings.Encode.
 			value.oldSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
 			value.newSettings = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_0.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -41,8 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 			// OutletGroup type.
 			value.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_2_1_5.PowerState) ((int) json["state"]));
 			value.cycle = ((bool) json["cycle"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

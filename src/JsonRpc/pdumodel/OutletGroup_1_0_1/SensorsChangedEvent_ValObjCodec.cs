@@ -41,8 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_0_1
 			// Each key must hold a JSON object for the JsonObject cast to work.
 			value.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["oldSensors"], agent);
 			value.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_0_1.Sensors.Decode((LightJson.JsonObject) json["newSensors"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -64,8 +64,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             theObj.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState)((int)(json["state"])));
             // The cycle flag is read straight back as a JSON boolean.
             theObj.cycle = ((bool)(json["cycle"]));
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
     
@@ -105,8 +104,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             // caller supplied.
             theObj.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Settings.Decode(((LightJson.JsonObject)(json["oldSettings"])), agent);
             theObj.newSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Settings.Decode(((LightJson.JsonObject)(json["newSettings"])), agent);
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
     
@@ -149,8 +147,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             // agent.
             theObj.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Sensors.Decode(((LightJson.JsonObject)(json["oldSensors"])), agent);
             theObj.newSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Sensors.Decode(((LightJson.JsonObject)(json["newSensors"])), agent);
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
 }

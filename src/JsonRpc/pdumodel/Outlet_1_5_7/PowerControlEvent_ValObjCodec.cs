@@ -43,8 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 			// one that is not a defined member.
 			value.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.PowerState) ((int) json["state"]));
 			value.cycle = ((bool) json["cycle"]);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -43,8 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_7
 			base.DecodeValObj(value, json, agent);
 			value.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["oldSettings"], agent);
 			value.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_1_5_7.Settings.Decode((LightJson.JsonObject) json["newSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

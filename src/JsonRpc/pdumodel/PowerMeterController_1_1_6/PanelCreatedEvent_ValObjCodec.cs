@@ -41,8 +41,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			// The nested object is decoded with Panel_1_1_6.PanelSettings.Decode, using the
 			// caller's agent.
 			value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -39,8 +39,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			base.DecodeValObj(value, json, agent);
 			// The panel settings use the Panel_1_1_6 PanelSettings decoder with the same agent.
 			value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode((LightJson.JsonObject) json["panelSettings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

@@ -42,8 +42,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_6
 			// nested objects.
 			value.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Config.Decode((LightJson.JsonObject) json["config"], agent);
 			value.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_6.Settings.Decode((LightJson.JsonObject) json["settings"], agent);
-			Com.Jalsarix.JsonRpc.ValueObject ret = value;
-			return ret;
+			return value;
 		}
 	}
 }

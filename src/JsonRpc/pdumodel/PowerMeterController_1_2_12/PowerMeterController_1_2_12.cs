@@ -52,8 +52,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             // The settings type comes from the Panel_2_0_4 model namespace, so the shape of this
             // nested object follows that model's Decode and Encode.
             theObj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.PanelSettings.Decode(((LightJson.JsonObject)(json["panelSettings"])), agent);
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
     
@@ -97,8 +96,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             // object.
             theObj.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Config.Decode(((LightJson.JsonObject)(json["config"])), agent);
             theObj.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings.Decode(((LightJson.JsonObject)(json["settings"])), agent);
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
     
@@ -140,8 +138,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             // The settings are rebuilt through the same PanelSettings.Decode that the
             // panel-created codec uses.
             theObj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.PanelSettings.Decode(((LightJson.JsonObject)(json["panelSettings"])), agent);
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
 }

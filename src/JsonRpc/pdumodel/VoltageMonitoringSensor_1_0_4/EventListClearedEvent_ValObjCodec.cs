@@ -44,8 +44,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4 {
                 theObj = (Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4.EventListClearedEvent)vo;
             }
             base.DecodeValObj(theObj, json, ((Agent)(agent)));
-            ValueObject ret = theObj;
-            return ret;
+            return theObj;
         }
     }
 }
