@@ -187,7 +187,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_2 {
     
             // The bool maps directly to a JSON true or false under "overflow", the key
             // DecodeValObj reads.
-            json["overflow"] = (JsonValue) (bool) value.overflow;
+            json["overflow"] = (JsonValue) value.overflow;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {

@@ -20,7 +20,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_4
         public override void EncodeValObj(JsonObject json, Com.Jalsarix.JsonRpc.ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.BladeOverflowChangedEvent inst = (Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.BladeOverflowChangedEvent) vo;
-            json["overflow"] = (bool) inst.overflow;
+            json["overflow"] = inst.overflow;
         }
         public override Com.Jalsarix.JsonRpc.ValueObject DecodeValObj(Com.Jalsarix.JsonRpc.ValueObject vo, JsonObject json, Agent agent) {
             Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_4.BladeOverflowChangedEvent retVal;

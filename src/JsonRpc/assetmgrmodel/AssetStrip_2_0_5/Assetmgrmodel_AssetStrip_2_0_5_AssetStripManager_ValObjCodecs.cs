@@ -62,7 +62,7 @@ namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_5 {
     
             // The key "overflow" must match the one DecodeValObj reads, or a round trip loses the
             // flag.
-            json["overflow"] = (JsonValue) (bool) value.overflow;
+            json["overflow"] = (JsonValue) value.overflow;
         }
     
         public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {

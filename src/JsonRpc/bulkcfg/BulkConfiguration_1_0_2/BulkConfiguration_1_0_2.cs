@@ -61,7 +61,7 @@ namespace Com.Jalsarix.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
             Com.Jalsarix.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent voCasted = (Com.Jalsarix.Idl.bulkcfg.BulkConfiguration_1_0_2.RestoredEvent) vo;
             // SavedEvent_ValObjCodec writes the same key name, so this field alone does not tell a
             // restored event from a saved one in the raw JSON.
-            json["isBackup"] = (bool) voCasted.isBackup;
+            json["isBackup"] = voCasted.isBackup;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
@@ -98,7 +98,7 @@ namespace Com.Jalsarix.JsonRpc.bulkcfg.BulkConfiguration_1_0_2
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.bulkcfg.BulkConfiguration_1_0_2.SavedEvent voCasted = (Com.Jalsarix.Idl.bulkcfg.BulkConfiguration_1_0_2.SavedEvent) vo;
-            json["isBackup"] = (bool) voCasted.isBackup;
+            json["isBackup"] = voCasted.isBackup;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)

@@ -27,7 +27,7 @@ namespace Com.Jalsarix.JsonRpc.cascading.CascadeManager
             // extends with its own keys.
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.cascading.CascadeManager.LinkUnitAddedEvent voCasted = (Com.Jalsarix.Idl.cascading.CascadeManager.LinkUnitAddedEvent) vo;
-            json["linkId"] = (int) voCasted.linkId;
+            json["linkId"] = voCasted.linkId;
             json["host"] = voCasted.host;
         }
 
@@ -70,7 +70,7 @@ namespace Com.Jalsarix.JsonRpc.cascading.CascadeManager
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.cascading.CascadeManager.LinkUnitReleasedEvent voCasted = (Com.Jalsarix.Idl.cascading.CascadeManager.LinkUnitReleasedEvent) vo;
-            json["linkId"] = (int) voCasted.linkId;
+            json["linkId"] = voCasted.linkId;
             json["host"] = voCasted.host;
         }
 

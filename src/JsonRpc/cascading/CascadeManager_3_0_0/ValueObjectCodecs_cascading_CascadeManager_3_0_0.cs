@@ -47,8 +47,8 @@ namespace  Com.Jalsarix.JsonRpc.cascading.CascadeManager_3_0_0 {
             base.DecodeValObj(valObj, json, agent);
             // The key names read here must match those written in EncodeValObj; each nested object
             // is rebuilt by LinkPortStatus.Decode with the same agent.
-            valObj.oldStatus = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus)Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus.Decode((LightJson.JsonObject)json["oldStatus"], agent);
-            valObj.newStatus = (Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus)Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus.Decode((LightJson.JsonObject)json["newStatus"], agent);
+            valObj.oldStatus = Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus.Decode((LightJson.JsonObject)json["oldStatus"], agent);
+            valObj.newStatus = Com.Jalsarix.Idl.cascading.CascadeManager_3_0_0.LinkPortStatus.Decode((LightJson.JsonObject)json["newStatus"], agent);
             return valObj;
         }
     }

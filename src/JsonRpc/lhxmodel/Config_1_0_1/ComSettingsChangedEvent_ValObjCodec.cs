@@ -41,10 +41,10 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Config_1_0_1
                 value = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettingsChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            // Both sides go through the same ComSettings decoder, with the result cast to
+            // Both sides go through the same ComSettings decoder, which returns
             // ComSettings.
-            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["oldSettings"], agent);
-            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings)Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["newSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.lhxmodel.Config_1_0_1.ComSettings.Decode((JsonObject)json["newSettings"], agent);
             return value;
         }
 

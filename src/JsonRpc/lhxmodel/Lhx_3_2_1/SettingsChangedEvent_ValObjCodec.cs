@@ -41,8 +41,8 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_1
                 value = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.SettingsChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
-            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["newSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_1.Settings.Decode((JsonObject)json["newSettings"], agent);
             return value;
         }
 

@@ -42,8 +42,8 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Lhx_3_2_3
             base.DecodeValObj(value, json, agent);
             // Both snapshots go through the same Lhx_3_2_3 Settings decoder, so they always share
             // that version's shape.
-            value.oldSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
-            value.newSettings = (Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings)Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["newSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.lhxmodel.Lhx_3_2_3.Settings.Decode((JsonObject)json["newSettings"], agent);
             return value;
         }
 

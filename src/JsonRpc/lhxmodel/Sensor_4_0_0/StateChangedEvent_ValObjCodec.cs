@@ -42,8 +42,8 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_0
             base.DecodeValObj(value, json, agent);
             // Each reading is decoded on its own from its key, so the two keys may appear in any
             // order.
-            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["oldReading"], agent);
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.oldReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_0.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

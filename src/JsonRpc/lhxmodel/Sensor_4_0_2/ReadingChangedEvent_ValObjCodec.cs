@@ -39,7 +39,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_2
                 value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.ReadingChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_2.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_3
                 value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.ReadingChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

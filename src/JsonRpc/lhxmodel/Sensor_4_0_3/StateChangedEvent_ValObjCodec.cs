@@ -41,8 +41,8 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_3
             base.DecodeValObj(value, json, agent);
             // Both readings are looked up by key name, so their order in the incoming object does
             // not matter.
-            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["oldReading"], agent);
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.oldReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_3.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

@@ -36,9 +36,9 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
                 value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.ReadingChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            // The reading is decoded with the Sensor_4_0_4 Reading type and cast to it, so this
+            // The reading is decoded with the Sensor_4_0_4 Reading type, so this
             // codec yields readings of that version only.
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

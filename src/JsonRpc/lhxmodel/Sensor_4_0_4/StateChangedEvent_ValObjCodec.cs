@@ -42,8 +42,8 @@ namespace Com.Jalsarix.JsonRpc.lhxmodel.Sensor_4_0_4
                 value = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.StateChangedEvent)vo;
             }
             base.DecodeValObj(value, json, agent);
-            value.oldReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["oldReading"], agent);
-            value.newReading = (Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading)Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
+            value.oldReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["oldReading"], agent);
+            value.newReading = Com.Jalsarix.Idl.lhxmodel.Sensor_4_0_4.Reading.Decode((JsonObject)json["newReading"], agent);
             return value;
         }
 

@@ -44,8 +44,8 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit
 
             base.DecodeValObj(specificData, json, agent);
 
-            specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit.Settings)Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
-            specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.Circuit.Settings)Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
+            specificData.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
+            specificData.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
             return specificData;
         }
     }

@@ -44,10 +44,10 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_1_0_1 {
             base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // The agent is passed through unchanged, giving the nested Settings decode the same
             // context as the event.
-            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings) Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
             
             return value;
         }

@@ -58,7 +58,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             }
             // The parent codec reads the inherited event fields from the same JSON object before
             // this class reads its own keys.
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // The number is cast back through int to PowerState, so 2.0 becomes the member with
             // value 2; an enum cast does not check that the value is a defined member.
             theObj.state = ((Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.PowerState)((int)(json["state"])));
@@ -99,7 +99,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             else {
                 theObj = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // Each nested object is rebuilt by Settings.Decode, which is given the same agent the
             // caller supplied.
             theObj.oldSettings = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Settings.Decode(((LightJson.JsonObject)(json["oldSettings"])), agent);
@@ -142,7 +142,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OutletGroup_1_1_11 {
             else {
                 theObj = (Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.SensorsChangedEvent)vo;
             }
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // Sensors.Decode rebuilds each summary from its nested object and also receives the
             // agent.
             theObj.oldSensors = Com.Jalsarix.Idl.pdumodel.OutletGroup_1_1_11.Sensors.Decode(((LightJson.JsonObject)(json["oldSensors"])), agent);

@@ -42,9 +42,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_3_0_4 {
             base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["oldSettings"], agent);
-            // Both keys must decode to the outlet Settings type, because the result is cast to it.
-            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings) Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            // Both keys are decoded as the outlet Settings type.
+            value.newSettings = Com.Jalsarix.Idl.pdumodel.Outlet_3_0_4.Settings.Decode((JsonObject) json["newSettings"], agent);
             
             return value;
         }

@@ -43,10 +43,10 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_2_1_3 {
             base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // Each key's value is cast to JsonObject before Settings.Decode, so both "oldSettings"
             // and "newSettings" are expected to hold objects.
-            value.newSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings) Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_2_1_3.Settings.Decode((JsonObject) json["newSettings"], agent);
             
             return value;
         }

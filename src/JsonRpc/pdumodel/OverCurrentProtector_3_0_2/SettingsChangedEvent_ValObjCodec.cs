@@ -46,8 +46,8 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.OverCurrentProtector_3_0_2
 
             // Both keys are treated as JSON objects and decoded with the same agent. Both settings
             // fields are overwritten on the returned event.
-            specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings)Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
-            specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings)Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
+            specificData.oldSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
+            specificData.newSettings = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
             return specificData;
         }
     }

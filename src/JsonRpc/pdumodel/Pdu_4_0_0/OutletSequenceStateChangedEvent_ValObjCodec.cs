@@ -40,7 +40,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            value.newState = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState.Decode((JsonObject) json["newState"], agent);
+            value.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.OutletSequenceState.Decode((JsonObject) json["newState"], agent);
             
             // When vo was passed in, this is the same object, now filled from the JSON.
             return value;

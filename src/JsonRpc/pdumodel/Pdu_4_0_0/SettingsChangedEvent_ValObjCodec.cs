@@ -42,10 +42,10 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_0_0 {
             base.DecodeValObj(value, json, agent);
             
             // decode struct members
-            value.oldSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["oldSettings"], agent);
+            value.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["oldSettings"], agent);
             // The agent is passed on so that the nested decode works in the same context as the
             // event itself.
-            value.newSettings = (Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings) Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["newSettings"], agent);
+            value.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_0_0.Settings.Decode((JsonObject) json["newSettings"], agent);
             
             return value;
         }

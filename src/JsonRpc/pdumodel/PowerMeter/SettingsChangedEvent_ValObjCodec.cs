@@ -44,8 +44,8 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter
 
             // The same agent passed to the parent decoder is forwarded to each nested Settings
             // decode. The returned event holds both decoded settings objects.
-            specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings)Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
-            specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings)Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
+            specificData.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
+            specificData.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
             return specificData;
         }
     }

@@ -48,7 +48,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             }
             // The created-power-meter codec reads its fields from the same JSON object before
             // panelSettings is read.
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // The settings type comes from the Panel_2_0_4 model namespace, so the shape of this
             // nested object follows that model's Decode and Encode.
             theObj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.PanelSettings.Decode(((LightJson.JsonObject)(json["panelSettings"])), agent);
@@ -91,7 +91,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             }
             // The user event codec reads the inherited fields before config and settings are
             // rebuilt from their nested objects.
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // Config.Decode and Settings.Decode each receive the agent along with their own nested
             // object.
             theObj.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Config.Decode(((LightJson.JsonObject)(json["config"])), agent);
@@ -134,7 +134,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_2_12 {
             }
             // The deleted-power-meter codec handles the user event fields, config and settings,
             // and only panelSettings is read here.
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             // The settings are rebuilt through the same PanelSettings.Decode that the
             // panel-created codec uses.
             theObj.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_2_0_4.PanelSettings.Decode(((LightJson.JsonObject)(json["panelSettings"])), agent);

@@ -32,7 +32,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_5
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.EnergyPulseSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_5.EnergyPulseSettings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
 }
@@ -51,7 +51,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.CircuitCreatedEvent data = (Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.CircuitCreatedEvent)vo;
-            json["circuit"] = (data.circuit != null) ? ((LightJson.JsonValue)(data.circuit.Encode())) : LightJson.JsonValue.Null;
+            json["circuit"] = (data.circuit != null) ? data.circuit.Encode() : LightJson.JsonValue.Null;
             json["config"] = ((LightJson.JsonValue)(data.config.Encode()));
             json["settings"] = ((LightJson.JsonValue)(data.settings.Encode()));
         }
@@ -70,7 +70,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             data.circuit = Com.Jalsarix.Idl.pdumodel.Circuit.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)(json["circuit"]), agent));
             data.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)(json["config"]), agent);
             data.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)(json["settings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class CircuitDeletedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
@@ -103,7 +103,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             base.DecodeValObj(data, json, agent);
             data.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)(json["config"]), agent);
             data.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)(json["settings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class PanelSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
@@ -136,7 +136,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel_1_0_1
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_0_1.PanelSettings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
 }
@@ -172,7 +172,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_4
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.Settings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class EnergyPulseSettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
@@ -205,7 +205,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_1_1_4
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.EnergyPulseSettings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_4.EnergyPulseSettings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
 }
@@ -239,7 +239,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             }
             base.DecodeValObj(data, json, agent);
             data.enabled = ((bool)(json["enabled"]));
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
@@ -272,7 +272,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.Settings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class OutletSequenceStateChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec
@@ -303,7 +303,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_4
             }
             base.DecodeValObj(data, json, agent);
             data.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_4.OutletSequenceState.Decode((JsonObject)(json["newState"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
 }
@@ -337,7 +337,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             }
             base.DecodeValObj(data, json, agent);
             data.enabled = ((bool)(json["enabled"]));
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class SettingsChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc._event.UserEvent_ValObjCodec
@@ -370,7 +370,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             base.DecodeValObj(data, json, agent);
             data.oldSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.Settings.Decode((JsonObject)(json["oldSettings"]), agent);
             data.newSettings = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.Settings.Decode((JsonObject)(json["newSettings"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
     public class OutletSequenceStateChangedEvent_ValObjCodec : Com.Jalsarix.JsonRpc.idl.Event_ValObjCodec
@@ -401,7 +401,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Pdu_4_1_5
             }
             base.DecodeValObj(data, json, agent);
             data.newState = Com.Jalsarix.Idl.pdumodel.Pdu_4_1_5.OutletSequenceState.Decode((JsonObject)(json["newState"]), agent);
-    return (Com.Jalsarix.JsonRpc.ValueObject)(data);
+    return data;
         }
     }
 }

@@ -43,9 +43,9 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_2_0_4
             base.DecodeValObj(specificData, json, agent);
 
             // Each key's value is cast to a JSON object and passed, together with the agent, to
-            // EnergyPulseSettings.Decode. The outer cast gives the result its declared field type.
-            specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings)Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
-            specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings)Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
+            // EnergyPulseSettings.Decode, which returns the declared field type.
+            specificData.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
+            specificData.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.EnergyPulseSettings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
             return specificData;
         }
     }

@@ -45,8 +45,8 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeter_2_0_4
 
             base.DecodeValObj(specificData, json, agent);
 
-            specificData.oldSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings)Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
-            specificData.newSettings = (Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings)Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
+            specificData.oldSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings.Decode((global::LightJson.JsonObject)json["oldSettings"], agent);
+            specificData.newSettings = Com.Jalsarix.Idl.pdumodel.PowerMeter_2_0_4.Settings.Decode((global::LightJson.JsonObject)json["newSettings"], agent);
             return specificData;
         }
     }

@@ -28,7 +28,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.ShelfPowerSupply
             Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.FanSpeedControlEvent value = (Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.FanSpeedControlEvent) vo;    
             json["overrideEnabled"] = value.overrideEnabled;    
             // Written as a JSON integer: a target of 60 gives "targetPercent": 60.
-            json["targetPercent"] = (int)value.targetPercent;
+            json["targetPercent"] = value.targetPercent;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

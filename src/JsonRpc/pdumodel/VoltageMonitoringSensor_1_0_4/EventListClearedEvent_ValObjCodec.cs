@@ -43,7 +43,7 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4 {
             else {
                 theObj = (Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_4.EventListClearedEvent)vo;
             }
-            base.DecodeValObj(theObj, json, ((Agent)(agent)));
+            base.DecodeValObj(theObj, json, agent);
             return theObj;
         }
     }

@@ -68,8 +68,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_3_0_1
 			
 			base.DecodeValObj(value, json, agent);
 			
-			value.oldSettings = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings) Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
-			value.newSettings = (Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings) Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
+			value.oldSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["oldSettings"], agent);
+			value.newSettings = Com.Jalsarix.Idl.peripheral.DeviceManager_3_0_1.Settings.Decode((JsonObject) json["newSettings"], agent);
 			
 			return value;
 		}

@@ -32,10 +32,10 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_0_1 {
             // Each device goes through ValueObjectCodec.Encode rather than a method on the
             // element, so its encoding is found through the registry. The array keeps list order,
             // and an empty list gives an empty array.
-            json["devices"] = new JsonArray(value.devices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["devices"] = new JsonArray(value.devices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return ValueObjectCodec.Encode( _value); }));
             // allDevices is encoded separately from devices, so a device held in both lists
             // appears twice in the JSON.
-            json["allDevices"] = new JsonArray(value.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return (JsonValue)ValueObjectCodec.Encode( _value); }));
+            json["allDevices"] = new JsonArray(value.allDevices.Select((Com.Jalsarix.Idl.peripheral.Device_7_0_2 _value) => { return ValueObjectCodec.Encode( _value); }));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

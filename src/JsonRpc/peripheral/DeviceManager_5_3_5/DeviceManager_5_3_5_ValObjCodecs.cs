@@ -18,8 +18,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
         {
             base.EncodeValObj(json, vo);
             DeviceEvent value = (DeviceEvent)vo;
-            json["devices"] = new JsonArray(from _value in value.devices select (JsonValue)ValueObjectCodec.Encode(_value));
-            json["allDevices"] = new JsonArray(from _value in value.allDevices select (JsonValue)ValueObjectCodec.Encode(_value));
+            json["devices"] = new JsonArray(from _value in value.devices select ValueObjectCodec.Encode(_value));
+            json["allDevices"] = new JsonArray(from _value in value.allDevices select ValueObjectCodec.Encode(_value));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
@@ -134,7 +134,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_5
             json["oldVersion"] = (JsonValue)value.oldVersion;
             json["newVersion"] = (JsonValue)value.newVersion;
             json["serial"] = (JsonValue)value.serial;
-            json["state"] = (JsonValue)((int)(Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_5.DeviceFirmwareUpdateState)value.state);
+            json["state"] = (JsonValue)((int)value.state);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)

@@ -22,8 +22,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent value = (Com.Jalsarix.Idl.peripheral.DeviceManager_5_3_6.DeviceEvent)vo;
-            json["devices"] = new JsonArray(from _value in value.devices select (JsonValue)ValueObjectCodec.Encode(_value));
-            json["allDevices"] = new JsonArray(from _value in value.allDevices select (JsonValue)ValueObjectCodec.Encode(_value));
+            json["devices"] = new JsonArray(from _value in value.devices select ValueObjectCodec.Encode(_value));
+            json["allDevices"] = new JsonArray(from _value in value.allDevices select ValueObjectCodec.Encode(_value));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {

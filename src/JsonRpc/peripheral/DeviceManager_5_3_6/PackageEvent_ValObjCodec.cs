@@ -28,8 +28,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6 {
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
             PackageEvent inst = vo == null ? new PackageEvent() : (PackageEvent)vo;
             base.DecodeValObj(inst, json, agent);
-            inst.packageInfos = new List<PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(_value => (PackageInfo_3_0_0) PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
-            inst.allPackages = new List<PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(_value => (PackageInfo_3_0_0) PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
+            inst.packageInfos = new List<PackageInfo_3_0_0>(json["packageInfos"].AsJsonArray.Select(_value => PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
+            inst.allPackages = new List<PackageInfo_3_0_0>(json["allPackages"].AsJsonArray.Select(_value => PackageInfo_3_0_0.Decode((JsonObject)_value, agent)));
             return inst;
         }
     }

@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_3_6 {
             UnknownDeviceAttachedEvent inst = vo == null ? new UnknownDeviceAttachedEvent() : (UnknownDeviceAttachedEvent)vo;
             base.DecodeValObj(inst, json, agent);
             inst.romCode = (System.String)json["romCode"];
-            inst.position = new List<PosElement_2_0_0>(json["position"].AsJsonArray.Select(_value => (PosElement_2_0_0) PosElement_2_0_0.Decode((JsonObject)_value, agent)));
+            inst.position = new List<PosElement_2_0_0>(json["position"].AsJsonArray.Select(_value => PosElement_2_0_0.Decode((JsonObject)_value, agent)));
             return inst;
         }
     }

@@ -172,9 +172,9 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceManager_5_2_4 {
             base.EncodeValObj(json, vo);
             _Iec.peripheral.DeviceManager_5_2_4.DeviceEvent _vo = (_Iec.peripheral.DeviceManager_5_2_4.DeviceEvent) vo;
             json["devices"] = new JsonArray(from _value in _vo.devices
-                select (JsonValue) ValueObjectCodec.Encode(_value));
+                select ValueObjectCodec.Encode(_value));
             json["allDevices"] = new JsonArray(from _value in _vo.allDevices
-                select (JsonValue) ValueObjectCodec.Encode(_value));
+                select ValueObjectCodec.Encode(_value));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -42,8 +42,8 @@ namespace Com.Jalsarix.JsonRpc.peripheral.DeviceSlot_2_0_3
         {
             base.EncodeValObj(json, vo);
             DeviceChangedEvent value = (DeviceChangedEvent)vo;
-            json["oldDevice"] = (JsonValue)ValueObjectCodec.Encode(value.oldDevice);
-            json["newDevice"] = (JsonValue)ValueObjectCodec.Encode(value.newDevice);
+            json["oldDevice"] = ValueObjectCodec.Encode(value.oldDevice);
+            json["newDevice"] = ValueObjectCodec.Encode(value.newDevice);
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)

@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
             json["feedback"] = (LightJson.JsonValue) (new LightJson.JsonArray(
                     from _value in data.feedback
                   
-                           select (LightJson.JsonValue) (ValueObjectCodec.Encode(_value))
+                           select ValueObjectCodec.Encode(_value)
                     
                 ));
         }

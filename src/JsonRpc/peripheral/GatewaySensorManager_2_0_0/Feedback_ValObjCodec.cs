@@ -19,7 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             Feedback value = ((Feedback)(vo));
             json["currentState"] = new JsonValue(((int)(value.currentState)));
-            json["infos"] = new JsonArray(value.infos.Select(_value => (JsonValue)((FeedbackObject)(_value)).Encode()));
+            json["infos"] = new JsonArray(value.infos.Select(_value => (JsonValue)_value.Encode()));
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -31,7 +31,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0 {
                 value = ((Feedback)(vo));
             }
             value.currentState = ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject.FeedbackState)(((int)(json["currentState"]))));
-            value.infos = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject>(json["infos"].AsJsonArray.Select(_value => ((Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject)(FeedbackObject.Decode(_value.AsJsonObject, agent)))));
+            value.infos = new List<Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.FeedbackObject>(json["infos"].AsJsonArray.Select(_value => FeedbackObject.Decode(_value.AsJsonObject, agent)));
             return value;
         }
     }

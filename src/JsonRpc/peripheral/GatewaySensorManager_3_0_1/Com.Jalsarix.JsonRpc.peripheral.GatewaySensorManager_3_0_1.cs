@@ -123,8 +123,8 @@ public class RemoteModbusTCPDevice_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusTCPDevice)vo;
-        json["ipAddress"] = (String)value.ipAddress;
-        json["tcpPort"] = (int)value.tcpPort;
+        json["ipAddress"] = value.ipAddress;
+        json["tcpPort"] = value.tcpPort;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -152,16 +152,16 @@ public class Sensor_ValObjCodec : ValueObjectCodec {
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.Sensor)vo;
-        json["sensorId"] = (String)value.sensorId;
-        json["disabled"] = (Boolean)value.disabled;
-        json["deviceId"] = (String)value.deviceId;
-        json["classId"] = (String)value.classId;
-        json["encodingId"] = (String)value.encodingId;
-        json["defaultName"] = (String)value.defaultName;
-        json["defaultDescription"] = (String)value.defaultDescription;
-        json["defaultLocationX"] = (String)value.defaultLocationX;
-        json["defaultLocationY"] = (String)value.defaultLocationY;
-        json["defaultLocationZ"] = (String)value.defaultLocationZ;
+        json["sensorId"] = value.sensorId;
+        json["disabled"] = value.disabled;
+        json["deviceId"] = value.deviceId;
+        json["classId"] = value.classId;
+        json["encodingId"] = value.encodingId;
+        json["defaultName"] = value.defaultName;
+        json["defaultDescription"] = value.defaultDescription;
+        json["defaultLocationX"] = value.defaultLocationX;
+        json["defaultLocationY"] = value.defaultLocationY;
+        json["defaultLocationZ"] = value.defaultLocationZ;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -197,7 +197,7 @@ public class RemoteSnmpV1V2Device_ValObjCodec : Com.Jalsarix.JsonRpc.peripheral.
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteSnmpV1V2Device)vo;
-        json["community"] = (String)value.community;
+        json["community"] = value.community;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -250,11 +250,11 @@ public class RemoteDevice_ValObjCodec : ValueObjectCodec {
 
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice value = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.RemoteDevice)vo;
-        json["deviceId"] = (String)value.deviceId;
-        json["disabled"] = (Boolean)value.disabled;
-        json["name"] = (String)value.name;
-        json["timeoutMs"] = (int)value.timeoutMs;
-        json["retry"] = (int)value.retry;
+        json["deviceId"] = value.deviceId;
+        json["disabled"] = value.disabled;
+        json["name"] = value.name;
+        json["timeoutMs"] = value.timeoutMs;
+        json["retry"] = value.retry;
     }
 
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

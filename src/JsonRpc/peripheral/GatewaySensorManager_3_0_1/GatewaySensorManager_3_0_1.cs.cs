@@ -79,7 +79,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.Feedback)vo;
             result.currentState = (Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject.FeedbackState)(int)json["currentState"];
-            result.infos = new List<Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject>(from _value in json["infos"].AsJsonArray select (Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject)Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject.Decode(_value, agent));
+            result.infos = new List<Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject>(from _value in json["infos"].AsJsonArray select Idl.peripheral.GatewaySensorManager_3_0_1.FeedbackObject.Decode(_value, agent));
             return result;
         }
     }
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationChangedEvent)vo;
             base.DecodeValObj(result, json, agent);
-            result.configuration = DictionaryHelper.Create<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(from _value in json["configuration"].AsJsonArray select new KeyValuePair<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>((string)_value["key"], (Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage)Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage.Decode(_value["value"], agent)));
+            result.configuration = DictionaryHelper.Create<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>(from _value in json["configuration"].AsJsonArray select new KeyValuePair<string, Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage>((string)_value["key"], Idl.peripheral.GatewaySensorManager_3_0_1.ConfigurationPackage.Decode(_value["value"], agent)));
             return result;
         }
     }
@@ -158,7 +158,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.RemoteModbusRTUDevice)vo;
             base.DecodeValObj(result, json, agent);
             result.busInterface = (string)json["busInterface"];
-            result.busSettings = (Idl.peripheral.ModbusCfg.SerialSettings)Idl.peripheral.ModbusCfg.SerialSettings.Decode(json["busSettings"], agent);
+            result.busSettings = Idl.peripheral.ModbusCfg.SerialSettings.Decode(json["busSettings"], agent);
             result.interframeDelayDeciChars = (int)json["interframeDelayDeciChars"];
             return result;
         }
@@ -197,7 +197,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1{
             else
                 result = (Idl.peripheral.GatewaySensorManager_3_0_1.StateSensorClass)vo;
             base.DecodeValObj(result, json, agent);
-            result.type = (Idl.sensors.Sensor_4_0_8.TypeSpec)Idl.sensors.Sensor_4_0_8.TypeSpec.Decode(json["type"], agent);
+            result.type = Idl.sensors.Sensor_4_0_8.TypeSpec.Decode(json["type"], agent);
             return result;
         }
     }

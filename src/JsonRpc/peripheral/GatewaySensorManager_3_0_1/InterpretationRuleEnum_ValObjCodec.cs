@@ -20,7 +20,7 @@ public class InterpretationRuleEnum_ValObjCodec : InterpretationRuleInvertable_V
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleEnum _vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleEnum) vo;
-        json["enumValues"] = new JsonArray(_vo.enumValues.Select(_value=>new Func<JsonValue>(()=>(String ) _value)()));
+        json["enumValues"] = new JsonArray(_vo.enumValues.Select(_value=>new Func<JsonValue>(()=>_value)()));
     }
     
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -20,7 +20,7 @@ public class InterpretationRuleModbusException_ValObjCodec : InterpretationRuleI
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusException _vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusException) vo;
-        json["exceptions"] = new JsonArray(_vo.exceptions.Select(_value=>new Func<JsonValue>(()=>(Int32 ) _value)()));
+        json["exceptions"] = new JsonArray(_vo.exceptions.Select(_value=>new Func<JsonValue>(()=>_value)()));
     }
     
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

@@ -20,7 +20,7 @@ public class InterpretationRuleModbusSystemError_ValObjCodec : InterpretationRul
     public override void EncodeValObj(JsonObject json, ValueObject vo) {
         base.EncodeValObj(json, vo);
         Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSystemError _vo = (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_3_0_1.InterpretationRuleModbusSystemError) vo;
-        json["errnos"] = new JsonArray(_vo.errnos.Select(_value=>new Func<JsonValue>(()=>(Int32 ) _value)()));
+        json["errnos"] = new JsonArray(_vo.errnos.Select(_value=>new Func<JsonValue>(()=>_value)()));
     }
     
     public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {

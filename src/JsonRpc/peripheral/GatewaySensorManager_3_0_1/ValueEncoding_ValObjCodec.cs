@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_3_0_1 {
             json["encodingId"] = new JsonValue(value.encodingId);
             json["type"] = new JsonValue(((int)(value.type)));
             json["invertState"] = new JsonValue(value.invertState);
-            json["interpretationRules"] = new JsonArray(value.interpretationRules.Select(_value => ((JsonValue)(ValueObjectCodec.Encode(_value)))));
+            json["interpretationRules"] = new JsonArray(value.interpretationRules.Select(_value => ValueObjectCodec.Encode(_value)));
             json["minAccessInterval"] = new JsonValue(value.minAccessInterval);
         }
 

@@ -42,8 +42,8 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             }
             base.DecodeValObj(newVO, json, agent);
             // Each side goes through Thresholds.Decode with the caller's agent.
-            newVO.oldDefaultThresholds = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["oldDefaultThresholds"],agent);
-            newVO.newDefaultThresholds = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["newDefaultThresholds"],agent);
+            newVO.oldDefaultThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["oldDefaultThresholds"],agent);
+            newVO.newDefaultThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["newDefaultThresholds"],agent);
             return newVO;
         }
     }//end class DefaultThresholdsChangedEvent_ValObjCodec

@@ -39,8 +39,8 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             base.DecodeValObj(newVO, json, agent);
             // Each key is decoded on its own through MetaData.Decode with the same agent, and the
             // cast expects the value under the key to be a JSON object.
-            newVO.oldMetaData = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"],agent);
-            newVO.newMetaData = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((LightJson.JsonObject)json["newMetaData"],agent);
+            newVO.oldMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((LightJson.JsonObject)json["oldMetaData"],agent);
+            newVO.newMetaData = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MetaData.Decode((LightJson.JsonObject)json["newMetaData"],agent);
             return newVO;
         }
     }//end class MetaDataChangedEvent_ValObjCodec

@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
                 newVO = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMaxChangedEvent)vo;
             }
             base.DecodeValObj(newVO, json, agent);
-            newVO.newMinMax = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["newMinMax"],agent);
+            newVO.newMinMax = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["newMinMax"],agent);
             return newVO;
         }
     }//end class MinMaxChangedEvent_ValObjCodec

@@ -40,8 +40,8 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             base.DecodeValObj(newVO, json, agent);
             // Both ranges are decoded through MinMax.Decode, which receives each key's value as a
             // JSON object.
-            newVO.oldMinMax = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["oldMinMax"],agent);
-            newVO.newMinMax = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["newMinMax"],agent);
+            newVO.oldMinMax = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["oldMinMax"],agent);
+            newVO.newMinMax = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.MinMax.Decode((LightJson.JsonObject)json["newMinMax"],agent);
             return newVO;
         }
     }//end class MinMaxResetEvent_ValObjCodec

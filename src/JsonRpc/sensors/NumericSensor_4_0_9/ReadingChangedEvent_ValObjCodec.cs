@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             base.DecodeValObj(newVO, json, agent);
             // The reading is rebuilt by Reading.Decode from the object under newReading, using the
             // caller's agent.
-            newVO.newReading = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Reading) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Reading.Decode((LightJson.JsonObject)json["newReading"],agent);
+            newVO.newReading = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Reading.Decode((LightJson.JsonObject)json["newReading"],agent);
             return newVO;
         }
     }//end class ReadingChangedEvent_ValObjCodec

@@ -41,8 +41,8 @@ namespace Com.Jalsarix.JsonRpc.sensors.NumericSensor_4_0_9 {
             base.DecodeValObj(newVO, json, agent);
             // The value under each key is cast to a JSON object before Thresholds.Decode reads it;
             // both sides use the same agent.
-            newVO.oldThresholds = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["oldThresholds"],agent);
-            newVO.newThresholds = (Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds) Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["newThresholds"],agent);
+            newVO.oldThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["oldThresholds"],agent);
+            newVO.newThresholds = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.Thresholds.Decode((LightJson.JsonObject)json["newThresholds"],agent);
             return newVO;
         }
     }//end class ThresholdsChangedEvent_ValObjCodec

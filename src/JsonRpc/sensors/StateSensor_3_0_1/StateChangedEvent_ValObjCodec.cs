@@ -38,8 +38,8 @@ namespace Com.Jalsarix.JsonRpc.sensors.StateSensor_3_0_1 {
             base.DecodeValObj(newVO, json, agent);
             // Both states go through State.Decode with the same agent, and the value under each
             // key is cast to a JSON object first.
-            newVO.oldState = (Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State) Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State.Decode((LightJson.JsonObject)json["oldState"],agent);
-            newVO.newState = (Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State) Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State.Decode((LightJson.JsonObject)json["newState"],agent);
+            newVO.oldState = Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State.Decode((LightJson.JsonObject)json["oldState"],agent);
+            newVO.newState = Com.Jalsarix.Idl.sensors.StateSensor_3_0_1.State.Decode((LightJson.JsonObject)json["newState"],agent);
             return newVO;
         }
     }//end class StateChangedEvent_ValObjCodec

@@ -65,7 +65,7 @@ namespace Com.Jalsarix.JsonRpc.serial.AnalogModem
             // encodes as {"source": ..., "number": N, "disconnectedRemotely": true}.
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.serial.AnalogModem.CallEndedEvent voCasted = (Com.Jalsarix.Idl.serial.AnalogModem.CallEndedEvent) vo;
-            json["disconnectedRemotely"] = (bool) voCasted.disconnectedRemotely;
+            json["disconnectedRemotely"] = voCasted.disconnectedRemotely;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)

@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerAddedEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerAddedEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             // settings has no null check, so it must be set before encoding or Encode throws
             // NullReferenceException.
             json["settings"] = obj.settings.Encode();
@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             }
             base.DecodeValObj(obj, json, agent);
             // The JSON number is read as int, so an id of 7 round-trips as 7.
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             obj.settings = Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettings.Decode((JsonObject) json["settings"], agent);
             return obj;
         }

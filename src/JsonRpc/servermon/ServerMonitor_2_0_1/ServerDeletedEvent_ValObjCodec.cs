@@ -20,7 +20,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerDeletedEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerDeletedEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent) {
@@ -34,7 +34,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerDeletedEvent) vo;
             }
             base.DecodeValObj(obj, json, agent);
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             return obj;
         }
     }

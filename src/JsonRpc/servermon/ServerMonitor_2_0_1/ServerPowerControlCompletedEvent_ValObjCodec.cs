@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlCompletedEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlCompletedEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             json["host"] = obj.host;
             // The ServerPowerControlResult enum is written as its underlying number and cast
             // straight back when decoding, with no check that the number names a defined member.
@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlCompletedEvent) vo;
             }
             base.DecodeValObj(obj, json, agent);
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             obj.host = (System.String) json["host"];
             obj.result = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlResult) (int) json["result"];
             return obj;

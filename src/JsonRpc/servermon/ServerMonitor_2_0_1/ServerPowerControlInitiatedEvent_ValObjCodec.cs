@@ -20,7 +20,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlInitiatedEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerControlInitiatedEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             json["host"] = obj.host;
             // on is written as a JSON boolean, not a number like the enum fields of the other
             // server events, and read back with a Boolean cast.
@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
             }
             base.DecodeValObj(obj, json, agent);
             // id and host are read with the same conversions as in the other server event codecs.
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             obj.host = (System.String) json["host"];
             obj.on = (System.Boolean) json["on"];
             return obj;

@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerStateEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerStateEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             json["host"] = obj.host;
             // Both power states are written as their enum's underlying numbers, so a state with
             // value 1 appears as 1 in the JSON.
@@ -38,7 +38,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerStateEvent) vo;
             }
             base.DecodeValObj(obj, json, agent);
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             obj.host = (System.String) json["host"];
             // Decoding casts each number straight back to ServerPowerState with no range check.
             obj.oldPowerState = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerPowerState) (int) json["oldPowerState"];

@@ -20,7 +20,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerReachabilityEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerReachabilityEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             json["host"] = obj.host;
             // reachable is an enum, not a bool: it is stored as its underlying integer, so a value
             // of 0 is written as 0 and read back by casting.
@@ -36,7 +36,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerReachabilityEvent) vo;
             }
             base.DecodeValObj(obj, json, agent);
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             // host is read back through a string conversion of the JSON value.
             obj.host = (System.String) json["host"];
             obj.reachable = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerReachability) (int) json["reachable"];

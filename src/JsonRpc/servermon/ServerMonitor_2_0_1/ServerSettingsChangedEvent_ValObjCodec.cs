@@ -21,7 +21,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
         public override void EncodeValObj(JsonObject json, ValueObject vo) {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettingsChangedEvent obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettingsChangedEvent) vo;
-            json["id"] = (int) obj.id;
+            json["id"] = obj.id;
             // Both settings objects are encoded unconditionally, so each must be non-null or
             // Encode throws NullReferenceException.
             json["oldSettings"] = obj.oldSettings.Encode();
@@ -37,7 +37,7 @@ namespace Com.Jalsarix.JsonRpc.servermon.ServerMonitor_2_0_1 {
                 obj = (Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettingsChangedEvent) vo;
             }
             base.DecodeValObj(obj, json, agent);
-            obj.id = (System.Int32) (int) json["id"];
+            obj.id = (int) json["id"];
             // Old and new settings are decoded by the same ServerSettings.Decode call with the
             // same agent.
             obj.oldSettings = Com.Jalsarix.Idl.servermon.ServerMonitor_2_0_1.ServerSettings.Decode((JsonObject) json["oldSettings"], agent);

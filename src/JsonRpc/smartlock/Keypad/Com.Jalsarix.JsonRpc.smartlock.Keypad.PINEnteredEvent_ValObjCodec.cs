@@ -23,7 +23,7 @@ namespace Com.Jalsarix.JsonRpc.smartlock.Keypad {
                  val = (Com.Jalsarix.Idl.smartlock.Keypad.PINEnteredEvent) vo;
             }
             base.DecodeValObj(val, json, agent);
-            val.metaData = (Com.Jalsarix.Idl.smartlock.Keypad.MetaData) Com.Jalsarix.Idl.smartlock.Keypad.MetaData.Decode((JsonObject)json["metaData"], agent);
+            val.metaData = Com.Jalsarix.Idl.smartlock.Keypad.MetaData.Decode((JsonObject)json["metaData"], agent);
             return val;
         }
     }
