@@ -25,32 +25,32 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Circuit_2_0_4
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            SettingsChangedEvent ret = (SettingsChangedEvent)vo;
+            SettingsChangedEvent value = (SettingsChangedEvent)vo;
 
             //Encode elements from the target class
-            json["oldSettings"] = ret.oldSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
             // Both settings must be non-null, because Encode is called on them without a check.
-            json["newSettings"] = ret.newSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            SettingsChangedEvent ret;
+            SettingsChangedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new SettingsChangedEvent();
+                value = new SettingsChangedEvent();
             else
-                ret = (SettingsChangedEvent)vo;
+                value = (SettingsChangedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // Both keys are decoded with the same agent into Settings objects. The class shares
             // its name with the outlet codec and is kept apart from it only by namespace.
-            ret.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
-            ret.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
+            value.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
 
-            return ret;
+            return value;
         }
     }
     #endregion

@@ -27,38 +27,38 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
         {
             base.EncodeValObj(json, vo);
             // The JSON object has two keys of its own, state as a number and cycle as a boolean.
-            PowerControlEvent ret = (PowerControlEvent)vo;
+            PowerControlEvent value = (PowerControlEvent)vo;
 
             //Encode elements from the target class
             
-            json["state"] = (double)ret.state;
+            json["state"] = (double)value.state;
             // The cast stores the enum's underlying integer as a JSON number, so a state whose
             // underlying value is 1 is written as 1.
-            json["cycle"] = ret.cycle;
+            json["cycle"] = value.cycle;
         
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PowerControlEvent ret;
+            PowerControlEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new PowerControlEvent();
+                value = new PowerControlEvent();
             else
-                ret = (PowerControlEvent)vo;
+                value = (PowerControlEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             
             // Decoding reverses the encoding in two steps: the JSON number is read as an int, then
             // cast to PowerState, so a stored 1 becomes the enum value whose underlying value is
             // 1. The enum cast does not check that the number matches a defined member.
-            ret.state = (PowerState)(int)json["state"];
+            value.state = (PowerState)(int)json["state"];
             // cycle is read as a JSON boolean, matching the bool written by EncodeValObj.
-            ret.cycle = (bool)json["cycle"];
+            value.cycle = (bool)json["cycle"];
 
-            return ret;
+            return value;
         }
     }
 
@@ -76,32 +76,32 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Outlet_1_5_6
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            SettingsChangedEvent ret = (SettingsChangedEvent)vo;
+            SettingsChangedEvent value = (SettingsChangedEvent)vo;
 
             //Encode elements from the target class
-            json["oldSettings"] = ret.oldSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
             // The old and new outlet settings are each encoded as a full nested object, and both
             // must be non-null because Encode is called on them directly.
-            json["newSettings"] = ret.newSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            SettingsChangedEvent ret;
+            SettingsChangedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new SettingsChangedEvent();
+                value = new SettingsChangedEvent();
             else
-                ret = (SettingsChangedEvent)vo;
+                value = (SettingsChangedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            ret.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
+            value.oldSettings = Settings.Decode((JsonObject)json["oldSettings"], agent);
             // Both keys are decoded with the same agent, each into a separate Settings object.
-            ret.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
+            value.newSettings = Settings.Decode((JsonObject)json["newSettings"], agent);
 
-            return ret;
+            return value;
         }
     }
     #endregion

@@ -29,35 +29,35 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            CircuitCreatedEvent ret = (CircuitCreatedEvent)vo;
+            CircuitCreatedEvent value = (CircuitCreatedEvent)vo;
 
             //Encode elements from the target class
-            json["circuit"] = ret.circuit != null ? ret.circuit.Encode() : JsonValue.Null;
-            json["config"] = ret.config.Encode();
-            json["settings"] = ret.settings.Encode();
+            json["circuit"] = value.circuit != null ? value.circuit.Encode() : JsonValue.Null;
+            json["config"] = value.config.Encode();
+            json["settings"] = value.settings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            CircuitCreatedEvent ret;
+            CircuitCreatedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new CircuitCreatedEvent();
+                value = new CircuitCreatedEvent();
             else
-                ret = (CircuitCreatedEvent)vo;
+                value = (CircuitCreatedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The JSON under circuit is first decoded into a generic object proxy bound to the
             // agent, and StaticCast then turns that proxy into a Circuit reference.
-            ret.circuit = Com.Jalsarix.Idl.pdumodel.Circuit.StaticCast(ObjectProxy.Decode((JsonObject)json["circuit"], agent));
+            value.circuit = Com.Jalsarix.Idl.pdumodel.Circuit.StaticCast(ObjectProxy.Decode((JsonObject)json["circuit"], agent));
             // Config and Settings are the circuit model's types, named in full because this file
             // imports only the panel model namespace.
-            ret.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)json["config"], agent);
-            ret.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)json["settings"], agent);
+            value.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)json["config"], agent);
+            value.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)json["settings"], agent);
 
-            return ret;
+            return value;
         }
     }
 
@@ -79,30 +79,30 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            CircuitDeletedEvent ret = (CircuitDeletedEvent)vo;
+            CircuitDeletedEvent value = (CircuitDeletedEvent)vo;
 
             //Encode elements from the target class
-            json["config"] = ret.config.Encode();
+            json["config"] = value.config.Encode();
             // Both values must be non-null, because Encode is called on them directly.
-            json["settings"] = ret.settings.Encode();
+            json["settings"] = value.settings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            CircuitDeletedEvent ret;
+            CircuitDeletedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new CircuitDeletedEvent();
+                value = new CircuitDeletedEvent();
             else
-                ret = (CircuitDeletedEvent)vo;
+                value = (CircuitDeletedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            ret.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)json["config"], agent);
-            ret.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)json["settings"], agent);
+            value.config = Com.Jalsarix.Idl.pdumodel.Circuit.Config.Decode((JsonObject)json["config"], agent);
+            value.settings = Com.Jalsarix.Idl.pdumodel.Circuit.Settings.Decode((JsonObject)json["settings"], agent);
 
-            return ret;
+            return value;
         }
     }
 
@@ -124,33 +124,33 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.Panel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            PanelSettingsChangedEvent ret = (PanelSettingsChangedEvent)vo;
+            PanelSettingsChangedEvent value = (PanelSettingsChangedEvent)vo;
 
             //Encode elements from the target class
-            json["oldSettings"] = ret.oldSettings.Encode();
+            json["oldSettings"] = value.oldSettings.Encode();
             // Both settings objects must be non-null, because Encode is called on them without a
             // check.
-            json["newSettings"] = ret.newSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PanelSettingsChangedEvent ret;
+            PanelSettingsChangedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new PanelSettingsChangedEvent();
+                value = new PanelSettingsChangedEvent();
             else
-                ret = (PanelSettingsChangedEvent)vo;
+                value = (PanelSettingsChangedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // PanelSettings resolves through the imported panel model namespace without
             // qualification, and both keys are decoded with the same agent.
-            ret.oldSettings = PanelSettings.Decode((JsonObject)json["oldSettings"], agent);
-            ret.newSettings = PanelSettings.Decode((JsonObject)json["newSettings"], agent);
+            value.oldSettings = PanelSettings.Decode((JsonObject)json["oldSettings"], agent);
+            value.newSettings = PanelSettings.Decode((JsonObject)json["newSettings"], agent);
 
-            return ret;
+            return value;
         }
     }
     #endregion

@@ -37,29 +37,29 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
             // The parent codec writes its fields first, and panelSettings is then added to the
             // same JSON object after them.
             base.EncodeValObj(json, vo);
-            PanelCreatedEvent ret = (PanelCreatedEvent)vo;
+            PanelCreatedEvent value = (PanelCreatedEvent)vo;
 
             //Encode elements from the target class
-            json["panelSettings"] = ret.panelSettings.Encode();
+            json["panelSettings"] = value.panelSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PanelCreatedEvent ret;
+            PanelCreatedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new PanelCreatedEvent();
+                value = new PanelCreatedEvent();
             else
-                ret = (PanelCreatedEvent)vo;
+                value = (PanelCreatedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // PanelSettings lives in the panel model namespace, which this file does not import,
             // so it is named in full.
-            ret.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
+            value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
 
-            return ret;
+            return value;
         }
     }
 
@@ -77,31 +77,31 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            PowerMeterDeletedEvent ret = (PowerMeterDeletedEvent)vo;
+            PowerMeterDeletedEvent value = (PowerMeterDeletedEvent)vo;
 
             //Encode elements from the target class
-            json["config"] = ret.config.Encode();
+            json["config"] = value.config.Encode();
             // config and settings both come from the power-meter model namespace, and both must be
             // non-null because Encode is called on them directly.
-            json["settings"] = ret.settings.Encode();
+            json["settings"] = value.settings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PowerMeterDeletedEvent ret;
+            PowerMeterDeletedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new PowerMeterDeletedEvent();
+                value = new PowerMeterDeletedEvent();
             else
-                ret = (PowerMeterDeletedEvent)vo;
+                value = (PowerMeterDeletedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            ret.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Config.Decode((JsonObject)json["config"], agent);
-            ret.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Settings.Decode((JsonObject)json["settings"], agent);
+            value.config = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Config.Decode((JsonObject)json["config"], agent);
+            value.settings = Com.Jalsarix.Idl.pdumodel.PowerMeter_1_1_2.Settings.Decode((JsonObject)json["settings"], agent);
 
-            return ret;
+            return value;
         }
     }
 
@@ -127,27 +127,27 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.PowerMeterController_1_1_2
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            PanelDeletedEvent ret = (PanelDeletedEvent)vo;
+            PanelDeletedEvent value = (PanelDeletedEvent)vo;
 
             //Encode elements from the target class
-            json["panelSettings"] = ret.panelSettings.Encode();
+            json["panelSettings"] = value.panelSettings.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            PanelDeletedEvent ret;
+            PanelDeletedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new PanelDeletedEvent();
+                value = new PanelDeletedEvent();
             else
-                ret = (PanelDeletedEvent)vo;
+                value = (PanelDeletedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
-            ret.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
+            value.panelSettings = Com.Jalsarix.Idl.pdumodel.Panel_1_1_2.PanelSettings.Decode((JsonObject)json["panelSettings"], agent);
 
-            return ret;
+            return value;
         }
     }
     #endregion

@@ -32,31 +32,31 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            EventOccurredEvent ret = (EventOccurredEvent)vo;
+            EventOccurredEvent value = (EventOccurredEvent)vo;
 
             //Encode elements from the target class
-            json["event"] = ret._event.Encode();
+            json["event"] = value._event.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
             // A non-null vo is cast and reused, so the caller's object receives the decoded
             // fields; only a null vo leads to a new event being created.
-            EventOccurredEvent ret;
+            EventOccurredEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new EventOccurredEvent();
+                value = new EventOccurredEvent();
             else
-                ret = (EventOccurredEvent)vo;
+                value = (EventOccurredEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The value under "event" is cast to a JSON object and handed, with the agent, to
             // Event.Decode, which rebuilds the wrapped event.
-            ret._event = Event.Decode((JsonObject)json["event"], agent);
+            value._event = Event.Decode((JsonObject)json["event"], agent);
 
-            return ret;
+            return value;
         }
     }
 
@@ -76,31 +76,31 @@ namespace Com.Jalsarix.JsonRpc.pdumodel.VoltageMonitoringSensor_1_0_4
             base.EncodeValObj(json, vo);
             // Both threshold sets must be non-null, because Encode is called on them without a
             // check; each is written as a separate nested object.
-            DipSwellThresholdsChangedEvent ret = (DipSwellThresholdsChangedEvent)vo;
+            DipSwellThresholdsChangedEvent value = (DipSwellThresholdsChangedEvent)vo;
 
             //Encode elements from the target class
-            json["oldThresholds"] = ret.oldThresholds.Encode();
-            json["newThresholds"] = ret.newThresholds.Encode();
+            json["oldThresholds"] = value.oldThresholds.Encode();
+            json["newThresholds"] = value.newThresholds.Encode();
         }
 
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DipSwellThresholdsChangedEvent ret;
+            DipSwellThresholdsChangedEvent value;
 
             //Check if the value object was created by its factory in the static cast method
             if(vo == null)
-                ret = new DipSwellThresholdsChangedEvent();
+                value = new DipSwellThresholdsChangedEvent();
             else
-                ret = (DipSwellThresholdsChangedEvent)vo;
+                value = (DipSwellThresholdsChangedEvent)vo;
 
-            base.DecodeValObj(ret, json, agent);
+            base.DecodeValObj(value, json, agent);
 
             // The old and new thresholds are decoded independently with the same agent, and each
             // key holds a full DipSwellThresholds object.
-            ret.oldThresholds = DipSwellThresholds.Decode((JsonObject)json["oldThresholds"], agent);
-            ret.newThresholds = DipSwellThresholds.Decode((JsonObject)json["newThresholds"], agent);
+            value.oldThresholds = DipSwellThresholds.Decode((JsonObject)json["oldThresholds"], agent);
+            value.newThresholds = DipSwellThresholds.Decode((JsonObject)json["newThresholds"], agent);
 
-            return ret;
+            return value;
         }
     }
     #endregion
