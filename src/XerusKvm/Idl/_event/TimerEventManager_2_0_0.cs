@@ -61,8 +61,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             AddTimerEventResult _outval_ = new AddTimerEventResult();
             _outval_._ret_ = (int)_out_["_ret_"];
             _outval_.eventId = new List<String>(_out_["eventId"].AsJsonArray.Select((JsonValue _value_210)=>{
-            String _value=(String)_value_210;
-            return _value;
+            return (String)_value_210;
             }));
             return _outval_;
         }
@@ -109,8 +108,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 AddTimerEventResult _outval_ = new AddTimerEventResult();
                 _outval_._ret_ = (int)_result["_ret_"];                
                 _outval_.eventId = new List<String>(_result["eventId"].AsJsonArray.Select((JsonValue _value_211)=>{
-                String _value=(String)_value_211;
-                return _value;
+                return (String)_value_211;
                 }));                
                 rsp.Invoke(_outval_);
                 } catch(Exception _json_ex_29) {
@@ -135,8 +133,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         {
             JsonObject _in_ = new JsonObject();
             _in_["eventId"] = (JsonValue)new JsonArray(eventId.Select((String _value)=>{
-                JsonValue _jsonval_=(JsonValue)_value;
-                return _jsonval_;
+                return (JsonValue)_value;
                 }));
             _in_["schedule"] = (JsonValue)schedule.Encode();
             JsonObject _out_ = RpcCall("modifyTimerEvent", _in_);
@@ -176,8 +173,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _in_ = new JsonObject();
             try {
             _in_["eventId"] = (JsonValue)new JsonArray(eventId.Select((String _value)=>{
-                JsonValue _jsonval_=(JsonValue)_value;
-                return _jsonval_;
+                return (JsonValue)_value;
                 }));
             _in_["schedule"] = (JsonValue)schedule.Encode();
             } catch(Exception _json_ex_30) {
@@ -209,8 +205,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         {
             JsonObject _in_ = new JsonObject();
             _in_["eventId"] = (JsonValue)new JsonArray(eventId.Select((String _value)=>{
-                JsonValue _jsonval_=(JsonValue)_value;
-                return _jsonval_;
+                return (JsonValue)_value;
                 }));
             JsonObject _out_ = RpcCall("deleteTimerEvent", _in_);
             DeleteTimerEventResult _outval_ = new DeleteTimerEventResult();
@@ -241,8 +236,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _in_ = new JsonObject();
             try {
             _in_["eventId"] = (JsonValue)new JsonArray(eventId.Select((String _value)=>{
-                JsonValue _jsonval_=(JsonValue)_value;
-                return _jsonval_;
+                return (JsonValue)_value;
                 }));
             } catch(Exception _json_ex_32) {
                 if (fail != null) {
@@ -275,8 +269,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _out_ = RpcCall("listTimerEvents", _in_);
             ListTimerEventsResult _outval_ = new ListTimerEventsResult();
             _outval_._ret_ = new List<TimerEvent>(_out_["_ret_"].AsJsonArray.Select((JsonValue _value_212)=>{
-            TimerEvent _value=TimerEvent.Decode((JsonObject)_value_212, agent);
-            return _value;
+            return TimerEvent.Decode((JsonObject)_value_212, agent);
             }));
             return _outval_;
         }
@@ -306,8 +299,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 try {
                 ListTimerEventsResult _outval_ = new ListTimerEventsResult();
                 _outval_._ret_ = new List<TimerEvent>(_result["_ret_"].AsJsonArray.Select((JsonValue _value_213)=>{
-                TimerEvent _value=TimerEvent.Decode((JsonObject)_value_213, agent);
-                return _value;
+                return TimerEvent.Decode((JsonObject)_value_213, agent);
                 }));                
                 rsp.Invoke(_outval_);
                 } catch(Exception _json_ex_34) {
@@ -462,24 +454,19 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 Schedule _val_ = new Schedule();
                 _val_.enabled = (bool)json["enabled"];
                 _val_.minute = new List<Range>(json["minute"].AsJsonArray.Select((JsonValue _value_204)=>{
-                Range _value=Range.Decode((JsonObject)_value_204, agent);
-                return _value;
+                return Range.Decode((JsonObject)_value_204, agent);
                 }));
                 _val_.hour = new List<Range>(json["hour"].AsJsonArray.Select((JsonValue _value_205)=>{
-                Range _value=Range.Decode((JsonObject)_value_205, agent);
-                return _value;
+                return Range.Decode((JsonObject)_value_205, agent);
                 }));
                 _val_.dayOfMonth = new List<Range>(json["dayOfMonth"].AsJsonArray.Select((JsonValue _value_206)=>{
-                Range _value=Range.Decode((JsonObject)_value_206, agent);
-                return _value;
+                return Range.Decode((JsonObject)_value_206, agent);
                 }));
                 _val_.month = new List<Range>(json["month"].AsJsonArray.Select((JsonValue _value_207)=>{
-                Range _value=Range.Decode((JsonObject)_value_207, agent);
-                return _value;
+                return Range.Decode((JsonObject)_value_207, agent);
                 }));
                 _val_.dayOfWeek = new List<Range>(json["dayOfWeek"].AsJsonArray.Select((JsonValue _value_208)=>{
-                Range _value=Range.Decode((JsonObject)_value_208, agent);
-                return _value;
+                return Range.Decode((JsonObject)_value_208, agent);
                 }));
                 return _val_;
             }
@@ -523,8 +510,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             {
                 TimerEvent _val_ = new TimerEvent();
                 _val_.eventId = new List<String>(json["eventId"].AsJsonArray.Select((JsonValue _value_209)=>{
-                String _value=(String)_value_209;
-                return _value;
+                return (String)_value_209;
                 }));
                 _val_.executionTime = Schedule.Decode((JsonObject)json["executionTime"], agent);
                 return _val_;

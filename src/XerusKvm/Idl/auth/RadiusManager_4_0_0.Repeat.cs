@@ -124,8 +124,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             GetRadiusServersResult _result_ = new GetRadiusServersResult
             {
                 _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_resultDict_["_ret_"].AsJsonArray.Select(_value_149 => {
-                    RadiusManager_4_0_0.ServerSettings _value_0 = RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_149, this.agent);
-                    return _value_0;
+                    return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_149, this.agent);
                 }))
             };
 
@@ -148,8 +147,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                     GetRadiusServersResult _result_ = new GetRadiusServersResult
                     {
                         _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value_150 => {
-                                RadiusManager_4_0_0.ServerSettings _value_0 = RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_150, this.agent);
-                                return _value_0;
+                                return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_150, this.agent);
                             }))
                     };
 

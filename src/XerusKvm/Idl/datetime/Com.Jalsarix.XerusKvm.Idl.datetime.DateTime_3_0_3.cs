@@ -333,8 +333,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                     result["zoneInfos"].AsJsonArray.Select(
                         delegate(LightJson.JsonValue _value_)
                         {
-                            ZoneInfo _converted_ = ZoneInfo.Decode((LightJson.JsonObject) _value_, agent);
-                            return _converted_;
+                            return ZoneInfo.Decode((LightJson.JsonObject) _value_, agent);
                         }
                     )
                 ),
@@ -379,8 +378,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                             _result["zoneInfos"].AsJsonArray.Select(
                                 delegate(LightJson.JsonValue _value_)
                                 {
-                                    ZoneInfo _converted_ = ZoneInfo.Decode((LightJson.JsonObject) _value_, agent);
-                                    return _converted_;
+                                    return ZoneInfo.Decode((LightJson.JsonObject) _value_, agent);
                                 }
                             )
                         );
@@ -489,8 +487,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                     result["_ret_"].AsJsonArray.Select(
                         delegate(LightJson.JsonValue _value_)
                         {
-                            string _converted_ = (string) _value_;
-                            return _converted_;
+                            return (string) _value_;
                         }
                     )
                 ),
@@ -516,8 +513,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
                             _result["_ret_"].AsJsonArray.Select(
                                 delegate(LightJson.JsonValue _value_)
                                 {
-                                    string _converted_ = (string) _value_;
-                                    return _converted_;
+                                    return (string) _value_;
                                 }
                             )
                         );

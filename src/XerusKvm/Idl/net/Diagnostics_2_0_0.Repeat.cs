@@ -113,8 +113,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed ping result.
                 results = new List<String>(((JsonArray)_retval["results"]).Select(_value_29 => {
-                    String _value = (String) _value_29;
-                    return _value;
+                    return (String) _value_29;
                 }))
             };
             return _result;
@@ -147,8 +146,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed ping result.
                     _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_30 => {
-                        String _element = (String) _value_30;
-                        return _element;
+                        return (String) _value_30;
                     }));
                     // rsp runs inside the try, so an exception thrown by the caller's own handler
                     // is routed to fail just like a malformed reply would be.
@@ -195,8 +193,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results of the traceroute.
                 results = new List<String>(((JsonArray)_retval["results"]).Select(_value_31 => {
-                    String _value = (String) _value_31;
-                    return _value;
+                    return (String) _value_31;
                 }))
             };
             return _result;
@@ -226,8 +223,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results of the traceroute.
                     _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_32 => {
-                        String _element = (String) _value_32;
-                        return _element;
+                        return (String) _value_32;
                     }));
                     rsp(_value);
                 }
@@ -263,8 +259,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results in netstat format.
                 results = new List<String>(((JsonArray)_retval["results"]).Select(_value_33 => {
-                    String _value = (String) _value_33;
-                    return _value;
+                    return (String) _value_33;
                 }))
             };
             return _result;
@@ -283,8 +278,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results in netstat format.
                     _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_34 => {
-                        String _element = (String) _value_34;
-                        return _element;
+                        return (String) _value_34;
                     }));
                     // Any exception from rsp itself is also caught below and handed to fail.
                     rsp(_value);
@@ -319,8 +313,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results in netstat format.
                 results = new List<String>(((JsonArray)_retval["results"]).Select(_value_35 => {
-                    String _value = (String) _value_35;
-                    return _value;
+                    return (String) _value_35;
                 }))
             };
             return _result;
@@ -339,8 +332,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results in netstat format.
                     _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_36 => {
-                        String _element = (String) _value_36;
-                        return _element;
+                        return (String) _value_36;
                     }));
                     rsp(_value);
                 }
@@ -375,8 +367,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             ResolveHostNameResult _result = new ResolveHostNameResult {
                 // List of IP addresses the host name maps to.
                 results = new List<String>(((JsonArray)_retval["results"]).Select(_value_37 => {
-                    String _value = (String) _value_37;
-                    return _value;
+                    return (String) _value_37;
                 }))
             };
             return _result;
@@ -400,8 +391,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     ResolveHostNameResult _value = new ResolveHostNameResult();
                     // List of IP addresses the host name maps to.
                     _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_38 => {
-                        String _element = (String) _value_38;
-                        return _element;
+                        return (String) _value_38;
                     }));
                     rsp(_value);
                 }

@@ -33,8 +33,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         public JsonObject Encode() {
             JsonObject _result = new JsonObject {
                 ["staticRoutes"] = new JsonArray(staticRoutes.Select(_value => {
-                    JsonValue _elem_1 = (JsonValue)_value.Encode();
-                    return _elem_1;
+                    return (JsonValue)_value.Encode();
                 }))
             };
             return _result;
@@ -47,8 +46,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         public static IpRoutingSettings_3_0_0 Decode(JsonObject json, Agent agent) {
             IpRoutingSettings_3_0_0 _result = new IpRoutingSettings_3_0_0 {
                 staticRoutes = new List<Idl.net.IpRoute>(((JsonArray)json["staticRoutes"]).Select(_value_126 => {
-                    Idl.net.IpRoute _value = Idl.net.IpRoute.Decode((JsonObject) _value_126, agent);
-                    return _value;
+                    return Idl.net.IpRoute.Decode((JsonObject) _value_126, agent);
                 }))
             };
             return _result;

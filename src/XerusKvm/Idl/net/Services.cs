@@ -65,8 +65,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             GetSettingsResult _result = new GetSettingsResult {
                 // Array of service settings.
                 servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_retval["servicesSettings"]).Select(_value_195 => {
-                    Idl.net.ServiceSettings _value = Idl.net.ServiceSettings.Decode((JsonObject) _value_195, agent);
-                    return _value;
+                    return Idl.net.ServiceSettings.Decode((JsonObject) _value_195, agent);
                 }))
             };
             return _result;
@@ -83,8 +82,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     GetSettingsResult _value = new GetSettingsResult();
                     // Array of service settings.
                     _value.servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_result["servicesSettings"]).Select(_value_196 => {
-                        Idl.net.ServiceSettings _element = Idl.net.ServiceSettings.Decode((JsonObject) _value_196, agent);
-                        return _element;
+                        return Idl.net.ServiceSettings.Decode((JsonObject) _value_196, agent);
                     }));
                     // An exception thrown by rsp itself is also caught below and passed to fail.
                     rsp(_value);
@@ -113,8 +111,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             // empty sequence sends an empty array.
             JsonObject _args = new JsonObject();
             _args["servicesSettings"] = new JsonArray(servicesSettings.Select(_value => {
-                JsonValue _elem_1 = (JsonValue)_value.Encode();
-                return _elem_1;
+                return (JsonValue)_value.Encode();
             }));
             
             // Only _ret_ is read from the reply, and it is returned as a raw int for the caller to
@@ -136,8 +133,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             // when fail is not null, instead of being thrown.
             try {
                 _args["servicesSettings"] = new JsonArray(servicesSettings.Select(_value => {
-                    JsonValue _elem_1 = (JsonValue)_value.Encode();
-                    return _elem_1;
+                    return (JsonValue)_value.Encode();
                 }));
             }
             catch (Exception _ex) {

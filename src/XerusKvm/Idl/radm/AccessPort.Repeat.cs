@@ -87,8 +87,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _resultJ = this.RpcCall("getAssociatedOutletPorts", _argsJ);
             AccessPort.GetAssociatedOutletPortsResult _result = new AccessPort.GetAssociatedOutletPortsResult() {
                 _ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)((LightJson.JsonObject)_resultJ)["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_0) {
-                    OutletPort _local = OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_0, agent));
-                    return _local;
+                    return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_0, agent));
                 }))
             };
             return _result;
@@ -115,8 +114,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try {
                     AccessPort.GetAssociatedOutletPortsResult _res = new AccessPort.GetAssociatedOutletPortsResult();
                     _res._ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_1) {
-                        OutletPort _local = OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_1, agent));
-                        return _local;
+                        return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_1, agent));
                     }));
                     rsp(_res);
                 } catch (Exception ex) {

@@ -469,8 +469,7 @@ public class KvmPort_2_0_0 : AccessPort {
                     // Each array element is cast to int and collected into a new List<int>, so the
                     // decoded settings never share the list with the JsonArray; an empty array
                     // yields an empty list.
-                    int _value_114 = (int) _value;
-                    return _value_114;
+                    return (int) _value;
                 })), 
                 activeProfile = (int) json["activeProfile"], 
                 preferredProfile = (int) json["preferredProfile"], 

@@ -50,8 +50,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 PortGroup.Settings obj = new PortGroup.Settings() {
                     name = (string)json["name"], 
                     members = new List<KvmPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)json["members"].AsJsonArray, delegate(LightJson.JsonValue _value_140) {
-                        KvmPort _local = KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_140, agent));
-                        return _local;
+                        return KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_140, agent));
                     })), 
                     config = (PortGroup.GroupConfig)Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["config"], agent, PortGroup.GroupConfig.typeInfo)
                 };

@@ -68,8 +68,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 		}
 		{
 		    Func<LightJson.JsonValue, VirtualMediaChannel> _dummy_usbProfileSettings_in_struct_vmedia__ = delegate(JsonValue _value) {
-			VirtualMediaChannel _value_1 = VirtualMediaChannel.Decode(((LightJson.JsonObject) _value), agent);
-			return _value_1;
+			return VirtualMediaChannel.Decode(((LightJson.JsonObject) _value), agent);
 		    } ;
 		    usbProfileSettings_in_struct.vmedia = new List<VirtualMediaChannel>(from _value in json["vmedia"].AsJsonArray select _dummy_usbProfileSettings_in_struct_vmedia__(_value));
 		}

@@ -1238,7 +1238,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 					// Each element is cast to JsonObject and decoded on its own. One malformed
 					// element aborts the whole list with an exception, and no partial result is
 					// returned.
-					SSHHostKey_2_0_0 _elem_182 = SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_182, agent); return _elem_182; }))
+					return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_182, agent); }))
 			};
 
 			return _result;
@@ -1254,7 +1254,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				try {
 					GetSSHHostKeysResult result = new GetSSHHostKeysResult {
 					_ret_ = new System.Collections.Generic.List<SSHHostKey_2_0_0 >(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_183) => {
-						SSHHostKey_2_0_0 _elem_183 = SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_183, agent); return _elem_183; }))
+						return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_183, agent); }))
 					};
 					// rsp receives the complete list only after all elements have been decoded
 					// successfully.
@@ -1388,7 +1388,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value_184) => {
 					// The per-element string cast relies on LightJson's conversion; an element
 					// that does not convert throws and abandons the whole list.
-					string _elem_184 =  (string)_value_184; return _elem_184; }))
+					return (string)_value_184; }))
 			};
 
 			return _result;
@@ -1404,7 +1404,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				try {
 					GetSupportedFrontPanelPrivilegesResult result = new GetSupportedFrontPanelPrivilegesResult {
 					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_185) => {
-						string _elem_185 =  (string)_value_185; return _elem_185; }))
+						return (string)_value_185; }))
 					};
 					rsp(result);
 				} catch (System.Exception e) {
@@ -1437,7 +1437,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// to the reply of getFrontPanelPrivileges.
 			GetFrontPanelPrivilegesResult _result = new GetFrontPanelPrivilegesResult {
 				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value_186) => {
-					string _elem_186 =  (string)_value_186; return _elem_186; }))
+					return (string)_value_186; }))
 			};
 
 			return _result;
@@ -1453,7 +1453,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				try {
 					GetFrontPanelPrivilegesResult result = new GetFrontPanelPrivilegesResult {
 					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_187) => {
-						string _elem_187 =  (string)_value_187; return _elem_187; }))
+						return (string)_value_187; }))
 					};
 					rsp(result);
 				} catch (System.Exception e) {
@@ -1484,8 +1484,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				global::System.Linq.Enumerable.Select(privileges, (string _value) => {
 					// Each string is converted individually, so the array keeps the caller's
 					// order. For example, {"x","y"} is sent as ["x","y"].
-					LightJson.JsonValue _elem = (LightJson.JsonValue)_value;
-					return _elem;
+					return (LightJson.JsonValue)_value;
 				})
 			);
 			// The int code from the device is returned as-is. The client does not check the names
@@ -1510,8 +1509,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 				// on a null sequence, happens inside the guarded block, so such errors go to fail.
 				_in["privileges"] = (LightJson.JsonValue)new LightJson.JsonArray(
 					global::System.Linq.Enumerable.Select(privileges, (string _value) => {
-						LightJson.JsonValue _elem = (LightJson.JsonValue)_value;
-						return _elem;
+						return (LightJson.JsonValue)_value;
 					})
 				);
 			} catch (System.Exception e) {
