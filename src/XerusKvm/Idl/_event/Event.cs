@@ -27,13 +27,13 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public static Event Decode(L.JsonObject json, Agent agent) {
 			var value = new Event();
 			value.type = (Type)(int)json["type"];
-			value.id = new List<string>(from value_54 in json["id"].AsJsonArray select (string)value_54);
+			value.id = new List<string>(from _value in json["id"].AsJsonArray select (string)_value);
 			value.asserted = (bool)json["asserted"];
 			// The wire value counts seconds from the Unix epoch, and adding the epoch ticks builds
 			// a UTC time that is then shifted to local time; for example, 60 becomes one minute
 			// past the epoch in UTC before the shift.
 			value.timeStamp = new DateTime((long)json["timeStamp"] * TimeSpan.TicksPerSecond + new DateTime(1970,1,1,0,0,0,DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
-			value.context = new List<KeyValue>(from value_55 in json["context"].AsJsonArray select KeyValue.Decode((L.JsonObject)value_55, agent));
+			value.context = new List<KeyValue>(from _value in json["context"].AsJsonArray select KeyValue.Decode((L.JsonObject)_value, agent));
 
 			return value;
 		}

@@ -60,8 +60,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _out_ = RpcCall("addTimerEvent", _in_);
             AddTimerEventResult _outval_ = new AddTimerEventResult();
             _outval_._ret_ = (int)_out_["_ret_"];
-            _outval_.eventId = new List<String>(_out_["eventId"].AsJsonArray.Select((JsonValue _value_210)=>{
-            return (String)_value_210;
+            _outval_.eventId = new List<String>(_out_["eventId"].AsJsonArray.Select((JsonValue _value)=>{
+            return (String)_value;
             }));
             return _outval_;
         }
@@ -107,8 +107,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 try {
                 AddTimerEventResult _outval_ = new AddTimerEventResult();
                 _outval_._ret_ = (int)_result["_ret_"];                
-                _outval_.eventId = new List<String>(_result["eventId"].AsJsonArray.Select((JsonValue _value_211)=>{
-                return (String)_value_211;
+                _outval_.eventId = new List<String>(_result["eventId"].AsJsonArray.Select((JsonValue _value)=>{
+                return (String)_value;
                 }));                
                 rsp.Invoke(_outval_);
                 } catch(Exception _json_ex_29) {
@@ -268,8 +268,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("listTimerEvents", _in_);
             ListTimerEventsResult _outval_ = new ListTimerEventsResult();
-            _outval_._ret_ = new List<TimerEvent>(_out_["_ret_"].AsJsonArray.Select((JsonValue _value_212)=>{
-            return TimerEvent.Decode((JsonObject)_value_212, agent);
+            _outval_._ret_ = new List<TimerEvent>(_out_["_ret_"].AsJsonArray.Select((JsonValue _value)=>{
+            return TimerEvent.Decode((JsonObject)_value, agent);
             }));
             return _outval_;
         }
@@ -298,8 +298,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             return RpcCall("listTimerEvents", _in_, (JsonObject _result)=> {
                 try {
                 ListTimerEventsResult _outval_ = new ListTimerEventsResult();
-                _outval_._ret_ = new List<TimerEvent>(_result["_ret_"].AsJsonArray.Select((JsonValue _value_213)=>{
-                return TimerEvent.Decode((JsonObject)_value_213, agent);
+                _outval_._ret_ = new List<TimerEvent>(_result["_ret_"].AsJsonArray.Select((JsonValue _value)=>{
+                return TimerEvent.Decode((JsonObject)_value, agent);
                 }));                
                 rsp.Invoke(_outval_);
                 } catch(Exception _json_ex_34) {
@@ -453,20 +453,20 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             {
                 Schedule _val_ = new Schedule();
                 _val_.enabled = (bool)json["enabled"];
-                _val_.minute = new List<Range>(json["minute"].AsJsonArray.Select((JsonValue _value_204)=>{
-                return Range.Decode((JsonObject)_value_204, agent);
+                _val_.minute = new List<Range>(json["minute"].AsJsonArray.Select((JsonValue _value)=>{
+                return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.hour = new List<Range>(json["hour"].AsJsonArray.Select((JsonValue _value_205)=>{
-                return Range.Decode((JsonObject)_value_205, agent);
+                _val_.hour = new List<Range>(json["hour"].AsJsonArray.Select((JsonValue _value)=>{
+                return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.dayOfMonth = new List<Range>(json["dayOfMonth"].AsJsonArray.Select((JsonValue _value_206)=>{
-                return Range.Decode((JsonObject)_value_206, agent);
+                _val_.dayOfMonth = new List<Range>(json["dayOfMonth"].AsJsonArray.Select((JsonValue _value)=>{
+                return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.month = new List<Range>(json["month"].AsJsonArray.Select((JsonValue _value_207)=>{
-                return Range.Decode((JsonObject)_value_207, agent);
+                _val_.month = new List<Range>(json["month"].AsJsonArray.Select((JsonValue _value)=>{
+                return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.dayOfWeek = new List<Range>(json["dayOfWeek"].AsJsonArray.Select((JsonValue _value_208)=>{
-                return Range.Decode((JsonObject)_value_208, agent);
+                _val_.dayOfWeek = new List<Range>(json["dayOfWeek"].AsJsonArray.Select((JsonValue _value)=>{
+                return Range.Decode((JsonObject)_value, agent);
                 }));
                 return _val_;
             }
@@ -509,8 +509,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             public static TimerEvent Decode(JsonObject json, JsonRpc.Agent agent)
             {
                 TimerEvent _val_ = new TimerEvent();
-                _val_.eventId = new List<String>(json["eventId"].AsJsonArray.Select((JsonValue _value_209)=>{
-                return (String)_value_209;
+                _val_.eventId = new List<String>(json["eventId"].AsJsonArray.Select((JsonValue _value)=>{
+                return (String)_value;
                 }));
                 _val_.executionTime = Schedule.Decode((JsonObject)json["executionTime"], agent);
                 return _val_;

@@ -66,7 +66,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             // here.
             GetClientCertAuthSettingsResult _ret = new GetClientCertAuthSettingsResult {
                 _ret_ = ClientCertAuthSettings.Decode((JsonObject) __ret["_ret_"], agent),
-                caCertInfos = new List<CACertInfo>(from _value_20 in __ret["caCertInfos"].AsJsonArray select CACertInfo.Decode((JsonObject) _value_20, agent)),
+                caCertInfos = new List<CACertInfo>(from _value in __ret["caCertInfos"].AsJsonArray select CACertInfo.Decode((JsonObject) _value, agent)),
             };
             return (_ret);
         }
@@ -88,7 +88,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                     // _ret_ is decoded before caCertInfos, so an error in either stops rsp and the
                     // exception goes to fail, or is dropped when fail is null.
                     _ret._ret_ = ClientCertAuthSettings.Decode((JsonObject) _result["_ret_"], agent);
-                    _ret.caCertInfos = new List<CACertInfo>(from _value_21 in _result["caCertInfos"].AsJsonArray select CACertInfo.Decode((JsonObject) _value_21, agent));
+                    _ret.caCertInfos = new List<CACertInfo>(from _value in _result["caCertInfos"].AsJsonArray select CACertInfo.Decode((JsonObject) _value, agent));
                     // rsp is inside the try, so an exception from the caller's handler is also
                     // handed to fail.
                     rsp(_ret);
@@ -376,7 +376,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                     authMap = (AuthMapType) (Int32) json["authMap"],
                     ekuRequired = (System.Boolean) json["ekuRequired"],
                     ocsp = OcspSettings.Decode((JsonObject) json["ocsp"], agent),
-                    caCertChains = new List<System.String>(from _value_19 in json["caCertChains"].AsJsonArray select (System.String) _value_19)
+                    caCertChains = new List<System.String>(from _value in json["caCertChains"].AsJsonArray select (System.String) _value)
                 };
             }
         }

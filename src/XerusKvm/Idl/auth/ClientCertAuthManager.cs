@@ -220,7 +220,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             JsonObject _ret_ = RpcCall("getClientCertAuthSettings", _parameters);
             GetClientCertAuthSettingsResult result = new GetClientCertAuthSettingsResult();
             result._ret_ = auth.ClientCertAuthManager.ClientCertAuthSettings.Decode((JsonObject)_ret_["_ret_"], Agent);
-            result.caCertInfos = new List<auth.ClientCertAuthManager.CACertInfo>(_ret_["caCertInfos"].AsJsonArray.Select(_value_20 => auth.ClientCertAuthManager.CACertInfo.Decode((JsonObject)_value_20, Agent)));
+            result.caCertInfos = new List<auth.ClientCertAuthManager.CACertInfo>(_ret_["caCertInfos"].AsJsonArray.Select(_value => auth.ClientCertAuthManager.CACertInfo.Decode((JsonObject)_value, Agent)));
             return result;
         }
         public AsyncRequest getClientCertAuthSettings(AsyncRpcResponse<GetClientCertAuthSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -236,7 +236,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 {
                     GetClientCertAuthSettingsResult result = new GetClientCertAuthSettingsResult();
                     result._ret_ = auth.ClientCertAuthManager.ClientCertAuthSettings.Decode((JsonObject)_result["_ret_"], Agent);
-                    result.caCertInfos = new List<auth.ClientCertAuthManager.CACertInfo>(_result["caCertInfos"].AsJsonArray.Select(_value_21 => auth.ClientCertAuthManager.CACertInfo.Decode((JsonObject)_value_21, Agent)));
+                    result.caCertInfos = new List<auth.ClientCertAuthManager.CACertInfo>(_result["caCertInfos"].AsJsonArray.Select(_value => auth.ClientCertAuthManager.CACertInfo.Decode((JsonObject)_value, Agent)));
                     rsp(result);
                 }
                 catch (Exception e)

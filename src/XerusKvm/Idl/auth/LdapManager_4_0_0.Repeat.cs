@@ -224,7 +224,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             JsonObject _args_ = null;
             JsonObject _result_ = RpcCall("getLdapServers", _args_);
             return new GetLdapServersResult {
-                _ret_ = _result_["_ret_"].AsJsonArray.Select(_value_107 => ServerSettings.Decode((JsonObject)_value_107, agent)).ToList()
+                _ret_ = _result_["_ret_"].AsJsonArray.Select(_value => ServerSettings.Decode((JsonObject)_value, agent)).ToList()
             };
         }
 
@@ -242,7 +242,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             return RpcCall("getLdapServers", _args_, (_result) => {
                 try {
                     var _ret_ = new GetLdapServersResult();
-                    _ret_._ret_ = _result["_ret_"].AsJsonArray.Select(_value_108 => ServerSettings.Decode((JsonObject)_value_108, agent)).ToList();
+                    _ret_._ret_ = _result["_ret_"].AsJsonArray.Select(_value => ServerSettings.Decode((JsonObject)_value, agent)).ToList();
                     rsp(_ret_);
                 } catch(Exception e_) {
                     if (fail != null) fail(e_);

@@ -192,7 +192,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             JsonObject _parameters = null;
             JsonObject _ret_ = RpcCall("getLdapServers", _parameters);
             GetLdapServersResult result = new GetLdapServersResult();
-            result._ret_ = new List<auth.LdapManager_4_0_0.ServerSettings>(_ret_["_ret_"].AsJsonArray.Select(_value_109 => auth.LdapManager_4_0_0.ServerSettings.Decode((JsonObject)_value_109, Agent)));
+            result._ret_ = new List<auth.LdapManager_4_0_0.ServerSettings>(_ret_["_ret_"].AsJsonArray.Select(_value => auth.LdapManager_4_0_0.ServerSettings.Decode((JsonObject)_value, Agent)));
             return result;
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 try
                 {
                     GetLdapServersResult result = new GetLdapServersResult();
-                    result._ret_ = new List<auth.LdapManager_4_0_0.ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value_110 => auth.LdapManager_4_0_0.ServerSettings.Decode((JsonObject)_value_110, Agent)));
+                    result._ret_ = new List<auth.LdapManager_4_0_0.ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value => auth.LdapManager_4_0_0.ServerSettings.Decode((JsonObject)_value, Agent)));
                     rsp(result);
                 }
                 catch (Exception e)

@@ -66,7 +66,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             // constructor enumerates the LINQ query at once, so a malformed element throws here
             // and an empty array gives an empty list.
             GetLdapServersResult _ret = new GetLdapServersResult {
-                _ret_ = new List<ServerSettings>(from _value_115 in __ret["_ret_"].AsJsonArray select ServerSettings.Decode((JsonObject) _value_115, agent)),
+                _ret_ = new List<ServerSettings>(from _value in __ret["_ret_"].AsJsonArray select ServerSettings.Decode((JsonObject) _value, agent)),
             };
             return (_ret);
         }
@@ -87,7 +87,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                     GetLdapServersResult _ret = new GetLdapServersResult();
                     // Decoding mirrors the blocking form, so the same array and object shape is
                     // required of the reply.
-                    _ret._ret_ = new List<ServerSettings>(from _value_116 in _result["_ret_"].AsJsonArray select ServerSettings.Decode((JsonObject) _value_116, agent));
+                    _ret._ret_ = new List<ServerSettings>(from _value in _result["_ret_"].AsJsonArray select ServerSettings.Decode((JsonObject) _value, agent));
                     // rsp runs inside the try, so an exception thrown by the caller's own handler
                     // is also passed to fail.
                     rsp(_ret);

@@ -123,8 +123,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             GetRadiusServersResult _result_ = new GetRadiusServersResult
             {
-                _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_resultDict_["_ret_"].AsJsonArray.Select(_value_149 => {
-                    return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_149, this.agent);
+                _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_resultDict_["_ret_"].AsJsonArray.Select(_value => {
+                    return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value, this.agent);
                 }))
             };
 
@@ -146,8 +146,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 {
                     GetRadiusServersResult _result_ = new GetRadiusServersResult
                     {
-                        _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value_150 => {
-                                return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value_150, this.agent);
+                        _ret_ = new List<RadiusManager_4_0_0.ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value => {
+                                return RadiusManager_4_0_0.ServerSettings.Decode((JsonObject)_value, this.agent);
                             }))
                     };
 
@@ -172,8 +172,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             
             JsonObject argsDict = new JsonObject();
             argsDict["serverList"] = new JsonArray(serverList.Select(_value => {
-                    JsonValue _value_0 = _value.Encode();
-                    return _value_0;
+                    JsonValue _encoded = _value.Encode();
+                    return _encoded;
                 }));
 
             JsonObject _resultDict_ = RpcCall("setRadiusServers", argsDict);
@@ -197,8 +197,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             JsonObject argsDict = new JsonObject();
             try {
                 argsDict["serverList"] = new JsonArray(serverList.Select(_value => {
-                            JsonValue _value_0 = _value.Encode();
-                            return _value_0;
+                            JsonValue _encoded = _value.Encode();
+                            return _encoded;
                         }));
             }
             catch (Exception e) {

@@ -100,7 +100,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             JsonObject _resultObject = RpcCall("getRadiusServers", _argsObject);
             // Select is lazy, so wrapping it in a List decodes every entry now. A malformed entry
             // therefore throws inside this call, not later when the caller enumerates the result.
-            GetRadiusServersResult _callRetVal = new GetRadiusServersResult {_ret_ = new List<ServerSettings>(_resultObject["_ret_"].AsJsonArray.Select(_value_155=>ServerSettings.Decode((JsonObject) (_value_155), agent)))};
+            GetRadiusServersResult _callRetVal = new GetRadiusServersResult {_ret_ = new List<ServerSettings>(_resultObject["_ret_"].AsJsonArray.Select(_value=>ServerSettings.Decode((JsonObject) (_value), agent)))};
             return _callRetVal;
         }
 
@@ -117,7 +117,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
                 try {
                     GetRadiusServersResult _callRetVal = new GetRadiusServersResult();
                     // As in the blocking form, the List forces every Decode to run inside the try.
-                    _callRetVal._ret_ = new List<ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value_156=>ServerSettings.Decode((JsonObject) (_value_156), agent)));
+                    _callRetVal._ret_ = new List<ServerSettings>(_result["_ret_"].AsJsonArray.Select(_value=>ServerSettings.Decode((JsonObject) (_value), agent)));
                     rsp(_callRetVal);
                 } catch (Exception ex) {
                     fail?.Invoke(ex);

@@ -264,7 +264,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
             {
                 var res = new ReqInfo();
                 res.subject = CommonAttributes.Decode((JsonObject)json["subject"], agent); 
-                res.names = new List<string>(json["names"].AsJsonArray.Select(_value_181 => (string)_value_181));
+                res.names = new List<string>(json["names"].AsJsonArray.Select(_value => (string)_value));
                 res.keyInfo = KeyInfo.Decode((JsonObject)json["keyInfo"], agent); 
                 return res;
             }
@@ -344,7 +344,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 var res = new CertInfo();
                 res.subject = CommonAttributes.Decode((JsonObject)json["subject"], agent); 
                 res.issuer = CommonAttributes.Decode((JsonObject)json["issuer"], agent); 
-                res.names = new List<string>(json["names"].AsJsonArray.Select(_value_182 => (string)_value_182));
+                res.names = new List<string>(json["names"].AsJsonArray.Select(_value => (string)_value));
                 res.invalidBefore = (string)json["invalidBefore"]; 
                 res.invalidAfter = (string)json["invalidAfter"]; 
                 res.serialNumber = (string)json["serialNumber"]; 
@@ -438,9 +438,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                 // Each array element is cast to JsonObject and decoded as a CertInfo, then
                 // collected into a new List. The chain order from the reply is preserved, and an
                 // empty array yields an empty list.
-                res.pendingCertChainInfos = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.CertInfo>(json["pendingCertChainInfos"].AsJsonArray.Select(_value_183 => CertInfo.Decode((JsonObject)_value_183, agent)));
+                res.pendingCertChainInfos = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.CertInfo>(json["pendingCertChainInfos"].AsJsonArray.Select(_value => CertInfo.Decode((JsonObject)_value, agent)));
                 res.activeCertInfo = CertInfo.Decode((JsonObject)json["activeCertInfo"], agent); 
-                res.activeCertChainInfos = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.CertInfo>(json["activeCertChainInfos"].AsJsonArray.Select(_value_184 => CertInfo.Decode((JsonObject)_value_184, agent)));
+                res.activeCertChainInfos = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.CertInfo>(json["activeCertChainInfos"].AsJsonArray.Select(_value => CertInfo.Decode((JsonObject)_value, agent)));
                 res.maxSignDays = (int)json["maxSignDays"]; 
                 return res;
             }
@@ -505,7 +505,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
             return new GetSupportedKeyInfosResult
             {
                 _ret_ = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.KeyInfo>(_ret["_ret_"].AsJsonArray.Select(
-                    _value_185 => KeyInfo.Decode((JsonObject)_value_185, this.agent)))
+                    _value => KeyInfo.Decode((JsonObject)_value, this.agent)))
             };
         }
 
@@ -540,7 +540,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert
                     var _retObj = new GetSupportedKeyInfosResult
                     {
                         _ret_ = new List<Com.Jalsarix.XerusKvm.Idl.cert.ServerSSLCert_4_0_0.KeyInfo>(_result["_ret_"].AsJsonArray.Select(
-                            _value_186 => KeyInfo.Decode((JsonObject)_value_186, this.agent)))
+                            _value => KeyInfo.Decode((JsonObject)_value, this.agent)))
                     };
                     // rsp is called inside the same try, so an exception thrown by the caller's
                     // own handler also ends up in fail.

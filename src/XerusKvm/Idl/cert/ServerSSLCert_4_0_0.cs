@@ -183,7 +183,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public static ReqInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             ReqInfo _result = new ReqInfo {
                 subject = CommonAttributes.Decode((LightJson.JsonObject)json["subject"], agent),
-                names = new List<string>(json["names"].AsJsonArray.Select((_value_183) => { return (string)_value_183; } )),
+                names = new List<string>(json["names"].AsJsonArray.Select((_value) => { return (string)_value; } )),
                 keyInfo = KeyInfo.Decode((LightJson.JsonObject)json["keyInfo"], agent),
             };
             return _result;
@@ -244,7 +244,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
             CertInfo _result = new CertInfo {
                 subject = CommonAttributes.Decode((LightJson.JsonObject)json["subject"], agent),
                 issuer = CommonAttributes.Decode((LightJson.JsonObject)json["issuer"], agent),
-                names = new List<string>(json["names"].AsJsonArray.Select((_value_184) => { return (string)_value_184; } )),
+                names = new List<string>(json["names"].AsJsonArray.Select((_value) => { return (string)_value; } )),
                 invalidBefore = (string)json["invalidBefore"],
                 invalidAfter = (string)json["invalidAfter"],
                 serialNumber = (string)json["serialNumber"],
@@ -315,9 +315,9 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 havePendingCert = (bool)json["havePendingCert"],
                 pendingReqInfo = ReqInfo.Decode((LightJson.JsonObject)json["pendingReqInfo"], agent),
                 pendingCertInfo = CertInfo.Decode((LightJson.JsonObject)json["pendingCertInfo"], agent),
-                pendingCertChainInfos = new List<CertInfo>(json["pendingCertChainInfos"].AsJsonArray.Select((_value_185) => { return CertInfo.Decode((LightJson.JsonObject)_value_185, agent); } )),
+                pendingCertChainInfos = new List<CertInfo>(json["pendingCertChainInfos"].AsJsonArray.Select((_value) => { return CertInfo.Decode((LightJson.JsonObject)_value, agent); } )),
                 activeCertInfo = CertInfo.Decode((LightJson.JsonObject)json["activeCertInfo"], agent),
-                activeCertChainInfos = new List<CertInfo>(json["activeCertChainInfos"].AsJsonArray.Select((_value_186) => { return CertInfo.Decode((LightJson.JsonObject)_value_186, agent); } )),
+                activeCertChainInfos = new List<CertInfo>(json["activeCertChainInfos"].AsJsonArray.Select((_value) => { return CertInfo.Decode((LightJson.JsonObject)_value, agent); } )),
                 maxSignDays = (int)json["maxSignDays"],
             };
             return _result;
@@ -343,7 +343,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         LightJson.JsonObject _params = null;
         LightJson.JsonObject _ret_ = RpcCall("getSupportedKeyInfos", _params);
         return new GetSupportedKeyInfosResult {
-            _ret_ = new List<KeyInfo>(_ret_["_ret_"].AsJsonArray.Select((_value_187) => { return KeyInfo.Decode((LightJson.JsonObject)_value_187, agent); } )),
+            _ret_ = new List<KeyInfo>(_ret_["_ret_"].AsJsonArray.Select((_value) => { return KeyInfo.Decode((LightJson.JsonObject)_value, agent); } )),
         };
     }
 
@@ -356,7 +356,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetSupportedKeyInfosResult {
-                    _ret_ = new List<KeyInfo>(_result["_ret_"].AsJsonArray.Select((_value_188) => { return KeyInfo.Decode((LightJson.JsonObject)_value_188, agent); } )),
+                    _ret_ = new List<KeyInfo>(_result["_ret_"].AsJsonArray.Select((_value) => { return KeyInfo.Decode((LightJson.JsonObject)_value, agent); } )),
                 });
             } catch(Exception e) {
                 if (fail != null)

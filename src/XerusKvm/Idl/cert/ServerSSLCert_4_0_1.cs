@@ -98,7 +98,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             // right here, so a malformed element throws from this call rather than later, when the
             // caller iterates. An empty array gives an empty list.
             GetSupportedKeyInfosResult _rsp = new GetSupportedKeyInfosResult() {
-                _ret_ = new List<KeyInfo>(from _value_193 in _ret_["_ret_"].AsJsonArray select ((Func<JsonValue, KeyInfo>)((_value)=> {return KeyInfo.Decode(_value.AsJsonObject, agent);}))(_value_193))
+                _ret_ = new List<KeyInfo>(from _element in _ret_["_ret_"].AsJsonArray select ((Func<JsonValue, KeyInfo>)((_value)=> {return KeyInfo.Decode(_value.AsJsonObject, agent);}))(_element))
             };
             return _rsp;
         }
@@ -123,7 +123,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                     // As in the blocking form, the List constructor makes decoding eager. Any
                     // exception from KeyInfo.Decode is therefore raised inside the try and routed
                     // to fail, not to the code that later reads _ret_.
-                    _rsp._ret_ = new List<KeyInfo>(from _value_194 in _result["_ret_"].AsJsonArray select ((Func<JsonValue, KeyInfo>)((_value)=> {return KeyInfo.Decode(_value.AsJsonObject, agent);}))(_value_194));
+                    _rsp._ret_ = new List<KeyInfo>(from _element in _result["_ret_"].AsJsonArray select ((Func<JsonValue, KeyInfo>)((_value)=> {return KeyInfo.Decode(_value.AsJsonObject, agent);}))(_element));
                     // rsp is called inside the try block, so an exception thrown by the caller's
                     // own success handler is also caught and passed to fail. rsp is not checked
                     // for null, so a null rsp throws here and reaches fail the same way.
@@ -876,7 +876,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 // list.
                 ReqInfo result = new ReqInfo() {
                     subject = CommonAttributes.Decode(json["subject"].AsJsonObject, agent),
-                    names = new List<string>(from _value_189 in json["names"].AsJsonArray select ((Func<JsonValue, string>)((_value)=> {return (string)_value;}))(_value_189)),
+                    names = new List<string>(from _element in json["names"].AsJsonArray select ((Func<JsonValue, string>)((_value)=> {return (string)_value;}))(_element)),
                     keyInfo = KeyInfo.Decode(json["keyInfo"].AsJsonObject, agent)
                 };
                 return result;
@@ -936,7 +936,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                 CertInfo result = new CertInfo() {
                     subject = CommonAttributes.Decode(json["subject"].AsJsonObject, agent),
                     issuer = CommonAttributes.Decode(json["issuer"].AsJsonObject, agent),
-                    names = new List<string>(from _value_190 in json["names"].AsJsonArray select ((Func<JsonValue, string>)((_value)=> {return (string)_value;}))(_value_190)),
+                    names = new List<string>(from _element in json["names"].AsJsonArray select ((Func<JsonValue, string>)((_value)=> {return (string)_value;}))(_element)),
                     invalidBefore = (string)json["invalidBefore"],
                     invalidAfter = (string)json["invalidAfter"],
                     serialNumber = (string)json["serialNumber"],
@@ -1009,9 +1009,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                     havePendingCert = (bool)json["havePendingCert"],
                     pendingReqInfo = ReqInfo.Decode(json["pendingReqInfo"].AsJsonObject, agent),
                     pendingCertInfo = CertInfo.Decode(json["pendingCertInfo"].AsJsonObject, agent),
-                    pendingCertChainInfos = new List<CertInfo>(from _value_191 in json["pendingCertChainInfos"].AsJsonArray select ((Func<JsonValue, CertInfo>)((_value)=> {return CertInfo.Decode(_value.AsJsonObject, agent);}))(_value_191)),
+                    pendingCertChainInfos = new List<CertInfo>(from _element in json["pendingCertChainInfos"].AsJsonArray select ((Func<JsonValue, CertInfo>)((_value)=> {return CertInfo.Decode(_value.AsJsonObject, agent);}))(_element)),
                     activeCertInfo = CertInfo.Decode(json["activeCertInfo"].AsJsonObject, agent),
-                    activeCertChainInfos = new List<CertInfo>(from _value_192 in json["activeCertChainInfos"].AsJsonArray select ((Func<JsonValue, CertInfo>)((_value)=> {return CertInfo.Decode(_value.AsJsonObject, agent);}))(_value_192)),
+                    activeCertChainInfos = new List<CertInfo>(from _element in json["activeCertChainInfos"].AsJsonArray select ((Func<JsonValue, CertInfo>)((_value)=> {return CertInfo.Decode(_value.AsJsonObject, agent);}))(_element)),
                     maxSignDays = (int)json["maxSignDays"]
                 };
                 return result;

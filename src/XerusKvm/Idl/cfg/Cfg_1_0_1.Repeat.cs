@@ -62,7 +62,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
             var _ret_args = RpcCall("getValues", args);
             GetValuesResult _ret = new GetValuesResult()
             {
-                _ret_ = (int)_ret_args["_ret_"], values = new List<String>(_ret_args["values"].AsJsonArray.Select( _value_17 => (String)_value_17))
+                _ret_ = (int)_ret_args["_ret_"], values = new List<String>(_ret_args["values"].AsJsonArray.Select( _value => (String)_value))
             };
             return _ret;
         }
@@ -94,7 +94,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
                 {
                     var _ret = new GetValuesResult();
                     _ret._ret_ = (int)_result["_ret_"];
-                    _ret.values = new List<String>(_result["values"].AsJsonArray.Select( _value_18 => (String)_value_18));
+                    _ret.values = new List<String>(_result["values"].AsJsonArray.Select( _value => (String)_value));
                     rsp(_ret);
                 }
                 catch (Exception e)

@@ -165,7 +165,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
 
             LightJson.JsonObject _response_ = RpcCall("getZoneInfos", _arguments_);
             GetZoneInfosResult rsp = new GetZoneInfosResult {
-                zoneInfos = new List<Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo>(_response_["zoneInfos"].AsJsonArray.Select(_value_22 => { return Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo.Decode(_value_22.AsJsonObject, agent); } )),
+                zoneInfos = new List<Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo>(_response_["zoneInfos"].AsJsonArray.Select(_value => { return Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo.Decode(_value.AsJsonObject, agent); } )),
             };
             return rsp;
         }
@@ -189,7 +189,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                                              delegate (LightJson.JsonObject _result) {
                                                  try {
                                                       var _convRes_ = new GetZoneInfosResult {
-                                                         zoneInfos = new List<Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value_23 => { return Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo.Decode(_value_23.AsJsonObject, agent); } )),
+                                                         zoneInfos = new List<Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => { return Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo.Decode(_value.AsJsonObject, agent); } )),
                                                       };
                                                       rsp(_convRes_);
                                                  } catch (Exception _ex_) {
@@ -262,7 +262,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
 
             LightJson.JsonObject _response_ = RpcCall("getActiveNtpServers", _arguments_);
             GetActiveNtpServersResult rsp = new GetActiveNtpServersResult {
-                _ret_ = new List<System.String>(_response_["_ret_"].AsJsonArray.Select(_value_24 => {return ((System.String)_value_24);} )),
+                _ret_ = new List<System.String>(_response_["_ret_"].AsJsonArray.Select(_value => {return ((System.String)_value);} )),
             };
             return rsp;
         }
@@ -278,7 +278,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
                                              delegate (LightJson.JsonObject _result) {
                                                  try {
                                                       var _convRes_ = new GetActiveNtpServersResult {
-                                                         _ret_ = new List<System.String>(_result["_ret_"].AsJsonArray.Select(_value_25 => {return ((System.String)_value_25);} )),
+                                                         _ret_ = new List<System.String>(_result["_ret_"].AsJsonArray.Select(_value => {return ((System.String)_value);} )),
                                                       };
                                                       rsp(_convRes_);
                                                  } catch (Exception _ex_) {

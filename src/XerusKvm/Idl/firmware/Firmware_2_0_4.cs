@@ -334,7 +334,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             // that decoding to happen now, so a bad element makes this call fail instead of a
             // later enumeration. For example, a reply with two entries gives a list of two, and an
             // empty array gives an empty list.
-            _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value_71 in _ret_["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value_71, agent ) );
+            _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _ret_["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
             return _ret_tmp;
         }
 
@@ -351,7 +351,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
                     GetUpdateHistoryResult _ret_tmp = new GetUpdateHistoryResult();
                     // The same eager decoding as the blocking form. A malformed element throws
                     // inside the try, so the caller learns of it through fail rather than rsp.
-                    _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value_72 in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value_72, agent ) );
+                    _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
                     rsp(_ret_tmp);
                 } catch (Exception e) {
                     if (fail != null) {

@@ -493,7 +493,7 @@ public class Firmware_2_0_5 : ObjectProxy {
         // enumerates the lazy Select at once, so every entry is decoded inside this call; an empty
         // array gives an empty list, and one bad element makes the whole call throw.
         Firmware_2_0_5.GetUpdateHistoryResult _ret_ = new Firmware_2_0_5.GetUpdateHistoryResult() {
-            _ret_ = new System.Collections.Generic.List<UpdateHistoryEntry_2_0_0>((((JsonArray) _result["_ret_"]).Select(_value_74 => UpdateHistoryEntry_2_0_0.Decode((JsonObject) _value_74, agent))))
+            _ret_ = new System.Collections.Generic.List<UpdateHistoryEntry_2_0_0>((((JsonArray) _result["_ret_"]).Select(_value => UpdateHistoryEntry_2_0_0.Decode((JsonObject) _value, agent))))
         };
         return _ret_;
     }
@@ -524,7 +524,7 @@ public class Firmware_2_0_5 : ObjectProxy {
                     Firmware_2_0_5.GetUpdateHistoryResult _ret_ = new Firmware_2_0_5.GetUpdateHistoryResult();
                     // Decoding every entry eagerly here means any bad element reaches fail now
                     // instead of throwing later while the caller enumerates.
-                    _ret_._ret_ = new System.Collections.Generic.List<UpdateHistoryEntry_2_0_0>((((JsonArray) _result["_ret_"]).Select(_value_75 => UpdateHistoryEntry_2_0_0.Decode((JsonObject) _value_75, agent))));
+                    _ret_._ret_ = new System.Collections.Generic.List<UpdateHistoryEntry_2_0_0>((((JsonArray) _result["_ret_"]).Select(_value => UpdateHistoryEntry_2_0_0.Decode((JsonObject) _value, agent))));
                     rsp(_ret_);
                 } catch (Exception e) {
                     if (null != fail)

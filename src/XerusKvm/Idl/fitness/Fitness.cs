@@ -279,9 +279,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // before the method returns, and a malformed element throws here rather than later in
             // the caller.
             _result_._ret_ = new System.Collections.Generic.List<DataEntry>(
-                from _value_76 in _ret_[@"_ret_"].AsJsonArray
+                from _value in _ret_[@"_ret_"].AsJsonArray
                 select
-                        DataEntry.Decode((LightJson.JsonObject)_value_76, agent));
+                        DataEntry.Decode((LightJson.JsonObject)_value, agent));
             return _result_;
         }
 
@@ -301,8 +301,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
                 try {
                     GetDataEntriesResult _decResult_ = new GetDataEntriesResult();
                     _decResult_._ret_ = new System.Collections.Generic.List<DataEntry>(
-                        from _value_77 in _result[@"_ret_"].AsJsonArray
-                        select DataEntry.Decode((LightJson.JsonObject)_value_77, agent));
+                        from _value in _result[@"_ret_"].AsJsonArray
+                        select DataEntry.Decode((LightJson.JsonObject)_value, agent));
                     rsp(_decResult_);
                 } catch (Exception ex) {
                     if (fail != null) {
@@ -361,9 +361,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // Each returned entry is decoded eagerly through ErrorLogEntry.Decode, so the
             // timestamps in the result are already local times.
             _result_._ret_ = new System.Collections.Generic.List<ErrorLogEntry>(
-                from _value_78 in _ret_[@"_ret_"].AsJsonArray
+                from _value in _ret_[@"_ret_"].AsJsonArray
                 select
-                        ErrorLogEntry.Decode((LightJson.JsonObject)_value_78, agent));
+                        ErrorLogEntry.Decode((LightJson.JsonObject)_value, agent));
             return _result_;
         }
 
@@ -390,8 +390,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
                 try {
                     GetErrorLogEntriesResult _decResult_ = new GetErrorLogEntriesResult();
                     _decResult_._ret_ = new System.Collections.Generic.List<ErrorLogEntry>(
-                        from _value_79 in _result[@"_ret_"].AsJsonArray
-                        select ErrorLogEntry.Decode((LightJson.JsonObject)_value_79, agent));
+                        from _value in _result[@"_ret_"].AsJsonArray
+                        select ErrorLogEntry.Decode((LightJson.JsonObject)_value, agent));
                     rsp(_decResult_);
                 } catch (Exception ex) {
                     if (fail != null) {

@@ -226,9 +226,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             LightJson.JsonObject _ret_ = RpcCall(@"getFailures", _params);
             GetFailuresResult _result_ = new GetFailuresResult();
             _result_._ret_ = new System.Collections.Generic.List<Failure>(
-                from _value_80 in _ret_[@"_ret_"].AsJsonArray
+                from _value in _ret_[@"_ret_"].AsJsonArray
                 select
-                        Failure.Decode((LightJson.JsonObject)_value_80, agent));
+                        Failure.Decode((LightJson.JsonObject)_value, agent));
             return _result_;
         }
 
@@ -246,8 +246,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
                 try {
                     GetFailuresResult _decResult_ = new GetFailuresResult();
                     _decResult_._ret_ = new System.Collections.Generic.List<Failure>(
-                        from _value_81 in _result[@"_ret_"].AsJsonArray
-                        select Failure.Decode((LightJson.JsonObject)_value_81, agent));
+                        from _value in _result[@"_ret_"].AsJsonArray
+                        select Failure.Decode((LightJson.JsonObject)_value, agent));
                     rsp(_decResult_);
                 } catch (Exception ex) {
                     if (fail != null) {

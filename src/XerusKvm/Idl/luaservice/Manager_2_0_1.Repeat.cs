@@ -250,8 +250,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
             // bad element throws now instead of when the caller enumerates. For example, a reply
             // array ["a","b"] gives a list holding "a" and "b", and an empty array gives an empty
             // list.
-            _result._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select(_ret["_ret_"].AsJsonArray, delegate (JsonValue _value_120) {
-                        return ((string)(_value_120));
+            _result._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select(_ret["_ret_"].AsJsonArray, delegate (JsonValue _value) {
+                        return ((string)(_value));
                     }));
             return _result;
         }
@@ -272,8 +272,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
                         // Forcing the List inside the delegate's try means a failed element cast
                         // is reported through fail during the callback, not raised later in the
                         // caller's own loop.
-                        _value._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, delegate (JsonValue _value_121) {
-                                    return ((string)(_value_121));
+                        _value._ret_ = new System.Collections.Generic.List<string>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, delegate (JsonValue _element) {
+                                    return ((string)(_element));
                                 }));
                         rsp(_value);
                     }
@@ -847,8 +847,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
             GetScriptStatesResult _result = new GetScriptStatesResult();
             // For example, [{"key":"a","value":{...}}] yields one pair with key "a" whose
             // ScriptState is decoded from that inner object; an empty array yields no pairs.
-            _result._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create(System.Linq.Enumerable.Select(_ret["_ret_"].AsJsonArray, delegate (JsonValue _value_122) {
-                        return new KeyValuePair<string, ScriptState>((string)_value_122["key"], Com.Jalsarix.XerusKvm.Idl.luaservice.ScriptState.Decode(_value_122["value"].AsJsonObject, agent));
+            _result._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create(System.Linq.Enumerable.Select(_ret["_ret_"].AsJsonArray, delegate (JsonValue _value) {
+                        return new KeyValuePair<string, ScriptState>((string)_value["key"], Com.Jalsarix.XerusKvm.Idl.luaservice.ScriptState.Decode(_value["value"].AsJsonObject, agent));
                     }));
             return _result;
         }
@@ -866,11 +866,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
             AsyncRequest asyncRequest = this.RpcCall("getScriptStates", _argsDict, delegate (JsonObject _result) {
                     try {
                         GetScriptStatesResult _value = new GetScriptStatesResult();
-                        _value._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, delegate (JsonValue _value_123) {
+                        _value._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, delegate (JsonValue _element) {
                                     // this.agent is the same inherited field that the other
                                     // callbacks name as agent, so every decoded state uses the
                                     // proxy's agent.
-                                    return new KeyValuePair<string, ScriptState>((string)_value_123["key"], Com.Jalsarix.XerusKvm.Idl.luaservice.ScriptState.Decode(_value_123["value"].AsJsonObject, this.agent));
+                                    return new KeyValuePair<string, ScriptState>((string)_element["key"], Com.Jalsarix.XerusKvm.Idl.luaservice.ScriptState.Decode(_element["value"].AsJsonObject, this.agent));
                                 }));
                         rsp(_value);
                     }

@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
         }
         public static ScriptOptions_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             return new ScriptOptions_2_0_0 {
-                defaultArgs = DictionaryHelper.Create<string, string>(json["defaultArgs"].AsJsonArray.Select(_value_119 => new KeyValuePair<string, string>((string)_value_119["key"], (string)_value_119["value"]))),
+                defaultArgs = DictionaryHelper.Create<string, string>(json["defaultArgs"].AsJsonArray.Select(_value => new KeyValuePair<string, string>((string)_value["key"], (string)_value["value"]))),
                 autoStart = (bool)json["autoStart"],
                 autoRestart = (bool)json["autoRestart"]
             };

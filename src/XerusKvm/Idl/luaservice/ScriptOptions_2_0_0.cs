@@ -58,7 +58,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
         public static ScriptOptions_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
             return new ScriptOptions_2_0_0 {
-                defaultArgs = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<System.String, System.String>(json["defaultArgs"].AsJsonArray.Select(_value_113 => new KeyValuePair<System.String, System.String>((string) _value_113["key"], (string) _value_113["value"]))),
+                defaultArgs = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<System.String, System.String>(json["defaultArgs"].AsJsonArray.Select(_value => new KeyValuePair<System.String, System.String>((string) _value["key"], (string) _value["value"]))),
                 autoStart = (bool) json["autoStart"],
                 autoRestart = (bool) json["autoRestart"]
             };

@@ -99,7 +99,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 {
                     enabled = (bool)json["enabled"],
                     configMethod = (IpConfigMethod)(int)json["configMethod"],
-                    addrsCidr = new List<IpAddrCidr>(json["addrsCidr"].AsJsonArray.Select(_value_133 => IpAddrCidr.Decode((LightJson.JsonObject)_value_133, agent))),
+                    addrsCidr = new List<IpAddrCidr>(json["addrsCidr"].AsJsonArray.Select(_value => IpAddrCidr.Decode((LightJson.JsonObject)_value, agent))),
                     dhcpServerAddr = (string)json["dhcpServerAddr"],
                     dhcpPreferredHostname = (string)json["dhcpPreferredHostname"]
                 };
@@ -350,7 +350,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 {
                     enabled = (bool)json["enabled"],
                     configMethod = (IpConfigMethod)(int)json["configMethod"],
-                    addrsCidr = new List<IpAddrCidr>(json["addrsCidr"].AsJsonArray.Select(_value_134 => IpAddrCidr.Decode((LightJson.JsonObject)_value_134, agent))),
+                    addrsCidr = new List<IpAddrCidr>(json["addrsCidr"].AsJsonArray.Select(_value => IpAddrCidr.Decode((LightJson.JsonObject)_value, agent))),
                     dhcpServerId = (string)json["dhcpServerId"],
                     dhcpPreferredHostname = (string)json["dhcpPreferredHostname"],
                     raManaged = (bool)json["raManaged"],

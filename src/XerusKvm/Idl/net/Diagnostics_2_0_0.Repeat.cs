@@ -112,8 +112,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 // ret is of type Idl.typesBasic_1_1.Error
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed ping result.
-                results = new List<String>(((JsonArray)_retval["results"]).Select(_value_29 => {
-                    return (String) _value_29;
+                results = new List<String>(((JsonArray)_retval["results"]).Select(_value => {
+                    return (String) _value;
                 }))
             };
             return _result;
@@ -145,8 +145,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     // ret is of type Idl.typesBasic_1_1.Error
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed ping result.
-                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_30 => {
-                        return (String) _value_30;
+                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_element => {
+                        return (String) _element;
                     }));
                     // rsp runs inside the try, so an exception thrown by the caller's own handler
                     // is routed to fail just like a malformed reply would be.
@@ -192,8 +192,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 // ret is of type Idl.typesBasic_1_1.Error
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results of the traceroute.
-                results = new List<String>(((JsonArray)_retval["results"]).Select(_value_31 => {
-                    return (String) _value_31;
+                results = new List<String>(((JsonArray)_retval["results"]).Select(_value => {
+                    return (String) _value;
                 }))
             };
             return _result;
@@ -222,8 +222,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     // ret is of type Idl.typesBasic_1_1.Error
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results of the traceroute.
-                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_32 => {
-                        return (String) _value_32;
+                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_element => {
+                        return (String) _element;
                     }));
                     rsp(_value);
                 }
@@ -258,8 +258,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 // ret is of type Idl.typesBasic_1_1.Error
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results in netstat format.
-                results = new List<String>(((JsonArray)_retval["results"]).Select(_value_33 => {
-                    return (String) _value_33;
+                results = new List<String>(((JsonArray)_retval["results"]).Select(_value => {
+                    return (String) _value;
                 }))
             };
             return _result;
@@ -277,8 +277,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     // ret is of type Idl.typesBasic_1_1.Error
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results in netstat format.
-                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_34 => {
-                        return (String) _value_34;
+                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_element => {
+                        return (String) _element;
                     }));
                     // Any exception from rsp itself is also caught below and handed to fail.
                     rsp(_value);
@@ -312,8 +312,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 // ret is of type Idl.typesBasic_1_1.Error
                 _ret_ = (int)_retval["_ret_"],
                 // Detailed results in netstat format.
-                results = new List<String>(((JsonArray)_retval["results"]).Select(_value_35 => {
-                    return (String) _value_35;
+                results = new List<String>(((JsonArray)_retval["results"]).Select(_value => {
+                    return (String) _value;
                 }))
             };
             return _result;
@@ -331,8 +331,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     // ret is of type Idl.typesBasic_1_1.Error
                     _value._ret_ = (int)_result["_ret_"];
                     // Detailed results in netstat format.
-                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_36 => {
-                        return (String) _value_36;
+                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_element => {
+                        return (String) _element;
                     }));
                     rsp(_value);
                 }
@@ -366,8 +366,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             JsonObject _retval = RpcCall("resolveHostName", _args);
             ResolveHostNameResult _result = new ResolveHostNameResult {
                 // List of IP addresses the host name maps to.
-                results = new List<String>(((JsonArray)_retval["results"]).Select(_value_37 => {
-                    return (String) _value_37;
+                results = new List<String>(((JsonArray)_retval["results"]).Select(_value => {
+                    return (String) _value;
                 }))
             };
             return _result;
@@ -390,8 +390,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     // inside the same try.
                     ResolveHostNameResult _value = new ResolveHostNameResult();
                     // List of IP addresses the host name maps to.
-                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_value_38 => {
-                        return (String) _value_38;
+                    _value.results = new List<String>(((JsonArray)_result["results"]).Select(_element => {
+                        return (String) _element;
                     }));
                     rsp(_value);
                 }

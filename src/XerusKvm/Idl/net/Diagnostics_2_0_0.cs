@@ -33,7 +33,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("ping", _params);
 		return new PingResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value_28 in _result_["results"].AsJsonArray select (string)(JsonValue)_value_28)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
 		};
 	}
 
@@ -58,7 +58,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new PingResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value_29 in _result["results"].AsJsonArray select (string)(JsonValue)_value_29);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -82,7 +82,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("traceRoute", _params);
 		return new TraceRouteResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value_30 in _result_["results"].AsJsonArray select (string)(JsonValue)_value_30)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
 		};
 	}
 
@@ -107,7 +107,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new TraceRouteResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value_31 in _result["results"].AsJsonArray select (string)(JsonValue)_value_31);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -128,7 +128,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("listTcpConnections", _params);
 		return new ListTcpConnectionsResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value_32 in _result_["results"].AsJsonArray select (string)(JsonValue)_value_32)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
 		};
 	}
 
@@ -142,7 +142,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new ListTcpConnectionsResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value_33 in _result["results"].AsJsonArray select (string)(JsonValue)_value_33);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -163,7 +163,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("listTcpUdpListenSockets", _params);
 		return new ListTcpUdpListenSocketsResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value_34 in _result_["results"].AsJsonArray select (string)(JsonValue)_value_34)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
 		};
 	}
 
@@ -177,7 +177,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new ListTcpUdpListenSocketsResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value_35 in _result["results"].AsJsonArray select (string)(JsonValue)_value_35);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -197,7 +197,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 					_params["hostName"] = (JsonValue)hostName;
 		JsonObject _result_ = RpcCall("resolveHostName", _params);
 		return new ResolveHostNameResult() {
-			results = new List<string>(from _value_36 in _result_["results"].AsJsonArray select (string)(JsonValue)_value_36)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
 		};
 	}
 
@@ -219,7 +219,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		return RpcCall("resolveHostName", _params, delegate(JsonObject _result) {
 			try {
 				var _ret_ = new ResolveHostNameResult();
-				_ret_.results = new List<string>(from _value_37 in _result["results"].AsJsonArray select (string)(JsonValue)_value_37);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {

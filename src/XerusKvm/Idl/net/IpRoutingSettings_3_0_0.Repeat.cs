@@ -45,8 +45,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static IpRoutingSettings_3_0_0 Decode(JsonObject json, Agent agent) {
             IpRoutingSettings_3_0_0 _result = new IpRoutingSettings_3_0_0 {
-                staticRoutes = new List<Idl.net.IpRoute>(((JsonArray)json["staticRoutes"]).Select(_value_126 => {
-                    return Idl.net.IpRoute.Decode((JsonObject) _value_126, agent);
+                staticRoutes = new List<Idl.net.IpRoute>(((JsonArray)json["staticRoutes"]).Select(_value => {
+                    return Idl.net.IpRoute.Decode((JsonObject) _value, agent);
                 }))
             };
             return _result;

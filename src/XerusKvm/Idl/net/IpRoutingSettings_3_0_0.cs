@@ -32,7 +32,7 @@ public class IpRoutingSettings_3_0_0 : ICloneable {
 	
 	public static IpRoutingSettings_3_0_0 Decode(JsonObject json, Agent agent) {
 		var p_struct = new IpRoutingSettings_3_0_0(){
-			staticRoutes = new List<IpRoute>(from _value_120 in json["staticRoutes"].AsJsonArray select IpRoute.Decode((JsonObject)_value_120, agent))
+			staticRoutes = new List<IpRoute>(from _value in json["staticRoutes"].AsJsonArray select IpRoute.Decode((JsonObject)_value, agent))
 		};
 		return p_struct;
 	}

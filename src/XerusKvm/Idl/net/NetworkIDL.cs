@@ -319,8 +319,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         {
             DnsInfo result = new DnsInfo
             {
-                serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value_123 => (System.String)_value_123)) ,
-                searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value_124 => (System.String)_value_124)) ,
+                serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value => (System.String)_value)) ,
+                searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 resolverPrefersIPv6 = (bool)json["resolverPrefersIPv6"] 
             };
             return result;
@@ -386,8 +386,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         {
             RoutingInfo result = new RoutingInfo
             {
-                ipv4Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv4Routes"].AsJsonArray.Select(_value_125 => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value_125, agent))) ,
-                ipv6Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv6Routes"].AsJsonArray.Select(_value_126 => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value_126, agent))) 
+                ipv4Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv4Routes"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value, agent))) ,
+                ipv6Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv6Routes"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value, agent))) 
             };
             return result;
         }
@@ -626,8 +626,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         {
             DnsSettings_2_0_0 result = new DnsSettings_2_0_0
             {
-                serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value_118 => (System.String)_value_118)) ,
-                searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value_119 => (System.String)_value_119)) ,
+                serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value => (System.String)_value)) ,
+                searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 resolverPrefersIPv6 = (bool)json["resolverPrefersIPv6"] 
             };
             return result;

@@ -80,8 +80,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
                 nodeIndex = (Int32)json["nodeIndex"],
                 expansionUnitConnected = (bool)json["expansionUnitConnected"],
                 primaryUnitDownstreamIfName = (String)json["primaryUnitDownstreamIfName"],
-                primaryUnitIPv4AddrInfos = new List<PortForwardingPrimaryUnitAddrInfo>(json["primaryUnitIPv4AddrInfos"].AsJsonArray.Select(_value_127 => PortForwardingPrimaryUnitAddrInfo.Decode((JsonObject)_value_127, agent))),
-                primaryUnitIPv6AddrInfos = new List<PortForwardingPrimaryUnitAddrInfo>(json["primaryUnitIPv6AddrInfos"].AsJsonArray.Select(_value_128 => PortForwardingPrimaryUnitAddrInfo.Decode((JsonObject)_value_128, agent))),
+                primaryUnitIPv4AddrInfos = new List<PortForwardingPrimaryUnitAddrInfo>(json["primaryUnitIPv4AddrInfos"].AsJsonArray.Select(_value => PortForwardingPrimaryUnitAddrInfo.Decode((JsonObject)_value, agent))),
+                primaryUnitIPv6AddrInfos = new List<PortForwardingPrimaryUnitAddrInfo>(json["primaryUnitIPv6AddrInfos"].AsJsonArray.Select(_value => PortForwardingPrimaryUnitAddrInfo.Decode((JsonObject)_value, agent))),
                 linkLocalIPv6Address = (String)json["linkLocalIPv6Address"]
             };
         }

@@ -24,7 +24,7 @@ public class Services : ObjectProxy {
 		JsonObject 	_params = null;
 		JsonObject _result_ = RpcCall("getSettings", _params);
 		return new GetSettingsResult() {
-			servicesSettings = new List<ServiceSettings>(from _value_189 in _result_["servicesSettings"].AsJsonArray select ServiceSettings.Decode((JsonObject)_value_189, agent))
+			servicesSettings = new List<ServiceSettings>(from _value in _result_["servicesSettings"].AsJsonArray select ServiceSettings.Decode((JsonObject)_value, agent))
 		};
 	}
 
@@ -37,7 +37,7 @@ public class Services : ObjectProxy {
 		return RpcCall("getSettings", _params, delegate(JsonObject _result) {
 			try {
 				var _ret_ = new GetSettingsResult();
-				_ret_.servicesSettings = new List<ServiceSettings>(from _value_190 in _result["servicesSettings"].AsJsonArray select ServiceSettings.Decode((JsonObject)_value_190, agent));
+				_ret_.servicesSettings = new List<ServiceSettings>(from _value in _result["servicesSettings"].AsJsonArray select ServiceSettings.Decode((JsonObject)_value, agent));
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {

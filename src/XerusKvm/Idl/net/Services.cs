@@ -64,8 +64,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             JsonObject _retval = RpcCall("getSettings", _args);
             GetSettingsResult _result = new GetSettingsResult {
                 // Array of service settings.
-                servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_retval["servicesSettings"]).Select(_value_195 => {
-                    return Idl.net.ServiceSettings.Decode((JsonObject) _value_195, agent);
+                servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_retval["servicesSettings"]).Select(_value => {
+                    return Idl.net.ServiceSettings.Decode((JsonObject) _value, agent);
                 }))
             };
             return _result;
@@ -81,8 +81,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 try {
                     GetSettingsResult _value = new GetSettingsResult();
                     // Array of service settings.
-                    _value.servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_result["servicesSettings"]).Select(_value_196 => {
-                        return Idl.net.ServiceSettings.Decode((JsonObject) _value_196, agent);
+                    _value.servicesSettings = new List<Idl.net.ServiceSettings>(((JsonArray)_result["servicesSettings"]).Select(_element => {
+                        return Idl.net.ServiceSettings.Decode((JsonObject) _element, agent);
                     }));
                     // An exception thrown by rsp itself is also caught below and passed to fail.
                     rsp(_value);

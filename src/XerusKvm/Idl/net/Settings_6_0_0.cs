@@ -68,9 +68,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
                 ethFailover = (bool)json["ethFailover"],
                 dhcpClientIdMode = (DhcpClientIdMode)(Int32)json["dhcpClientIdMode"],
                 common = CommonSettings_3_0_0.Decode((JsonObject)json["common"], agent),
-                ifMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, InterfaceSettings_4_0_0>(json["ifMap"].AsJsonArray.Select(_value_136 => new KeyValuePair<String, InterfaceSettings_4_0_0>((String)_value_136["key"], InterfaceSettings_4_0_0.Decode((JsonObject)_value_136["value"], agent)))),
-                ethMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, EthSettings_4_1_0>(json["ethMap"].AsJsonArray.Select(_value_137 => new KeyValuePair<String, EthSettings_4_1_0>((String)_value_137["key"], EthSettings_4_1_0.Decode((JsonObject)_value_137["value"], agent)))),
-                wlanMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, WlanSettings_4_0_0>(json["wlanMap"].AsJsonArray.Select(_value_138 => new KeyValuePair<String, WlanSettings_4_0_0>((String)_value_138["key"], WlanSettings_4_0_0.Decode((JsonObject)_value_138["value"], agent))))
+                ifMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, InterfaceSettings_4_0_0>(json["ifMap"].AsJsonArray.Select(_value => new KeyValuePair<String, InterfaceSettings_4_0_0>((String)_value["key"], InterfaceSettings_4_0_0.Decode((JsonObject)_value["value"], agent)))),
+                ethMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, EthSettings_4_1_0>(json["ethMap"].AsJsonArray.Select(_value => new KeyValuePair<String, EthSettings_4_1_0>((String)_value["key"], EthSettings_4_1_0.Decode((JsonObject)_value["value"], agent)))),
+                wlanMap = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<String, WlanSettings_4_0_0>(json["wlanMap"].AsJsonArray.Select(_value => new KeyValuePair<String, WlanSettings_4_0_0>((String)_value["key"], WlanSettings_4_0_0.Decode((JsonObject)_value["value"], agent))))
             };
         }
         

@@ -86,8 +86,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 
             LightJson.JsonObject _resultJ = this.RpcCall("getAssociatedOutletPorts", _argsJ);
             AccessPort.GetAssociatedOutletPortsResult _result = new AccessPort.GetAssociatedOutletPortsResult() {
-                _ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)((LightJson.JsonObject)_resultJ)["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_0) {
-                    return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_0, agent));
+                _ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)((LightJson.JsonObject)_resultJ)["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                    return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent));
                 }))
             };
             return _result;
@@ -113,8 +113,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             return this.RpcCall("getAssociatedOutletPorts", _argsJ, delegate(LightJson.JsonObject _result) {
                 try {
                     AccessPort.GetAssociatedOutletPortsResult _res = new AccessPort.GetAssociatedOutletPortsResult();
-                    _res._ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value_1) {
-                        return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_1, agent));
+                    _res._ret_ = new List<OutletPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)_result["_ret_"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                        return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent));
                     }));
                     rsp(_res);
                 } catch (Exception ex) {

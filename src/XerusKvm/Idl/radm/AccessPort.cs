@@ -177,8 +177,8 @@ public class AccessPort : BasePort {
         JsonObject _result = RpcCall("getAssociatedOutletPorts", _params);
         return new GetAssociatedOutletPortsResult {
             _ret_ = new List<OutletPort>(
-            from _value_0 in _result["_ret_"].AsJsonArray select
-            OutletPort.StaticCast( ObjectProxy.Decode(_value_0, this.agent)))
+            from _value in _result["_ret_"].AsJsonArray select
+            OutletPort.StaticCast( ObjectProxy.Decode(_value, this.agent)))
         };
     }
     #endregion
@@ -197,8 +197,8 @@ public class AccessPort : BasePort {
             try {
                 rsp(new GetAssociatedOutletPortsResult{
                     _ret_ = new List<OutletPort>(
-                        from _value_1 in _result["_ret_"].AsJsonArray select
-                        OutletPort.StaticCast( ObjectProxy.Decode(_value_1, this.agent)))
+                        from _value in _result["_ret_"].AsJsonArray select
+                        OutletPort.StaticCast( ObjectProxy.Decode(_value, this.agent)))
                 });
             } catch (Exception exc) {
                 if (fail != null) {

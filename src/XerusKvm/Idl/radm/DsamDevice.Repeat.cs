@@ -43,7 +43,7 @@ public class DsamDevice : Device
         // The '_ret_' array is decoded element by element into SerialAccessPort proxies bound to
         // this agent and copied into a List; an empty array gives an empty list, and a non-object
         // element throws on the JsonObject cast.
-        _result._ret_ = new List<SerialAccessPort>((from _value_39 in (IEnumerable<JsonValue>)_ret["_ret_"].AsJsonArray select SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value_39, agent))));
+        _result._ret_ = new List<SerialAccessPort>((from _value in (IEnumerable<JsonValue>)_ret["_ret_"].AsJsonArray select SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
         return _result;
     }
     public AsyncRequest getSerialAccessPorts(AsyncRpcResponse<GetSerialAccessPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -57,7 +57,7 @@ public class DsamDevice : Device
              { try { GetSerialAccessPortsResult _rsp = new GetSerialAccessPortsResult();
                      // Same decoding as the blocking call; any exception here, or one thrown
                      // inside rsp, is passed to fail when fail is set.
-                     _rsp._ret_ = new List<SerialAccessPort>((from _value_40 in (IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray select SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value_40, agent))));
+                     _rsp._ret_ = new List<SerialAccessPort>((from _value in (IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray select SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
                    rsp(_rsp); } catch (Exception _rpcex) { if (fail != null) fail(_rpcex); } },
             fail, rpcCtrl);
     }

@@ -15,7 +15,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetSerialAccessPortsResult getSerialAccessPorts() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getSerialAccessPorts", _in_);
-            GetSerialAccessPortsResult _result_ = new GetSerialAccessPortsResult() {_ret_ = new List<SerialAccessPort>(_out_["_ret_"].AsJsonArray.Select(_value_38 => { return SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_38, agent)); }))};
+            GetSerialAccessPortsResult _result_ = new GetSerialAccessPortsResult() {_ret_ = new List<SerialAccessPort>(_out_["_ret_"].AsJsonArray.Select(_value => { return SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent)); }))};
             return _result_;
         }
         public AsyncRequest getSerialAccessPorts(AsyncRpcResponse<GetSerialAccessPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -28,7 +28,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try
                 {
                     GetSerialAccessPortsResult __result = new GetSerialAccessPortsResult();
-                    __result._ret_ = new List<SerialAccessPort>(_result["_ret_"].AsJsonArray.Select(_value_39 => { return SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_39, agent)); }));
+                    __result._ret_ = new List<SerialAccessPort>(_result["_ret_"].AsJsonArray.Select(_value => { return SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent)); }));
                     rsp(__result);
                 } catch (Exception e)
                 {

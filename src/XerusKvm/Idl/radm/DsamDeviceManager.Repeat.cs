@@ -69,7 +69,7 @@ public class DsamDeviceManager : ObjectProxy {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getDsamDevices", _params);            
         GetDsamDevicesResult _returnedResult = new GetDsamDevicesResult();
-        _returnedResult._ret_ = new List<DsamDevice>(_result["_ret_"].AsJsonArray.Select(_value_40 => (DsamDevice)(DsamDevice.StaticCast(Decode((JsonObject)_value_40, agent)))));
+        _returnedResult._ret_ = new List<DsamDevice>(_result["_ret_"].AsJsonArray.Select(_value => (DsamDevice)(DsamDevice.StaticCast(Decode((JsonObject)_value, agent)))));
         return _returnedResult;
     }
     
@@ -81,7 +81,7 @@ public class DsamDeviceManager : ObjectProxy {
         return RpcCall("getDsamDevices", _params, _result => {
             try {
                 GetDsamDevicesResult _returnedResult = new GetDsamDevicesResult();
-                _returnedResult._ret_ = new List<DsamDevice>(_result["_ret_"].AsJsonArray.Select(_value_41 => (DsamDevice)(DsamDevice.StaticCast(Decode((JsonObject)_value_41, agent)))));
+                _returnedResult._ret_ = new List<DsamDevice>(_result["_ret_"].AsJsonArray.Select(_value => (DsamDevice)(DsamDevice.StaticCast(Decode((JsonObject)_value, agent)))));
                 rsp(_returnedResult);
             } catch (Exception e) {
                 if (fail != null) { fail(e); }
@@ -126,7 +126,7 @@ public class DsamDeviceManager : ObjectProxy {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getUpdateHistory", _params);            
         GetUpdateHistoryResult _returnedResult = new GetUpdateHistoryResult();
-        _returnedResult._ret_ = new List<UpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select(_value_42 => (UpdateHistoryEntry)(UpdateHistoryEntry.Decode((JsonObject)_value_42, agent))));
+        _returnedResult._ret_ = new List<UpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select(_value => (UpdateHistoryEntry)(UpdateHistoryEntry.Decode((JsonObject)_value, agent))));
         return _returnedResult;
     }
     
@@ -138,7 +138,7 @@ public class DsamDeviceManager : ObjectProxy {
         return RpcCall("getUpdateHistory", _params, _result => {
             try {
                 GetUpdateHistoryResult _returnedResult = new GetUpdateHistoryResult();
-                _returnedResult._ret_ = new List<UpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select(_value_43 => (UpdateHistoryEntry)(UpdateHistoryEntry.Decode((JsonObject)_value_43, agent))));
+                _returnedResult._ret_ = new List<UpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select(_value => (UpdateHistoryEntry)(UpdateHistoryEntry.Decode((JsonObject)_value, agent))));
                 rsp(_returnedResult);
             } catch (Exception e) {
                 if (fail != null) { fail(e); }
@@ -188,10 +188,10 @@ public class DsamDeviceManager : ObjectProxy {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getKeywordMapping", _params);            
         GetKeywordMappingResult _returnedResult = new GetKeywordMappingResult();
-        _returnedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value_44 => {
-            string key = (string)_value_44["key"];
-            JsonValue value = _value_44["value"];
-            return new KeyValuePair<string, IEnumerable<SerialAccessPort>>(key, new List<SerialAccessPort>(value.AsJsonArray.Select(_value_45 => (SerialAccessPort)(SerialAccessPort.StaticCast(Decode((JsonObject)_value_45, agent))))));
+        _returnedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value => {
+            string key = (string)_value["key"];
+            JsonValue value = _value["value"];
+            return new KeyValuePair<string, IEnumerable<SerialAccessPort>>(key, new List<SerialAccessPort>(value.AsJsonArray.Select(_element => (SerialAccessPort)(SerialAccessPort.StaticCast(Decode((JsonObject)_element, agent))))));
         }));
         return _returnedResult;
     }
@@ -204,10 +204,10 @@ public class DsamDeviceManager : ObjectProxy {
         return RpcCall("getKeywordMapping", _params, _result => {
             try {
                 GetKeywordMappingResult _returnedResult = new GetKeywordMappingResult();
-                _returnedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value_46 => {
-                    string key = (string)_value_46["key"];
-                    JsonValue value = _value_46["value"];
-                    return new KeyValuePair<string, IEnumerable<SerialAccessPort>>(key, new List<SerialAccessPort>(value.AsJsonArray.Select(_value_47 => (SerialAccessPort)(SerialAccessPort.StaticCast(Decode((JsonObject)_value_47, agent))))));
+                _returnedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value => {
+                    string key = (string)_value["key"];
+                    JsonValue value = _value["value"];
+                    return new KeyValuePair<string, IEnumerable<SerialAccessPort>>(key, new List<SerialAccessPort>(value.AsJsonArray.Select(_element => (SerialAccessPort)(SerialAccessPort.StaticCast(Decode((JsonObject)_element, agent))))));
                 }));
                 rsp(_returnedResult);
             } catch (Exception e) {

@@ -43,12 +43,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // ToList runs the decoding now, so a malformed element fails inside this call rather
             // than later, when the caller enumerates _ret_.
             DsamDeviceManager.GetDsamDevicesResult _result = new GetDsamDevicesResult {
-                _ret_ = _ret["_ret_"].AsJsonArray.Select(_value_38 => {
+                _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => {
                     DsamDevice _decodedValue;
                     // Each array element is an object reference. ObjectProxy.Decode turns it into
                     // a generic proxy, and DsamDevice.StaticCast rewraps that as a typed device
                     // proxy on the same agent.
-                    _decodedValue = DsamDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value_38, agent));
+                    _decodedValue = DsamDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent));
                     return _decodedValue;
                 }).ToList()
             };
@@ -79,9 +79,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     DsamDeviceManager.GetDsamDevicesResult _decodedResult = new DsamDeviceManager.GetDsamDevicesResult();
                     // ToList forces decoding inside the try, so a bad element reaches fail instead
                     // of escaping later from the caller's enumeration.
-                    _decodedResult._ret_ = _result["_ret_"].AsJsonArray.Select(_value_39 => {
+                    _decodedResult._ret_ = _result["_ret_"].AsJsonArray.Select(_value => {
                         DsamDevice _decodedValue;
-                        _decodedValue = DsamDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value_39, agent));
+                        _decodedValue = DsamDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent));
                         return _decodedValue;
                     }).ToList();
                     rsp(_decodedResult);
@@ -173,10 +173,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // needed for their own fields.
             LightJson.JsonObject _ret = RpcCall("getUpdateHistory", _params);
             DsamDeviceManager.GetUpdateHistoryResult _result = new GetUpdateHistoryResult {
-                _ret_ = _ret["_ret_"].AsJsonArray.Select(_value_40 => {
+                _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => {
                     DsamDeviceManager.UpdateHistoryEntry _decodedValue;
                     // Each array element is decoded field by field by UpdateHistoryEntry.Decode.
-                    _decodedValue = DsamDeviceManager.UpdateHistoryEntry.Decode((JsonObject)_value_40, agent);
+                    _decodedValue = DsamDeviceManager.UpdateHistoryEntry.Decode((JsonObject)_value, agent);
                     return _decodedValue;
                 }).ToList()
             };
@@ -195,9 +195,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     DsamDeviceManager.GetUpdateHistoryResult _decodedResult = new DsamDeviceManager.GetUpdateHistoryResult();
                     // Same decoding as the blocking form. ToList keeps any decoding error inside
                     // the try, so it reaches fail.
-                    _decodedResult._ret_ = _result["_ret_"].AsJsonArray.Select(_value_41 => {
+                    _decodedResult._ret_ = _result["_ret_"].AsJsonArray.Select(_value => {
                         DsamDeviceManager.UpdateHistoryEntry _decodedValue;
-                        _decodedValue = DsamDeviceManager.UpdateHistoryEntry.Decode((JsonObject)_value_41, agent);
+                        _decodedValue = DsamDeviceManager.UpdateHistoryEntry.Decode((JsonObject)_value, agent);
                         return _decodedValue;
                     }).ToList();
                     rsp(_decodedResult);
@@ -389,7 +389,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getKeywordMapping", _params);
             DsamDeviceManager.GetKeywordMappingResult _result = new GetKeywordMappingResult {
-                _ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_ret["_ret_"].AsJsonArray.Select(_value_42 => {
+                _ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_ret["_ret_"].AsJsonArray.Select(_value => {
                     System.Collections.Generic.KeyValuePair<string, System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> _decodedEntry;
                     string _decodedEntryKey;
                     System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort> _decodedEntryValue;
@@ -397,16 +397,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     // The key is read with an explicit string conversion. For example, {"key":
                     // "K", "value": [p1, p2]} becomes "K" mapped to a list of two SerialAccessPort
                     // proxies.
-                    _decodedEntryKey = (string)_value_42["key"];
-                    _entryValue = _value_42["value"];
+                    _decodedEntryKey = (string)_value["key"];
+                    _entryValue = _value["value"];
                     // ToList makes each value a concrete list, so a bad port reference fails
                     // during this call and not on later enumeration.
-                    _decodedEntryValue = _entryValue.AsJsonArray.Select(_value_43 => {
+                    _decodedEntryValue = _entryValue.AsJsonArray.Select(_element => {
                         SerialAccessPort _decodedValue;
                         // Port references are decoded the same way as device references:
                         // ObjectProxy.Decode, then a typed wrap with SerialAccessPort.StaticCast
                         // on the same agent.
-                        _decodedValue = SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value_43, agent));
+                        _decodedValue = SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_element, agent));
                         return _decodedValue;
                     }).ToList();
                     _decodedEntry = new KeyValuePair<string, System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_decodedEntryKey, _decodedEntryValue);
@@ -428,16 +428,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     DsamDeviceManager.GetKeywordMappingResult _decodedResult = new DsamDeviceManager.GetKeywordMappingResult();
                     // Same decoding as the blocking form. Any decoding error, or an exception from
                     // rsp, goes to fail when fail is non-null.
-                    _decodedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value_44 => {
+                    _decodedResult._ret_ = DictionaryHelper.Create<string, IEnumerable<SerialAccessPort>>(_result["_ret_"].AsJsonArray.Select(_value => {
                         System.Collections.Generic.KeyValuePair<string, System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> _decodedEntry;
                         string _decodedEntryKey;
                         System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort> _decodedEntryValue;
                         LightJson.JsonValue _entryValue;
-                        _decodedEntryKey = (string)_value_44["key"];
-                        _entryValue = _value_44["value"];
-                        _decodedEntryValue = _entryValue.AsJsonArray.Select(_value_45 => {
+                        _decodedEntryKey = (string)_value["key"];
+                        _entryValue = _value["value"];
+                        _decodedEntryValue = _entryValue.AsJsonArray.Select(_element => {
                             SerialAccessPort _decodedValue;
-                            _decodedValue = SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_value_45, agent));
+                            _decodedValue = SerialAccessPort.StaticCast(ObjectProxy.Decode((JsonObject)_element, agent));
                             return _decodedValue;
                         }).ToList();
                         _decodedEntry = new KeyValuePair<string, System.Collections.Generic.IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_decodedEntryKey, _decodedEntryValue);

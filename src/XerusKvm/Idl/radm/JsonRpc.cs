@@ -712,7 +712,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result = RpcCall("getAllKeySets", _params);
             GetAllKeySetsResult _ret = new GetAllKeySetsResult
             {
-                _ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value_83 => { return KeySet.Decode((JsonObject) _value_83, agent); }))
+                _ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value => { return KeySet.Decode((JsonObject) _value, agent); }))
             };
             return _ret;
         }
@@ -742,7 +742,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                       // caller enumerates the result.
                       GetAllKeySetsResult _ret = new GetAllKeySetsResult
                       {
-                        _ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value_84 => { return KeySet.Decode((JsonObject) _value_84, agent); }))
+                        _ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value => { return KeySet.Decode((JsonObject) _value, agent); }))
                       };
                       rsp(_ret);
                     }

@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             }
             public static KeySet Decode(LightJson.JsonObject json, Agent agent) {
                 return new KeySet() {
-                    id = (int) json["id"], name = (String) json["name"], keyboardLayout = (KeyboardLayout) (int) json["keyboardLayout"], keys = new List<int>(json["keys"].AsJsonArray.Select(_value_81 => { return (int) _value_81; }))
+                    id = (int) json["id"], name = (String) json["name"], keyboardLayout = (KeyboardLayout) (int) json["keyboardLayout"], keys = new List<int>(json["keys"].AsJsonArray.Select(_value => { return (int) _value; }))
                 };
             }
         };
@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetAllKeySetsResult getAllKeySets() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getAllKeySets", _in_);
-            GetAllKeySetsResult _result_ = new GetAllKeySetsResult() {_ret_ = new List<KeySet>(_out_["_ret_"].AsJsonArray.Select(_value_82 => { return KeySet.Decode(_value_82, agent); }))};
+            GetAllKeySetsResult _result_ = new GetAllKeySetsResult() {_ret_ = new List<KeySet>(_out_["_ret_"].AsJsonArray.Select(_value => { return KeySet.Decode(_value, agent); }))};
             return _result_;
         }
         public AsyncRequest getAllKeySets(AsyncRpcResponse<GetAllKeySetsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -48,7 +48,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try
                 {
                     GetAllKeySetsResult __result = new GetAllKeySetsResult();
-                    __result._ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value_83 => { return KeySet.Decode(_value_83, agent); }));
+                    __result._ret_ = new List<KeySet>(_result["_ret_"].AsJsonArray.Select(_value => { return KeySet.Decode(_value, agent); }));
                     rsp(__result);
                 } catch (Exception e)
                 {

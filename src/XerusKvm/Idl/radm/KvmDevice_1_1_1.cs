@@ -278,7 +278,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // then rewrapped by StaticCast as a port proxy; the List constructor runs the lazy
             // Select at once, so an empty array gives an empty list and a malformed element throws
             // here, not later.
-            result_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value_86 => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value_86, agent))));
+            result_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
             return result_;
         }
         /// <summary>
@@ -300,7 +300,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     // The List is built inside the try, so decoding errors surface while the
                     // handler can still route them to fail; a bare lazy Select would postpone them
                     // until rsp enumerated the result.
-                    _out_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value_87 => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value_87, agent))));
+                    _out_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -321,7 +321,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetLocalMonitorsResult result_ = new GetLocalMonitorsResult();
             // For example, a reply whose _ret_ array holds three references yields a list of three
             // LocalMonitor proxies, all sharing this proxy's agent.
-            result_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value_88 => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value_88, agent))));
+            result_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
             return result_;
         }
         public AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -336,7 +336,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest req_ = RpcCall("getLocalMonitors", _in_, delegate (JsonObject _result) {
                 try {
                     GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult();
-                    _out_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value_89 => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value_89, agent))));
+                    _out_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -455,7 +455,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetSupportedResolutionDataResult result_ = new GetSupportedResolutionDataResult();
             // A two-element _ret_ array gives a list of two EdidData, each with its own
             // VideoResolution decoded from its nested object.
-            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value_90 => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value_90, agent)));
+            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
             return result_;
         }
         public AsyncRequest getSupportedResolutionData(AsyncRpcResponse<GetSupportedResolutionDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -470,7 +470,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest req_ = RpcCall("getSupportedResolutionData", _in_, delegate (JsonObject _result) {
                 try {
                     GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value_91 => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value_91, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -487,7 +487,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getCustomEdidData", _in_);
             GetCustomEdidDataResult result_ = new GetCustomEdidDataResult();
-            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value_92 => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value_92, agent)));
+            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
             return result_;
         }
         public AsyncRequest getCustomEdidData(AsyncRpcResponse<GetCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -502,7 +502,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest req_ = RpcCall("getCustomEdidData", _in_, delegate (JsonObject _result) {
                 try {
                     GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value_93 => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value_93, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -686,7 +686,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getUsbProfiles", _in_);
             GetUsbProfilesResult result_ = new GetUsbProfilesResult();
-            result_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value_94 => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value_94, agent)));
+            result_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
             return result_;
         }
         public AsyncRequest getUsbProfiles(AsyncRpcResponse<GetUsbProfilesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -701,7 +701,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest req_ = RpcCall("getUsbProfiles", _in_, delegate (JsonObject _result) {
                 try {
                     GetUsbProfilesResult _out_ = new GetUsbProfilesResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value_95 => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value_95, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {

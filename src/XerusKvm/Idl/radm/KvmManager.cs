@@ -380,7 +380,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		JsonObject _argsStruct = null;
 		JsonObject _ret = this.RpcCall("getKvmChannels", _argsStruct);
 		KvmManager.GetKvmChannelsResult _result = new KvmManager.GetKvmChannelsResult {
-			_ret_ = new List<KvmChannel>(from _value_97 in _ret["_ret_"].AsJsonArray select KvmChannel.StaticCast(ObjectProxy.Decode((JsonObject) _value_97, this.agent)) 			), 		}
+			_ret_ = new List<KvmChannel>(from _value in _ret["_ret_"].AsJsonArray select KvmChannel.StaticCast(ObjectProxy.Decode((JsonObject) _value, this.agent)) 			), 		}
 		;
 			return (_result);
 	}
@@ -394,7 +394,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		return (RpcCall("getKvmChannels", _argsStruct, (JsonObject _result) => {
 			try {
 				KvmManager.GetKvmChannelsResult _resultOut = new KvmManager.GetKvmChannelsResult {
-					_ret_ = new List<KvmChannel>(from _value_98 in _result["_ret_"].AsJsonArray select KvmChannel.StaticCast(ObjectProxy.Decode((JsonObject) _value_98, this.agent)) 					),				}
+					_ret_ = new List<KvmChannel>(from _value in _result["_ret_"].AsJsonArray select KvmChannel.StaticCast(ObjectProxy.Decode((JsonObject) _value, this.agent)) 					),				}
 				;
 
 				rsp(_resultOut);
@@ -412,7 +412,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		JsonObject _argsStruct = null;
 		JsonObject _ret = this.RpcCall("getPowerSupplies", _argsStruct);
 		KvmManager.GetPowerSuppliesResult _result = new KvmManager.GetPowerSuppliesResult {
-			_ret_ = new List<PowerSupply>(from _value_99 in _ret["_ret_"].AsJsonArray select PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject) _value_99, this.agent)) 			), 		}
+			_ret_ = new List<PowerSupply>(from _value in _ret["_ret_"].AsJsonArray select PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject) _value, this.agent)) 			), 		}
 		;
 			return (_result);
 	}
@@ -426,7 +426,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		return (RpcCall("getPowerSupplies", _argsStruct, (JsonObject _result) => {
 			try {
 				KvmManager.GetPowerSuppliesResult _resultOut = new KvmManager.GetPowerSuppliesResult {
-					_ret_ = new List<PowerSupply>(from _value_100 in _result["_ret_"].AsJsonArray select PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject) _value_100, this.agent)) 					),				}
+					_ret_ = new List<PowerSupply>(from _value in _result["_ret_"].AsJsonArray select PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject) _value, this.agent)) 					),				}
 				;
 
 				rsp(_resultOut);
@@ -680,7 +680,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		JsonObject _argsStruct = null;
 		JsonObject _ret = this.RpcCall("getVirtualMediaShares", _argsStruct);
 		KvmManager.GetVirtualMediaSharesResult _result = new KvmManager.GetVirtualMediaSharesResult {
-			_ret_ = new List<KvmManager.VirtualMediaShare>(from _value_101 in _ret["_ret_"].AsJsonArray select KvmManager.VirtualMediaShare.Decode((JsonObject) _value_101, this.agent) 			), 		}
+			_ret_ = new List<KvmManager.VirtualMediaShare>(from _value in _ret["_ret_"].AsJsonArray select KvmManager.VirtualMediaShare.Decode((JsonObject) _value, this.agent) 			), 		}
 		;
 			return (_result);
 	}
@@ -694,7 +694,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		return (RpcCall("getVirtualMediaShares", _argsStruct, (JsonObject _result) => {
 			try {
 				KvmManager.GetVirtualMediaSharesResult _resultOut = new KvmManager.GetVirtualMediaSharesResult {
-					_ret_ = new List<KvmManager.VirtualMediaShare>(from _value_102 in _result["_ret_"].AsJsonArray select KvmManager.VirtualMediaShare.Decode((JsonObject) _value_102, this.agent) 					),				}
+					_ret_ = new List<KvmManager.VirtualMediaShare>(from _value in _result["_ret_"].AsJsonArray select KvmManager.VirtualMediaShare.Decode((JsonObject) _value, this.agent) 					),				}
 				;
 
 				rsp(_resultOut);
@@ -837,7 +837,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		JsonObject _argsStruct = null;
 		JsonObject _ret = this.RpcCall("getAvailableCimFirmwareVersions", _argsStruct);
 		KvmManager.GetAvailableCimFirmwareVersionsResult _result = new KvmManager.GetAvailableCimFirmwareVersionsResult {
-			_ret_ = new List<KvmManager.CimFirmwareInfo>(from _value_103 in _ret["_ret_"].AsJsonArray select KvmManager.CimFirmwareInfo.Decode((JsonObject) _value_103, this.agent) 			), 		}
+			_ret_ = new List<KvmManager.CimFirmwareInfo>(from _value in _ret["_ret_"].AsJsonArray select KvmManager.CimFirmwareInfo.Decode((JsonObject) _value, this.agent) 			), 		}
 		;
 			return (_result);
 	}
@@ -851,7 +851,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		return (RpcCall("getAvailableCimFirmwareVersions", _argsStruct, (JsonObject _result) => {
 			try {
 				KvmManager.GetAvailableCimFirmwareVersionsResult _resultOut = new KvmManager.GetAvailableCimFirmwareVersionsResult {
-					_ret_ = new List<KvmManager.CimFirmwareInfo>(from _value_104 in _result["_ret_"].AsJsonArray select KvmManager.CimFirmwareInfo.Decode((JsonObject) _value_104, this.agent) 					),				}
+					_ret_ = new List<KvmManager.CimFirmwareInfo>(from _value in _result["_ret_"].AsJsonArray select KvmManager.CimFirmwareInfo.Decode((JsonObject) _value, this.agent) 					),				}
 				;
 
 				rsp(_resultOut);
@@ -869,7 +869,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		JsonObject _argsStruct = null;
 		JsonObject _ret = this.RpcCall("getCimUpdateHistory", _argsStruct);
 		KvmManager.GetCimUpdateHistoryResult _result = new KvmManager.GetCimUpdateHistoryResult {
-			_ret_ = new List<KvmManager.CimUpdateHistoryEntry>(from _value_105 in _ret["_ret_"].AsJsonArray select KvmManager.CimUpdateHistoryEntry.Decode((JsonObject) _value_105, this.agent) 			), 		}
+			_ret_ = new List<KvmManager.CimUpdateHistoryEntry>(from _value in _ret["_ret_"].AsJsonArray select KvmManager.CimUpdateHistoryEntry.Decode((JsonObject) _value, this.agent) 			), 		}
 		;
 			return (_result);
 	}
@@ -883,7 +883,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 		return (RpcCall("getCimUpdateHistory", _argsStruct, (JsonObject _result) => {
 			try {
 				KvmManager.GetCimUpdateHistoryResult _resultOut = new KvmManager.GetCimUpdateHistoryResult {
-					_ret_ = new List<KvmManager.CimUpdateHistoryEntry>(from _value_106 in _result["_ret_"].AsJsonArray select KvmManager.CimUpdateHistoryEntry.Decode((JsonObject) _value_106, this.agent) 					),				}
+					_ret_ = new List<KvmManager.CimUpdateHistoryEntry>(from _value in _result["_ret_"].AsJsonArray select KvmManager.CimUpdateHistoryEntry.Decode((JsonObject) _value, this.agent) 					),				}
 				;
 
 				rsp(_resultOut);

@@ -541,7 +541,7 @@ return RpcCall("getKvmDevice", @params, (_result) => {
 	public KvmManager_1_1_1.GetKvmChannelsResult getKvmChannels() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getKvmChannels", @params);
-var __ret__ = ((KvmManager_1_1_1.GetKvmChannelsResult)(new KvmManager_1_1_1.GetKvmChannelsResult { _ret_ = new List<KvmChannel_1_1_0>(result["_ret_"].AsJsonArray.Select((_value_106) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value_106, this.agent)))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetKvmChannelsResult)(new KvmManager_1_1_1.GetKvmChannelsResult { _ret_ = new List<KvmChannel_1_1_0>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
 return __ret__;
         }
         public AsyncRequest getKvmChannels(AsyncRpcResponse<KvmManager_1_1_1.GetKvmChannelsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -554,7 +554,7 @@ return __ret__;
         public AsyncRequest getKvmChannels(AsyncRpcResponse<KvmManager_1_1_1.GetKvmChannelsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKvmChannels", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value_107) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value_107, this.agent))))))};
+ try { var _retX = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -567,7 +567,7 @@ return RpcCall("getKvmChannels", @params, (_result) => {
 	public KvmManager_1_1_1.GetPowerSuppliesResult getPowerSupplies() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getPowerSupplies", @params);
-var __ret__ = ((KvmManager_1_1_1.GetPowerSuppliesResult)(new KvmManager_1_1_1.GetPowerSuppliesResult { _ret_ = new List<PowerSupply>(result["_ret_"].AsJsonArray.Select((_value_108) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value_108, this.agent)))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetPowerSuppliesResult)(new KvmManager_1_1_1.GetPowerSuppliesResult { _ret_ = new List<PowerSupply>(result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
 return __ret__;
         }
         public AsyncRequest getPowerSupplies(AsyncRpcResponse<KvmManager_1_1_1.GetPowerSuppliesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -576,7 +576,7 @@ return __ret__;
         public AsyncRequest getPowerSupplies(AsyncRpcResponse<KvmManager_1_1_1.GetPowerSuppliesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getPowerSupplies", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value_109) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value_109, this.agent))))))};
+ try { var _retX = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -697,7 +697,7 @@ return RpcCall("getAutoScan", @params, (_result) => {
 	public KvmManager_1_1_1.GetTieredDevicesResult getTieredDevices() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getTieredDevices", @params);
-var __ret__ = ((KvmManager_1_1_1.GetTieredDevicesResult)(new KvmManager_1_1_1.GetTieredDevicesResult { _ret_ = new List<TieredDevice>(result["_ret_"].AsJsonArray.Select((_value_110) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value_110, this.agent)))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetTieredDevicesResult)(new KvmManager_1_1_1.GetTieredDevicesResult { _ret_ = new List<TieredDevice>(result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
 return __ret__;
         }
         public AsyncRequest getTieredDevices(AsyncRpcResponse<KvmManager_1_1_1.GetTieredDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -706,7 +706,7 @@ return __ret__;
         public AsyncRequest getTieredDevices(AsyncRpcResponse<KvmManager_1_1_1.GetTieredDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getTieredDevices", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value_111) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value_111, this.agent))))))};
+ try { var _retX = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -721,7 +721,7 @@ return RpcCall("getTieredDevices", @params, (_result) => {
 var @params = new JsonObject {
 ["sessionId"] = sessionId};
 var result = RpcCall("getTierPortPermissions", @params);
-var __ret__ = ((KvmManager_1_1_1.GetTierPortPermissionsResult)(new KvmManager_1_1_1.GetTierPortPermissionsResult { _ret_ = new List<KvmManager_1_1_1.TierPortPermission>(result["_ret_"].AsJsonArray.Select((_value_112) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value_112, this.agent))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetTierPortPermissionsResult)(new KvmManager_1_1_1.GetTierPortPermissionsResult { _ret_ = new List<KvmManager_1_1_1.TierPortPermission>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent))))) }));
 return __ret__;
         }
         public AsyncRequest getTierPortPermissions(int sessionId, AsyncRpcResponse<KvmManager_1_1_1.GetTierPortPermissionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -740,7 +740,7 @@ try {
  return null;
 }
 return RpcCall("getTierPortPermissions", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value_113) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value_113, this.agent)))))};
+ try { var _retX = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -809,7 +809,7 @@ return RpcCall("setSecuritySettings", @params, (_result) => {
 	public KvmManager_1_1_1.GetVirtualMediaSharesResult getVirtualMediaShares() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getVirtualMediaShares", @params);
-var __ret__ = ((KvmManager_1_1_1.GetVirtualMediaSharesResult)(new KvmManager_1_1_1.GetVirtualMediaSharesResult { _ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(result["_ret_"].AsJsonArray.Select((_value_114) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value_114, this.agent))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetVirtualMediaSharesResult)(new KvmManager_1_1_1.GetVirtualMediaSharesResult { _ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent))))) }));
 return __ret__;
         }
         public AsyncRequest getVirtualMediaShares(AsyncRpcResponse<KvmManager_1_1_1.GetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -818,7 +818,7 @@ return __ret__;
         public AsyncRequest getVirtualMediaShares(AsyncRpcResponse<KvmManager_1_1_1.GetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getVirtualMediaShares", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value_115) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value_115, this.agent)))))};
+ try { var _retX = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -919,7 +919,7 @@ return RpcCall("getKvmAccessMode", @params, (_result) => {
 	public KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult getAvailableCimFirmwareVersions() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getAvailableCimFirmwareVersions", @params);
-var __ret__ = ((KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult)(new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult { _ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(result["_ret_"].AsJsonArray.Select((_value_116) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value_116, this.agent))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult)(new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult { _ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent))))) }));
 return __ret__;
         }
         public AsyncRequest getAvailableCimFirmwareVersions(AsyncRpcResponse<KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -928,7 +928,7 @@ return __ret__;
         public AsyncRequest getAvailableCimFirmwareVersions(AsyncRpcResponse<KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getAvailableCimFirmwareVersions", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value_117) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value_117, this.agent)))))};
+ try { var _retX = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -942,7 +942,7 @@ return RpcCall("getAvailableCimFirmwareVersions", @params, (_result) => {
 	public KvmManager_1_1_1.GetCimUpdateHistoryResult getCimUpdateHistory() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getCimUpdateHistory", @params);
-var __ret__ = ((KvmManager_1_1_1.GetCimUpdateHistoryResult)(new KvmManager_1_1_1.GetCimUpdateHistoryResult { _ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(result["_ret_"].AsJsonArray.Select((_value_118) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value_118, this.agent))))) }));
+var __ret__ = ((KvmManager_1_1_1.GetCimUpdateHistoryResult)(new KvmManager_1_1_1.GetCimUpdateHistoryResult { _ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent))))) }));
 return __ret__;
         }
         public AsyncRequest getCimUpdateHistory(AsyncRpcResponse<KvmManager_1_1_1.GetCimUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -951,7 +951,7 @@ return __ret__;
         public AsyncRequest getCimUpdateHistory(AsyncRpcResponse<KvmManager_1_1_1.GetCimUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getCimUpdateHistory", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value_119) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value_119, this.agent)))))};
+ try { var _retX = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(_retX);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }

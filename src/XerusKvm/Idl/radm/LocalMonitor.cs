@@ -154,9 +154,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 LocalMonitor.Status _decodedValue = new LocalMonitor.Status();
                 _decodedValue.detected = (bool)json["detected"];
                 _decodedValue.supportedResolutions = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution>(System.Linq.Enumerable.Select<LightJson.JsonValue,
-                            Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution>((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)json["supportedResolutions"].AsJsonArray, _value_117
+                            Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution>((System.Collections.Generic.IEnumerable<LightJson.JsonValue>)json["supportedResolutions"].AsJsonArray, _value
                                                                                                                                                                                               =>
-                                                                                                                                                                                              Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((LightJson.JsonObject)_value_117, agent)));
+                                                                                                                                                                                              Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((LightJson.JsonObject)_value, agent)));
                 _decodedValue.preferredIndex = (int)json["preferredIndex"];
                 _decodedValue.edidDescription = (string)json["edidDescription"];
                 return _decodedValue;

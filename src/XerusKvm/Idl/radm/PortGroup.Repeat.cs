@@ -49,8 +49,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             public static PortGroup.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
                 PortGroup.Settings obj = new PortGroup.Settings() {
                     name = (string)json["name"], 
-                    members = new List<KvmPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)json["members"].AsJsonArray, delegate(LightJson.JsonValue _value_140) {
-                        return KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_140, agent));
+                    members = new List<KvmPort>(Enumerable.Select((IEnumerable<LightJson.JsonValue>)json["members"].AsJsonArray, delegate(LightJson.JsonValue _value) {
+                        return KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent));
                     })), 
                     config = (PortGroup.GroupConfig)Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.DecodeAs((LightJson.JsonObject)json["config"], agent, PortGroup.GroupConfig.typeInfo)
                 };

@@ -280,7 +280,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // For example, a two-element array with keys "a" and "b" gives a dictionary with those
             // two keys, each mapped to its own PortGroup proxy.
             GetAllPortGroupsResult _ret_ = new GetAllPortGroupsResult(){
-                _ret_ = (DictionaryHelper.Create<string, PortGroup>(_result_["_ret_"].AsJsonArray.Select(_value_140 => new KeyValuePair<string, PortGroup>((string)_value_140["key"], PortGroup.StaticCast(Decode(_value_140["value"].AsJsonObject, agent))))))
+                _ret_ = (DictionaryHelper.Create<string, PortGroup>(_result_["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PortGroup>((string)_value["key"], PortGroup.StaticCast(Decode(_value["value"].AsJsonObject, agent))))))
             };
 
             return _ret_;
@@ -315,7 +315,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                         // Same array-to-dictionary conversion as the blocking version. Because it
                         // runs inside the try, an exception while converting any element reaches
                         // fail rather than the caller.
-                        _ret_._ret_ = (DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value_140 => new KeyValuePair<string, PortGroup>((string)_value_140["key"], PortGroup.StaticCast(Decode(_value_140["value"].AsJsonObject, agent))))));
+                        _ret_._ret_ = (DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PortGroup>((string)_value["key"], PortGroup.StaticCast(Decode(_value["value"].AsJsonObject, agent))))));
                         rsp(_ret_);
                     }
                     catch (Exception _ex_) {

@@ -153,7 +153,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             // builds the dictionary from them. For example, [{"key":"g1","value":<ref>}] gives a
             // dictionary that maps "g1" to a PortGroup_1_1_0 proxy.
             GetAllPortGroupsResult _retVal_ = new GetAllPortGroupsResult {
-                _ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup_1_1_0>(_result["_ret_"].AsJsonArray.Select(_value_147 => new System.Collections.Generic.KeyValuePair<string, PortGroup_1_1_0>(((string)_value_147["key"]), PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_value_147["value"], agent)))))
+                _ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup_1_1_0>(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PortGroup_1_1_0>(((string)_value["key"]), PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_value["value"], agent)))))
                 ,
             };
             return _retVal_;
@@ -169,7 +169,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                     GetAllPortGroupsResult _retVal_ = new GetAllPortGroupsResult();
                     // Same array-of-pairs decoding as the blocking form, but inside the try, so a
                     // malformed entry reaches fail.
-                    _retVal_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup_1_1_0>(_result["_ret_"].AsJsonArray.Select(_value_148 => new System.Collections.Generic.KeyValuePair<string, PortGroup_1_1_0>(((string)_value_148["key"]), PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_value_148["value"], agent)))))
+                    _retVal_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup_1_1_0>(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PortGroup_1_1_0>(((string)_value["key"]), PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_value["value"], agent)))))
                     ;
                     rsp(_retVal_);
                 } catch (Exception _e) { 

@@ -116,7 +116,7 @@ public class PortGroup_1_1_0 : ObjectProxy
             // Every array element must be a JSON object; each is turned into a proxy by
             // ObjectProxy.Decode and narrowed with KvmPort_2_0_0.StaticCast, and the results are
             // copied into a new List, so the query is not re-run when members is read later.
-            result.members = new List<KvmPort_2_0_0>((from _value_146 in (IEnumerable<JsonValue>)json["members"].AsJsonArray select KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_value_146, agent))));
+            result.members = new List<KvmPort_2_0_0>((from _value in (IEnumerable<JsonValue>)json["members"].AsJsonArray select KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
             // GroupConfig.typeInfo is passed as the expected type and the result is cast to
             // GroupConfig, so a value the codec returns as an unrelated type throws
             // InvalidCastException here.

@@ -280,7 +280,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getOutletPorts", _params);
                 GetOutletPortsResult _out = new GetOutletPortsResult {
-                    _ret_ = new List<OutletPort>(_result["_ret_"].AsJsonArray.Select(_value_144 => {return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((JsonObject)_value_144, agent));}))
+                    _ret_ = new List<OutletPort>(_result["_ret_"].AsJsonArray.Select(_value => {return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((JsonObject)_value, agent));}))
                 };
             return _out;
         }
@@ -298,7 +298,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
     			    try {
     
                         GetOutletPortsResult _out = new GetOutletPortsResult();
-                        _out._ret_ = new List<OutletPort>(_result["_ret_"].AsJsonArray.Select(_value_145 => {return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((JsonObject)_value_145, agent));}));
+                        _out._ret_ = new List<OutletPort>(_result["_ret_"].AsJsonArray.Select(_value => {return OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((JsonObject)_value, agent));}));
     
                         rsp(_out);
     			    }

@@ -687,7 +687,7 @@ ResumeResult _ret = new ResumeResult();
              * Decode result _ret_
              */
             GetOutletPortsResult _ret = new GetOutletPortsResult
-            {_ret_ = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(_result["_ret_"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_150) { return Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_150, this.agent)); }))}
+            {_ret_ = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(_result["_ret_"].AsJsonArray.Select(delegate(LightJson.JsonValue _value) { return Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, this.agent)); }))}
             // Each element of the "_ret_" array is cast to a JsonObject, decoded into a generic
             // proxy with ObjectProxy.Decode, and then turned into an OutletPort with StaticCast.
             // Wrapping the Select in a new List runs this once, right away. An empty array gives
@@ -734,7 +734,7 @@ ResumeResult _ret = new ResumeResult();
 GetOutletPortsResult _ret = new GetOutletPortsResult();
  // Building the List here forces every element to decode inside the try. A lazy Select would delay
  // decoding until rsp or a later caller enumerated it, outside this handler.
- _ret._ret_ = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(_result["_ret_"].AsJsonArray.Select(delegate(LightJson.JsonValue _value_151) { return Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_151, this.agent)); }));
+ _ret._ret_ = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(_result["_ret_"].AsJsonArray.Select(delegate(LightJson.JsonValue _value) { return Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, this.agent)); }));
 ;
                         rsp(_ret);
                     }

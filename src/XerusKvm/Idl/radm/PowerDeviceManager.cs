@@ -108,7 +108,7 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       var _result = RpcCall("getPowerDevices", _parms);
       var _retval = new PowerDeviceManager.GetPowerDevicesResult
       {
-      _ret_ = Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_152 => new System.Collections.Generic.KeyValuePair<string, PowerDevice>((string)_value_152["key"], PowerDevice.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_152["value"], agent))))),
+      _ret_ = Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PowerDevice>((string)_value["key"], PowerDevice.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))))),
       };
       return _retval;
    }
@@ -130,7 +130,7 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
               {
                  var _retval = new PowerDeviceManager.GetPowerDevicesResult
                  {
-                 _ret_ = Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value_153 => new System.Collections.Generic.KeyValuePair<string, PowerDevice>((string)_value_153["key"], PowerDevice.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_153["value"], agent))))),
+                 _ret_ = Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PowerDevice>((string)_value["key"], PowerDevice.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))))),
                  };
                  rsp.Invoke(_retval);
               }

@@ -135,7 +135,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetAllPortGroupsResult _ret_;
             
             _ret_ = new GetAllPortGroupsResult();
-            _ret_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value_141 => new KeyValuePair<string, PortGroup>((string)_value_141["key"], PortGroup.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_141["value"], agent)))));
+            _ret_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PortGroup>((string)_value["key"], PortGroup.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent)))));
             return _ret_;
         }            
         
@@ -153,7 +153,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                         GetAllPortGroupsResult _ret_;
                         
                         _ret_ = new GetAllPortGroupsResult();
-                        _ret_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value_142 => new KeyValuePair<string, PortGroup>((string)_value_142["key"], PortGroup.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value_142["value"], agent)))));
+                        _ret_._ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PortGroup>((string)_value["key"], PortGroup.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent)))));
                         rsp.Invoke(_ret_);
                     }
                     catch (Exception exc) {

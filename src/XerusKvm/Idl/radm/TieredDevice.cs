@@ -50,7 +50,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // Each element must be a JSON object; building a List enumerates at once, so decoding
             // errors surface here rather than later.
             _result._ret_ = new List<TieredDevicePort>(
-				_ret_["_ret_"].AsJsonArray.Select((_value_201) => TieredDevicePort.StaticCast(ObjectProxy.Decode((JsonObject) _value_201, agent))));
+				_ret_["_ret_"].AsJsonArray.Select((_value) => TieredDevicePort.StaticCast(ObjectProxy.Decode((JsonObject) _value, agent))));
             return _result;
         }
         
@@ -69,7 +69,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 try {
                     GetPortsResult res = new GetPortsResult();
                     res._ret_ = new List<TieredDevicePort>(
-						_result["_ret_"].AsJsonArray.Select((_value_202) => TieredDevicePort.StaticCast(ObjectProxy.Decode((JsonObject) _value_202, agent))));
+						_result["_ret_"].AsJsonArray.Select((_value) => TieredDevicePort.StaticCast(ObjectProxy.Decode((JsonObject) _value, agent))));
                     // rsp runs inside the try, so an exception it throws also reaches fail.
                     rsp(res);
                 }

@@ -63,7 +63,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             public static Status Decode(JsonObject json, Agent agent) {
                 var obj = new Status();
                 obj.detected = (bool) json["detected"];
-                obj.supportedResolutions = new List<VideoResolution>(((JsonArray) json["supportedResolutions"]).Select(_value_111 => VideoResolution.Decode((JsonObject) _value_111, agent)));
+                obj.supportedResolutions = new List<VideoResolution>(((JsonArray) json["supportedResolutions"]).Select(_value => VideoResolution.Decode((JsonObject) _value, agent)));
                 obj.preferredIndex = (int) json["preferredIndex"];
                 obj.edidDescription = (string) json["edidDescription"];
                 return obj;
@@ -165,7 +165,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _argv = null;
             var _res = RpcCall("getPowerDevices", _argv);
             var _ret = new GetPowerDevicesResult();
-            _ret._ret_ = DictionaryHelper.Create<string, PowerDevice>(_res["_ret_"].AsJsonArray.Select(_value_146 => new KeyValuePair<string, PowerDevice>((string) _value_146["key"], PowerDevice.StaticCast(ObjectProxy.Decode((JsonObject) _value_146["value"], agent)))));
+            _ret._ret_ = DictionaryHelper.Create<string, PowerDevice>(_res["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PowerDevice>((string) _value["key"], PowerDevice.StaticCast(ObjectProxy.Decode((JsonObject) _value["value"], agent)))));
             return _ret;
         }
         public AsyncRequest getPowerDevices(AsyncRpcResponse<GetPowerDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -176,7 +176,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             return RpcCall("getPowerDevices", _argv, delegate(JsonObject _result) {
                 try {
                     var _ret = new GetPowerDevicesResult();
-                    _ret._ret_ = DictionaryHelper.Create<string, PowerDevice>(_result["_ret_"].AsJsonArray.Select(_value_147 => new KeyValuePair<string, PowerDevice>((string) _value_147["key"], PowerDevice.StaticCast(ObjectProxy.Decode((JsonObject) _value_147["value"], agent)))));
+                    _ret._ret_ = DictionaryHelper.Create<string, PowerDevice>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PowerDevice>((string) _value["key"], PowerDevice.StaticCast(ObjectProxy.Decode((JsonObject) _value["value"], agent)))));
                     rsp(_ret);
                 } catch(Exception e1) {
                     if (fail != null) fail(e1);

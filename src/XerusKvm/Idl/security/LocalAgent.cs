@@ -91,8 +91,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security
                 enabled = (bool) json["enabled"],
                 defaultPolicyIn = (IpfwPolicy) (int) json["defaultPolicyIn"],
                 defaultPolicyOut = (IpfwPolicy) (int) json["defaultPolicyOut"],
-                ruleSetIn = new System.Collections.Generic.List<IpfwRule>(json["ruleSetIn"].AsJsonArray.Select(_value_176 => IpfwRule.Decode ((JsonObject) _value_176, agent))),
-                ruleSetOut = new System.Collections.Generic.List<IpfwRule>(json["ruleSetOut"].AsJsonArray.Select(_value_177 => IpfwRule.Decode ((JsonObject) _value_177, agent)))
+                ruleSetIn = new System.Collections.Generic.List<IpfwRule>(json["ruleSetIn"].AsJsonArray.Select(_value => IpfwRule.Decode ((JsonObject) _value, agent))),
+                ruleSetOut = new System.Collections.Generic.List<IpfwRule>(json["ruleSetOut"].AsJsonArray.Select(_value => IpfwRule.Decode ((JsonObject) _value, agent)))
             };
         }
     }

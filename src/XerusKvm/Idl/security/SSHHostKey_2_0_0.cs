@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			value.type = (SSHHostKeyType_2_0_0)(int)json["type"];
 			// Each array element is cast to a JSON object before decoding, and the query is copied
 			// into a List at once, so decoding happens here, not lazily.
-			value.fingerprints = new List<SSHKeyFingerprint>(from value_179 in json["fingerprints"].AsJsonArray select SSHKeyFingerprint.Decode((L.JsonObject)value_179, agent));
+			value.fingerprints = new List<SSHKeyFingerprint>(from _value in json["fingerprints"].AsJsonArray select SSHKeyFingerprint.Decode((L.JsonObject)_value, agent));
 
 			return value;
 		}

@@ -1127,7 +1127,7 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _ret_ = RpcCall("getSSHHostKeys",_params);
         GetSSHHostKeysResult result = new GetSSHHostKeysResult
         {
-            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value_176) => (SSHHostKey_2_0_0) SSHHostKey_2_0_0.Decode((JsonObject) _value_176, Agent)).ToList()
+            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (SSHHostKey_2_0_0) SSHHostKey_2_0_0.Decode((JsonObject) _value, Agent)).ToList()
         };
         return result;
     }
@@ -1145,7 +1145,7 @@ public class Security_5_0_1 : ObjectProxy
             try
             {
                 GetSSHHostKeysResult _ret_ = new GetSSHHostKeysResult();
-                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value_177) => (SSHHostKey_2_0_0) SSHHostKey_2_0_0.Decode((JsonObject) _value_177, Agent)).ToList();
+                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (SSHHostKey_2_0_0) SSHHostKey_2_0_0.Decode((JsonObject) _value, Agent)).ToList();
                 rsp(_ret_);
             }
             catch (Exception e)
@@ -1269,7 +1269,7 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _ret_ = RpcCall("getSupportedFrontPanelPrivileges",_params);
         GetSupportedFrontPanelPrivilegesResult result = new GetSupportedFrontPanelPrivilegesResult
         {
-            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value_178) => (string) (string)_value_178).ToList()
+            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList()
         };
         return result;
     }
@@ -1287,7 +1287,7 @@ public class Security_5_0_1 : ObjectProxy
             try
             {
                 GetSupportedFrontPanelPrivilegesResult _ret_ = new GetSupportedFrontPanelPrivilegesResult();
-                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value_179) => (string) (string)_value_179).ToList();
+                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList();
                 rsp(_ret_);
             }
             catch (Exception e)
@@ -1312,7 +1312,7 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _ret_ = RpcCall("getFrontPanelPrivileges",_params);
         GetFrontPanelPrivilegesResult result = new GetFrontPanelPrivilegesResult
         {
-            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value_180) => (string) (string)_value_180).ToList()
+            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList()
         };
         return result;
     }
@@ -1330,7 +1330,7 @@ public class Security_5_0_1 : ObjectProxy
             try
             {
                 GetFrontPanelPrivilegesResult _ret_ = new GetFrontPanelPrivilegesResult();
-                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value_181) => (string) (string)_value_181).ToList();
+                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList();
                 rsp(_ret_);
             }
             catch (Exception e)

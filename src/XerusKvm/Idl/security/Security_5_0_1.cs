@@ -1234,11 +1234,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// gives three SSHHostKey_2_0_0 items in the same order, and an empty array gives an
 			// empty list rather than null.
 			GetSSHHostKeysResult _result = new GetSSHHostKeysResult {
-				_ret_ = new System.Collections.Generic.List<SSHHostKey_2_0_0 >(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value_182) => {
+				_ret_ = new System.Collections.Generic.List<SSHHostKey_2_0_0 >(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
 					// Each element is cast to JsonObject and decoded on its own. One malformed
 					// element aborts the whole list with an exception, and no partial result is
 					// returned.
-					return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_182, agent); }))
+					return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value, agent); }))
 			};
 
 			return _result;
@@ -1253,8 +1253,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			return RpcCall("getSSHHostKeys", _in, (LightJson.JsonObject _result) => {
 				try {
 					GetSSHHostKeysResult result = new GetSSHHostKeysResult {
-					_ret_ = new System.Collections.Generic.List<SSHHostKey_2_0_0 >(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_183) => {
-						return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value_183, agent); }))
+					_ret_ = new System.Collections.Generic.List<SSHHostKey_2_0_0 >(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+						return SSHHostKey_2_0_0.Decode((LightJson.JsonObject)_value, agent); }))
 					};
 					// rsp receives the complete list only after all elements have been decoded
 					// successfully.
@@ -1385,10 +1385,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// Each array element is cast to string, and the List constructor runs the projection
 			// at once. A reply of ["a","b"] becomes a two-item list in the same order.
 			GetSupportedFrontPanelPrivilegesResult _result = new GetSupportedFrontPanelPrivilegesResult {
-				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value_184) => {
+				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
 					// The per-element string cast relies on LightJson's conversion; an element
 					// that does not convert throws and abandons the whole list.
-					return (string)_value_184; }))
+					return (string)_value; }))
 			};
 
 			return _result;
@@ -1403,8 +1403,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			return RpcCall("getSupportedFrontPanelPrivileges", _in, (LightJson.JsonObject _result) => {
 				try {
 					GetSupportedFrontPanelPrivilegesResult result = new GetSupportedFrontPanelPrivilegesResult {
-					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_185) => {
-						return (string)_value_185; }))
+					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+						return (string)_value; }))
 					};
 					rsp(result);
 				} catch (System.Exception e) {
@@ -1436,8 +1436,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// Uses the same eager string projection as getSupportedFrontPanelPrivileges, applied
 			// to the reply of getFrontPanelPrivileges.
 			GetFrontPanelPrivilegesResult _result = new GetFrontPanelPrivilegesResult {
-				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value_186) => {
-					return (string)_value_186; }))
+				_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+					return (string)_value; }))
 			};
 
 			return _result;
@@ -1452,8 +1452,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			return RpcCall("getFrontPanelPrivileges", _in, (LightJson.JsonObject _result) => {
 				try {
 					GetFrontPanelPrivilegesResult result = new GetFrontPanelPrivilegesResult {
-					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value_187) => {
-						return (string)_value_187; }))
+					_ret_ = new System.Collections.Generic.List<string>(global::System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, (LightJson.JsonValue _value) => {
+						return (string)_value; }))
 					};
 					rsp(result);
 				} catch (System.Exception e) {

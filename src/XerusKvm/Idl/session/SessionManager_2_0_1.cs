@@ -190,7 +190,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("getSessions", _arg);
         var _ret2 = new SessionManager_2_0_1.GetSessionsResult {
-            _ret_ = _ret["_ret_"].AsJsonArray.Select(_value_191 => Session_2_0_0.Decode((LightJson.JsonObject)_value_191, agent)).ToList()};
+            _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => Session_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList()};
         return _ret2;
     }
     public AsyncRequest getSessions(AsyncRpcResponse<SessionManager_2_0_1.GetSessionsResult>.SuccessHandler rsp,
@@ -205,7 +205,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             (LightJson.JsonObject _result) => {
                 try {
                     var _ret = new SessionManager_2_0_1.GetSessionsResult {
-                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value_192 => Session_2_0_0.Decode((LightJson.JsonObject)_value_192, agent)).ToList()};
+                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value => Session_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList()};
                     rsp(_ret);
                 }
                 catch (Exception e) {
@@ -347,7 +347,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("getSessionHistory", _arg);
         var _ret2 = new SessionManager_2_0_1.GetSessionHistoryResult {
-            _ret_ = _ret["_ret_"].AsJsonArray.Select(_value_193 => HistoryEntry.Decode((LightJson.JsonObject)_value_193, agent)).ToList()};
+            _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => HistoryEntry.Decode((LightJson.JsonObject)_value, agent)).ToList()};
         return _ret2;
     }
     public AsyncRequest getSessionHistory(AsyncRpcResponse<SessionManager_2_0_1.GetSessionHistoryResult>.SuccessHandler rsp,
@@ -362,7 +362,7 @@ public class SessionManager_2_0_1 : ObjectProxy {
             (LightJson.JsonObject _result) => {
                 try {
                     var _ret = new SessionManager_2_0_1.GetSessionHistoryResult {
-                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value_194 => HistoryEntry.Decode((LightJson.JsonObject)_value_194, agent)).ToList()};
+                        _ret_ = _result["_ret_"].AsJsonArray.Select(_value => HistoryEntry.Decode((LightJson.JsonObject)_value, agent)).ToList()};
                     rsp(_ret);
                 }
                 catch (Exception e) {

@@ -104,7 +104,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = null;
             JsonObject _ret_ = RpcCall("getAccountNames", _args_);
             GetAccountNamesResult _result_ = new GetAccountNamesResult() {
-                _ret_ = new System.Collections.Generic.List<System.String>(from _value_201 in (JsonArray)_ret_["_ret_"] select (String)_value_201)};
+                _ret_ = new System.Collections.Generic.List<System.String>(from _value in (JsonArray)_ret_["_ret_"] select (String)_value)};
             return _result_;
         }
         public AsyncRequest getAccountNames(AsyncRpcResponse<GetAccountNamesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -119,7 +119,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 try
                 {
                     GetAccountNamesResult _ret_ = new GetAccountNamesResult();
-                    _ret_._ret_ = new System.Collections.Generic.List<System.String>(from _value_202 in (JsonArray)_result["_ret_"] select (String)_value_202);
+                    _ret_._ret_ = new System.Collections.Generic.List<System.String>(from _value in (JsonArray)_result["_ret_"] select (String)_value);
                     rsp(_ret_);
                 }
                 catch (Exception e)
@@ -305,7 +305,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = null;
             JsonObject _ret_ = RpcCall("getAllAccounts", _args_);
             GetAllAccountsResult _result_ = new GetAllAccountsResult() {
-                _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value_203 in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value_203, agent))};
+                _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent))};
             return _result_;
         }
         public AsyncRequest getAllAccounts(AsyncRpcResponse<GetAllAccountsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -320,7 +320,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 try
                 {
                     GetAllAccountsResult _ret_ = new GetAllAccountsResult();
-                    _ret_._ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value_204 in (JsonArray)_result["_ret_"] select Account_2_0_0.Decode((JsonObject)_value_204, agent));
+                    _ret_._ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_result["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent));
                     rsp(_ret_);
                 }
                 catch (Exception e)
@@ -381,7 +381,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _args_["roleName"] = (LightJson.JsonValue)roleName;
             JsonObject _ret_ = RpcCall("getAccountsByRole", _args_);
             GetAccountsByRoleResult _result_ = new GetAccountsByRoleResult() {
-                _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value_205 in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value_205, agent))};
+                _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent))};
             return _result_;
         }
         public AsyncRequest getAccountsByRole(String roleName, AsyncRpcResponse<GetAccountsByRoleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -408,7 +408,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 try
                 {
                     GetAccountsByRoleResult _ret_ = new GetAccountsByRoleResult();
-                    _ret_._ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value_206 in (JsonArray)_result["_ret_"] select Account_2_0_0.Decode((JsonObject)_value_206, agent));
+                    _ret_._ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_result["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent));
                     rsp(_ret_);
                 }
                 catch (Exception e)

@@ -342,7 +342,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			var _ret = new GetInfoAndPrivilegesResult
 			{
 				info = UserInfo_2_0_0.Decode((JsonObject)_result["info"], agent),
-				privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray.Select(_value_199 => (Role_2_0_0.Privilege.Decode((JsonObject)_value_199, agent))))
+				privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray.Select(_value => (Role_2_0_0.Privilege.Decode((JsonObject)_value, agent))))
 			};
 			return _ret;
 		}
@@ -362,7 +362,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 					_ret.info = UserInfo_2_0_0.Decode((JsonObject)_result["info"], agent);
 					// Building the List here also forces decoding inside the try, so decode errors
 					// reach fail and not the caller of rsp.
-					_ret.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray.Select(_value_200 => (Role_2_0_0.Privilege.Decode((JsonObject)_value_200, agent))));
+					_ret.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray.Select(_value => (Role_2_0_0.Privilege.Decode((JsonObject)_value, agent))));
 					rsp(_ret);
 				} catch (Exception ex) {
 					if (fail != null)

@@ -273,11 +273,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             User_4_0_0.GetInfoAndPrivilegesResult _ret_retval = new User_4_0_0.GetInfoAndPrivilegesResult
             {
                 info = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["info"])), agent),
-                privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value_218)
+                privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value)
             {
                  // Each array element must be an object, and it is decoded with this proxy's
                  // agent.
-                 return Role_2_0_0.Privilege.Decode(((LightJson.JsonObject)(_value_218)), agent);
+                 return Role_2_0_0.Privilege.Decode(((LightJson.JsonObject)(_value)), agent);
             }
             ))
             };
@@ -300,9 +300,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                     _ret_retval.info = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["info"])), agent);
                     // Building the List eagerly keeps all element decoding inside the try, so a
                     // bad element reaches fail rather than the caller's later loop.
-                    _ret_retval.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value_219)
+                    _ret_retval.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value)
                 {
-                     return Role_2_0_0.Privilege.Decode(((LightJson.JsonObject)(_value_219)), agent);
+                     return Role_2_0_0.Privilege.Decode(((LightJson.JsonObject)(_value)), agent);
                 }
                 ));
                     rsp(_ret_retval);
