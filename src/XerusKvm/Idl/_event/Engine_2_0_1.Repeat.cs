@@ -114,13 +114,13 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("listEventDescs", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ListEventDescsResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						_ret_ptr.eventDescs = new List<EventDesc>(
+						var result = new ListEventDescsResult();
+						result._ret_ = (int) _result["_ret_"];
+						result.eventDescs = new List<EventDesc>(
 							from _value
 							in _result["eventDescs"].AsJsonArray
 							select EventDesc.Decode((JsonObject) _value, agent));
-						rsp(_ret_ptr);
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -155,12 +155,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("listActionTypes", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ListActionTypesResult();
-						_ret_ptr._ret_ = new List<string>(
+						var result = new ListActionTypesResult();
+						result._ret_ = new List<string>(
 							from _value
 							in _result["_ret_"].AsJsonArray
 							select (string)_value);
-						rsp(_ret_ptr);
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -248,10 +248,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("addAction", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new AddActionResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						_ret_ptr.actionId = (string) _result["actionId"];
-						rsp(_ret_ptr);
+						var result = new AddActionResult();
+						result._ret_ = (int) _result["_ret_"];
+						result.actionId = (string) _result["actionId"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -290,9 +290,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("modifyAction", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ModifyActionResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new ModifyActionResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -331,9 +331,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("deleteAction", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new DeleteActionResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new DeleteActionResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -368,12 +368,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("listActions", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ListActionsResult();
-						_ret_ptr._ret_ = new List<Action>(
+						var result = new ListActionsResult();
+						result._ret_ = new List<Action>(
 							from _value
 							in _result["_ret_"].AsJsonArray
 							select Action.Decode((JsonObject) _value, agent));
-						rsp(_ret_ptr);
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -418,10 +418,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("triggerAction", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new TriggerActionResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						_ret_ptr.errMsg = (string) _result["errMsg"];
-						rsp(_ret_ptr);
+						var result = new TriggerActionResult();
+						result._ret_ = (int) _result["_ret_"];
+						result.errMsg = (string) _result["errMsg"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -466,10 +466,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("testAction", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new TestActionResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						_ret_ptr.errMsg = (string) _result["errMsg"];
-						rsp(_ret_ptr);
+						var result = new TestActionResult();
+						result._ret_ = (int) _result["_ret_"];
+						result.errMsg = (string) _result["errMsg"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -639,10 +639,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("addRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new AddRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						_ret_ptr.ruleId = (string) _result["ruleId"];
-						rsp(_ret_ptr);
+						var result = new AddRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						result.ruleId = (string) _result["ruleId"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -681,9 +681,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("modifyRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ModifyRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new ModifyRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -722,9 +722,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("enableRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new EnableRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new EnableRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -763,9 +763,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("disableRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new DisableRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new DisableRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -804,9 +804,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("deleteRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new DeleteRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new DeleteRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -841,12 +841,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("listRules", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new ListRulesResult();
-						_ret_ptr._ret_ = new List<Rule>(
+						var result = new ListRulesResult();
+						result._ret_ = new List<Rule>(
 							from _value
 							in _result["_ret_"].AsJsonArray
 							select Rule.Decode((JsonObject) _value, agent));
-						rsp(_ret_ptr);
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -885,9 +885,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("deliverEvent", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new DeliverEventResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new DeliverEventResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}
@@ -926,9 +926,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _req_ = RpcCall("rearmRule", _params_,
 				(JsonObject _result) => {
 					try {
-						var _ret_ptr = new RearmRuleResult();
-						_ret_ptr._ret_ = (int) _result["_ret_"];
-						rsp(_ret_ptr);
+						var result = new RearmRuleResult();
+						result._ret_ = (int) _result["_ret_"];
+						rsp(result);
 					} catch (Exception e) {
 						if (fail != null) fail(e);
 					}

@@ -116,9 +116,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("getInfo", _in_);
 
-            GetInfoResult _ret_tmp = new GetInfoResult();
-            _ret_tmp._ret_ = Info.Decode((JsonObject)_ret_["_ret_"], agent);
-            return _ret_tmp;
+            GetInfoResult result = new GetInfoResult();
+            result._ret_ = Info.Decode((JsonObject)_ret_["_ret_"], agent);
+            return result;
         }
 
         /// <summary>
@@ -137,9 +137,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             // fail is null, such an exception goes no further than this catch.
             return RpcCall("getInfo", _in_, delegate (JsonObject _result) {
                 try {
-                    GetInfoResult _ret_tmp = new GetInfoResult();
-                    _ret_tmp._ret_ = Info.Decode((JsonObject)_result["_ret_"], agent);
-                    rsp(_ret_tmp);
+                    GetInfoResult result = new GetInfoResult();
+                    result._ret_ = Info.Decode((JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -156,8 +156,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("reboot", _in_);
 
-            RebootResult _ret_tmp = new RebootResult();
-            return _ret_tmp;
+            RebootResult result = new RebootResult();
+            return result;
         }
 
         public AsyncRequest reboot(AsyncRpcResponse<RebootResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -172,8 +172,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             // itself can reach fail through this catch.
             return RpcCall("reboot", _in_, delegate (JsonObject _result) {
                 try {
-                    RebootResult _ret_tmp = new RebootResult();
-                    rsp(_ret_tmp);
+                    RebootResult result = new RebootResult();
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -190,8 +190,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("factoryReset", _in_);
 
-            FactoryResetResult _ret_tmp = new FactoryResetResult();
-            return _ret_tmp;
+            FactoryResetResult result = new FactoryResetResult();
+            return result;
         }
 
         public AsyncRequest factoryReset(AsyncRpcResponse<FactoryResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -204,8 +204,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("factoryReset", _in_, delegate (JsonObject _result) {
                 try {
-                    FactoryResetResult _ret_tmp = new FactoryResetResult();
-                    rsp(_ret_tmp);
+                    FactoryResetResult result = new FactoryResetResult();
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -224,9 +224,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("hardFactoryReset", _in_);
 
-            HardFactoryResetResult _ret_tmp = new HardFactoryResetResult();
-            _ret_tmp._ret_ = (int)_ret_["_ret_"];
-            return _ret_tmp;
+            HardFactoryResetResult result = new HardFactoryResetResult();
+            result._ret_ = (int)_ret_["_ret_"];
+            return result;
         }
 
         public AsyncRequest hardFactoryReset(AsyncRpcResponse<HardFactoryResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -241,9 +241,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             // failure is reported through fail rather than thrown.
             return RpcCall("hardFactoryReset", _in_, delegate (JsonObject _result) {
                 try {
-                    HardFactoryResetResult _ret_tmp = new HardFactoryResetResult();
-                    _ret_tmp._ret_ = (int)_result["_ret_"];
-                    rsp(_ret_tmp);
+                    HardFactoryResetResult result = new HardFactoryResetResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -261,9 +261,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("manufacturingReset", _in_);
 
-            ManufacturingResetResult _ret_tmp = new ManufacturingResetResult();
-            _ret_tmp._ret_ = (int)_ret_["_ret_"];
-            return _ret_tmp;
+            ManufacturingResetResult result = new ManufacturingResetResult();
+            result._ret_ = (int)_ret_["_ret_"];
+            return result;
         }
 
         public AsyncRequest manufacturingReset(AsyncRpcResponse<ManufacturingResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -276,9 +276,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("manufacturingReset", _in_, delegate (JsonObject _result) {
                 try {
-                    ManufacturingResetResult _ret_tmp = new ManufacturingResetResult();
-                    _ret_tmp._ret_ = (int)_result["_ret_"];
-                    rsp(_ret_tmp);
+                    ManufacturingResetResult result = new ManufacturingResetResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -297,9 +297,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("getVersion", _in_);
 
-            GetVersionResult _ret_tmp = new GetVersionResult();
-            _ret_tmp._ret_ = (string)_ret_["_ret_"];
-            return _ret_tmp;
+            GetVersionResult result = new GetVersionResult();
+            result._ret_ = (string)_ret_["_ret_"];
+            return result;
         }
 
         public AsyncRequest getVersion(AsyncRpcResponse<GetVersionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -312,9 +312,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("getVersion", _in_, delegate (JsonObject _result) {
                 try {
-                    GetVersionResult _ret_tmp = new GetVersionResult();
-                    _ret_tmp._ret_ = (string)_result["_ret_"];
-                    rsp(_ret_tmp);
+                    GetVersionResult result = new GetVersionResult();
+                    result._ret_ = (string)_result["_ret_"];
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -329,13 +329,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("getUpdateHistory", _in_);
 
-            GetUpdateHistoryResult _ret_tmp = new GetUpdateHistoryResult();
+            GetUpdateHistoryResult result = new GetUpdateHistoryResult();
             // Every array element is decoded as an object. Wrapping the query in a List forces
             // that decoding to happen now, so a bad element makes this call fail instead of a
             // later enumeration. For example, a reply with two entries gives a list of two, and an
             // empty array gives an empty list.
-            _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _ret_["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
-            return _ret_tmp;
+            result._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _ret_["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
+            return result;
         }
 
         public AsyncRequest getUpdateHistory(AsyncRpcResponse<GetUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -348,11 +348,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("getUpdateHistory", _in_, delegate (JsonObject _result) {
                 try {
-                    GetUpdateHistoryResult _ret_tmp = new GetUpdateHistoryResult();
+                    GetUpdateHistoryResult result = new GetUpdateHistoryResult();
                     // The same eager decoding as the blocking form. A malformed element throws
                     // inside the try, so the caller learns of it through fail rather than rsp.
-                    _ret_tmp._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
-                    rsp(_ret_tmp);
+                    result._ret_ = new List<UpdateHistoryEntry_2_0_0>( from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode( (JsonObject)_value, agent ) );
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -370,9 +370,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("getImageStatus", _in_);
 
-            GetImageStatusResult _ret_tmp = new GetImageStatusResult();
-            _ret_tmp._ret_ = ImageStatus.Decode((JsonObject)_ret_["_ret_"], agent);
-            return _ret_tmp;
+            GetImageStatusResult result = new GetImageStatusResult();
+            result._ret_ = ImageStatus.Decode((JsonObject)_ret_["_ret_"], agent);
+            return result;
         }
 
         public AsyncRequest getImageStatus(AsyncRpcResponse<GetImageStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -385,9 +385,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("getImageStatus", _in_, delegate (JsonObject _result) {
                 try {
-                    GetImageStatusResult _ret_tmp = new GetImageStatusResult();
-                    _ret_tmp._ret_ = ImageStatus.Decode((JsonObject)_result["_ret_"], agent);
-                    rsp(_ret_tmp);
+                    GetImageStatusResult result = new GetImageStatusResult();
+                    result._ret_ = ImageStatus.Decode((JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -404,8 +404,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("discardImage", _in_);
 
-            DiscardImageResult _ret_tmp = new DiscardImageResult();
-            return _ret_tmp;
+            DiscardImageResult result = new DiscardImageResult();
+            return result;
         }
 
         public AsyncRequest discardImage(AsyncRpcResponse<DiscardImageResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -418,8 +418,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("discardImage", _in_, delegate (JsonObject _result) {
                 try {
-                    DiscardImageResult _ret_tmp = new DiscardImageResult();
-                    rsp(_ret_tmp);
+                    DiscardImageResult result = new DiscardImageResult();
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -439,12 +439,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("getImageInfo", _in_);
 
-            GetImageInfoResult _ret_tmp = new GetImageInfoResult();
+            GetImageInfoResult result = new GetImageInfoResult();
             // The reply must carry both "_ret_" and an "info" object, because both are read
             // unconditionally.
-            _ret_tmp._ret_ = (bool)_ret_["_ret_"];
-            _ret_tmp.info = ImageInfo_1_0_1.Decode((JsonObject)_ret_["info"], agent);
-            return _ret_tmp;
+            result._ret_ = (bool)_ret_["_ret_"];
+            result.info = ImageInfo_1_0_1.Decode((JsonObject)_ret_["info"], agent);
+            return result;
         }
 
         public AsyncRequest getImageInfo(AsyncRpcResponse<GetImageInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -457,10 +457,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             return RpcCall("getImageInfo", _in_, delegate (JsonObject _result) {
                 try {
-                    GetImageInfoResult _ret_tmp = new GetImageInfoResult();
-                    _ret_tmp._ret_ = (bool)_result["_ret_"];
-                    _ret_tmp.info = ImageInfo_1_0_1.Decode((JsonObject)_result["info"], agent);
-                    rsp(_ret_tmp);
+                    GetImageInfoResult result = new GetImageInfoResult();
+                    result._ret_ = (bool)_result["_ret_"];
+                    result.info = ImageInfo_1_0_1.Decode((JsonObject)_result["info"], agent);
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);
@@ -482,8 +482,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
 
             JsonObject _ret_ = RpcCall("startUpdate", _in_);
 
-            StartUpdateResult _ret_tmp = new StartUpdateResult();
-            return _ret_tmp;
+            StartUpdateResult result = new StartUpdateResult();
+            return result;
         }
 
         public AsyncRequest startUpdate(IEnumerable<UpdateFlags> flags, AsyncRpcResponse<StartUpdateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -511,8 +511,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             // rsp.
             return RpcCall("startUpdate", _in_, delegate (JsonObject _result) {
                 try {
-                    StartUpdateResult _ret_tmp = new StartUpdateResult();
-                    rsp(_ret_tmp);
+                    StartUpdateResult result = new StartUpdateResult();
+                    rsp(result);
                 } catch (Exception e) {
                     if (fail != null) {
                         fail(e);

@@ -127,7 +127,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // Reads the same five keys Encode writes, converting each JsonValue with an
                 // explicit cast to string or int, so Encode followed by Decode gives back equal
                 // field values.
-                var temp = new Metadata
+                var result = new Metadata
                 {
                     label = (string) json["label"],
                     channelId = (int) json["channelId"],
@@ -135,7 +135,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     maxLocalClients = (int) json["maxLocalClients"],
                     maxUsbChannels = (int) json["maxUsbChannels"]
                 };
-                return temp;
+                return result;
             }
     
         };
@@ -673,14 +673,14 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // The layout int is cast back to KeyboardLayout, and an int not named in the enum
                 // still casts without error; keys are copied into a new List<int>, so the decoded
                 // KeySet holds a list of its own rather than a lazy view over the JsonArray.
-                var temp = new KeySet
+                var result = new KeySet
                 {
                     id = (int) json["id"],
                     name = (string) json["name"],
                     keyboardLayout = (KeyboardLayout) (int) json["keyboardLayout"],
                     keys = new List<int>(json["keys"].AsJsonArray.Select(_value => { return (int) _value; }))
                 };
-                return temp;
+                return result;
             }
     
         };

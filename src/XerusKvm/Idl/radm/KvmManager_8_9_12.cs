@@ -527,8 +527,8 @@ return __ret__;
         public AsyncRequest getKvmDevice(AsyncRpcResponse<KvmManager_1_1_1.GetKvmDeviceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKvmDevice", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetKvmDeviceResult() {_ret_ = KvmDevice_1_1_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetKvmDeviceResult() {_ret_ = KvmDevice_1_1_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -554,8 +554,8 @@ return __ret__;
         public AsyncRequest getKvmChannels(AsyncRpcResponse<KvmManager_1_1_1.GetKvmChannelsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKvmChannels", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -576,8 +576,8 @@ return __ret__;
         public AsyncRequest getPowerSupplies(AsyncRpcResponse<KvmManager_1_1_1.GetPowerSuppliesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getPowerSupplies", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -598,8 +598,8 @@ return __ret__;
         public AsyncRequest getPowerDeviceManager(AsyncRpcResponse<KvmManager_1_1_1.GetPowerDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getPowerDeviceManager", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetPowerDeviceManagerResult() {_ret_ = PowerDeviceManager.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetPowerDeviceManagerResult() {_ret_ = PowerDeviceManager.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -620,8 +620,8 @@ return __ret__;
         public AsyncRequest getDsamDeviceManager(AsyncRpcResponse<KvmManager_1_1_1.GetDsamDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getDsamDeviceManager", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetDsamDeviceManagerResult() {_ret_ = DsamDeviceManager_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetDsamDeviceManagerResult() {_ret_ = DsamDeviceManager_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -642,8 +642,8 @@ return __ret__;
         public AsyncRequest getPortGroupManager(AsyncRpcResponse<KvmManager_1_1_1.GetPortGroupManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getPortGroupManager", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetPortGroupManagerResult() {_ret_ = PortGroupManager_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetPortGroupManagerResult() {_ret_ = PortGroupManager_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -663,8 +663,8 @@ return __ret__;
         public AsyncRequest getKeySetManager(AsyncRpcResponse<KvmManager_1_1_1.GetKeySetManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKeySetManager", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetKeySetManagerResult() {_ret_ = KeySetManager.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetKeySetManagerResult() {_ret_ = KeySetManager.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -684,8 +684,8 @@ return __ret__;
         public AsyncRequest getAutoScan(AsyncRpcResponse<KvmManager_1_1_1.GetAutoScanResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getAutoScan", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetAutoScanResult() {_ret_ = AutoScan_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetAutoScanResult() {_ret_ = AutoScan_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], this.agent))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -706,8 +706,8 @@ return __ret__;
         public AsyncRequest getTieredDevices(AsyncRpcResponse<KvmManager_1_1_1.GetTieredDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getTieredDevices", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -740,8 +740,8 @@ try {
  return null;
 }
 return RpcCall("getTierPortPermissions", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent)))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent)))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -762,8 +762,8 @@ return __ret__;
         public AsyncRequest getSecuritySettings(AsyncRpcResponse<KvmManager_1_1_1.GetSecuritySettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getSecuritySettings", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetSecuritySettingsResult() {_ret_ = KvmManager_1_1_1.SecuritySettings.Decode((JsonObject)_result["_ret_"], this.agent)};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetSecuritySettingsResult() {_ret_ = KvmManager_1_1_1.SecuritySettings.Decode((JsonObject)_result["_ret_"], this.agent)};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -796,8 +796,8 @@ try {
  return null;
 }
 return RpcCall("setSecuritySettings", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.SetSecuritySettingsResult() {_ret_ = (int)_result["_ret_"]};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.SetSecuritySettingsResult() {_ret_ = (int)_result["_ret_"]};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -818,8 +818,8 @@ return __ret__;
         public AsyncRequest getVirtualMediaShares(AsyncRpcResponse<KvmManager_1_1_1.GetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getVirtualMediaShares", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent)))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent)))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -848,8 +848,8 @@ try {
  return null;
 }
 return RpcCall("setVirtualMediaShares", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.SetVirtualMediaSharesResult() {_ret_ = (int)_result["_ret_"]};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.SetVirtualMediaSharesResult() {_ret_ = (int)_result["_ret_"]};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -886,8 +886,8 @@ try {
  return null;
 }
 return RpcCall("testVirtualMediaShare", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.TestVirtualMediaShareResult() {_ret_ = (int)_result["_ret_"], errorDetails = (string)_result["errorDetails"]};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.TestVirtualMediaShareResult() {_ret_ = (int)_result["_ret_"], errorDetails = (string)_result["errorDetails"]};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -907,8 +907,8 @@ return __ret__;
         public AsyncRequest getKvmAccessMode(AsyncRpcResponse<KvmManager_1_1_1.GetKvmAccessModeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKvmAccessMode", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetKvmAccessModeResult() {_ret_ = KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)_result["_ret_"], this.agent)};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetKvmAccessModeResult() {_ret_ = KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)_result["_ret_"], this.agent)};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -928,8 +928,8 @@ return __ret__;
         public AsyncRequest getAvailableCimFirmwareVersions(AsyncRpcResponse<KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getAvailableCimFirmwareVersions", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent)))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent)))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -951,8 +951,8 @@ return __ret__;
         public AsyncRequest getCimUpdateHistory(AsyncRpcResponse<KvmManager_1_1_1.GetCimUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getCimUpdateHistory", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent)))))};
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent)))))};
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);
@@ -985,8 +985,8 @@ try {
  return null;
 }
 return RpcCall("startCimUpdate", @params, (_result) => { 
- try { var _retX = new KvmManager_1_1_1.StartCimUpdateResult();
- rsp.Invoke(_retX);
+ try { var result = new KvmManager_1_1_1.StartCimUpdateResult();
+ rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
 } }, fail, rpcCtrl);

@@ -77,11 +77,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _result = this.RpcCall("getInfo", _params);
             // Reads the reply's _ret_ member as an object and decodes it; a failed cast or decode
             // throws straight to the caller, since this form has no try.
-            User_4_0_0.GetInfoResult _ret_retval = new User_4_0_0.GetInfoResult
+            User_4_0_0.GetInfoResult result = new User_4_0_0.GetInfoResult
             {
                 _ret_ = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent)
             };
-            return _ret_retval;
+            return result;
         }
 
         /// <summary>
@@ -106,9 +106,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 // handler also lands in fail.
                 try
                 {
-                    User_4_0_0.GetInfoResult _ret_retval = new User_4_0_0.GetInfoResult();
-                    _ret_retval._ret_ = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent);
-                    rsp(_ret_retval);
+                    User_4_0_0.GetInfoResult result = new User_4_0_0.GetInfoResult();
+                    result._ret_ = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent);
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
@@ -136,11 +136,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["password"] = password;
             LightJson.JsonObject _result = this.RpcCall("setAccountPassword", _params);
-            User_4_0_0.SetAccountPasswordResult _ret_retval = new User_4_0_0.SetAccountPasswordResult
+            User_4_0_0.SetAccountPasswordResult result = new User_4_0_0.SetAccountPasswordResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return _ret_retval;
+            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setAccountPassword(string password, AsyncRpcResponse<User_4_0_0.SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -170,9 +170,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             {
                 try
                 {
-                    User_4_0_0.SetAccountPasswordResult _ret_retval = new User_4_0_0.SetAccountPasswordResult();
-                    _ret_retval._ret_ = ((int)(_result["_ret_"]));
-                    rsp(_ret_retval);
+                    User_4_0_0.SetAccountPasswordResult result = new User_4_0_0.SetAccountPasswordResult();
+                    result._ret_ = ((int)(_result["_ret_"]));
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
@@ -200,11 +200,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             // A null info throws NullReferenceException here, before any request is sent.
             _params["info"] = info.Encode();
             LightJson.JsonObject _result = this.RpcCall("updateAccountFull", _params);
-            User_4_0_0.UpdateAccountFullResult _ret_retval = new User_4_0_0.UpdateAccountFullResult
+            User_4_0_0.UpdateAccountFullResult result = new User_4_0_0.UpdateAccountFullResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return _ret_retval;
+            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest updateAccountFull(string password, UserInfo_3_0_0 info, AsyncRpcResponse<User_4_0_0.UpdateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -234,9 +234,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             {
                 try
                 {
-                    User_4_0_0.UpdateAccountFullResult _ret_retval = new User_4_0_0.UpdateAccountFullResult();
-                    _ret_retval._ret_ = ((int)(_result["_ret_"]));
-                    rsp(_ret_retval);
+                    User_4_0_0.UpdateAccountFullResult result = new User_4_0_0.UpdateAccountFullResult();
+                    result._ret_ = ((int)(_result["_ret_"]));
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
@@ -270,7 +270,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             // and a bad one throws now, not on a later enumeration. For example, a three-element
             // array gives three Privilege objects in reply order, and an empty array gives an
             // empty list.
-            User_4_0_0.GetInfoAndPrivilegesResult _ret_retval = new User_4_0_0.GetInfoAndPrivilegesResult
+            User_4_0_0.GetInfoAndPrivilegesResult result = new User_4_0_0.GetInfoAndPrivilegesResult
             {
                 info = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["info"])), agent),
                 privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value)
@@ -281,7 +281,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             }
             ))
             };
-            return _ret_retval;
+            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getInfoAndPrivileges(AsyncRpcResponse<User_4_0_0.GetInfoAndPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -296,16 +296,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             {
                 try
                 {
-                    User_4_0_0.GetInfoAndPrivilegesResult _ret_retval = new User_4_0_0.GetInfoAndPrivilegesResult();
-                    _ret_retval.info = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["info"])), agent);
+                    User_4_0_0.GetInfoAndPrivilegesResult result = new User_4_0_0.GetInfoAndPrivilegesResult();
+                    result.info = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["info"])), agent);
                     // Building the List eagerly keeps all element decoding inside the try, so a
                     // bad element reaches fail rather than the caller's later loop.
-                    _ret_retval.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value)
+                    result.privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(System.Linq.Enumerable.Select<LightJson.JsonValue, Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray, delegate (LightJson.JsonValue _value)
                 {
                      return Role_2_0_0.Privilege.Decode(((LightJson.JsonObject)(_value)), agent);
                 }
                 ));
-                    rsp(_ret_retval);
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
@@ -330,11 +330,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["prefs"] = prefs.Encode();
             LightJson.JsonObject _result = this.RpcCall("setPreferences", _params);
-            User_4_0_0.SetPreferencesResult _ret_retval = new User_4_0_0.SetPreferencesResult
+            User_4_0_0.SetPreferencesResult result = new User_4_0_0.SetPreferencesResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return _ret_retval;
+            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<User_4_0_0.SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -362,9 +362,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             {
                 try
                 {
-                    User_4_0_0.SetPreferencesResult _ret_retval = new User_4_0_0.SetPreferencesResult();
-                    _ret_retval._ret_ = ((int)(_result["_ret_"]));
-                    rsp(_ret_retval);
+                    User_4_0_0.SetPreferencesResult result = new User_4_0_0.SetPreferencesResult();
+                    result._ret_ = ((int)(_result["_ret_"]));
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
@@ -389,11 +389,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _result = this.RpcCall("getCapabilities", _params);
-            User_4_0_0.GetCapabilitiesResult _ret_retval = new User_4_0_0.GetCapabilitiesResult
+            User_4_0_0.GetCapabilitiesResult result = new User_4_0_0.GetCapabilitiesResult
             {
                 _ret_ = UserCapabilities.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent)
             };
-            return _ret_retval;
+            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCapabilities(AsyncRpcResponse<User_4_0_0.GetCapabilitiesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -410,9 +410,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             {
                 try
                 {
-                    User_4_0_0.GetCapabilitiesResult _ret_retval = new User_4_0_0.GetCapabilitiesResult();
-                    _ret_retval._ret_ = UserCapabilities.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent);
-                    rsp(_ret_retval);
+                    User_4_0_0.GetCapabilitiesResult result = new User_4_0_0.GetCapabilitiesResult();
+                    result._ret_ = UserCapabilities.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent);
+                    rsp(result);
                 }
                 catch (System.Exception ex)
                 {
