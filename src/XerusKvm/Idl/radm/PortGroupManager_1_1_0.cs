@@ -82,7 +82,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             }
             // Runs on the raw JSON reply. Decoding errors, and any exception thrown by rsp itself,
             // are caught and passed to fail, so neither is thrown out of this handler.
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     CreatePortGroupResult _retVal_ = new CreatePortGroupResult();
                     _retVal_._ret_ = (int)_result["_ret_"];
@@ -93,7 +93,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("createPortGroup", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("createPortGroup", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         public class DeletePortGroupResult {
@@ -126,7 +126,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 if (fail != null) fail(_e);
                 return null;
             }
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     DeletePortGroupResult _retVal_ = new DeletePortGroupResult();
                     _retVal_._ret_ = (int)_result["_ret_"];
@@ -136,7 +136,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("deletePortGroup", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("deletePortGroup", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         public class GetAllPortGroupsResult {
@@ -164,7 +164,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
         }
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getAllPortGroups(AsyncRpcResponse<GetAllPortGroupsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             Json _params = null;
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     GetAllPortGroupsResult _retVal_ = new GetAllPortGroupsResult();
                     // Same array-of-pairs decoding as the blocking form, but inside the try, so a
@@ -177,7 +177,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("getAllPortGroups", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("getAllPortGroups", _params, _onSuccessHandler, fail, rpcCtrl);
         }
 
         public class GetPortGroupResult {
@@ -209,7 +209,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 if (fail != null) fail(_e);
                 return null;
             }
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     GetPortGroupResult _retVal_ = new GetPortGroupResult();
                     _retVal_._ret_ = (int)_result["_ret_"];
@@ -220,7 +220,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("getPortGroup", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("getPortGroup", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         /// <summary>

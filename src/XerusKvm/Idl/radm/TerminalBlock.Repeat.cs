@@ -52,7 +52,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
         /// </summary>
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             Json _params = null;
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     GetSettingsResult _retVal_ = new GetSettingsResult();
                     _retVal_._ret_ = Settings.Decode((Json)_result["_ret_"], agent);
@@ -62,7 +62,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("getSettings", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("getSettings", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         public class SetSettingsResult {
@@ -96,7 +96,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 if (fail != null) fail(_e);
                 return null;
             }
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     SetSettingsResult _retVal_ = new SetSettingsResult();
                     _retVal_._ret_ = (int)_result["_ret_"];
@@ -106,7 +106,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("setSettings", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("setSettings", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         public class GetStatusResult {
@@ -130,7 +130,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
         }
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(AsyncRpcResponse<GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             Json _params = null;
-            AsyncRpcResponse<Json>.SuccessHandler tmp_rsp = delegate (Json _result) {
+            AsyncRpcResponse<Json>.SuccessHandler _onSuccessHandler = delegate (Json _result) {
                 try {
                     GetStatusResult _retVal_ = new GetStatusResult();
                     _retVal_._ret_ = Status.Decode((Json)_result["_ret_"], agent);
@@ -140,7 +140,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
                 }
                 return;
             };
-            return RpcCall("getStatus", _params, tmp_rsp, fail, rpcCtrl);
+            return RpcCall("getStatus", _params, _onSuccessHandler, fail, rpcCtrl);
         }
         
         /// <summary>
