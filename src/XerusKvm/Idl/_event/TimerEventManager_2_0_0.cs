@@ -97,9 +97,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _in_ = new JsonObject();
             try {
             _in_["schedule"] = (JsonValue)schedule.Encode();
-            } catch(Exception _json_ex_28) {
+            } catch(Exception ex) {
                 if (fail != null) {
-                    fail.Invoke(_json_ex_28);
+                    fail.Invoke(ex);
                 }
                 return null;
             }
@@ -111,9 +111,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 return (String)_value;
                 }));                
                 rsp.Invoke(_outval_);
-                } catch(Exception _json_ex_29) {
+                } catch(Exception ex) {
                     if (fail != null) {
-                        fail.Invoke(_json_ex_29);
+                        fail.Invoke(ex);
                     }
                 }
             }
@@ -176,9 +176,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 return (JsonValue)_value;
                 }));
             _in_["schedule"] = (JsonValue)schedule.Encode();
-            } catch(Exception _json_ex_30) {
+            } catch(Exception ex) {
                 if (fail != null) {
-                    fail.Invoke(_json_ex_30);
+                    fail.Invoke(ex);
                 }
                 return null;
             }
@@ -187,9 +187,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 ModifyTimerEventResult _outval_ = new ModifyTimerEventResult();
                 _outval_._ret_ = (int)_result["_ret_"];                
                 rsp.Invoke(_outval_);
-                } catch(Exception _json_ex_31) {
+                } catch(Exception ex) {
                     if (fail != null) {
-                        fail.Invoke(_json_ex_31);
+                        fail.Invoke(ex);
                     }
                 }
             }
@@ -238,9 +238,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             _in_["eventId"] = (JsonValue)new JsonArray(eventId.Select((String _value)=>{
                 return (JsonValue)_value;
                 }));
-            } catch(Exception _json_ex_32) {
+            } catch(Exception ex) {
                 if (fail != null) {
-                    fail.Invoke(_json_ex_32);
+                    fail.Invoke(ex);
                 }
                 return null;
             }
@@ -249,9 +249,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 DeleteTimerEventResult _outval_ = new DeleteTimerEventResult();
                 _outval_._ret_ = (int)_result["_ret_"];                
                 rsp.Invoke(_outval_);
-                } catch(Exception _json_ex_33) {
+                } catch(Exception ex) {
                     if (fail != null) {
-                        fail.Invoke(_json_ex_33);
+                        fail.Invoke(ex);
                     }
                 }
             }
@@ -302,9 +302,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 return TimerEvent.Decode((JsonObject)_value, agent);
                 }));                
                 rsp.Invoke(_outval_);
-                } catch(Exception _json_ex_34) {
+                } catch(Exception ex) {
                     if (fail != null) {
-                        fail.Invoke(_json_ex_34);
+                        fail.Invoke(ex);
                     }
                 }
             }

@@ -161,9 +161,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     LightJson.JsonValue _local = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
                     return _local;
                 }));
-            } catch (Exception e1) {
+            } catch (Exception e) {
                 if (fail != null)
-                    fail(e1);
+                    fail(e);
                 return null;
             }
 
@@ -212,9 +212,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = new LightJson.JsonObject();
             try {
                 _argsJ["op"] = (double)(int)op;
-            } catch (Exception e1) {
+            } catch (Exception e) {
                 if (fail != null)
-                    fail(e1);
+                    fail(e);
                     return null;
             }
 

@@ -176,9 +176,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = new LightJson.JsonObject();
             try {
                 _argsJ["settings"] = (LightJson.JsonValue)settings.Encode();
-            } catch (Exception e1) {
+            } catch (Exception e) {
                 if (fail != null)
-                    fail(e1);
+                    fail(e);
                 return null;
             }
 

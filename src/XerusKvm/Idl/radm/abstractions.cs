@@ -89,8 +89,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new GetMetadataResult();
                     _ret._ret_ = LocalMonitor.Metadata.Decode((JsonObject) _result["_ret_"], agent);
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -114,8 +114,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new GetStatusResult();
                     _ret._ret_ = LocalMonitor.Status.Decode((JsonObject) _result["_ret_"], agent);
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -178,8 +178,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new GetPowerDevicesResult();
                     _ret._ret_ = DictionaryHelper.Create<string, PowerDevice>(_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PowerDevice>((string) _value["key"], PowerDevice.StaticCast(ObjectProxy.Decode((JsonObject) _value["value"], agent)))));
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -209,8 +209,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new AddPowerDeviceResult();
                     _ret._ret_ = (int) _result["_ret_"];
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -240,8 +240,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new DeletePowerDeviceResult();
                     _ret._ret_ = (int) _result["_ret_"];
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -265,8 +265,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new GetSettingsResult();
                     _ret._ret_ = PowerDeviceManager.Settings.Decode((JsonObject) _result["_ret_"], agent);
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
@@ -296,8 +296,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     var _ret = new SetSettingsResult();
                     _ret._ret_ = (int) _result["_ret_"];
                     rsp(_ret);
-                } catch(Exception e1) {
-                    if (fail != null) fail(e1);
+                } catch(Exception e) {
+                    if (fail != null) fail(e);
                 }
             }, fail, rpcCtrl);
         }
