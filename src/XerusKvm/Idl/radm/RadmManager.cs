@@ -20,9 +20,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
 
         public CreatePortGroupResult createPortGroup(  PortGroup.Settings settings ) {
         
-            LightJson.JsonObject _params_030 = new LightJson.JsonObject();
-            _params_030["settings"] = settings.Encode();
-            LightJson.JsonObject _result = RpcCall("createPortGroup", _params_030);
+            LightJson.JsonObject _params = new LightJson.JsonObject();
+            _params["settings"] = settings.Encode();
+            LightJson.JsonObject _result = RpcCall("createPortGroup", _params);
         
             CreatePortGroupResult _ret_;
             
@@ -37,10 +37,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest createPortGroup( PortGroup.Settings settings,  AsyncRpcResponse<CreatePortGroupResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_030 = new LightJson.JsonObject();
+            LightJson.JsonObject _params = new LightJson.JsonObject();
             
             try {
-            _params_030["settings"] = settings.Encode();
+            _params["settings"] = settings.Encode();
             }
             catch (Exception exc) {
                 if (null != fail) {
@@ -49,7 +49,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 return null;
             }
             
-            return RpcCall("createPortGroup", _params_030,
+            return RpcCall("createPortGroup", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -76,9 +76,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public DeletePortGroupResult deletePortGroup(  string groupId ) {
         
-            LightJson.JsonObject _params_031 = new LightJson.JsonObject();
-            _params_031["groupId"] = (LightJson.JsonValue)groupId;
-            LightJson.JsonObject _result = RpcCall("deletePortGroup", _params_031);
+            LightJson.JsonObject _params = new LightJson.JsonObject();
+            _params["groupId"] = (LightJson.JsonValue)groupId;
+            LightJson.JsonObject _result = RpcCall("deletePortGroup", _params);
         
             DeletePortGroupResult _ret_;
             
@@ -92,10 +92,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest deletePortGroup( string groupId,  AsyncRpcResponse<DeletePortGroupResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_031 = new LightJson.JsonObject();
+            LightJson.JsonObject _params = new LightJson.JsonObject();
             
             try {
-            _params_031["groupId"] = (LightJson.JsonValue)groupId;
+            _params["groupId"] = (LightJson.JsonValue)groupId;
             }
             catch (Exception exc) {
                 if (null != fail) {
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 return null;
             }
             
-            return RpcCall("deletePortGroup", _params_031,
+            return RpcCall("deletePortGroup", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -129,8 +129,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetAllPortGroupsResult getAllPortGroups() {
         
-            LightJson.JsonObject _params_032 = null;
-            LightJson.JsonObject _result = RpcCall("getAllPortGroups", _params_032);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("getAllPortGroups", _params);
         
             GetAllPortGroupsResult _ret_;
             
@@ -144,9 +144,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getAllPortGroups( AsyncRpcResponse<GetAllPortGroupsResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_032 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("getAllPortGroups", _params_032,
+            return RpcCall("getAllPortGroups", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -171,9 +171,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetPortGroupResult getPortGroup(  string groupId ) {
         
-            LightJson.JsonObject _params_033 = new LightJson.JsonObject();
-            _params_033["groupId"] = (LightJson.JsonValue)groupId;
-            LightJson.JsonObject _result = RpcCall("getPortGroup", _params_033);
+            LightJson.JsonObject _params = new LightJson.JsonObject();
+            _params["groupId"] = (LightJson.JsonValue)groupId;
+            LightJson.JsonObject _result = RpcCall("getPortGroup", _params);
         
             GetPortGroupResult _ret_;
             
@@ -188,10 +188,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPortGroup( string groupId,  AsyncRpcResponse<GetPortGroupResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_033 = new LightJson.JsonObject();
+            LightJson.JsonObject _params = new LightJson.JsonObject();
             
             try {
-            _params_033["groupId"] = (LightJson.JsonValue)groupId;
+            _params["groupId"] = (LightJson.JsonValue)groupId;
             }
             catch (Exception exc) {
                 if (null != fail) {
@@ -200,7 +200,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 return null;
             }
             
-            return RpcCall("getPortGroup", _params_033,
+            return RpcCall("getPortGroup", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -292,8 +292,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetMetadataResult getMetadata() {
         
-            LightJson.JsonObject _params_034 = null;
-            LightJson.JsonObject _result = RpcCall("getMetadata", _params_034);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("getMetadata", _params);
         
             GetMetadataResult _ret_;
             
@@ -307,9 +307,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMetadata( AsyncRpcResponse<GetMetadataResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_034 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("getMetadata", _params_034,
+            return RpcCall("getMetadata", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -334,8 +334,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetAttachedKvmPortResult getAttachedKvmPort() {
         
-            LightJson.JsonObject _params_035 = null;
-            LightJson.JsonObject _result = RpcCall("getAttachedKvmPort", _params_035);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("getAttachedKvmPort", _params);
         
             GetAttachedKvmPortResult _ret_;
             
@@ -349,9 +349,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getAttachedKvmPort( AsyncRpcResponse<GetAttachedKvmPortResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_035 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("getAttachedKvmPort", _params_035,
+            return RpcCall("getAttachedKvmPort", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -376,8 +376,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public HasLocalClientResult hasLocalClient() {
         
-            LightJson.JsonObject _params_036 = null;
-            LightJson.JsonObject _result = RpcCall("hasLocalClient", _params_036);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("hasLocalClient", _params);
         
             HasLocalClientResult _ret_;
             
@@ -391,9 +391,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest hasLocalClient( AsyncRpcResponse<HasLocalClientResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_036 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("hasLocalClient", _params_036,
+            return RpcCall("hasLocalClient", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -418,8 +418,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetConnectedRemoteClientCountResult getConnectedRemoteClientCount() {
         
-            LightJson.JsonObject _params_037 = null;
-            LightJson.JsonObject _result = RpcCall("getConnectedRemoteClientCount", _params_037);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("getConnectedRemoteClientCount", _params);
         
             GetConnectedRemoteClientCountResult _ret_;
             
@@ -433,9 +433,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getConnectedRemoteClientCount( AsyncRpcResponse<GetConnectedRemoteClientCountResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_037 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("getConnectedRemoteClientCount", _params_037,
+            return RpcCall("getConnectedRemoteClientCount", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
@@ -460,8 +460,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         
         public GetVideoResolutionResult getVideoResolution() {
         
-            LightJson.JsonObject _params_038 = null;
-            LightJson.JsonObject _result = RpcCall("getVideoResolution", _params_038);
+            LightJson.JsonObject _params = null;
+            LightJson.JsonObject _result = RpcCall("getVideoResolution", _params);
         
             GetVideoResolutionResult _ret_;
             
@@ -475,9 +475,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getVideoResolution( AsyncRpcResponse<GetVideoResolutionResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail,  RpcCtrl rpcCtrl ) {
-            LightJson.JsonObject _params_038 = null;
+            LightJson.JsonObject _params = null;
             
-            return RpcCall("getVideoResolution", _params_038,
+            return RpcCall("getVideoResolution", _params,
                 (LightJson.JsonObject _result) =>
                 {
                     try {
