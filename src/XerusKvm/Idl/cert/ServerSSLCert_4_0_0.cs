@@ -151,8 +151,8 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     }
 
     public class ReqInfo : System.ICloneable {
-        static Func<string, LightJson.JsonValue> mapEncode_15 = new Func<string, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value; });
-        static Func<LightJson.JsonValue, string> mapDecode_15 = new Func<LightJson.JsonValue, string>((_value) => { return (string)_value; });
+        static Func<string, LightJson.JsonValue> mapEncodeName = new Func<string, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value; });
+        static Func<LightJson.JsonValue, string> mapDecodeName = new Func<LightJson.JsonValue, string>((_value) => { return (string)_value; });
         public ReqInfo() {}
         public object Clone() {
             ReqInfo result = new ReqInfo();
@@ -174,7 +174,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public LightJson.JsonObject Encode() {
             LightJson.JsonObject _result = new LightJson.JsonObject {
                 ["subject"] = (LightJson.JsonValue)subject.Encode(),
-                ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncode_15)),
+                ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncodeName)),
                 ["keyInfo"] = (LightJson.JsonValue)keyInfo.Encode(),
             };
             return _result;
@@ -191,8 +191,8 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     }
 
     public class CertInfo : System.ICloneable {
-        static Func<string, LightJson.JsonValue> mapEncode_16 = new Func<string, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value; });
-        static Func<LightJson.JsonValue, string> mapDecode_16 = new Func<LightJson.JsonValue, string>((_value) => { return (string)_value; });
+        static Func<string, LightJson.JsonValue> mapEncodeName = new Func<string, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value; });
+        static Func<LightJson.JsonValue, string> mapDecodeName = new Func<LightJson.JsonValue, string>((_value) => { return (string)_value; });
         public CertInfo() {}
         public object Clone() {
             CertInfo result = new CertInfo();
@@ -231,7 +231,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
             LightJson.JsonObject _result = new LightJson.JsonObject {
                 ["subject"] = (LightJson.JsonValue)subject.Encode(),
                 ["issuer"] = (LightJson.JsonValue)issuer.Encode(),
-                ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncode_16)),
+                ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncodeName)),
                 ["invalidBefore"] = (LightJson.JsonValue)invalidBefore,
                 ["invalidAfter"] = (LightJson.JsonValue)invalidAfter,
                 ["serialNumber"] = (LightJson.JsonValue)serialNumber,
@@ -255,8 +255,8 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     }
 
     public class Info : System.ICloneable {
-        static Func<CertInfo, LightJson.JsonValue> mapEncode_17 = new Func<CertInfo, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value.Encode(); });
-        static Func<CertInfo, LightJson.JsonValue> mapEncode_18 = new Func<CertInfo, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value.Encode(); });
+        static Func<CertInfo, LightJson.JsonValue> mapEncodePendingCertChainInfo = new Func<CertInfo, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value.Encode(); });
+        static Func<CertInfo, LightJson.JsonValue> mapEncodeActiveCertChainInfo = new Func<CertInfo, LightJson.JsonValue>((_value) => { return (LightJson.JsonValue)_value.Encode(); });
         public Info() {}
         public object Clone() {
             Info result = new Info();
@@ -301,9 +301,9 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 ["havePendingCert"] = (LightJson.JsonValue)havePendingCert,
                 ["pendingReqInfo"] = (LightJson.JsonValue)pendingReqInfo.Encode(),
                 ["pendingCertInfo"] = (LightJson.JsonValue)pendingCertInfo.Encode(),
-                ["pendingCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(pendingCertChainInfos.Select(mapEncode_17)),
+                ["pendingCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(pendingCertChainInfos.Select(mapEncodePendingCertChainInfo)),
                 ["activeCertInfo"] = (LightJson.JsonValue)activeCertInfo.Encode(),
-                ["activeCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(activeCertChainInfos.Select(mapEncode_18)),
+                ["activeCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(activeCertChainInfos.Select(mapEncodeActiveCertChainInfo)),
                 ["maxSignDays"] = (LightJson.JsonValue)(int)maxSignDays,
             };
             return _result;

@@ -34,11 +34,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 	    LightJson.JsonObject _out_vmediaFirst = new LightJson.JsonObject();
 	    _out_vmediaFirst["vmediaFirst"] = this.vmediaFirst;
 	    LightJson.JsonObject _out_vmedia = new LightJson.JsonObject();
-	    Func<VirtualMediaChannel, LightJson.JsonValue> _dummy_vmedia_unnamed_81 = delegate(VirtualMediaChannel unnamed_81) {
-		LightJson.JsonValue unnamed_1 = unnamed_81.Encode();
-		return unnamed_1;
+	    Func<VirtualMediaChannel, LightJson.JsonValue> encodeVmedia = delegate(VirtualMediaChannel _value) {
+		return _value.Encode();
 	    } ;
-	    _out_vmedia["vmedia"] = new LightJson.JsonArray(from unnamed_81 in vmedia select _dummy_vmedia_unnamed_81(unnamed_81));
+	    _out_vmedia["vmedia"] = new LightJson.JsonArray(from _value in vmedia select encodeVmedia(_value));
 	    LightJson.JsonObject _out_hidMultiReport = new LightJson.JsonObject();
 	    _out_hidMultiReport["hidMultiReport"] = this.hidMultiReport;
 	    LightJson.JsonObject _out_enableKeyboard = new LightJson.JsonObject();
@@ -67,10 +66,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 		    usbProfileSettings_in_struct.vmediaFirst = (bool) ((LightJson.JsonObject) json)["vmediaFirst"];
 		}
 		{
-		    Func<LightJson.JsonValue, VirtualMediaChannel> _dummy_usbProfileSettings_in_struct_vmedia__ = delegate(JsonValue _value) {
+		    Func<LightJson.JsonValue, VirtualMediaChannel> decodeVmedia = delegate(JsonValue _value) {
 			return VirtualMediaChannel.Decode(((LightJson.JsonObject) _value), agent);
 		    } ;
-		    usbProfileSettings_in_struct.vmedia = new List<VirtualMediaChannel>(from _value in json["vmedia"].AsJsonArray select _dummy_usbProfileSettings_in_struct_vmedia__(_value));
+		    usbProfileSettings_in_struct.vmedia = new List<VirtualMediaChannel>(from _value in json["vmedia"].AsJsonArray select decodeVmedia(_value));
 		}
 		{
 		    usbProfileSettings_in_struct.hidMultiReport = (bool) ((LightJson.JsonObject) json)["hidMultiReport"];

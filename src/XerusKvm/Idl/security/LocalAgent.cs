@@ -65,16 +65,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.security
             _json["defaultPolicyOut"] = (int)this.defaultPolicyOut;
             // Each rule encodes itself, and the cast turns the rule's encoded result into a
             // JsonValue so the array can be built from a JsonValue sequence.
-            System.Func<IpfwRule, JsonValue> _tmp_aai = (IpfwRule _value) =>
+            System.Func<IpfwRule, JsonValue> encodeRuleIn = (IpfwRule _value) =>
             {
                 return (JsonValue) _value.Encode();
             };
-            _json["ruleSetIn"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetIn.Select(_tmp_aai));
-            System.Func<IpfwRule, JsonValue> _tmp_aaj = (IpfwRule _value) =>
+            _json["ruleSetIn"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetIn.Select(encodeRuleIn));
+            System.Func<IpfwRule, JsonValue> encodeRuleOut = (IpfwRule _value) =>
             {
                 return (JsonValue) _value.Encode();
             };
-            _json["ruleSetOut"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetOut.Select(_tmp_aaj));
+            _json["ruleSetOut"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetOut.Select(encodeRuleOut));
             return _json;
         }
         /// <summary>
