@@ -34,13 +34,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
         public static Policy_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            Policy_2_0_0 _Policy_2_0_0 = new Policy_2_0_0
+            Policy_2_0_0 result = new Policy_2_0_0
             {
                 type = (Type_2_0_0)(int)json["type"],
                 useLocalIfRemoteFailed = (bool)json["useLocalIfRemoteFailed"],
             };
 
-            return _Policy_2_0_0;
+            return result;
         }
     }
 } // namespace Com.Jalsarix.XerusKvm.Idl.auth

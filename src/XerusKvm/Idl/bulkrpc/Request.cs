@@ -26,11 +26,11 @@ public class Request : ICloneable {
     }
 
     public static Request Decode(LightJson.JsonObject json, Agent agent) {
-        var _this = new Request {
+        var value = new Request {
             rid = (string)json["rid"],
             json = (string)json["json"]
         };
-        return _this;
+        return value;
     }
 }
 }

@@ -26,11 +26,11 @@ public class Response : ICloneable {
     }
 
     public static Response Decode(LightJson.JsonObject json, Agent agent) {
-        var _this = new Response {
+        var value = new Response {
             json = (string)json["json"],
             statcode = (int)json["statcode"]
         };
-        return _this;
+        return value;
     }
 }
 }

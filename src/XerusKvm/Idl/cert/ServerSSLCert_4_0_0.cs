@@ -353,7 +353,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSupportedKeyInfos(AsyncRpcResponse<GetSupportedKeyInfosResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetSupportedKeyInfosResult {
                     _ret_ = new List<KeyInfo>(_result["_ret_"].AsJsonArray.Select((_value) => { return KeyInfo.Decode((LightJson.JsonObject)_value, agent); } )),
@@ -363,7 +363,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getSupportedKeyInfos", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getSupportedKeyInfos", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GenerateUnsignedKeyPairResult {
@@ -396,7 +396,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GenerateUnsignedKeyPairResult {
                     _ret_ = (int)_result["_ret_"],
@@ -406,7 +406,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("generateUnsignedKeyPair", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("generateUnsignedKeyPair", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GenerateSelfSignedKeyPairResult {
@@ -439,7 +439,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GenerateSelfSignedKeyPairResult {
                     _ret_ = (int)_result["_ret_"],
@@ -449,7 +449,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("generateSelfSignedKeyPair", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("generateSelfSignedKeyPair", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class DeletePendingResult {
@@ -469,7 +469,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest deletePending(AsyncRpcResponse<DeletePendingResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new DeletePendingResult {
                 });
@@ -478,7 +478,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("deletePending", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("deletePending", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetInfoResult {
@@ -501,7 +501,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetInfoResult {
                     info = Info.Decode((LightJson.JsonObject)_result["info"], agent),
@@ -511,7 +511,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getInfo", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getInfo", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetActiveCertChainPEMResult {
@@ -534,7 +534,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getActiveCertChainPEM(AsyncRpcResponse<GetActiveCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetActiveCertChainPEMResult {
                     _ret_ = (string)_result["_ret_"],
@@ -544,7 +544,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getActiveCertChainPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getActiveCertChainPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetActiveKeyPEMResult {
@@ -575,7 +575,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetActiveKeyPEMResult {
                     _ret_ = (string)_result["_ret_"],
@@ -585,7 +585,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getActiveKeyPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getActiveKeyPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetPendingRequestPEMResult {
@@ -608,7 +608,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPendingRequestPEM(AsyncRpcResponse<GetPendingRequestPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetPendingRequestPEMResult {
                     _ret_ = (string)_result["_ret_"],
@@ -618,7 +618,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getPendingRequestPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getPendingRequestPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetPendingCertChainPEMResult {
@@ -641,7 +641,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPendingCertChainPEM(AsyncRpcResponse<GetPendingCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetPendingCertChainPEMResult {
                     _ret_ = (string)_result["_ret_"],
@@ -651,7 +651,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getPendingCertChainPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getPendingCertChainPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class GetPendingKeyPEMResult {
@@ -682,7 +682,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new GetPendingKeyPEMResult {
                     _ret_ = (string)_result["_ret_"],
@@ -692,7 +692,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("getPendingKeyPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("getPendingKeyPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class SetPendingCertChainPEMResult {
@@ -723,7 +723,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new SetPendingCertChainPEMResult {
                     _ret_ = (int)_result["_ret_"],
@@ -733,7 +733,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("setPendingCertChainPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("setPendingCertChainPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class SetPendingKeyAndCertChainPEMResult {
@@ -768,7 +768,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 fail(e);
             return null;
         }
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new SetPendingKeyAndCertChainPEMResult {
                     _ret_ = (int)_result["_ret_"],
@@ -778,7 +778,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("setPendingKeyAndCertChainPEM", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("setPendingKeyAndCertChainPEM", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
     public class InstallPendingKeyPairResult {
@@ -801,7 +801,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest installPendingKeyPair(AsyncRpcResponse<InstallPendingKeyPairResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = null;
-        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler rsp_ = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
+        AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _onSuccessHandler = new AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler((_result) => {
             try {
                 rsp(new InstallPendingKeyPairResult {
                     _ret_ = (int)_result["_ret_"],
@@ -811,7 +811,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                     fail(e);
             }
         });
-        return RpcCall("installPendingKeyPair", _params, rsp_, fail, rpcCtrl);
+        return RpcCall("installPendingKeyPair", _params, _onSuccessHandler, fail, rpcCtrl);
     }
 
 }

@@ -12,11 +12,11 @@ public class EthLinkMode_1_1_0 : ICloneable {
 	public EthDuplexMode duplexMode = EthDuplexMode.DUPLEX_MODE_AUTO;	//!< Ethernet duplex mode (e.g. half duplex, full duplex or autodetect). 
 
 	public object Clone() {
-		var _that = new EthLinkMode_1_1_0() {
+		var clone = new EthLinkMode_1_1_0() {
 			speed = this.speed, 
 			duplexMode = this.duplexMode
 		};
-		return _that;
+		return clone;
 	}
 
 	public JsonObject Encode() {

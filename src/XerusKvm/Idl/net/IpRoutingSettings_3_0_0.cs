@@ -17,10 +17,10 @@ public class IpRoutingSettings_3_0_0 : ICloneable {
 	public IEnumerable<IpRoute> staticRoutes = new List<IpRoute>();	//!< List of IP routes. 
 
 	public object Clone() {
-		var _that = new IpRoutingSettings_3_0_0() {
+		var clone = new IpRoutingSettings_3_0_0() {
 			staticRoutes = this.staticRoutes
 		};
-		return _that;
+		return clone;
 	}
 
 	public JsonObject Encode() {

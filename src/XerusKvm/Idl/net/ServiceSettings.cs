@@ -13,12 +13,12 @@ public class ServiceSettings : ICloneable {
 	public int port = 0;	//!< The service's normal destination port 
 
 	public object Clone() {
-		var _that = new ServiceSettings() {
+		var clone = new ServiceSettings() {
 			service = this.service, 
 			enable = this.enable, 
 			port = this.port
 		};
-		return _that;
+		return clone;
 	}
 
 	public JsonObject Encode() {

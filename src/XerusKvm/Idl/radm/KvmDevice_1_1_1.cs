@@ -273,13 +273,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // decoding reaches the caller directly.
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getKvmPorts", _in_);
-            GetKvmPortsResult result_ = new GetKvmPortsResult();
+            GetKvmPortsResult result = new GetKvmPortsResult();
             // Each array element is an object reference: it is decoded with ObjectProxy.Decode,
             // then rewrapped by StaticCast as a port proxy; the List constructor runs the lazy
             // Select at once, so an empty array gives an empty list and a malformed element throws
             // here, not later.
-            result_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
-            return result_;
+            result._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+            return result;
         }
         /// <summary>
         /// Convenience overload that only supplies RpcCtrl.Default.
@@ -294,7 +294,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getKvmPorts(AsyncRpcResponse<GetKvmPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getKvmPorts", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getKvmPorts", _in_, delegate (JsonObject _result) {
                 try {
                     GetKvmPortsResult _out_ = new GetKvmPortsResult();
                     // The List is built inside the try, so decoding errors surface while the
@@ -310,7 +310,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             }, fail, rpcCtrl);
             // Returns the request handle right after RpcCall; the result is delivered only through
             // rsp.
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Same pattern as getKvmPorts, but the elements are rewrapped as LocalMonitor proxies.
@@ -318,11 +318,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetLocalMonitorsResult getLocalMonitors() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getLocalMonitors", _in_);
-            GetLocalMonitorsResult result_ = new GetLocalMonitorsResult();
+            GetLocalMonitorsResult result = new GetLocalMonitorsResult();
             // For example, a reply whose _ret_ array holds three references yields a list of three
             // LocalMonitor proxies, all sharing this proxy's agent.
-            result_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
-            return result_;
+            result._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+            return result;
         }
         public AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getLocalMonitors(rsp, fail, RpcCtrl.Default);
@@ -333,7 +333,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getLocalMonitors", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getLocalMonitors", _in_, delegate (JsonObject _result) {
                 try {
                     GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult();
                     _out_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
@@ -344,7 +344,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Unlike the list operations, _ret_ is a single object reference, not an array.
@@ -352,11 +352,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetLocalPortResult getLocalPort() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getLocalPort", _in_);
-            GetLocalPortResult result_ = new GetLocalPortResult();
+            GetLocalPortResult result = new GetLocalPortResult();
             // _ret_ is cast to JsonObject before ObjectProxy.Decode and then rewrapped as a
             // LocalPort_2_0_0 proxy.
-            result_._ret_ = (LocalPort_2_0_0)LocalPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
-            return result_;
+            result._ret_ = (LocalPort_2_0_0)LocalPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
+            return result;
         }
         public AsyncRequest getLocalPort(AsyncRpcResponse<GetLocalPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getLocalPort(rsp, fail, RpcCtrl.Default);
@@ -366,7 +366,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getLocalPort(AsyncRpcResponse<GetLocalPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getLocalPort", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getLocalPort", _in_, delegate (JsonObject _result) {
                 try {
                     GetLocalPortResult _out_ = new GetLocalPortResult();
                     _out_._ret_ = (LocalPort_2_0_0)LocalPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
@@ -377,7 +377,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Returns one proxy for the remote terminal block, decoded the same way as getLocalPort.
@@ -385,9 +385,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetTerminalBlockResult getTerminalBlock() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getTerminalBlock", _in_);
-            GetTerminalBlockResult result_ = new GetTerminalBlockResult();
-            result_._ret_ = (TerminalBlock)TerminalBlock.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
-            return result_;
+            GetTerminalBlockResult result = new GetTerminalBlockResult();
+            result._ret_ = (TerminalBlock)TerminalBlock.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
+            return result;
         }
         public AsyncRequest getTerminalBlock(AsyncRpcResponse<GetTerminalBlockResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getTerminalBlock(rsp, fail, RpcCtrl.Default);
@@ -397,7 +397,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getTerminalBlock(AsyncRpcResponse<GetTerminalBlockResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getTerminalBlock", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getTerminalBlock", _in_, delegate (JsonObject _result) {
                 try {
                     GetTerminalBlockResult _out_ = new GetTerminalBlockResult();
                     _out_._ret_ = (TerminalBlock)TerminalBlock.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
@@ -408,7 +408,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// The result is a plain data value, not an object reference, so TemperatureReading.Decode
@@ -417,12 +417,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetInternalTemperatureResult getInternalTemperature() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getInternalTemperature", _in_);
-            GetInternalTemperatureResult result_ = new GetInternalTemperatureResult();
+            GetInternalTemperatureResult result = new GetInternalTemperatureResult();
             // A reply such as
             // {"_ret_":{"available":true,"currentValue":41.5,"maximumValue":50,"minimumValue":30}}
             // yields a TemperatureReading holding those four values.
-            result_._ret_ = KvmDevice_1_1_1.TemperatureReading.Decode((JsonObject)_out_["_ret_"], agent);
-            return result_;
+            result._ret_ = KvmDevice_1_1_1.TemperatureReading.Decode((JsonObject)_out_["_ret_"], agent);
+            return result;
         }
         public AsyncRequest getInternalTemperature(AsyncRpcResponse<GetInternalTemperatureResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInternalTemperature(rsp, fail, RpcCtrl.Default);
@@ -432,7 +432,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getInternalTemperature(AsyncRpcResponse<GetInternalTemperatureResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getInternalTemperature", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getInternalTemperature", _in_, delegate (JsonObject _result) {
                 try {
                     GetInternalTemperatureResult _out_ = new GetInternalTemperatureResult();
                     _out_._ret_ = KvmDevice_1_1_1.TemperatureReading.Decode((JsonObject)_result["_ret_"], agent);
@@ -443,7 +443,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Returns EdidData values decoded field by field, so the elements are independent objects,
@@ -452,11 +452,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetSupportedResolutionDataResult getSupportedResolutionData() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getSupportedResolutionData", _in_);
-            GetSupportedResolutionDataResult result_ = new GetSupportedResolutionDataResult();
+            GetSupportedResolutionDataResult result = new GetSupportedResolutionDataResult();
             // A two-element _ret_ array gives a list of two EdidData, each with its own
             // VideoResolution decoded from its nested object.
-            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
-            return result_;
+            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+            return result;
         }
         public AsyncRequest getSupportedResolutionData(AsyncRpcResponse<GetSupportedResolutionDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getSupportedResolutionData(rsp, fail, RpcCtrl.Default);
@@ -467,7 +467,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getSupportedResolutionData(AsyncRpcResponse<GetSupportedResolutionDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getSupportedResolutionData", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getSupportedResolutionData", _in_, delegate (JsonObject _result) {
                 try {
                     GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult();
                     _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
@@ -478,7 +478,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Decodes exactly like getSupportedResolutionData; only the operation name sent differs.
@@ -486,9 +486,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetCustomEdidDataResult getCustomEdidData() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getCustomEdidData", _in_);
-            GetCustomEdidDataResult result_ = new GetCustomEdidDataResult();
-            result_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
-            return result_;
+            GetCustomEdidDataResult result = new GetCustomEdidDataResult();
+            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+            return result;
         }
         public AsyncRequest getCustomEdidData(AsyncRpcResponse<GetCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getCustomEdidData(rsp, fail, RpcCtrl.Default);
@@ -499,7 +499,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getCustomEdidData(AsyncRpcResponse<GetCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getCustomEdidData", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getCustomEdidData", _in_, delegate (JsonObject _result) {
                 try {
                     GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult();
                     _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
@@ -510,7 +510,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Sends both the resolution and the interface, so a delete targets one resolution on one
@@ -522,10 +522,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // Sent as the enum's integer, so DVI goes out as 0.
             _in_["videoInterface"] = (int)videoInterface;
             JsonObject _out_ = RpcCall("deleteCustomEdidData", _in_);
-            DeleteCustomEdidDataResult result_ = new DeleteCustomEdidDataResult();
+            DeleteCustomEdidDataResult result = new DeleteCustomEdidDataResult();
             // The reply carries only an int status in _ret_.
-            result_._ret_ = (int)_out_["_ret_"];
-            return result_;
+            result._ret_ = (int)_out_["_ret_"];
+            return result;
         }
         public AsyncRequest deleteCustomEdidData(VideoResolution resolution, KvmDevice_1_1_1.EdidInterfaceType videoInterface, AsyncRpcResponse<DeleteCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deleteCustomEdidData(resolution, videoInterface, rsp, fail, RpcCtrl.Default);
@@ -544,7 +544,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 }
                 return null;
             }
-            AsyncRequest req_ = RpcCall("deleteCustomEdidData", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("deleteCustomEdidData", _in_, delegate (JsonObject _result) {
                 try {
                     DeleteCustomEdidDataResult _out_ = new DeleteCustomEdidDataResult();
                     _out_._ret_ = (int)_result["_ret_"];
@@ -555,7 +555,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Sends only the resolution; unlike deleteCustomEdidData, no interface type is part of
@@ -565,10 +565,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = new JsonObject();
             _in_["resolution"] = resolution.Encode();
             JsonObject _out_ = RpcCall("createCustomEdid", _in_);
-            CreateCustomEdidResult result_ = new CreateCustomEdidResult();
+            CreateCustomEdidResult result = new CreateCustomEdidResult();
             // The int status is read from _ret_.
-            result_._ret_ = (int)_out_["_ret_"];
-            return result_;
+            result._ret_ = (int)_out_["_ret_"];
+            return result;
         }
         public AsyncRequest createCustomEdid(VideoResolution resolution, AsyncRpcResponse<CreateCustomEdidResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return createCustomEdid(resolution, rsp, fail, RpcCtrl.Default);
@@ -586,7 +586,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 }
                 return null;
             }
-            AsyncRequest req_ = RpcCall("createCustomEdid", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("createCustomEdid", _in_, delegate (JsonObject _result) {
                 try {
                     CreateCustomEdidResult _out_ = new CreateCustomEdidResult();
                     _out_._ret_ = (int)_result["_ret_"];
@@ -597,7 +597,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Sends the same single resolution parameter as createCustomEdid, but reads two outputs
@@ -607,13 +607,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = new JsonObject();
             _in_["resolution"] = resolution.Encode();
             JsonObject _out_ = RpcCall("validateCustomEdidArgument", _in_);
-            ValidateCustomEdidArgumentResult result_ = new ValidateCustomEdidArgumentResult();
-            result_._ret_ = (int)_out_["_ret_"];
+            ValidateCustomEdidArgumentResult result = new ValidateCustomEdidArgumentResult();
+            result._ret_ = (int)_out_["_ret_"];
             // resultingPixelClock sits beside _ret_ at the top level of the reply, not inside it;
             // for example, {"_ret_":0,"resultingPixelClock":74.25} sets _ret_ to 0 and the clock
             // to 74.25.
-            result_.resultingPixelClock = (double)_out_["resultingPixelClock"];
-            return result_;
+            result.resultingPixelClock = (double)_out_["resultingPixelClock"];
+            return result;
         }
         public AsyncRequest validateCustomEdidArgument(VideoResolution resolution, AsyncRpcResponse<ValidateCustomEdidArgumentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return validateCustomEdidArgument(resolution, rsp, fail, RpcCtrl.Default);
@@ -632,7 +632,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 }
                 return null;
             }
-            AsyncRequest req_ = RpcCall("validateCustomEdidArgument", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("validateCustomEdidArgument", _in_, delegate (JsonObject _result) {
                 try {
                     ValidateCustomEdidArgumentResult _out_ = new ValidateCustomEdidArgumentResult();
                     _out_._ret_ = (int)_result["_ret_"];
@@ -644,7 +644,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Returns one CustomEdidLimits value decoded from _ret_, with the doubles and ints cast as
@@ -653,9 +653,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetCustomEdidLimitsResult getCustomEdidLimits() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getCustomEdidLimits", _in_);
-            GetCustomEdidLimitsResult result_ = new GetCustomEdidLimitsResult();
-            result_._ret_ = KvmDevice_1_1_1.CustomEdidLimits.Decode((JsonObject)_out_["_ret_"], agent);
-            return result_;
+            GetCustomEdidLimitsResult result = new GetCustomEdidLimitsResult();
+            result._ret_ = KvmDevice_1_1_1.CustomEdidLimits.Decode((JsonObject)_out_["_ret_"], agent);
+            return result;
         }
         public AsyncRequest getCustomEdidLimits(AsyncRpcResponse<GetCustomEdidLimitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getCustomEdidLimits(rsp, fail, RpcCtrl.Default);
@@ -665,7 +665,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getCustomEdidLimits(AsyncRpcResponse<GetCustomEdidLimitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getCustomEdidLimits", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getCustomEdidLimits", _in_, delegate (JsonObject _result) {
                 try {
                     GetCustomEdidLimitsResult _out_ = new GetCustomEdidLimitsResult();
                     _out_._ret_ = KvmDevice_1_1_1.CustomEdidLimits.Decode((JsonObject)_result["_ret_"], agent);
@@ -676,7 +676,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Each element is decoded by UsbProfile.Decode, which also decodes its nested settings, so
@@ -685,9 +685,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetUsbProfilesResult getUsbProfiles() {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getUsbProfiles", _in_);
-            GetUsbProfilesResult result_ = new GetUsbProfilesResult();
-            result_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
-            return result_;
+            GetUsbProfilesResult result = new GetUsbProfilesResult();
+            result._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
+            return result;
         }
         public AsyncRequest getUsbProfiles(AsyncRpcResponse<GetUsbProfilesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getUsbProfiles(rsp, fail, RpcCtrl.Default);
@@ -698,7 +698,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         /// </summary>
         public AsyncRequest getUsbProfiles(AsyncRpcResponse<GetUsbProfilesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject _in_ = null;
-            AsyncRequest req_ = RpcCall("getUsbProfiles", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("getUsbProfiles", _in_, delegate (JsonObject _result) {
                 try {
                     GetUsbProfilesResult _out_ = new GetUsbProfilesResult();
                     _out_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
@@ -709,7 +709,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
         /// <summary>
         /// Identifies the profile by an int sent under the key profileId; the reply is an int
@@ -719,9 +719,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = new JsonObject();
             _in_["profileId"] = profileId;
             JsonObject _out_ = RpcCall("deleteUsbProfile", _in_);
-            DeleteUsbProfileResult result_ = new DeleteUsbProfileResult();
-            result_._ret_ = (int)_out_["_ret_"];
-            return result_;
+            DeleteUsbProfileResult result = new DeleteUsbProfileResult();
+            result._ret_ = (int)_out_["_ret_"];
+            return result;
         }
         public AsyncRequest deleteUsbProfile(int profileId, AsyncRpcResponse<DeleteUsbProfileResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deleteUsbProfile(profileId, rsp, fail, RpcCtrl.Default);
@@ -739,7 +739,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 }
                 return null;
             }
-            AsyncRequest req_ = RpcCall("deleteUsbProfile", _in_, delegate (JsonObject _result) {
+            AsyncRequest _req = RpcCall("deleteUsbProfile", _in_, delegate (JsonObject _result) {
                 try {
                     DeleteUsbProfileResult _out_ = new DeleteUsbProfileResult();
                     _out_._ret_ = (int)_result["_ret_"];
@@ -750,7 +750,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     }
                 }
             }, fail, rpcCtrl);
-            return req_;
+            return _req;
         }
 
         //Operation Result Types

@@ -81,22 +81,22 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["type"] = (double)(int)type;
-                jtype["absoluteMouse"] = absoluteMouse;
-                jtype["virtualMedia"] = virtualMedia;
-                jtype["usbSettings"] = usbSettings;
-                jtype["usbProfiles"] = usbProfiles;
-                jtype["digitalVideo"] = digitalVideo;
-                jtype["ddc"] = ddc;
-                jtype["audio"] = audio;
-                jtype["smartCard"] = smartCard;
-                jtype["dviCompatMode"] = dviCompatMode;
-                jtype["cim"] = cim;
-                jtype["blade"] = blade;
+                json["type"] = (double)(int)type;
+                json["absoluteMouse"] = absoluteMouse;
+                json["virtualMedia"] = virtualMedia;
+                json["usbSettings"] = usbSettings;
+                json["usbProfiles"] = usbProfiles;
+                json["digitalVideo"] = digitalVideo;
+                json["ddc"] = ddc;
+                json["audio"] = audio;
+                json["smartCard"] = smartCard;
+                json["dviCompatMode"] = dviCompatMode;
+                json["cim"] = cim;
+                json["blade"] = blade;
 
-                return jtype;
+                return json;
             }
 
             public static Capabilities Decode(JsonObject json, Agent agent)
@@ -142,13 +142,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["profile"] = profile.Encode();
-                jtype["overrideVendor"] = overrideVendor;
-                jtype["usbAudio"] = usbAudio;
+                json["profile"] = profile.Encode();
+                json["overrideVendor"] = overrideVendor;
+                json["usbAudio"] = usbAudio;
 
-                return jtype;
+                return json;
             }
 
             public static UsbSettings Decode(JsonObject json, Agent agent)
@@ -229,14 +229,14 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["manualSync"] = manualSync;
-                jtype["manualAcceleration"] = (double)manualAcceleration;
-                jtype["manualThreshold"] = (double)manualThreshold;
-                jtype["accumulationPeriod"] = (double)accumulationPeriod;
+                json["manualSync"] = manualSync;
+                json["manualAcceleration"] = (double)manualAcceleration;
+                json["manualThreshold"] = (double)manualThreshold;
+                json["accumulationPeriod"] = (double)accumulationPeriod;
 
-                return jtype;
+                return json;
             }
 
             public static IntelligentMouseSettings Decode(JsonObject json, Agent agent)
@@ -281,14 +281,14 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["edidCycleTime"] = (double)edidCycleTime;
-                jtype["vgaMode"] = vgaMode;
-                jtype["vgaGainBoost"] = (double)vgaGainBoost;
-                jtype["audioCompensation"] = audioCompensation;
+                json["edidCycleTime"] = (double)edidCycleTime;
+                json["vgaMode"] = vgaMode;
+                json["vgaGainBoost"] = (double)vgaGainBoost;
+                json["audioCompensation"] = audioCompensation;
 
-                return jtype;
+                return json;
             }
 
             public static DigitalPortSettings Decode(JsonObject json, Agent agent)
@@ -329,13 +329,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["dosResolutionCompensation"] = dosResolutionCompensation;
-                jtype["offsetCompensation"] = offsetCompensation;
-                jtype["namingMode"] = (double)(int)namingMode;
+                json["dosResolutionCompensation"] = dosResolutionCompensation;
+                json["offsetCompensation"] = offsetCompensation;
+                json["namingMode"] = (double)(int)namingMode;
 
-                return jtype;
+                return json;
             }
 
             public static CimPortSettings Decode(JsonObject json, Agent agent)
@@ -400,23 +400,23 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public JsonObject Encode()
             {
-                JsonObject jtype = new JsonObject();
+                JsonObject json = new JsonObject();
 
-                jtype["name"] = name;
-                jtype["preferredResolution"] = preferredResolution.Encode();
-                jtype["preferredResolutionSource"] = (double)(int)preferredResolutionSource;
-                jtype["dviCompatMode"] = dviCompatMode;
-                jtype["videoPortrait"] = videoPortrait;
-                jtype["videoThrottle"] = videoThrottle;
-                jtype["digital"] = digital.Encode();
-                jtype["cim"] = cim.Encode();
-                jtype["mouse"] = mouse.Encode();
-                jtype["usb"] = usb.Encode();
-                jtype["selectedProfiles"] = (JsonValue) new JsonArray(selectedProfiles.Select(_value => (JsonValue) ((double)_value)));
-                jtype["activeProfile"] = (double)activeProfile;
-                jtype["preferredProfile"] = (double)preferredProfile;
+                json["name"] = name;
+                json["preferredResolution"] = preferredResolution.Encode();
+                json["preferredResolutionSource"] = (double)(int)preferredResolutionSource;
+                json["dviCompatMode"] = dviCompatMode;
+                json["videoPortrait"] = videoPortrait;
+                json["videoThrottle"] = videoThrottle;
+                json["digital"] = digital.Encode();
+                json["cim"] = cim.Encode();
+                json["mouse"] = mouse.Encode();
+                json["usb"] = usb.Encode();
+                json["selectedProfiles"] = (JsonValue) new JsonArray(selectedProfiles.Select(_value => (JsonValue) ((double)_value)));
+                json["activeProfile"] = (double)activeProfile;
+                json["preferredProfile"] = (double)preferredProfile;
 
-                return jtype;
+                return json;
             }
 
             public static Settings Decode(JsonObject json, Agent agent)

@@ -56,29 +56,29 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       /// </summary>
       public object Clone()
       {
-         var result___ = new Settings()
+         var result = new Settings()
          {
             powerCycleDelay = this.powerCycleDelay,
          };
-         return result___;
+         return result;
       }
       
       public LightJson.JsonObject Encode()
       {
-         var result___ = new LightJson.JsonObject
+         var result = new LightJson.JsonObject
          {
             ["powerCycleDelay"] = (double)powerCycleDelay,
          };
-         return result___;
+         return result;
       }
       
       public static Settings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
       {
-         var result___ = new Settings()
+         var result = new Settings()
          {
             powerCycleDelay = (int)json["powerCycleDelay"],
          };
-         return result___;
+         return result;
       }
    }
    

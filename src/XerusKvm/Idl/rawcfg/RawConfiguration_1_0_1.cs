@@ -87,13 +87,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.rawcfg
         {
             LightJson.JsonObject _params = null;
             // Blocks until the device replies.
-            LightJson.JsonObject _ret__ = RpcCall("getStatus", _params);
+            LightJson.JsonObject _res = RpcCall("getStatus", _params);
             // The timestamp is whole seconds since the Unix epoch in UTC. For example, 60 becomes
             // 600,000,000 ticks added to the epoch's ticks, giving one minute past the epoch in
             // UTC, which is then converted to local time.
             GetStatusResult _result__ = new GetStatusResult {
-                    status = (Status) (int) _ret__["status"],
-                    timeStamp = new System.DateTime((long) _ret__["timeStamp"] * System.TimeSpan.TicksPerSecond + (new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc)).Ticks, System.DateTimeKind.Utc).ToLocalTime()
+                    status = (Status) (int) _res["status"],
+                    timeStamp = new System.DateTime((long) _res["timeStamp"] * System.TimeSpan.TicksPerSecond + (new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc)).Ticks, System.DateTimeKind.Utc).ToLocalTime()
                 };
             return _result__;
         }
@@ -111,10 +111,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.rawcfg
             return RpcCall("getStatus", _params, (LightJson.JsonObject _res) => {
                 try
                 {
-                    GetStatusResult _ret0__ = new GetStatusResult();
-                    _ret0__.status = (Status) (int) _res["status"];
-                    _ret0__.timeStamp = new System.DateTime((long) _res["timeStamp"] * System.TimeSpan.TicksPerSecond + (new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc)).Ticks, System.DateTimeKind.Utc).ToLocalTime();
-                    rsp(_ret0__);
+                    GetStatusResult result = new GetStatusResult();
+                    result.status = (Status) (int) _res["status"];
+                    result.timeStamp = new System.DateTime((long) _res["timeStamp"] * System.TimeSpan.TicksPerSecond + (new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc)).Ticks, System.DateTimeKind.Utc).ToLocalTime();
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
