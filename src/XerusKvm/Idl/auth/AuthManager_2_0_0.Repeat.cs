@@ -14,8 +14,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
         public static AuthManager_2_0_0 StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            AuthManager_2_0_0 result = (proxy == null ? null : new AuthManager_2_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return result;
+            return (proxy == null ? null : new AuthManager_2_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
 
         public GetPolicyResult getPolicy()

@@ -203,8 +203,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
         public ClientCertAuthManager(Agent agent, string rid) : this(agent, rid, typeInfo) { }
         public static ClientCertAuthManager StaticCast(ObjectProxy proxy)
         {
-            ClientCertAuthManager result = (proxy == null) ? null : new ClientCertAuthManager(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return result;
+            return (proxy == null) ? null : new ClientCertAuthManager(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         
         

@@ -169,8 +169,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
         public LdapManager_4_0_0(Agent agent, string rid) : this(agent, rid, typeInfo) { }
         public static LdapManager_4_0_0 StaticCast(ObjectProxy proxy)
         {
-            LdapManager_4_0_0 result = (proxy == null) ? null : new LdapManager_4_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return result;
+            return (proxy == null) ? null : new LdapManager_4_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         
         

@@ -110,8 +110,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
         public static RadiusManager_4_0_0 StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            RadiusManager_4_0_0 result = (proxy == null ? null : new RadiusManager_4_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return result;
+            return (proxy == null ? null : new RadiusManager_4_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
 
         public GetRadiusServersResult getRadiusServers()

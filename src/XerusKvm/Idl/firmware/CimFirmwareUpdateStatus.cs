@@ -30,8 +30,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
         {
             // A null proxy gives null; otherwise the new proxy shares the source's agent and rid
             // but keeps the source's StaticTypeInfo, not this class's.
-            CimFirmwareUpdateStatus r = (proxy == null) ? null : new CimFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return r;
+            return (proxy == null) ? null : new CimFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
 
         public class GetStatusResult

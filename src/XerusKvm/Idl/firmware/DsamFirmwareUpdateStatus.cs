@@ -28,8 +28,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
         {
             // Null in gives null out; otherwise the new proxy keeps the source proxy's
             // StaticTypeInfo rather than this class's typeInfo.
-            DsamFirmwareUpdateStatus r = (proxy == null) ? null : new DsamFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return r;
+            return (proxy == null) ? null : new DsamFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
 
         public class GetStatusResult

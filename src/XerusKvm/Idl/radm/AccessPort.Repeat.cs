@@ -247,8 +247,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public AccessPort(Com.Jalsarix.XerusKvm.JsonRpc.Agent agent, string rid) : this(agent, rid, AccessPort.typeInfo) {}
 
         new public static AccessPort StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy) {
-            AccessPort _temp = proxy == null ? null : new AccessPort(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return _temp;
+            return proxy == null ? null : new AccessPort(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         
         

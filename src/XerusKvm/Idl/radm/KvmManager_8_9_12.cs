@@ -497,8 +497,7 @@ public class StartCimUpdateResult
 /// and a null proxy yields null.
 /// </summary>
 public static KvmManager_1_1_1 StaticCast(ObjectProxy proxy) {
-            var __ret___ = (proxy == null ? null : (new KvmManager_1_1_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo)));
-            return __ret___;
+            return (proxy == null ? null : (new KvmManager_1_1_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo)));
         }
 	/// <summary>
 	/// Blocking call with no parameters (params is null). ObjectProxy.Decode turns the "_ret_"

@@ -198,8 +198,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public PortGroup(Com.Jalsarix.XerusKvm.JsonRpc.Agent agent, string rid) : this(agent, rid, PortGroup.typeInfo) {}
 
         new public static PortGroup StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy) {
-            PortGroup _temp = proxy == null ? null : new PortGroup(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return _temp;
+            return proxy == null ? null : new PortGroup(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         
         

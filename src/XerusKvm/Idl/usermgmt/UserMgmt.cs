@@ -164,8 +164,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		/// </summary>
 		public static User_3_0_0 StaticCast(ObjectProxy proxy)
 		{
-			var castObj = proxy == null ? null : new User_3_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-			return castObj;
+			return proxy == null ? null : new User_3_0_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
 		}
 
 		public class GetInfoResult
