@@ -62,7 +62,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public PushEventsResult pushEvents(IEnumerable<Com.Jalsarix.XerusKvm.Idl.idl.Event> events) {
 			// marshal inParams
 			var _inParams = new L.JsonObject();
-			_inParams["events"] = (L.JsonValue)new L.JsonArray((from _value in events select (L.JsonValue)ValueObjectCodec.Encode(_value)));
+			_inParams["events"] = (L.JsonValue)new L.JsonArray((from _value in events select ValueObjectCodec.Encode(_value)));
 			// execute REST request
 			var _result = RpcCall("pushEvents", _inParams);
 			// unmarshal return value and output parameters
@@ -88,7 +88,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			// Encoding errors go to fail, when one is given, instead of being thrown from this
 			// method.
 			try {
-				_inParams["events"] = (L.JsonValue)new L.JsonArray((from _value in events select (L.JsonValue)ValueObjectCodec.Encode(_value)));
+				_inParams["events"] = (L.JsonValue)new L.JsonArray((from _value in events select ValueObjectCodec.Encode(_value)));
 			} catch(Exception e) {
 				if (fail != null) {
 					fail(e);

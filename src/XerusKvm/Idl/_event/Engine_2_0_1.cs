@@ -386,8 +386,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public AddActionResult addAction(Action action) {
             JsonObject __args = new JsonObject();
-            // The cast matches the JsonObject that Encode already returns.
-            __args["action"] = (JsonObject)action.Encode();
+            __args["action"] = action.Encode();
 
             JsonObject __result = RpcCall("addAction", __args);
             Engine_2_0_1.AddActionResult __retVal = new Engine_2_0_1.AddActionResult {
@@ -406,7 +405,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest addAction(Action action, AsyncRpcResponse<Engine_2_0_1.AddActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["action"] = (JsonObject)action.Encode();
+                __args["action"] = action.Encode();
 
             } catch(Exception e) {
                 if(fail != null) {
@@ -448,7 +447,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public ModifyActionResult modifyAction(Action action) {
             JsonObject __args = new JsonObject();
-            __args["action"] = (JsonObject)action.Encode();
+            __args["action"] = action.Encode();
 
             JsonObject __result = RpcCall("modifyAction", __args);
             Engine_2_0_1.ModifyActionResult __retVal = new Engine_2_0_1.ModifyActionResult {
@@ -466,7 +465,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest modifyAction(Action action, AsyncRpcResponse<Engine_2_0_1.ModifyActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["action"] = (JsonObject)action.Encode();
+                __args["action"] = action.Encode();
 
             } catch(Exception e) {
                 if(fail != null) {
@@ -677,7 +676,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public TestActionResult testAction(Action action, IEnumerable<KeyValue> context) {
             JsonObject __args = new JsonObject();
-            __args["action"] = (JsonObject)action.Encode();
+            __args["action"] = action.Encode();
             __args["context"] = new JsonArray(from _value in context
             select (JsonValue)_value.Encode());
 
@@ -698,7 +697,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest testAction(Action action, IEnumerable<KeyValue> context, AsyncRpcResponse<Engine_2_0_1.TestActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["action"] = (JsonObject)action.Encode();
+                __args["action"] = action.Encode();
                 __args["context"] = new JsonArray(from _value in context
                 select (JsonValue)_value.Encode());
 
@@ -928,7 +927,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public AddRuleResult addRule(Rule rule) {
             JsonObject __args = new JsonObject();
-            __args["rule"] = (JsonObject)rule.Encode();
+            __args["rule"] = rule.Encode();
 
             JsonObject __result = RpcCall("addRule", __args);
             Engine_2_0_1.AddRuleResult __retVal = new Engine_2_0_1.AddRuleResult {
@@ -947,7 +946,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest addRule(Rule rule, AsyncRpcResponse<Engine_2_0_1.AddRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["rule"] = (JsonObject)rule.Encode();
+                __args["rule"] = rule.Encode();
 
             } catch(Exception e) {
                 if(fail != null) {
@@ -983,7 +982,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public ModifyRuleResult modifyRule(Rule rule) {
             JsonObject __args = new JsonObject();
-            __args["rule"] = (JsonObject)rule.Encode();
+            __args["rule"] = rule.Encode();
 
             JsonObject __result = RpcCall("modifyRule", __args);
             Engine_2_0_1.ModifyRuleResult __retVal = new Engine_2_0_1.ModifyRuleResult {
@@ -1000,7 +999,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest modifyRule(Rule rule, AsyncRpcResponse<Engine_2_0_1.ModifyRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["rule"] = (JsonObject)rule.Encode();
+                __args["rule"] = rule.Encode();
 
             } catch(Exception e) {
                 if(fail != null) {
@@ -1243,7 +1242,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /// </summary>
         public DeliverEventResult deliverEvent(Event _event) {
             JsonObject __args = new JsonObject();
-            __args["event"] = (JsonObject)_event.Encode();
+            __args["event"] = _event.Encode();
 
             JsonObject __result = RpcCall("deliverEvent", __args);
             Engine_2_0_1.DeliverEventResult __retVal = new Engine_2_0_1.DeliverEventResult {
@@ -1261,7 +1260,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         public Util.AsyncRequest deliverEvent(Event _event, AsyncRpcResponse<Engine_2_0_1.DeliverEventResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
             JsonObject __args = new JsonObject();
             try {
-                __args["event"] = (JsonObject)_event.Encode();
+                __args["event"] = _event.Encode();
 
             } catch(Exception e) {
                 if(fail != null) {

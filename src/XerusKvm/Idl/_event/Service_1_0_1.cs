@@ -154,8 +154,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public PushEventResult pushEvent(Com.Jalsarix.XerusKvm.Idl.idl.Event _event)
 		{
 			JsonObject _params = new JsonObject();
-			// The event is encoded through ValueObjectCodec and then cast to a JsonValue.
-			_params["event"] = (JsonValue)ValueObjectCodec.Encode(_event);
+			// The event is encoded through ValueObjectCodec into a JsonValue.
+			_params["event"] = ValueObjectCodec.Encode(_event);
 			JsonObject _result = RpcCall("pushEvent", _params);
 			// The reply is received but never read; only the empty result is returned.
 			PushEventResult _res = new PushEventResult();
@@ -169,7 +169,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		{
 			JsonObject _params = new JsonObject();
 			try {
-				_params["event"] = (JsonValue)ValueObjectCodec.Encode(_event);
+				_params["event"] = ValueObjectCodec.Encode(_event);
 			}
 			catch (Exception _e) {
 				if (fail != null)
@@ -193,7 +193,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			JsonObject _params = new JsonObject();
 			// Events are encoded in enumeration order into one JSON array, so an empty sequence
 			// sends an empty array. A null sequence throws from the LINQ query.
-			_params["events"] = (JsonValue)new JsonArray(from Com.Jalsarix.XerusKvm.Idl.idl.Event _value in events select (JsonValue)ValueObjectCodec.Encode(_value));
+			_params["events"] = (JsonValue)new JsonArray(from Com.Jalsarix.XerusKvm.Idl.idl.Event _value in events select ValueObjectCodec.Encode(_value));
 			JsonObject _result = RpcCall("pushEvents", _params);
 			PushEventsResult _res = new PushEventsResult();
 			return _res;
@@ -207,7 +207,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			JsonObject _params = new JsonObject();
 			try {
 				// The same encoding as the blocking form, but any exception goes to fail.
-				_params["events"] = (JsonValue)new JsonArray(from Com.Jalsarix.XerusKvm.Idl.idl.Event _value in events select (JsonValue)ValueObjectCodec.Encode(_value));
+				_params["events"] = (JsonValue)new JsonArray(from Com.Jalsarix.XerusKvm.Idl.idl.Event _value in events select ValueObjectCodec.Encode(_value));
 			}
 			catch (Exception _e) {
 				if (fail != null)

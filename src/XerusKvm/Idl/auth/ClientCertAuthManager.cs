@@ -247,7 +247,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
         
         public class SetClientCertAuthSettingsResult
         {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
         }
         
         public SetClientCertAuthSettingsResult setClientCertAuthSettings(auth.ClientCertAuthManager.ClientCertAuthSettings settings)

@@ -48,8 +48,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
             public string adoptSettingsId = "";
             public auth.LdapManager_4_0_0.ServerType type = auth.LdapManager_4_0_0.ServerType.ACTIVE_DIRECTORY;
             public auth.LdapManager_4_0_0.SecurityProtocol secProto = auth.LdapManager_4_0_0.SecurityProtocol.SEC_PROTO_NONE;
-            public int port = (int)0;
-            public int sslPort = (int)0;
+            public int port = 0;
+            public int sslPort = 0;
             public bool forceTrustedCert = false;
             public bool allowOffTimeRangeCerts = false;
             public string certificate = "";
@@ -230,7 +230,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
         /// </summary>
         public class SetLdapServersResult
         {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
         }
         
         /// <summary>
@@ -291,7 +291,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
         /// </summary>
         public class TestLdapServerResult
         {
-            public int _ret_ = (int)0;
+            public int _ret_ = 0;
             public string diagMsg = "";
         }
         

@@ -133,8 +133,8 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
             LightJson.JsonObject _result = new LightJson.JsonObject {
                 ["type"] = (LightJson.JsonValue)(int)type,
                 ["ecCurve"] = (LightJson.JsonValue)(int)ecCurve,
-                ["rsaKeyLength"] = (LightJson.JsonValue)(int)rsaKeyLength,
-                ["inSecureElement"] = (LightJson.JsonValue)(bool)inSecureElement,
+                ["rsaKeyLength"] = (LightJson.JsonValue)rsaKeyLength,
+                ["inSecureElement"] = (LightJson.JsonValue)inSecureElement,
             };
             return _result;
         }
@@ -304,7 +304,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 ["pendingCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(pendingCertChainInfos.Select(mapEncodePendingCertChainInfo)),
                 ["activeCertInfo"] = (LightJson.JsonValue)activeCertInfo.Encode(),
                 ["activeCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(activeCertChainInfos.Select(mapEncodeActiveCertChainInfo)),
-                ["maxSignDays"] = (LightJson.JsonValue)(int)maxSignDays,
+                ["maxSignDays"] = (LightJson.JsonValue)maxSignDays,
             };
             return _result;
         }
@@ -375,7 +375,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public GenerateUnsignedKeyPairResult generateUnsignedKeyPair(ReqInfo reqInfo, string challenge) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         _params["reqInfo"] = (LightJson.JsonValue)reqInfo.Encode();
-        _params["challenge"] = (LightJson.JsonValue)(string)challenge;
+        _params["challenge"] = (LightJson.JsonValue)challenge;
         LightJson.JsonObject _ret_ = RpcCall("generateUnsignedKeyPair", _params);
         return new GenerateUnsignedKeyPairResult {
             _ret_ = (int)_ret_["_ret_"],
@@ -390,7 +390,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
             _params["reqInfo"] = (LightJson.JsonValue)reqInfo.Encode();
-            _params["challenge"] = (LightJson.JsonValue)(string)challenge;
+            _params["challenge"] = (LightJson.JsonValue)challenge;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
@@ -418,7 +418,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public GenerateSelfSignedKeyPairResult generateSelfSignedKeyPair(ReqInfo reqInfo, int days) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         _params["reqInfo"] = (LightJson.JsonValue)reqInfo.Encode();
-        _params["days"] = (LightJson.JsonValue)(int)days;
+        _params["days"] = (LightJson.JsonValue)days;
         LightJson.JsonObject _ret_ = RpcCall("generateSelfSignedKeyPair", _params);
         return new GenerateSelfSignedKeyPairResult {
             _ret_ = (int)_ret_["_ret_"],
@@ -433,7 +433,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
             _params["reqInfo"] = (LightJson.JsonValue)reqInfo.Encode();
-            _params["days"] = (LightJson.JsonValue)(int)days;
+            _params["days"] = (LightJson.JsonValue)days;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
@@ -555,7 +555,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public GetActiveKeyPEMResult getActiveKeyPEM(string keyPassword) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
-        _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+        _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         LightJson.JsonObject _ret_ = RpcCall("getActiveKeyPEM", _params);
         return new GetActiveKeyPEMResult {
             _ret_ = (string)_ret_["_ret_"],
@@ -569,7 +569,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getActiveKeyPEM(string keyPassword, AsyncRpcResponse<GetActiveKeyPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
-            _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+            _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
@@ -662,7 +662,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public GetPendingKeyPEMResult getPendingKeyPEM(string keyPassword) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
-        _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+        _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         LightJson.JsonObject _ret_ = RpcCall("getPendingKeyPEM", _params);
         return new GetPendingKeyPEMResult {
             _ret_ = (string)_ret_["_ret_"],
@@ -676,7 +676,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPendingKeyPEM(string keyPassword, AsyncRpcResponse<GetPendingKeyPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
-            _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+            _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
@@ -703,7 +703,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public SetPendingCertChainPEMResult setPendingCertChainPEM(string certChain) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
-        _params["certChain"] = (LightJson.JsonValue)(string)certChain;
+        _params["certChain"] = (LightJson.JsonValue)certChain;
         LightJson.JsonObject _ret_ = RpcCall("setPendingCertChainPEM", _params);
         return new SetPendingCertChainPEMResult {
             _ret_ = (int)_ret_["_ret_"],
@@ -717,7 +717,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPendingCertChainPEM(string certChain, AsyncRpcResponse<SetPendingCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
-            _params["certChain"] = (LightJson.JsonValue)(string)certChain;
+            _params["certChain"] = (LightJson.JsonValue)certChain;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);
@@ -744,9 +744,9 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
 
     public SetPendingKeyAndCertChainPEMResult setPendingKeyAndCertChainPEM(string key, string certChain, string keyPassword) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
-        _params["key"] = (LightJson.JsonValue)(string)key;
-        _params["certChain"] = (LightJson.JsonValue)(string)certChain;
-        _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+        _params["key"] = (LightJson.JsonValue)key;
+        _params["certChain"] = (LightJson.JsonValue)certChain;
+        _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         LightJson.JsonObject _ret_ = RpcCall("setPendingKeyAndCertChainPEM", _params);
         return new SetPendingKeyAndCertChainPEMResult {
             _ret_ = (int)_ret_["_ret_"],
@@ -760,9 +760,9 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPendingKeyAndCertChainPEM(string key, string certChain, string keyPassword, AsyncRpcResponse<SetPendingKeyAndCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
         LightJson.JsonObject _params = new LightJson.JsonObject();
         try {
-            _params["key"] = (LightJson.JsonValue)(string)key;
-            _params["certChain"] = (LightJson.JsonValue)(string)certChain;
-            _params["keyPassword"] = (LightJson.JsonValue)(string)keyPassword;
+            _params["key"] = (LightJson.JsonValue)key;
+            _params["certChain"] = (LightJson.JsonValue)certChain;
+            _params["keyPassword"] = (LightJson.JsonValue)keyPassword;
         } catch(Exception e) {
             if (fail != null)
                 fail(e);

@@ -206,7 +206,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             
             JsonObject _params = new JsonObject();
             _params["reqInfo"] = reqInfo.Encode();
-            _params["days"] = (int)days;
+            _params["days"] = days;
             JsonObject _ret_ = RpcCall("generateSelfSignedKeyPair", _params);
             GenerateSelfSignedKeyPairResult _rsp = new GenerateSelfSignedKeyPairResult() {
                 _ret_ = (int)_ret_["_ret_"]
@@ -223,7 +223,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             try {
                 _params["reqInfo"] = reqInfo.Encode();
-                _params["days"] = (int)days;
+                _params["days"] = days;
             }
             catch(Exception e) {
                 if (fail != null) {

@@ -413,7 +413,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
         public CheckNtpServerResult checkNtpServer(string ntpServer)
         {
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
-            _param_["ntpServer"] = (string) (ntpServer);
+            _param_["ntpServer"] = ntpServer;
             LightJson.JsonObject result = RpcCall("checkNtpServer", _param_);
             return new CheckNtpServerResult
             {
@@ -431,7 +431,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
             try
             {
-                _param_["ntpServer"] = (string) (ntpServer);
+                _param_["ntpServer"] = ntpServer;
             }
             catch (Exception e)
             {
@@ -598,7 +598,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
         public SetCfgResult setCfg(Cfg cfg)
         {
             LightJson.JsonObject _param_ = new LightJson.JsonObject();
-            _param_["cfg"] = (LightJson.JsonObject) (cfg.Encode());
+            _param_["cfg"] = cfg.Encode();
             LightJson.JsonObject result = RpcCall("setCfg", _param_);
             return new SetCfgResult
             {
@@ -618,7 +618,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime
             // fail.
             try
             {
-                _param_["cfg"] = (LightJson.JsonObject) (cfg.Encode());
+                _param_["cfg"] = cfg.Encode();
             }
             catch (Exception e)
             {

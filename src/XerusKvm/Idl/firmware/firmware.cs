@@ -132,7 +132,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware {
             LightJson.JsonObject response = RpcCall("getStatus", args);
             GetStatusResult result = new GetStatusResult();
             {
-                result._ret_ = UpdateStatus.Decode((LightJson.JsonObject)((LightJson.JsonObject)response)["_ret_"], agent);
+                result._ret_ = UpdateStatus.Decode((LightJson.JsonObject)response["_ret_"], agent);
             }
             return result;
         }
@@ -157,7 +157,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware {
                 // the exception is swallowed.
                 try {
                     GetStatusResult decoded = new GetStatusResult();
-                    decoded._ret_ = UpdateStatus.Decode((LightJson.JsonObject)((LightJson.JsonObject)_result)["_ret_"], agent);
+                    decoded._ret_ = UpdateStatus.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                     rsp(decoded);
                 } catch (System.Exception _ex) {
                     if (fail != null) {

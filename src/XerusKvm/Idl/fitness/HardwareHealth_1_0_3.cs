@@ -125,7 +125,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             json[@"description"] = this.description;
             // isAsserted is written as a JSON boolean rather than a number, and Decode reads it
             // back with a bool conversion.
-            json[@"isAsserted"] = (bool)this.isAsserted;
+            json[@"isAsserted"] = this.isAsserted;
             // Both timestamps use the same epoch-second conversion, and integer division drops
             // sub-second parts. For example, an instant of 1970-01-02 00:00:00.250 UTC encodes as
             // 86400, losing the quarter second.

@@ -149,8 +149,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
         public GetChunkResult getChunk(System.Int32 refId, System.Int32 count, RangeDirection direction)
         {
             JsonObject _args = new LightJson.JsonObject {
-                {"refId", (int) refId},
-                {"count", (int) count},
+                {"refId", refId},
+                {"count", count},
                 {"direction", (int) direction}};
 
             JsonObject _ret = RpcCall("getChunk", _args);
@@ -174,8 +174,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             JsonObject _args = new LightJson.JsonObject();
             try {
                 _args = new LightJson.JsonObject {
-                    {"refId", (int) refId},
-                    {"count", (int) count},
+                    {"refId", refId},
+                    {"count", count},
                     {"direction", (int) direction}};
             } catch (Exception ex) {
                 // Any exception while building the arguments is reported to fail rather than to

@@ -160,8 +160,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
         public GetChunkResult getChunk(System.Int32 refId, System.Int32 count, RangeDirection direction, System.Collections.Generic.IEnumerable<System.String> categories)
         {
             JsonObject _args = new LightJson.JsonObject {
-                {"refId", (int) refId},
-                {"count", (int) count},
+                {"refId", refId},
+                {"count", count},
                 {"direction", (int) direction},
                 {"categories", new LightJson.JsonArray(categories.Select(_value => { return (LightJson.JsonValue) _value; }))}};
 
@@ -185,8 +185,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             JsonObject _args = new LightJson.JsonObject();
             try {
                 _args = new LightJson.JsonObject {
-                    {"refId", (int) refId},
-                    {"count", (int) count},
+                    {"refId", refId},
+                    {"count", count},
                     {"direction", (int) direction},
                     {"categories", new LightJson.JsonArray(categories.Select(_value => { return (LightJson.JsonValue) _value; }))}};
             } catch (Exception ex) {

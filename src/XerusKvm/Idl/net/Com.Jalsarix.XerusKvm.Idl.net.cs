@@ -461,7 +461,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                     authType = (WlanAuthType_2_0_0)(int)json["authType"],
                     psk = (string)json["psk"],
                     clearPsk = (bool)json["clearPsk"],
-                    eap = (EapAuthSettings_3_0_0)EapAuthSettings_3_0_0.Decode((LightJson.JsonObject)json["eap"], agent)
+                    eap = EapAuthSettings_3_0_0.Decode((LightJson.JsonObject)json["eap"], agent)
                 };
             }
         }

@@ -28,12 +28,12 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 	public PingResult ping(string hostName, int count, int size) {
 		JsonObject 	_params = new JsonObject();
 					_params["hostName"] = (JsonValue)hostName;
-					_params["count"] = (JsonValue)(double)(int)count;
-					_params["size"] = (JsonValue)(double)(int)size;
+					_params["count"] = (JsonValue)(double)count;
+					_params["size"] = (JsonValue)(double)size;
 		JsonObject _result_ = RpcCall("ping", _params);
 		return new PingResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)_value)
 		};
 	}
 
@@ -45,8 +45,8 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject 	_params = new JsonObject();
 		try {
 					_params["hostName"] = (JsonValue)hostName;
-					_params["count"] = (JsonValue)(double)(int)count;
-					_params["size"] = (JsonValue)(double)(int)size;
+					_params["count"] = (JsonValue)(double)count;
+					_params["size"] = (JsonValue)(double)size;
 		}
 		catch (Exception DynamicCastToRequestException) {
 			if (fail != null) {
@@ -58,7 +58,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new PingResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -77,12 +77,12 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 	public TraceRouteResult traceRoute(string hostName, int timeout, bool useIcmp) {
 		JsonObject 	_params = new JsonObject();
 					_params["hostName"] = (JsonValue)hostName;
-					_params["timeout"] = (JsonValue)(double)(int)timeout;
-					_params["useIcmp"] = (JsonValue)(bool)useIcmp;
+					_params["timeout"] = (JsonValue)(double)timeout;
+					_params["useIcmp"] = (JsonValue)useIcmp;
 		JsonObject _result_ = RpcCall("traceRoute", _params);
 		return new TraceRouteResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)_value)
 		};
 	}
 
@@ -94,8 +94,8 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject 	_params = new JsonObject();
 		try {
 					_params["hostName"] = (JsonValue)hostName;
-					_params["timeout"] = (JsonValue)(double)(int)timeout;
-					_params["useIcmp"] = (JsonValue)(bool)useIcmp;
+					_params["timeout"] = (JsonValue)(double)timeout;
+					_params["useIcmp"] = (JsonValue)useIcmp;
 		}
 		catch (Exception DynamicCastToRequestException) {
 			if (fail != null) {
@@ -107,7 +107,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new TraceRouteResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -128,7 +128,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("listTcpConnections", _params);
 		return new ListTcpConnectionsResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)_value)
 		};
 	}
 
@@ -142,7 +142,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new ListTcpConnectionsResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -163,7 +163,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject _result_ = RpcCall("listTcpUdpListenSockets", _params);
 		return new ListTcpUdpListenSocketsResult() {
 			_ret_ = (int)_result_["_ret_"], 
-			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)_value)
 		};
 	}
 
@@ -177,7 +177,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 			try {
 				var _ret_ = new ListTcpUdpListenSocketsResult();
 				_ret_._ret_ = (int)_result["_ret_"];
-				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {
@@ -197,7 +197,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 					_params["hostName"] = (JsonValue)hostName;
 		JsonObject _result_ = RpcCall("resolveHostName", _params);
 		return new ResolveHostNameResult() {
-			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)(JsonValue)_value)
+			results = new List<string>(from _value in _result_["results"].AsJsonArray select (string)_value)
 		};
 	}
 
@@ -219,7 +219,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		return RpcCall("resolveHostName", _params, delegate(JsonObject _result) {
 			try {
 				var _ret_ = new ResolveHostNameResult();
-				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)(JsonValue)_value);
+				_ret_.results = new List<string>(from _value in _result["results"].AsJsonArray select (string)_value);
 				rsp(_ret_);
 			}
 			catch (Exception DynamicCastToRequestException) {

@@ -273,7 +273,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
             /* Return the value */
             GetPortForwardingProtocolMappingsResult _ret = new GetPortForwardingProtocolMappingsResult()
             {
-                _ret_ = new List<PortForwardingProtocolMapping>((IEnumerable<PortForwardingProtocolMapping>)(System.Linq.Enumerable.Select((IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray), delegate(LightJson.JsonValue _value) {return (PortForwardingProtocolMapping.Decode((JsonObject)_value, agent));})))
+                _ret_ = new List<PortForwardingProtocolMapping>(System.Linq.Enumerable.Select((IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray), delegate(LightJson.JsonValue _value) {return (PortForwardingProtocolMapping.Decode((JsonObject)_value, agent));}))
             };
 
             return _ret;
@@ -299,7 +299,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
                     // The List constructor forces the lazy Select inside the try block, so a bad
                     // element fails here and goes to fail, instead of surfacing later when the
                     // caller enumerates _ret_.
-                    _rsp._ret_ = new List<PortForwardingProtocolMapping>((IEnumerable<PortForwardingProtocolMapping>)(System.Linq.Enumerable.Select((IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray), delegate(LightJson.JsonValue _value) {return (PortForwardingProtocolMapping.Decode((JsonObject)_value, agent));})));
+                    _rsp._ret_ = new List<PortForwardingProtocolMapping>(System.Linq.Enumerable.Select((IEnumerable<LightJson.JsonValue>)(_result["_ret_"].AsJsonArray), delegate(LightJson.JsonValue _value) {return (PortForwardingProtocolMapping.Decode((JsonObject)_value, agent));}));
                     rsp(_rsp);
                 } catch(Exception e) {
                     if(fail != null) {

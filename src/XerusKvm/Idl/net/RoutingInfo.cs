@@ -50,8 +50,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         public static RoutingInfo Decode(JsonObject json, Agent agent) {
             return new RoutingInfo
             {
-                ipv4Routes = (new List<IpRoute>(from _value in json["ipv4Routes"].AsJsonArray select (IpRoute)IpRoute.Decode(_value.AsJsonObject, agent))),
-                ipv6Routes = (new List<IpRoute>(from _value in json["ipv6Routes"].AsJsonArray select (IpRoute)IpRoute.Decode(_value.AsJsonObject, agent)))
+                ipv4Routes = (new List<IpRoute>(from _value in json["ipv4Routes"].AsJsonArray select IpRoute.Decode(_value.AsJsonObject, agent))),
+                ipv6Routes = (new List<IpRoute>(from _value in json["ipv6Routes"].AsJsonArray select IpRoute.Decode(_value.AsJsonObject, agent)))
             };
         }
 

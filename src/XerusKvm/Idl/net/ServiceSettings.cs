@@ -24,8 +24,8 @@ public class ServiceSettings : ICloneable {
 	public JsonObject Encode() {
 		var p_jsonObj = new JsonObject {
 			["service"] = (JsonValue)service, 
-			["enable"] = (JsonValue)(bool)enable, 
-			["port"] = (double)(int)port
+			["enable"] = (JsonValue)enable, 
+			["port"] = (double)port
 		};
 		return p_jsonObj;
 	}

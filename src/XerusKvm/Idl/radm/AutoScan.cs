@@ -62,22 +62,22 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 	    
 	    public static Settings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
 		Settings settings_in_struct = new Settings (); {
-		    settings_in_struct.enabled = (bool) ((LightJson.JsonObject) json)["enabled"];
+		    settings_in_struct.enabled = (bool) json["enabled"];
 		}
 		{
-		    settings_in_struct.scale = (int) ((LightJson.JsonObject) json)["scale"];
+		    settings_in_struct.scale = (int) json["scale"];
 		}
 		{
-		    settings_in_struct.interval = (int) ((LightJson.JsonObject) json)["interval"];
+		    settings_in_struct.interval = (int) json["interval"];
 		}
 		{
-		    settings_in_struct.nfsServerHost = (string) ((LightJson.JsonObject) json)["nfsServerHost"];
+		    settings_in_struct.nfsServerHost = (string) json["nfsServerHost"];
 		}
 		{
-		    settings_in_struct.nfsDirectory = (string) ((LightJson.JsonObject) json)["nfsDirectory"];
+		    settings_in_struct.nfsDirectory = (string) json["nfsDirectory"];
 		}
 		{
-		    settings_in_struct.maxStoredFiles = (int) ((LightJson.JsonObject) json)["maxStoredFiles"];
+		    settings_in_struct.maxStoredFiles = (int) json["maxStoredFiles"];
 		}
 		return settings_in_struct;
 	    }

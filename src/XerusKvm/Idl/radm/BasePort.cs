@@ -52,16 +52,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 	    
 	    public static Metadata Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
 		Metadata metadata_in_struct = new Metadata (); {
-		    metadata_in_struct.label = (string) ((LightJson.JsonObject) json)["label"];
+		    metadata_in_struct.label = (string) json["label"];
 		}
 		{
-		    metadata_in_struct.privilegeArg = (string) ((LightJson.JsonObject) json)["privilegeArg"];
+		    metadata_in_struct.privilegeArg = (string) json["privilegeArg"];
 		}
 		{
-		    metadata_in_struct.uid = (string) ((LightJson.JsonObject) json)["uid"];
+		    metadata_in_struct.uid = (string) json["uid"];
 		}
 		{
-		    metadata_in_struct.idx = (int) ((LightJson.JsonObject) json)["idx"];
+		    metadata_in_struct.idx = (int) json["idx"];
 		}
 		return metadata_in_struct;
 	    }

@@ -789,7 +789,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         {
             // The only parameter is the integer id, sent under the key "id".
             JsonObject _params = new JsonObject();
-            _params["id"] = (int) id;
+            _params["id"] = id;
             // Both members are decoded from every reply: _ret_ as an int, and "keyset" cast to
             // JsonObject and passed to KeySet.Decode whatever the status, so the reply must carry
             // a keyset object on error codes as well.
@@ -823,7 +823,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // passed to fail when fail is set.
             JsonObject _params = new JsonObject();
             try {
-                _params["id"] = (int) id;
+                _params["id"] = id;
             }
             catch (Exception ex) {
                 if (fail != null) {
@@ -1064,7 +1064,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // Only the numeric id is sent, under the key "id"; no other KeySet field is needed to
             // delete one.
             JsonObject _params = new JsonObject();
-            _params["id"] = (int) id;
+            _params["id"] = id;
             // The reply is read for its status code alone.
             JsonObject _result = RpcCall("deleteKeySet", _params);
             DeleteKeySetResult _ret = new DeleteKeySetResult
@@ -1095,7 +1095,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // that take arguments.
             JsonObject _params = new JsonObject();
             try {
-                _params["id"] = (int) id;
+                _params["id"] = id;
             }
             catch (Exception ex) {
                 if (fail != null) {

@@ -170,7 +170,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getKvmPorts", _params_);
         GetKvmPortsResult rval = new GetKvmPortsResult();
-        rval._ret_ = (json["_ret_"]).AsJsonArray.Select(_value => ((KvmPort)KvmPort.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
+        rval._ret_ = (json["_ret_"]).AsJsonArray.Select(_value => (KvmPort.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
         return rval;
     }
     public AsyncRequest getKvmPorts(AsyncRpcResponse<GetKvmPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -181,7 +181,7 @@ public class KvmDevice: Device {
         return RpcCall("getKvmPorts", _params_, (JsonObject _result) => {
             try {
                 GetKvmPortsResult rval = new GetKvmPortsResult();
-                rval._ret_ = (_result["_ret_"]).AsJsonArray.Select(_value => ((KvmPort)KvmPort.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
+                rval._ret_ = (_result["_ret_"]).AsJsonArray.Select(_value => (KvmPort.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);
@@ -195,7 +195,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getLocalMonitors", _params_);
         GetLocalMonitorsResult rval = new GetLocalMonitorsResult();
-        rval._ret_ = (json["_ret_"]).AsJsonArray.Select(_value => ((LocalMonitor)LocalMonitor.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
+        rval._ret_ = (json["_ret_"]).AsJsonArray.Select(_value => (LocalMonitor.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
         return rval;
     }
     public AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -206,7 +206,7 @@ public class KvmDevice: Device {
         return RpcCall("getLocalMonitors", _params_, (JsonObject _result) => {
             try {
                 GetLocalMonitorsResult rval = new GetLocalMonitorsResult();
-                rval._ret_ = (_result["_ret_"]).AsJsonArray.Select(_value => ((LocalMonitor)LocalMonitor.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
+                rval._ret_ = (_result["_ret_"]).AsJsonArray.Select(_value => (LocalMonitor.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent) ))).ToList();
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);
@@ -220,7 +220,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getLocalPort", _params_);
         GetLocalPortResult rval = new GetLocalPortResult();
-        rval._ret_ = (LocalPort)LocalPort.StaticCast(ObjectProxy.Decode((json["_ret_"]).AsJsonObject, agent) );
+        rval._ret_ = LocalPort.StaticCast(ObjectProxy.Decode((json["_ret_"]).AsJsonObject, agent) );
         return rval;
     }
     public AsyncRequest getLocalPort(AsyncRpcResponse<GetLocalPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -231,7 +231,7 @@ public class KvmDevice: Device {
         return RpcCall("getLocalPort", _params_, (JsonObject _result) => {
             try {
                 GetLocalPortResult rval = new GetLocalPortResult();
-                rval._ret_ = (LocalPort)LocalPort.StaticCast(ObjectProxy.Decode((_result["_ret_"]).AsJsonObject, agent) );
+                rval._ret_ = LocalPort.StaticCast(ObjectProxy.Decode((_result["_ret_"]).AsJsonObject, agent) );
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);
@@ -245,7 +245,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getTerminalBlock", _params_);
         GetTerminalBlockResult rval = new GetTerminalBlockResult();
-        rval._ret_ = (TerminalBlock)TerminalBlock.StaticCast(ObjectProxy.Decode((json["_ret_"]).AsJsonObject, agent) );
+        rval._ret_ = TerminalBlock.StaticCast(ObjectProxy.Decode((json["_ret_"]).AsJsonObject, agent) );
         return rval;
     }
     public AsyncRequest getTerminalBlock(AsyncRpcResponse<GetTerminalBlockResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -256,7 +256,7 @@ public class KvmDevice: Device {
         return RpcCall("getTerminalBlock", _params_, (JsonObject _result) => {
             try {
                 GetTerminalBlockResult rval = new GetTerminalBlockResult();
-                rval._ret_ = (TerminalBlock)TerminalBlock.StaticCast(ObjectProxy.Decode((_result["_ret_"]).AsJsonObject, agent) );
+                rval._ret_ = TerminalBlock.StaticCast(ObjectProxy.Decode((_result["_ret_"]).AsJsonObject, agent) );
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);
@@ -270,7 +270,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getInternalTemperature", _params_);
         GetInternalTemperatureResult rval = new GetInternalTemperatureResult();
-        rval._ret_ = (TemperatureReading)TemperatureReading.Decode((json["_ret_"]).AsJsonObject, agent);
+        rval._ret_ = TemperatureReading.Decode((json["_ret_"]).AsJsonObject, agent);
         return rval;
     }
     public AsyncRequest getInternalTemperature(AsyncRpcResponse<GetInternalTemperatureResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -281,7 +281,7 @@ public class KvmDevice: Device {
         return RpcCall("getInternalTemperature", _params_, (JsonObject _result) => {
             try {
                 GetInternalTemperatureResult rval = new GetInternalTemperatureResult();
-                rval._ret_ = (TemperatureReading)TemperatureReading.Decode((_result["_ret_"]).AsJsonObject, agent);
+                rval._ret_ = TemperatureReading.Decode((_result["_ret_"]).AsJsonObject, agent);
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);
@@ -448,7 +448,7 @@ public class KvmDevice: Device {
         JsonObject _params_ = null;
         JsonObject json = RpcCall("getCustomEdidLimits", _params_);
         GetCustomEdidLimitsResult rval = new GetCustomEdidLimitsResult();
-        rval._ret_ = (CustomEdidLimits)CustomEdidLimits.Decode((json["_ret_"]).AsJsonObject, agent);
+        rval._ret_ = CustomEdidLimits.Decode((json["_ret_"]).AsJsonObject, agent);
         return rval;
     }
     public AsyncRequest getCustomEdidLimits(AsyncRpcResponse<GetCustomEdidLimitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail){
@@ -459,7 +459,7 @@ public class KvmDevice: Device {
         return RpcCall("getCustomEdidLimits", _params_, (JsonObject _result) => {
             try {
                 GetCustomEdidLimitsResult rval = new GetCustomEdidLimitsResult();
-                rval._ret_ = (CustomEdidLimits)CustomEdidLimits.Decode((_result["_ret_"]).AsJsonObject, agent);
+                rval._ret_ = CustomEdidLimits.Decode((_result["_ret_"]).AsJsonObject, agent);
                 rsp(rval);
             } catch (Exception e) {
                 if (fail != null) fail(e);

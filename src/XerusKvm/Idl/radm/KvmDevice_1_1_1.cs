@@ -278,7 +278,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // then rewrapped by StaticCast as a port proxy; the List constructor runs the lazy
             // Select at once, so an empty array gives an empty list and a malformed element throws
             // here, not later.
-            result._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+            result._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
             return result;
         }
         /// <summary>
@@ -300,7 +300,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     // The List is built inside the try, so decoding errors surface while the
                     // handler can still route them to fail; a bare lazy Select would postpone them
                     // until rsp enumerated the result.
-                    _out_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmPort_2_0_0)KvmPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+                    _out_._ret_ = new List<KvmPort_2_0_0>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => KvmPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -321,7 +321,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetLocalMonitorsResult result = new GetLocalMonitorsResult();
             // For example, a reply whose _ret_ array holds three references yields a list of three
             // LocalMonitor proxies, all sharing this proxy's agent.
-            result._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+            result._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => LocalMonitor.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
             return result;
         }
         public AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -336,7 +336,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getLocalMonitors", _in_, delegate (JsonObject _result) {
                 try {
                     GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult();
-                    _out_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (LocalMonitor)LocalMonitor.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_value, agent))));
+                    _out_._ret_ = new List<LocalMonitor>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => LocalMonitor.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -355,7 +355,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetLocalPortResult result = new GetLocalPortResult();
             // _ret_ is cast to JsonObject before ObjectProxy.Decode and then rewrapped as a
             // LocalPort_2_0_0 proxy.
-            result._ret_ = (LocalPort_2_0_0)LocalPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
+            result._ret_ = LocalPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
             return result;
         }
         public AsyncRequest getLocalPort(AsyncRpcResponse<GetLocalPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -369,7 +369,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getLocalPort", _in_, delegate (JsonObject _result) {
                 try {
                     GetLocalPortResult _out_ = new GetLocalPortResult();
-                    _out_._ret_ = (LocalPort_2_0_0)LocalPort_2_0_0.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+                    _out_._ret_ = LocalPort_2_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -386,7 +386,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getTerminalBlock", _in_);
             GetTerminalBlockResult result = new GetTerminalBlockResult();
-            result._ret_ = (TerminalBlock)TerminalBlock.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
+            result._ret_ = TerminalBlock.StaticCast(ObjectProxy.Decode((JsonObject)_out_["_ret_"], agent));
             return result;
         }
         public AsyncRequest getTerminalBlock(AsyncRpcResponse<GetTerminalBlockResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -400,7 +400,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getTerminalBlock", _in_, delegate (JsonObject _result) {
                 try {
                     GetTerminalBlockResult _out_ = new GetTerminalBlockResult();
-                    _out_._ret_ = (TerminalBlock)TerminalBlock.StaticCast((ObjectProxy)ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+                    _out_._ret_ = TerminalBlock.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -455,7 +455,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             GetSupportedResolutionDataResult result = new GetSupportedResolutionDataResult();
             // A two-element _ret_ array gives a list of two EdidData, each with its own
             // VideoResolution decoded from its nested object.
-            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
             return result;
         }
         public AsyncRequest getSupportedResolutionData(AsyncRpcResponse<GetSupportedResolutionDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -470,7 +470,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getSupportedResolutionData", _in_, delegate (JsonObject _result) {
                 try {
                     GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -487,7 +487,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getCustomEdidData", _in_);
             GetCustomEdidDataResult result = new GetCustomEdidDataResult();
-            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+            result._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
             return result;
         }
         public AsyncRequest getCustomEdidData(AsyncRpcResponse<GetCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -502,7 +502,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getCustomEdidData", _in_, delegate (JsonObject _result) {
                 try {
                     GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.EdidData)KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.EdidData>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.EdidData.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {
@@ -686,7 +686,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _in_ = null;
             JsonObject _out_ = RpcCall("getUsbProfiles", _in_);
             GetUsbProfilesResult result = new GetUsbProfilesResult();
-            result._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
+            result._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_out_["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
             return result;
         }
         public AsyncRequest getUsbProfiles(AsyncRpcResponse<GetUsbProfilesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -701,7 +701,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             AsyncRequest _req = RpcCall("getUsbProfiles", _in_, delegate (JsonObject _result) {
                 try {
                     GetUsbProfilesResult _out_ = new GetUsbProfilesResult();
-                    _out_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => (KvmDevice_1_1_1.UsbProfile)KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
+                    _out_._ret_ = new List<KvmDevice_1_1_1.UsbProfile>(System.Linq.Enumerable.Select((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray, _value => KvmDevice_1_1_1.UsbProfile.Decode((JsonObject)_value, agent)));
                     rsp(_out_);
                 } catch (Exception _e_) {
                     if (fail != null) {

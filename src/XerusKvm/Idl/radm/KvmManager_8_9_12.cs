@@ -439,7 +439,7 @@ public class CimUpdateHistoryEntry:
                     ["port"] = port,
                     ["name"] = this.name,
                     ["type"] = this.type,
-                    ["timestamp"] = (long)(this.timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000,
+                    ["timestamp"] = (this.timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000,
                     ["oldVersion"] = this.oldVersion,
                     ["imageVersion"] = this.imageVersion,
                     ["successful"] = successful
@@ -507,7 +507,7 @@ public static KvmManager_1_1_1 StaticCast(ObjectProxy proxy) {
 	public KvmManager_1_1_1.GetKvmDeviceResult getKvmDevice() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getKvmDevice", @params);
-var __ret__ = ((KvmManager_1_1_1.GetKvmDeviceResult)(new KvmManager_1_1_1.GetKvmDeviceResult { _ret_ = KvmDevice_1_1_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetKvmDeviceResult { _ret_ = KvmDevice_1_1_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         /// <summary>
@@ -540,7 +540,7 @@ return RpcCall("getKvmDevice", @params, (_result) => {
 	public KvmManager_1_1_1.GetKvmChannelsResult getKvmChannels() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getKvmChannels", @params);
-var __ret__ = ((KvmManager_1_1_1.GetKvmChannelsResult)(new KvmManager_1_1_1.GetKvmChannelsResult { _ret_ = new List<KvmChannel_1_1_0>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetKvmChannelsResult { _ret_ = new List<KvmChannel_1_1_0>(result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))) });
 return __ret__;
         }
         public AsyncRequest getKvmChannels(AsyncRpcResponse<KvmManager_1_1_1.GetKvmChannelsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -553,7 +553,7 @@ return __ret__;
         public AsyncRequest getKvmChannels(AsyncRpcResponse<KvmManager_1_1_1.GetKvmChannelsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getKvmChannels", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmChannel_1_1_0)(Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ try { var result = new KvmManager_1_1_1.GetKvmChannelsResult() {_ret_ = new List<KvmChannel_1_1_0>(_result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.KvmChannel_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -566,7 +566,7 @@ return RpcCall("getKvmChannels", @params, (_result) => {
 	public KvmManager_1_1_1.GetPowerSuppliesResult getPowerSupplies() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getPowerSupplies", @params);
-var __ret__ = ((KvmManager_1_1_1.GetPowerSuppliesResult)(new KvmManager_1_1_1.GetPowerSuppliesResult { _ret_ = new List<PowerSupply>(result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetPowerSuppliesResult { _ret_ = new List<PowerSupply>(result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))) });
 return __ret__;
         }
         public AsyncRequest getPowerSupplies(AsyncRpcResponse<KvmManager_1_1_1.GetPowerSuppliesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -575,7 +575,7 @@ return __ret__;
         public AsyncRequest getPowerSupplies(AsyncRpcResponse<KvmManager_1_1_1.GetPowerSuppliesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getPowerSupplies", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value) => ((PowerSupply)(Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ try { var result = new KvmManager_1_1_1.GetPowerSuppliesResult() {_ret_ = new List<PowerSupply>(_result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.PowerSupply.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -588,7 +588,7 @@ return RpcCall("getPowerSupplies", @params, (_result) => {
 	public KvmManager_1_1_1.GetPowerDeviceManagerResult getPowerDeviceManager() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getPowerDeviceManager", @params);
-var __ret__ = ((KvmManager_1_1_1.GetPowerDeviceManagerResult)(new KvmManager_1_1_1.GetPowerDeviceManagerResult { _ret_ = PowerDeviceManager.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetPowerDeviceManagerResult { _ret_ = PowerDeviceManager.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         public AsyncRequest getPowerDeviceManager(AsyncRpcResponse<KvmManager_1_1_1.GetPowerDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -610,7 +610,7 @@ return RpcCall("getPowerDeviceManager", @params, (_result) => {
 	public KvmManager_1_1_1.GetDsamDeviceManagerResult getDsamDeviceManager() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getDsamDeviceManager", @params);
-var __ret__ = ((KvmManager_1_1_1.GetDsamDeviceManagerResult)(new KvmManager_1_1_1.GetDsamDeviceManagerResult { _ret_ = DsamDeviceManager_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetDsamDeviceManagerResult { _ret_ = DsamDeviceManager_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         public AsyncRequest getDsamDeviceManager(AsyncRpcResponse<KvmManager_1_1_1.GetDsamDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -632,7 +632,7 @@ return RpcCall("getDsamDeviceManager", @params, (_result) => {
 	public KvmManager_1_1_1.GetPortGroupManagerResult getPortGroupManager() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getPortGroupManager", @params);
-var __ret__ = ((KvmManager_1_1_1.GetPortGroupManagerResult)(new KvmManager_1_1_1.GetPortGroupManagerResult { _ret_ = PortGroupManager_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetPortGroupManagerResult { _ret_ = PortGroupManager_1_1_0.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         public AsyncRequest getPortGroupManager(AsyncRpcResponse<KvmManager_1_1_1.GetPortGroupManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -653,7 +653,7 @@ return RpcCall("getPortGroupManager", @params, (_result) => {
 	public KvmManager_1_1_1.GetKeySetManagerResult getKeySetManager() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getKeySetManager", @params);
-var __ret__ = ((KvmManager_1_1_1.GetKeySetManagerResult)(new KvmManager_1_1_1.GetKeySetManagerResult { _ret_ = KeySetManager.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetKeySetManagerResult { _ret_ = KeySetManager.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         public AsyncRequest getKeySetManager(AsyncRpcResponse<KvmManager_1_1_1.GetKeySetManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -674,7 +674,7 @@ return RpcCall("getKeySetManager", @params, (_result) => {
 	public KvmManager_1_1_1.GetAutoScanResult getAutoScan() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getAutoScan", @params);
-var __ret__ = ((KvmManager_1_1_1.GetAutoScanResult)(new KvmManager_1_1_1.GetAutoScanResult { _ret_ = AutoScan_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) }));
+var __ret__ = (new KvmManager_1_1_1.GetAutoScanResult { _ret_ = AutoScan_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)result["_ret_"], this.agent)) });
 return __ret__;
         }
         public AsyncRequest getAutoScan(AsyncRpcResponse<KvmManager_1_1_1.GetAutoScanResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -696,7 +696,7 @@ return RpcCall("getAutoScan", @params, (_result) => {
 	public KvmManager_1_1_1.GetTieredDevicesResult getTieredDevices() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getTieredDevices", @params);
-var __ret__ = ((KvmManager_1_1_1.GetTieredDevicesResult)(new KvmManager_1_1_1.GetTieredDevicesResult { _ret_ = new List<TieredDevice>(result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetTieredDevicesResult { _ret_ = new List<TieredDevice>(result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))) });
 return __ret__;
         }
         public AsyncRequest getTieredDevices(AsyncRpcResponse<KvmManager_1_1_1.GetTieredDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -705,7 +705,7 @@ return __ret__;
         public AsyncRequest getTieredDevices(AsyncRpcResponse<KvmManager_1_1_1.GetTieredDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getTieredDevices", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value) => ((TieredDevice)(Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent))))))};
+ try { var result = new KvmManager_1_1_1.GetTieredDevicesResult() {_ret_ = new List<TieredDevice>(_result["_ret_"].AsJsonArray.Select((_value) => (Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, this.agent)))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -720,7 +720,7 @@ return RpcCall("getTieredDevices", @params, (_result) => {
 var @params = new JsonObject {
 ["sessionId"] = sessionId};
 var result = RpcCall("getTierPortPermissions", @params);
-var __ret__ = ((KvmManager_1_1_1.GetTierPortPermissionsResult)(new KvmManager_1_1_1.GetTierPortPermissionsResult { _ret_ = new List<KvmManager_1_1_1.TierPortPermission>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetTierPortPermissionsResult { _ret_ = new List<KvmManager_1_1_1.TierPortPermission>(result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent)))) });
 return __ret__;
         }
         public AsyncRequest getTierPortPermissions(int sessionId, AsyncRpcResponse<KvmManager_1_1_1.GetTierPortPermissionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -739,7 +739,7 @@ try {
  return null;
 }
 return RpcCall("getTierPortPermissions", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.TierPortPermission)(KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent)))))};
+ try { var result = new KvmManager_1_1_1.GetTierPortPermissionsResult() {_ret_ = new List<KvmManager_1_1_1.TierPortPermission>(_result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.TierPortPermission.Decode((JsonObject)_value, this.agent))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -752,7 +752,7 @@ return RpcCall("getTierPortPermissions", @params, (_result) => {
 	public KvmManager_1_1_1.GetSecuritySettingsResult getSecuritySettings() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getSecuritySettings", @params);
-var __ret__ = ((KvmManager_1_1_1.GetSecuritySettingsResult)(new KvmManager_1_1_1.GetSecuritySettingsResult { _ret_ = KvmManager_1_1_1.SecuritySettings.Decode((JsonObject)result["_ret_"], this.agent) }));
+var __ret__ = (new KvmManager_1_1_1.GetSecuritySettingsResult { _ret_ = KvmManager_1_1_1.SecuritySettings.Decode((JsonObject)result["_ret_"], this.agent) });
 return __ret__;
         }
         public AsyncRequest getSecuritySettings(AsyncRpcResponse<KvmManager_1_1_1.GetSecuritySettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -776,7 +776,7 @@ return RpcCall("getSecuritySettings", @params, (_result) => {
 var @params = new JsonObject {
 ["settings"] = settings.Encode()};
 var result = RpcCall("setSecuritySettings", @params);
-var __ret__ = ((KvmManager_1_1_1.SetSecuritySettingsResult)(new KvmManager_1_1_1.SetSecuritySettingsResult { _ret_ = (int)result["_ret_"] }));
+var __ret__ = (new KvmManager_1_1_1.SetSecuritySettingsResult { _ret_ = (int)result["_ret_"] });
 return __ret__;
         }
         public AsyncRequest setSecuritySettings(KvmManager_1_1_1.SecuritySettings settings, AsyncRpcResponse<KvmManager_1_1_1.SetSecuritySettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -808,7 +808,7 @@ return RpcCall("setSecuritySettings", @params, (_result) => {
 	public KvmManager_1_1_1.GetVirtualMediaSharesResult getVirtualMediaShares() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getVirtualMediaShares", @params);
-var __ret__ = ((KvmManager_1_1_1.GetVirtualMediaSharesResult)(new KvmManager_1_1_1.GetVirtualMediaSharesResult { _ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetVirtualMediaSharesResult { _ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent)))) });
 return __ret__;
         }
         public AsyncRequest getVirtualMediaShares(AsyncRpcResponse<KvmManager_1_1_1.GetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -817,7 +817,7 @@ return __ret__;
         public AsyncRequest getVirtualMediaShares(AsyncRpcResponse<KvmManager_1_1_1.GetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getVirtualMediaShares", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.VirtualMediaShare)(KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent)))))};
+ try { var result = new KvmManager_1_1_1.GetVirtualMediaSharesResult() {_ret_ = new List<KvmManager_1_1_1.VirtualMediaShare>(_result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, this.agent))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -832,7 +832,7 @@ return RpcCall("getVirtualMediaShares", @params, (_result) => {
 var @params = new JsonObject {
 ["shares"] = new JsonArray(shares.Select((_value) => ((JsonValue)_value.Encode())))};
 var result = RpcCall("setVirtualMediaShares", @params);
-var __ret__ = ((KvmManager_1_1_1.SetVirtualMediaSharesResult)(new KvmManager_1_1_1.SetVirtualMediaSharesResult { _ret_ = (int)result["_ret_"] }));
+var __ret__ = (new KvmManager_1_1_1.SetVirtualMediaSharesResult { _ret_ = (int)result["_ret_"] });
 return __ret__;
         }
         public AsyncRequest setVirtualMediaShares(IEnumerable<KvmManager_1_1_1.VirtualMediaShare> shares, AsyncRpcResponse<KvmManager_1_1_1.SetVirtualMediaSharesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -864,7 +864,7 @@ var @params = new JsonObject {
 ["username"] = username,
 ["password"] = password};
 var result = RpcCall("testVirtualMediaShare", @params);
-var __ret__ = ((KvmManager_1_1_1.TestVirtualMediaShareResult)(new KvmManager_1_1_1.TestVirtualMediaShareResult { _ret_ = (int)result["_ret_"], errorDetails = (string)result["errorDetails"] }));
+var __ret__ = (new KvmManager_1_1_1.TestVirtualMediaShareResult { _ret_ = (int)result["_ret_"], errorDetails = (string)result["errorDetails"] });
 return __ret__;
         }
         public AsyncRequest testVirtualMediaShare(KvmManager_1_1_1.VirtualMediaShare share, string username, string password, AsyncRpcResponse<KvmManager_1_1_1.TestVirtualMediaShareResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -897,7 +897,7 @@ return RpcCall("testVirtualMediaShare", @params, (_result) => {
 	public KvmManager_1_1_1.GetKvmAccessModeResult getKvmAccessMode() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getKvmAccessMode", @params);
-var __ret__ = ((KvmManager_1_1_1.GetKvmAccessModeResult)(new KvmManager_1_1_1.GetKvmAccessModeResult { _ret_ = KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)result["_ret_"], this.agent) }));
+var __ret__ = (new KvmManager_1_1_1.GetKvmAccessModeResult { _ret_ = KvmManager_1_1_1.KvmAccessFlags.Decode((JsonObject)result["_ret_"], this.agent) });
 return __ret__;
         }
         public AsyncRequest getKvmAccessMode(AsyncRpcResponse<KvmManager_1_1_1.GetKvmAccessModeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -918,7 +918,7 @@ return RpcCall("getKvmAccessMode", @params, (_result) => {
 	public KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult getAvailableCimFirmwareVersions() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getAvailableCimFirmwareVersions", @params);
-var __ret__ = ((KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult)(new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult { _ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult { _ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent)))) });
 return __ret__;
         }
         public AsyncRequest getAvailableCimFirmwareVersions(AsyncRpcResponse<KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -927,7 +927,7 @@ return __ret__;
         public AsyncRequest getAvailableCimFirmwareVersions(AsyncRpcResponse<KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getAvailableCimFirmwareVersions", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimFirmwareInfo)(KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent)))))};
+ try { var result = new KvmManager_1_1_1.GetAvailableCimFirmwareVersionsResult() {_ret_ = new List<KvmManager_1_1_1.CimFirmwareInfo>(_result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.CimFirmwareInfo.Decode((JsonObject)_value, this.agent))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }
@@ -941,7 +941,7 @@ return RpcCall("getAvailableCimFirmwareVersions", @params, (_result) => {
 	public KvmManager_1_1_1.GetCimUpdateHistoryResult getCimUpdateHistory() {
 var @params = (JsonObject)(null);
 var result = RpcCall("getCimUpdateHistory", @params);
-var __ret__ = ((KvmManager_1_1_1.GetCimUpdateHistoryResult)(new KvmManager_1_1_1.GetCimUpdateHistoryResult { _ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent))))) }));
+var __ret__ = (new KvmManager_1_1_1.GetCimUpdateHistoryResult { _ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent)))) });
 return __ret__;
         }
         public AsyncRequest getCimUpdateHistory(AsyncRpcResponse<KvmManager_1_1_1.GetCimUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -950,7 +950,7 @@ return __ret__;
         public AsyncRequest getCimUpdateHistory(AsyncRpcResponse<KvmManager_1_1_1.GetCimUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
 var @params = (JsonObject)(null);
 return RpcCall("getCimUpdateHistory", @params, (_result) => { 
- try { var result = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value) => ((KvmManager_1_1_1.CimUpdateHistoryEntry)(KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent)))))};
+ try { var result = new KvmManager_1_1_1.GetCimUpdateHistoryResult() {_ret_ = new List<KvmManager_1_1_1.CimUpdateHistoryEntry>(_result["_ret_"].AsJsonArray.Select((_value) => (KvmManager_1_1_1.CimUpdateHistoryEntry.Decode((JsonObject)_value, this.agent))))};
  rsp.Invoke(result);
 } catch (Exception err) {
  if ( fail!=null ) { fail.Invoke(err); }

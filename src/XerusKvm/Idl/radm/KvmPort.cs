@@ -75,7 +75,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             KvmPort.GetCapabilitiesResult _result = new KvmPort.GetCapabilitiesResult();
             // Capabilities.Decode builds a brand-new instance, so the result shares nothing with
             // any earlier reply or with this proxy.
-            _result._ret_ = (KvmPort.Capabilities)KvmPort.Capabilities.Decode((LightJson.JsonObject)__ret__["_ret_"], agent);
+            _result._ret_ = KvmPort.Capabilities.Decode((LightJson.JsonObject)__ret__["_ret_"], agent);
             return _result;
         }
 
@@ -104,7 +104,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 // into RpcCall.
                 try {
                     KvmPort.GetCapabilitiesResult _ret_ = new KvmPort.GetCapabilitiesResult();
-                    _ret_._ret_ = (KvmPort.Capabilities)KvmPort.Capabilities.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    _ret_._ret_ = KvmPort.Capabilities.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                     rsp(_ret_);
                 } catch (Exception ex) {
                     // fail is optional and is checked for null, while rsp is not. With fail null,
@@ -129,7 +129,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             // level inside it, not at its top.
             LightJson.JsonObject __ret__ = RpcCall ("getSettings", _args);
             KvmPort.GetSettingsResult _result = new KvmPort.GetSettingsResult();
-            _result._ret_ = (KvmPort.Settings)KvmPort.Settings.Decode((LightJson.JsonObject)__ret__["_ret_"], agent);
+            _result._ret_ = KvmPort.Settings.Decode((LightJson.JsonObject)__ret__["_ret_"], agent);
             return _result;
         }
 
@@ -154,7 +154,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                     KvmPort.GetSettingsResult _ret_ = new KvmPort.GetSettingsResult();
                     // Same decode as the blocking form, wrapped in a fresh GetSettingsResult for
                     // each reply.
-                    _ret_._ret_ = (KvmPort.Settings)KvmPort.Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    _ret_._ret_ = KvmPort.Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                     rsp(_ret_);
                 } catch (Exception ex) {
                     // As in the other callback methods, a failed decode or an exception from rsp
@@ -506,7 +506,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             /// </summary>
             public static KvmPort.UsbSettings Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
                 KvmPort.UsbSettings obj = new KvmPort.UsbSettings();
-                obj.profile = (UsbProfileSettings)UsbProfileSettings.Decode((JsonObject)json["profile"], agent);
+                obj.profile = UsbProfileSettings.Decode((JsonObject)json["profile"], agent);
                 obj.overrideVendor = (bool)json["overrideVendor"];
                 obj.usbAudio = (bool)json["usbAudio"];
                 return obj;
@@ -1075,7 +1075,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             public static KvmPort.Settings Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
                 KvmPort.Settings obj = new KvmPort.Settings();
                 obj.name = (string)json["name"];
-                obj.preferredResolution = (VideoResolution)VideoResolution.Decode((JsonObject)json["preferredResolution"], agent);
+                obj.preferredResolution = VideoResolution.Decode((JsonObject)json["preferredResolution"], agent);
                 // The EDID source number is cast to EdidSource without a range check, so an
                 // unknown value is kept as an unnamed enum member.
                 obj.preferredResolutionSource = (KvmPort.EdidSource)(int)json["preferredResolutionSource"];
@@ -1084,10 +1084,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                 obj.videoThrottle = (bool)json["videoThrottle"];
                 // The four nested decoders each return a new object, so a decoded Settings shares
                 // nothing with the JSON or with earlier results.
-                obj.digital = (KvmPort.DigitalPortSettings)KvmPort.DigitalPortSettings.Decode((JsonObject)json["digital"], agent);
-                obj.cim = (KvmPort.CimPortSettings)KvmPort.CimPortSettings.Decode((JsonObject)json["cim"], agent);
-                obj.mouse = (KvmPort.IntelligentMouseSettings)KvmPort.IntelligentMouseSettings.Decode((JsonObject)json["mouse"], agent);
-                obj.usb = (KvmPort.UsbSettings)KvmPort.UsbSettings.Decode((JsonObject)json["usb"], agent);
+                obj.digital = KvmPort.DigitalPortSettings.Decode((JsonObject)json["digital"], agent);
+                obj.cim = KvmPort.CimPortSettings.Decode((JsonObject)json["cim"], agent);
+                obj.mouse = KvmPort.IntelligentMouseSettings.Decode((JsonObject)json["mouse"], agent);
+                obj.usb = KvmPort.UsbSettings.Decode((JsonObject)json["usb"], agent);
                 // The JSON array is read element by element, each value cast to int, and the
                 // result stored in a new List<int>. The field therefore holds a concrete list, and
                 // later reads do not go back to the JSON.

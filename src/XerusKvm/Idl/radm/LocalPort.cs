@@ -260,12 +260,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             public LightJson.JsonObject Encode()
             {
                 return new LightJson.JsonObject() {
-                    { "enabled", (System.Boolean)this.enabled},
+                    { "enabled", this.enabled},
                     { "keyboardLayout", (int)this.keyboardLayout},
                     { "hotkey", (int)this.hotkey},
                     { "connectkey", (int)this.connectkey},
                     { "authMode", (int)this.authMode},
-                    { "ignoreCCManagedMode", (System.Boolean)this.ignoreCCManagedMode}
+                    { "ignoreCCManagedMode", this.ignoreCCManagedMode}
                 };
             }
 

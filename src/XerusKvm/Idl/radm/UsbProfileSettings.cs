@@ -60,10 +60,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 	
 	public static UsbProfileSettings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
 		UsbProfileSettings usbProfileSettings_in_struct = new UsbProfileSettings (); {
-		    usbProfileSettings_in_struct.forceFullSpeed = (bool) ((LightJson.JsonObject) json)["forceFullSpeed"];
+		    usbProfileSettings_in_struct.forceFullSpeed = (bool) json["forceFullSpeed"];
 		}
 		{
-		    usbProfileSettings_in_struct.vmediaFirst = (bool) ((LightJson.JsonObject) json)["vmediaFirst"];
+		    usbProfileSettings_in_struct.vmediaFirst = (bool) json["vmediaFirst"];
 		}
 		{
 		    Func<LightJson.JsonValue, VirtualMediaChannel> decodeVmedia = delegate(JsonValue _value) {
@@ -72,16 +72,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 		    usbProfileSettings_in_struct.vmedia = new List<VirtualMediaChannel>(from _value in json["vmedia"].AsJsonArray select decodeVmedia(_value));
 		}
 		{
-		    usbProfileSettings_in_struct.hidMultiReport = (bool) ((LightJson.JsonObject) json)["hidMultiReport"];
+		    usbProfileSettings_in_struct.hidMultiReport = (bool) json["hidMultiReport"];
 		}
 		{
-		    usbProfileSettings_in_struct.enableKeyboard = (bool) ((LightJson.JsonObject) json)["enableKeyboard"];
+		    usbProfileSettings_in_struct.enableKeyboard = (bool) json["enableKeyboard"];
 		}
 		{
-		    usbProfileSettings_in_struct.enableRelativeMouse = (bool) ((LightJson.JsonObject) json)["enableRelativeMouse"];
+		    usbProfileSettings_in_struct.enableRelativeMouse = (bool) json["enableRelativeMouse"];
 		}
 		{
-		    usbProfileSettings_in_struct.enableAbsoluteMouse = (bool) ((LightJson.JsonObject) json)["enableAbsoluteMouse"];
+		    usbProfileSettings_in_struct.enableAbsoluteMouse = (bool) json["enableAbsoluteMouse"];
 		}
 		return usbProfileSettings_in_struct;
 	}

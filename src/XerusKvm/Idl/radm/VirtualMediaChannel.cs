@@ -30,10 +30,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 	
 	public static VirtualMediaChannel Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
 		VirtualMediaChannel virtualMediaChannel_in_struct = new VirtualMediaChannel (); {
-		    virtualMediaChannel_in_struct.type = (VirtualMediaType) (int) ((LightJson.JsonObject) json)["type"];
+		    virtualMediaChannel_in_struct.type = (VirtualMediaType) (int) json["type"];
 		}
 		{
-		    virtualMediaChannel_in_struct.disableIfNoImage = (bool) ((LightJson.JsonObject) json)["disableIfNoImage"];
+		    virtualMediaChannel_in_struct.disableIfNoImage = (bool) json["disableIfNoImage"];
 		}
 		return virtualMediaChannel_in_struct;
 	}

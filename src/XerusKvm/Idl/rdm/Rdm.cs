@@ -108,7 +108,7 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 			return _obj;
 		}
 
-		public Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState mgmtState = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState)Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState.UNMANAGED;
+		public Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState mgmtState = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState.UNMANAGED;
 
 		public bool directAccessAllowed = false;
 

@@ -69,12 +69,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.security
             {
                 return (JsonValue) _value.Encode();
             };
-            _json["ruleSetIn"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetIn.Select(encodeRuleIn));
+            _json["ruleSetIn"] = new JsonArray(this.ruleSetIn.Select(encodeRuleIn));
             System.Func<IpfwRule, JsonValue> encodeRuleOut = (IpfwRule _value) =>
             {
                 return (JsonValue) _value.Encode();
             };
-            _json["ruleSetOut"] = new JsonArray((IEnumerable<JsonValue>) this.ruleSetOut.Select(encodeRuleOut));
+            _json["ruleSetOut"] = new JsonArray(this.ruleSetOut.Select(encodeRuleOut));
             return _json;
         }
         /// <summary>

@@ -1269,7 +1269,7 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _ret_ = RpcCall("getSupportedFrontPanelPrivileges",_params);
         GetSupportedFrontPanelPrivilegesResult result = new GetSupportedFrontPanelPrivilegesResult
         {
-            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList()
+            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList()
         };
         return result;
     }
@@ -1287,7 +1287,7 @@ public class Security_5_0_1 : ObjectProxy
             try
             {
                 GetSupportedFrontPanelPrivilegesResult _ret_ = new GetSupportedFrontPanelPrivilegesResult();
-                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList();
+                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList();
                 rsp(_ret_);
             }
             catch (Exception e)
@@ -1312,7 +1312,7 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _ret_ = RpcCall("getFrontPanelPrivileges",_params);
         GetFrontPanelPrivilegesResult result = new GetFrontPanelPrivilegesResult
         {
-            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList()
+            _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList()
         };
         return result;
     }
@@ -1330,7 +1330,7 @@ public class Security_5_0_1 : ObjectProxy
             try
             {
                 GetFrontPanelPrivilegesResult _ret_ = new GetFrontPanelPrivilegesResult();
-                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string) (string)_value).ToList();
+                _ret_._ret_ = _result["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList();
                 rsp(_ret_);
             }
             catch (Exception e)

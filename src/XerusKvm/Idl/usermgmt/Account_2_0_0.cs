@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         public static Account_2_0_0 Decode(JsonObject json, Agent agent) {
           Account_2_0_0 value = new Account_2_0_0 {
             name = (string) json["name"],
-            info = (UserInfo_2_0_0) UserInfo_2_0_0.Decode((JsonObject) json["info"], agent) };
+            info = UserInfo_2_0_0.Decode((JsonObject) json["info"], agent) };
           return value;
         }
 

@@ -436,7 +436,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _params_ = null;
             JsonObject _ret_ = RpcCall("getAllAccounts", _params_);
             return new GetAllAccountsResult {
-              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = (Account_3_0_0) Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
+              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
                 };
         }
 
@@ -454,7 +454,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                        (_result) =>  {
                          try {
                            GetAllAccountsResult _ret_ = new GetAllAccountsResult();
-                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = (Account_3_0_0) Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
+                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
                            rsp(_ret_);
                          } catch (Exception e) {
                            if (fail != null) {
@@ -538,7 +538,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _params_["roleName"] = roleName;
             JsonObject _ret_ = RpcCall("getAccountsByRole", _params_);
             return new GetAccountsByRoleResult {
-              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = (Account_3_0_0) Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
+              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
                 };
         }
 
@@ -564,7 +564,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                        (_result) =>  {
                          try {
                            GetAccountsByRoleResult _ret_ = new GetAccountsByRoleResult();
-                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = (Account_3_0_0) Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
+                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
                            rsp(_ret_);
                          } catch (Exception e) {
                            if (fail != null) {
@@ -590,7 +590,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _params_ = null;
             JsonObject _ret_ = RpcCall("getDefaultPreferences", _params_);
             return new GetDefaultPreferencesResult {
-              _ret_ = (Preferences) Preferences.Decode((JsonObject) _ret_["_ret_"], agent)
+              _ret_ = Preferences.Decode((JsonObject) _ret_["_ret_"], agent)
                 };
         }
 
@@ -608,7 +608,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                        (_result) =>  {
                          try {
                            GetDefaultPreferencesResult _ret_ = new GetDefaultPreferencesResult();
-                           _ret_._ret_ = (Preferences) Preferences.Decode((JsonObject) _result["_ret_"], agent);
+                           _ret_._ret_ = Preferences.Decode((JsonObject) _result["_ret_"], agent);
                            rsp(_ret_);
                          } catch (Exception e) {
                            if (fail != null) {
