@@ -95,7 +95,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// </summary>
         public static AutoScan_1_0_1 StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            return ((AutoScan_1_0_1)(proxy == null ? (object)null : new AutoScan_1_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo)));
+            return proxy == null ? null : new AutoScan_1_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         /// <summary>
         /// Sends null parameters and blocks until RpcCall returns the reply object. The settings

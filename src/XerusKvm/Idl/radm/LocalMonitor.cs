@@ -65,7 +65,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// </summary>
         public static LocalMonitor StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            return ((LocalMonitor)(proxy == null ? (object)null : new LocalMonitor(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo)));
+            return proxy == null ? null : new LocalMonitor(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         /// <summary>
         /// Sends null parameters, blocks for the reply and decodes the object found under "_ret_".

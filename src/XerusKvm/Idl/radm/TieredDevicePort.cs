@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
         /// </summary>
         public static TieredDevicePort StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            return ((TieredDevicePort)(proxy == null ? (object)null : new TieredDevicePort(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo)));
+            return proxy == null ? null : new TieredDevicePort(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         public class GetCimInfoResult
         {
