@@ -194,7 +194,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // normalises a local value, then the epoch's tick count is subtracted. Integer
             // division by 10,000,000 ticks per second drops any fraction, so 12:00:00.9 UTC on
             // 1970-01-01 becomes 43200.
-            json[@"timeStampUTC"] = (double)((this.timeStampUTC.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L);
+            json[@"timeStampUTC"] = (double)((this.timeStampUTC.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond);
             return json;
         }
 
@@ -209,7 +209,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // is the tick count of 1970-01-01 UTC, the same epoch Encode subtracts. For example,
             // 3600 gives 01:00 UTC. ToLocalTime then shifts that into the machine's time zone, so
             // the field ends up holding a local-kind DateTime.
-            obj.timeStampUTC = new DateTime(((long)json[@"timeStampUTC"]) * 10000000 + 621355968000000000L, DateTimeKind.Utc).ToLocalTime();
+            obj.timeStampUTC = new DateTime(((long)json[@"timeStampUTC"]) * TimeSpan.TicksPerSecond + DateTime.UnixEpoch.Ticks, DateTimeKind.Utc).ToLocalTime();
             return obj;
         }
 

@@ -129,8 +129,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // Both timestamps use the same epoch-second conversion, and integer division drops
             // sub-second parts. For example, an instant of 1970-01-02 00:00:00.250 UTC encodes as
             // 86400, losing the quarter second.
-            json[@"lastAssertTimeStamp"] = (double)((this.lastAssertTimeStamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L);
-            json[@"lastDeassertTimeStamp"] = (double)((this.lastDeassertTimeStamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L);
+            json[@"lastAssertTimeStamp"] = (double)((this.lastAssertTimeStamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond);
+            json[@"lastDeassertTimeStamp"] = (double)((this.lastDeassertTimeStamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond);
             json[@"assertCount"] = (double)this.assertCount;
             return json;
         }
@@ -150,8 +150,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             // Seconds times 10,000,000 plus the tick count of 1970-01-01 UTC rebuilds the instant.
             // For example, 86400 gives 1970-01-02 00:00 UTC. ToLocalTime then shifts it into the
             // machine's time zone.
-            obj.lastAssertTimeStamp = new DateTime(((long)json[@"lastAssertTimeStamp"]) * 10000000 + 621355968000000000L, DateTimeKind.Utc).ToLocalTime();
-            obj.lastDeassertTimeStamp = new DateTime(((long)json[@"lastDeassertTimeStamp"]) * 10000000 + 621355968000000000L, DateTimeKind.Utc).ToLocalTime();
+            obj.lastAssertTimeStamp = new DateTime(((long)json[@"lastAssertTimeStamp"]) * TimeSpan.TicksPerSecond + DateTime.UnixEpoch.Ticks, DateTimeKind.Utc).ToLocalTime();
+            obj.lastDeassertTimeStamp = new DateTime(((long)json[@"lastDeassertTimeStamp"]) * TimeSpan.TicksPerSecond + DateTime.UnixEpoch.Ticks, DateTimeKind.Utc).ToLocalTime();
             obj.assertCount = (int)json[@"assertCount"];
             return obj;
         }

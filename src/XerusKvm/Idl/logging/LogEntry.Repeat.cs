@@ -31,7 +31,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
         public LightJson.JsonObject Encode() {
             return new LightJson.JsonObject {
                 ["id"] = id,
-                ["timestamp"] = (timestamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L,
+                ["timestamp"] = (timestamp.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond,
                 ["eventClass"] = eventClass,
                 ["message"] = message
             };
@@ -44,7 +44,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
         public static LogEntry Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
             return new LogEntry {
                 id = (int)json["id"],
-                timestamp = new System.DateTime((long)json["timestamp"] * 10000000L + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
+                timestamp = new System.DateTime((long)json["timestamp"] * TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
                 eventClass = (string)json["eventClass"],
                 message = (string)json["message"]
             };

@@ -40,7 +40,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
         {
             return new LightJson.JsonObject {
                 {"id", id},
-                {"timestamp", (timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L},
+                {"timestamp", (timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond},
                 {"eventClass", eventClass},
                 {"message", message}
             };
@@ -55,7 +55,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
         {
             return new LogEntry {
                 id = (int) json["id"],
-                timestamp = new DateTime(((long) json["timestamp"]) * 10000000L + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
+                timestamp = new DateTime(((long) json["timestamp"]) * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
                 eventClass = (string) json["eventClass"],
                 message = (string) json["message"]
             };

@@ -42,7 +42,7 @@ public class DsamDeviceManager : ObjectProxy {
             return new JsonObject {
                 {"port", port},
                 {"serialno", serialno},
-                {"timestamp", (timestamp.ToUniversalTime().Ticks - (new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).Ticks)/(10*1000*1000)},
+                {"timestamp", (timestamp.ToUniversalTime().Ticks - (new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).Ticks)/TimeSpan.TicksPerSecond},
                 {"oldVersion", oldVersion},
                 {"imageVersion", imageVersion},
                 {"status", (double)status}};

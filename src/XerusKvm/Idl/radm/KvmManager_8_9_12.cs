@@ -439,7 +439,7 @@ public class CimUpdateHistoryEntry:
                     ["port"] = port,
                     ["name"] = this.name,
                     ["type"] = this.type,
-                    ["timestamp"] = (this.timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000,
+                    ["timestamp"] = (this.timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond,
                     ["oldVersion"] = this.oldVersion,
                     ["imageVersion"] = this.imageVersion,
                     ["successful"] = successful
@@ -456,7 +456,7 @@ public class CimUpdateHistoryEntry:
                 // UTC shown in local time. A tick total outside DateTime's range makes the
                 // constructor throw ArgumentOutOfRangeException. A round trip loses any sub-second
                 // part.
-                @this.timestamp = new DateTime((long)json["timestamp"] * 10000000 + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
+                @this.timestamp = new DateTime((long)json["timestamp"] * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
                 @this.oldVersion = (string)json["oldVersion"];
                 @this.imageVersion = (string)json["imageVersion"];
                 @this.successful = (bool)json["successful"];

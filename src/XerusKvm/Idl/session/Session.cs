@@ -41,7 +41,7 @@ public class Session_2_0_0 : ICloneable
 			{ "username", this.username },
 			{ "remoteIp", this.remoteIp },
 			{ "clientType", this.clientType },
-			{ "creationTime", (this.creationTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L },
+			{ "creationTime", (this.creationTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond },
 			{ "timeout", this.timeout },
 			{ "idle", this.idle },
 			{ "userIdle", this.userIdle }
@@ -59,7 +59,7 @@ public class Session_2_0_0 : ICloneable
 			username = (string)json["username"],
 			remoteIp = (string)json["remoteIp"],
 			clientType = (string)json["clientType"],
-			creationTime = new System.DateTime((long)json["creationTime"] * 10000000L + new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
+			creationTime = new System.DateTime((long)json["creationTime"] * TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
 			timeout = (int)json["timeout"],
 			idle = (int)json["idle"],
 			userIdle = (int)json["userIdle"]
@@ -111,7 +111,7 @@ public class HistoryEntry : ICloneable
 	{
 		JsonObject json = new JsonObject
 		{
-			{ "creationTime", (this.creationTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L },
+			{ "creationTime", (this.creationTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond },
 			{ "remoteIp", this.remoteIp },
 			{ "clientType", this.clientType }
 		};
@@ -122,7 +122,7 @@ public class HistoryEntry : ICloneable
 	{
 		HistoryEntry _obj = new HistoryEntry()
 		{
-			creationTime = new System.DateTime((long)json["creationTime"] * 10000000L + new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
+			creationTime = new System.DateTime((long)json["creationTime"] * TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
 			remoteIp = (string)json["remoteIp"],
 			clientType = (string)json["clientType"]
 		};
