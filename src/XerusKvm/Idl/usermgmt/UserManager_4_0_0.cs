@@ -149,7 +149,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _params_ = null;
             JsonObject _ret_ = RpcCall("getAccountNames", _params_);
             return new GetAccountNamesResult {
-              _ret_ = new List<string>(_ret_["_ret_"].AsJsonArray.Select((_value) => { string _value_ = (string) _value; return (_value_); }))
+              _ret_ = new List<string>(_ret_["_ret_"].AsJsonArray.Select((_value) => { return (string) _value; }))
                 };
         }
 
@@ -181,7 +181,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                            // Building the List forces the lazy Select to run here, inside the try,
                            // so a bad element fails now instead of later when the caller
                            // enumerates the result.
-                           _ret_._ret_ = new List<string>(_result["_ret_"].AsJsonArray.Select((_value) => { string _value_ = (string) _value; return (_value_); }));
+                           _ret_._ret_ = new List<string>(_result["_ret_"].AsJsonArray.Select((_value) => { return (string) _value; }));
                            rsp(_ret_);
                          } catch (Exception e) {
                            // With no fail handler the exception goes nowhere and the caller
@@ -436,7 +436,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _params_ = null;
             JsonObject _ret_ = RpcCall("getAllAccounts", _params_);
             return new GetAllAccountsResult {
-              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
+              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { return Account_3_0_0.Decode((JsonObject) _value, agent); }))
                 };
         }
 
@@ -454,7 +454,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                        (_result) =>  {
                          try {
                            GetAllAccountsResult _ret_ = new GetAllAccountsResult();
-                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
+                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { return Account_3_0_0.Decode((JsonObject) _value, agent); }));
                            rsp(_ret_);
                          } catch (Exception e) {
                            if (fail != null) {
@@ -538,7 +538,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _params_["roleName"] = roleName;
             JsonObject _ret_ = RpcCall("getAccountsByRole", _params_);
             return new GetAccountsByRoleResult {
-              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }))
+              _ret_ = new List<Account_3_0_0>(_ret_["_ret_"].AsJsonArray.Select((_value) => { return Account_3_0_0.Decode((JsonObject) _value, agent); }))
                 };
         }
 
@@ -564,7 +564,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                        (_result) =>  {
                          try {
                            GetAccountsByRoleResult _ret_ = new GetAccountsByRoleResult();
-                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { Account_3_0_0 _value_ = Account_3_0_0.Decode((JsonObject) _value, agent); return (_value_); }));
+                           _ret_._ret_ = new List<Account_3_0_0>(_result["_ret_"].AsJsonArray.Select((_value) => { return Account_3_0_0.Decode((JsonObject) _value, agent); }));
                            rsp(_ret_);
                          } catch (Exception e) {
                            if (fail != null) {
