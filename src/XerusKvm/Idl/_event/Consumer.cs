@@ -66,9 +66,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			// execute REST request
 			var _result = RpcCall("pushEvents", _inParams);
 			// unmarshal return value and output parameters
-			var _rc = new PushEventsResult();
+			var result = new PushEventsResult();
 			// The reply is not read, so the caller always gets a new empty result.
-			return _rc;
+			return result;
 		}
 
 		/// <summary>
@@ -100,8 +100,8 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			return RpcCall("pushEvents", _inParams, delegate(L.JsonObject _result) {
 				try {
 					// unmarshal return value and output parameters
-					var _rc = new PushEventsResult();
-					rsp(_rc);
+					var result = new PushEventsResult();
+					rsp(result);
 				} catch (Exception e) {
 					if (fail != null) {
 						fail(e);

@@ -382,11 +382,11 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             }
             public static Range Decode(JsonObject json, JsonRpc.Agent agent)
             {
-                Range _val_ = new Range();
-                _val_.start = (int)json["start"];
-                _val_.end = (int)json["end"];
-                _val_.step = (int)json["step"];
-                return _val_;
+                Range result = new Range();
+                result.start = (int)json["start"];
+                result.end = (int)json["end"];
+                result.step = (int)json["step"];
+                return result;
             }
         } // class Range  
         /// <summary>
@@ -451,24 +451,24 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             }
             public static Schedule Decode(JsonObject json, JsonRpc.Agent agent)
             {
-                Schedule _val_ = new Schedule();
-                _val_.enabled = (bool)json["enabled"];
-                _val_.minute = new List<Range>(json["minute"].AsJsonArray.Select((JsonValue _value)=>{
+                Schedule result = new Schedule();
+                result.enabled = (bool)json["enabled"];
+                result.minute = new List<Range>(json["minute"].AsJsonArray.Select((JsonValue _value)=>{
                 return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.hour = new List<Range>(json["hour"].AsJsonArray.Select((JsonValue _value)=>{
+                result.hour = new List<Range>(json["hour"].AsJsonArray.Select((JsonValue _value)=>{
                 return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.dayOfMonth = new List<Range>(json["dayOfMonth"].AsJsonArray.Select((JsonValue _value)=>{
+                result.dayOfMonth = new List<Range>(json["dayOfMonth"].AsJsonArray.Select((JsonValue _value)=>{
                 return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.month = new List<Range>(json["month"].AsJsonArray.Select((JsonValue _value)=>{
+                result.month = new List<Range>(json["month"].AsJsonArray.Select((JsonValue _value)=>{
                 return Range.Decode((JsonObject)_value, agent);
                 }));
-                _val_.dayOfWeek = new List<Range>(json["dayOfWeek"].AsJsonArray.Select((JsonValue _value)=>{
+                result.dayOfWeek = new List<Range>(json["dayOfWeek"].AsJsonArray.Select((JsonValue _value)=>{
                 return Range.Decode((JsonObject)_value, agent);
                 }));
-                return _val_;
+                return result;
             }
         } // class Schedule  
         /// <summary>
@@ -508,12 +508,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             }
             public static TimerEvent Decode(JsonObject json, JsonRpc.Agent agent)
             {
-                TimerEvent _val_ = new TimerEvent();
-                _val_.eventId = new List<String>(json["eventId"].AsJsonArray.Select((JsonValue _value)=>{
+                TimerEvent result = new TimerEvent();
+                result.eventId = new List<String>(json["eventId"].AsJsonArray.Select((JsonValue _value)=>{
                 return (String)_value;
                 }));
-                _val_.executionTime = Schedule.Decode((JsonObject)json["executionTime"], agent);
-                return _val_;
+                result.executionTime = Schedule.Decode((JsonObject)json["executionTime"], agent);
+                return result;
             }
         } // class TimerEvent  
         public class AddTimerEventResult{

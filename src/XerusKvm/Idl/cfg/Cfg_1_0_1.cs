@@ -53,11 +53,11 @@ public class Cfg_1_0_1 : ObjectProxy
 
     public GetValuesResult getValues (IEnumerable<string> keys)
     {
-        LightJson.JsonObject _argsRet_ = new LightJson.JsonObject ();
+        LightJson.JsonObject _args = new LightJson.JsonObject ();
         // Each key is sent as a JSON string; for example, keys "a" and "b" give
         // {"keys":["a","b"]}.
-        _argsRet_["keys"] = new LightJson.JsonArray(from _value in keys select ((LightJson.JsonValue) (_value)));
-        LightJson.JsonObject _retJS_ = RpcCall("getValues", _argsRet_);
+        _args["keys"] = new LightJson.JsonArray(from _value in keys select ((LightJson.JsonValue) (_value)));
+        LightJson.JsonObject _retJS_ = RpcCall("getValues", _args);
         // Copies values into a new List in reply order; both _ret_ and values are read from the
         // reply, so both keys must be present.
         GetValuesResult _retval_ = new GetValuesResult{
@@ -74,11 +74,11 @@ public class Cfg_1_0_1 : ObjectProxy
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getValues(IEnumerable<string> keys, AsyncRpcResponse<GetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
     {
-        LightJson.JsonObject _argsRet_ = new LightJson.JsonObject ();
+        LightJson.JsonObject _args = new LightJson.JsonObject ();
         // An exception here, such as one from enumerating keys, is passed to fail instead of the
         // caller.
         try{
-            _argsRet_["keys"] = new LightJson.JsonArray(from _value in keys select ((LightJson.JsonValue) (_value)));
+            _args["keys"] = new LightJson.JsonArray(from _value in keys select ((LightJson.JsonValue) (_value)));
         }
         catch (Exception _e_) {
             if (fail != null) fail(_e_);
@@ -86,7 +86,7 @@ public class Cfg_1_0_1 : ObjectProxy
         }
         // The lambda runs when the reply arrives. Because rsp is called inside the try, an
         // exception thrown by rsp itself also reaches fail.
-        Com.Jalsarix.XerusKvm.Util.AsyncRequest asyncRequest = RpcCall("getValues", _argsRet_, _result => 
+        Com.Jalsarix.XerusKvm.Util.AsyncRequest asyncRequest = RpcCall("getValues", _args, _result => 
         {
             try{
                 GetValuesResult _retval_ = new GetValuesResult(); 
@@ -107,10 +107,10 @@ public class Cfg_1_0_1 : ObjectProxy
 
     public SetValuesResult setValues (IEnumerable<KeyValue> keyvaluepairs)
     {
-        LightJson.JsonObject _argsRet_ = new LightJson.JsonObject ();
+        LightJson.JsonObject _args = new LightJson.JsonObject ();
         // Each KeyValue encodes itself, so the array looks like [{"key":"k","value":"v"}].
-        _argsRet_["keyvaluepairs"] = new LightJson.JsonArray(from _value in keyvaluepairs select ((LightJson.JsonValue) (_value.Encode())));
-        LightJson.JsonObject _retJS_ = RpcCall("setValues", _argsRet_);
+        _args["keyvaluepairs"] = new LightJson.JsonArray(from _value in keyvaluepairs select ((LightJson.JsonValue) (_value.Encode())));
+        LightJson.JsonObject _retJS_ = RpcCall("setValues", _args);
         // The reply carries only the status code.
         SetValuesResult _retval_ = new SetValuesResult{
             _ret_ = (int)_retJS_["_ret_"],
@@ -125,16 +125,16 @@ public class Cfg_1_0_1 : ObjectProxy
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setValues(IEnumerable<KeyValue> keyvaluepairs, AsyncRpcResponse<SetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl)
     {
-        LightJson.JsonObject _argsRet_ = new LightJson.JsonObject ();
+        LightJson.JsonObject _args = new LightJson.JsonObject ();
         try{
-            _argsRet_["keyvaluepairs"] = new LightJson.JsonArray(from _value in keyvaluepairs select ((LightJson.JsonValue) (_value.Encode())));
+            _args["keyvaluepairs"] = new LightJson.JsonArray(from _value in keyvaluepairs select ((LightJson.JsonValue) (_value.Encode())));
         }
         catch (Exception _e_) {
             if (fail != null) fail(_e_);
             return null;
         }
         // As in getValues, a parse error or an exception from rsp is routed to fail.
-        Com.Jalsarix.XerusKvm.Util.AsyncRequest asyncRequest = RpcCall("setValues", _argsRet_, _result => 
+        Com.Jalsarix.XerusKvm.Util.AsyncRequest asyncRequest = RpcCall("setValues", _args, _result => 
         {
             try{
                 SetValuesResult _retval_ = new SetValuesResult(); 

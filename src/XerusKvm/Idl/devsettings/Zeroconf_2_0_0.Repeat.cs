@@ -34,10 +34,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 			public Settings() {
 			}
 			public object Clone() {
-				Settings _new = new Settings();
-				_new.mdnsEnabled = this.mdnsEnabled;
-				_new.llmnrEnabled = this.llmnrEnabled;
-				return _new;
+				Settings clone = new Settings();
+				clone.mdnsEnabled = this.mdnsEnabled;
+				clone.llmnrEnabled = this.llmnrEnabled;
+				return clone;
 			}
 			public LightJson.JsonObject Encode() {
 				LightJson.JsonObject json = new LightJson.JsonObject {
@@ -49,8 +49,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 			public static Settings Decode(LightJson.JsonObject json, Agent agent) {
 				// Reads back exactly the two keys Encode writes, so Decode(Encode()) restores both
 				// flags.
-				Settings _new = new Settings { mdnsEnabled = ((bool)json["mdnsEnabled"]), llmnrEnabled = ((bool)json["llmnrEnabled"]) };
-				return _new;
+				Settings clone = new Settings { mdnsEnabled = ((bool)json["mdnsEnabled"]), llmnrEnabled = ((bool)json["llmnrEnabled"]) };
+				return clone;
 			}
 		}
 		public class SettingsChangedEvent : Com.Jalsarix.XerusKvm.Idl.idl.Event {

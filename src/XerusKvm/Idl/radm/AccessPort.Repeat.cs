@@ -130,8 +130,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
          */
         public AccessPort.SetAssociatedOutletPortsResult setAssociatedOutletPorts(IEnumerable<OutletPort> associations) {
             LightJson.JsonObject _argsJ = new LightJson.JsonObject() {["associations"] = (LightJson.JsonValue)new LightJson.JsonArray(Enumerable.Select<OutletPort, LightJson.JsonValue>(associations, delegate(OutletPort _value) {
-                LightJson.JsonValue _local = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
-                return _local;
+                LightJson.JsonValue _encoded = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
+                return _encoded;
             }))
             };
 
@@ -158,8 +158,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = new LightJson.JsonObject();
             try {
                 _argsJ["associations"] = (LightJson.JsonValue)new LightJson.JsonArray(Enumerable.Select<OutletPort, LightJson.JsonValue>(associations, delegate(OutletPort _value) {
-                    LightJson.JsonValue _local = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
-                    return _local;
+                    LightJson.JsonValue _encoded = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
+                    return _encoded;
                 }));
             } catch (Exception e) {
                 if (fail != null)

@@ -75,14 +75,14 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // The JSON keys equal the field names, and Decode reads the same keys, so decoding
                 // an encoded Metadata gives back the same five values. For example, label "KVM1"
                 // with channelId 0 is written as {"label":"KVM1","channelId":0,...}.
-                JsonObject _val_ = new JsonObject() {
+                JsonObject json = new JsonObject() {
                       ["label"] = label
                     , ["channelId"] = channelId
                     , ["maxRemoteClients"] = maxRemoteClients
                     , ["maxLocalClients"] = maxLocalClients
                     , ["maxUsbChannels"] = maxUsbChannels
                 };
-                return _val_;
+                return json;
             }
             /// <summary>
             /// agent goes unused here because no field is an object reference. The signature

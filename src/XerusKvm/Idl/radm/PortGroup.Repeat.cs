@@ -38,8 +38,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 LightJson.JsonObject json = new LightJson.JsonObject() {
                     ["name"] = name, 
                     ["members"] = new LightJson.JsonArray(Enumerable.Select<KvmPort, LightJson.JsonValue>(members, delegate(KvmPort _value) {
-                        LightJson.JsonValue _local = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
-                        return _local;
+                        LightJson.JsonValue _encoded = _value != null ? _value.Encode() : LightJson.JsonValue.Null;
+                        return _encoded;
                     })), 
                     ["config"] = Com.Jalsarix.XerusKvm.JsonRpc.ValueObjectCodec.Encode(config)
                 };

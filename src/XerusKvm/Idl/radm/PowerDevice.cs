@@ -175,20 +175,20 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 // Enum fields are written as their ordinal ints, with the first member as 0. For
                 // example, SERVER_TECHNOLOGY encodes as 1, SHA256 as 3 and AES256 as 3.
-                JsonObject _t_ = new JsonObject();
-                _t_["type"] = (int)this.type;
-                _t_["name"] = this.name;
-                _t_["host"] = this.host;
-                _t_["port"] = this.port;
-                _t_["useSnmpV3"] = this.useSnmpV3;
-                _t_["community"] = this.community;
-                _t_["userName"] = this.userName;
-                _t_["secLevel"] = (int)this.secLevel;
-                _t_["authProtocol"] = (int)this.authProtocol;
-                _t_["authPass"] = this.authPass;
-                _t_["privProtocol"] = (int)this.privProtocol;
-                _t_["privPass"] = this.privPass;
-                return _t_;
+                JsonObject json = new JsonObject();
+                json["type"] = (int)this.type;
+                json["name"] = this.name;
+                json["host"] = this.host;
+                json["port"] = this.port;
+                json["useSnmpV3"] = this.useSnmpV3;
+                json["community"] = this.community;
+                json["userName"] = this.userName;
+                json["secLevel"] = (int)this.secLevel;
+                json["authProtocol"] = (int)this.authProtocol;
+                json["authPass"] = this.authPass;
+                json["privProtocol"] = (int)this.privProtocol;
+                json["privPass"] = this.privPass;
+                return json;
             }
 
             /// <summary>

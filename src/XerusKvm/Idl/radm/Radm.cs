@@ -198,9 +198,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetStateResult();
-                    _r._ret_ = (State)(int)_result["_ret_"];
-                    rsp(_r);
+                    var result = new GetStateResult();
+                    result._ret_ = (State)(int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -260,9 +260,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetMetadataResult();
-                    _r._ret_ = Metadata.Decode((JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    var result = new GetMetadataResult();
+                    result._ret_ = Metadata.Decode((JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -318,9 +318,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetNameResult();
-                    _r._ret_ = (string)_result["_ret_"];
-                    rsp(_r);
+                    var result = new GetNameResult();
+                    result._ret_ = (string)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -398,9 +398,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new SetNameResult();
-                    _r._ret_ = (int)_result["_ret_"];
-                    rsp(_r);
+                    var result = new SetNameResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -751,11 +751,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetParentResult();
+                    var result = new GetParentResult();
                     // Same two-step decode as the blocking form, placed inside the try so errors
                     // reach fail.
-                    _r._ret_ = Idl.radm.Device.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
-                    rsp(_r);
+                    result._ret_ = Idl.radm.Device.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -807,9 +807,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetSettingsResult();
-                    _r._ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    var result = new GetSettingsResult();
+                    result._ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -881,9 +881,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new SetSettingsResult();
-                    _r._ret_ = (int)_result["_ret_"];
-                    rsp(_r);
+                    var result = new SetSettingsResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (Exception e)
                 {
@@ -936,11 +936,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             {
                 try
                 {
-                    var _r = new GetDetectedInterfaceTypeResult();
+                    var result = new GetDetectedInterfaceTypeResult();
                     // Same integer-to-enum cast as the blocking form, so an unnamed value passes
                     // through as a numeric enum.
-                    _r._ret_ = (DeviceInterfaceType)(int)_result["_ret_"];
-                    rsp(_r);
+                    result._ret_ = (DeviceInterfaceType)(int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (Exception e)
                 {

@@ -40,18 +40,18 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		/// bools and the sshPublicKey reference are independent.
 		/// </summary>
 		public object Clone() {
-			UserInfo_3_0_0 _new = new UserInfo_3_0_0();
-			_new.roleIds = this.roleIds;
-			_new.enabled = this.enabled;
-			_new.locked = this.locked;
-			_new.blocked = this.blocked;
-			_new.needPasswordChange = this.needPasswordChange;
-			_new.forceLocalAuth = this.forceLocalAuth;
-			_new.auxInfo = this.auxInfo;
-			_new.snmpV3Settings = this.snmpV3Settings;
-			_new.sshPublicKey = this.sshPublicKey;
-			_new.preferences = this.preferences;
-			return _new;
+			UserInfo_3_0_0 clone = new UserInfo_3_0_0();
+			clone.roleIds = this.roleIds;
+			clone.enabled = this.enabled;
+			clone.locked = this.locked;
+			clone.blocked = this.blocked;
+			clone.needPasswordChange = this.needPasswordChange;
+			clone.forceLocalAuth = this.forceLocalAuth;
+			clone.auxInfo = this.auxInfo;
+			clone.snmpV3Settings = this.snmpV3Settings;
+			clone.sshPublicKey = this.sshPublicKey;
+			clone.preferences = this.preferences;
+			return clone;
 		}
 		public LightJson.JsonObject Encode() {
 			// Nested records are written by their own Encode, so a null auxInfo, snmpV3Settings or
@@ -76,8 +76,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			// Every key Encode writes is read back here. The roleIds elements are cast to int one
 			// by one and collected into a new List<int>, so [3,7] decodes to a list holding 3 and
 			// 7.
-			UserInfo_3_0_0 _new = new UserInfo_3_0_0 { enabled = ((bool)json["enabled"]), locked = ((bool)json["locked"]), blocked = ((bool)json["blocked"]), needPasswordChange = ((bool)json["needPasswordChange"]), forceLocalAuth = ((bool)json["forceLocalAuth"]), auxInfo = AuxInfo.Decode((LightJson.JsonObject)json["auxInfo"], agent), snmpV3Settings = SnmpV3Settings_2_0_0.Decode((LightJson.JsonObject)json["snmpV3Settings"], agent), sshPublicKey = ((string)json["sshPublicKey"]), preferences = Preferences.Decode((LightJson.JsonObject)json["preferences"], agent), roleIds = new System.Collections.Generic.List<int>(from _value in json["roleIds"].AsJsonArray select (int)_value) };
-			return _new;
+			UserInfo_3_0_0 clone = new UserInfo_3_0_0 { enabled = ((bool)json["enabled"]), locked = ((bool)json["locked"]), blocked = ((bool)json["blocked"]), needPasswordChange = ((bool)json["needPasswordChange"]), forceLocalAuth = ((bool)json["forceLocalAuth"]), auxInfo = AuxInfo.Decode((LightJson.JsonObject)json["auxInfo"], agent), snmpV3Settings = SnmpV3Settings_2_0_0.Decode((LightJson.JsonObject)json["snmpV3Settings"], agent), sshPublicKey = ((string)json["sshPublicKey"]), preferences = Preferences.Decode((LightJson.JsonObject)json["preferences"], agent), roleIds = new System.Collections.Generic.List<int>(from _value in json["roleIds"].AsJsonArray select (int)_value) };
+			return clone;
 		}
 	}
 
@@ -100,11 +100,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public Preferences() {
 		}
 		public object Clone() {
-			Preferences _new = new Preferences();
-			_new.temperatureUnit = this.temperatureUnit;
-			_new.lengthUnit = this.lengthUnit;
-			_new.pressureUnit = this.pressureUnit;
-			return _new;
+			Preferences clone = new Preferences();
+			clone.temperatureUnit = this.temperatureUnit;
+			clone.lengthUnit = this.lengthUnit;
+			clone.pressureUnit = this.pressureUnit;
+			return clone;
 		}
 		public LightJson.JsonObject Encode() {
 			// Units are sent as the enums' integer values, not as their names.
@@ -118,8 +118,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public static Preferences Decode(LightJson.JsonObject json, Agent agent) {
 			// Each integer is cast straight back to its enum type. C# accepts values that have no
 			// named member, so an unknown unit code decodes without error.
-			Preferences _new = new Preferences { temperatureUnit = ((TemperatureEnum)(int)json["temperatureUnit"]), lengthUnit = ((LengthEnum)(int)json["lengthUnit"]), pressureUnit = ((PressureEnum)(int)json["pressureUnit"]) };
-			return _new;
+			Preferences clone = new Preferences { temperatureUnit = ((TemperatureEnum)(int)json["temperatureUnit"]), lengthUnit = ((LengthEnum)(int)json["lengthUnit"]), pressureUnit = ((PressureEnum)(int)json["pressureUnit"]) };
+			return clone;
 		}
 	}
 
@@ -129,10 +129,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public UserCapabilities() {
 		}
 		public object Clone() {
-			UserCapabilities _new = new UserCapabilities();
-			_new.canSetPassword = this.canSetPassword;
-			_new.canSetPreferences = this.canSetPreferences;
-			return _new;
+			UserCapabilities clone = new UserCapabilities();
+			clone.canSetPassword = this.canSetPassword;
+			clone.canSetPreferences = this.canSetPreferences;
+			return clone;
 		}
 		public LightJson.JsonObject Encode() {
 			LightJson.JsonObject json = new LightJson.JsonObject {
@@ -142,8 +142,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			return json;
 		}
 		public static UserCapabilities Decode(LightJson.JsonObject json, Agent agent) {
-			UserCapabilities _new = new UserCapabilities { canSetPassword = ((bool)json["canSetPassword"]), canSetPreferences = ((bool)json["canSetPreferences"]) };
-			return _new;
+			UserCapabilities clone = new UserCapabilities { canSetPassword = ((bool)json["canSetPassword"]), canSetPreferences = ((bool)json["canSetPreferences"]) };
+			return clone;
 		}
 	}
 
@@ -153,12 +153,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public Account_3_0_0() {
 		}
 		public object Clone() {
-			Account_3_0_0 _new = new Account_3_0_0();
-			_new.name = this.name;
+			Account_3_0_0 clone = new Account_3_0_0();
+			clone.name = this.name;
 			// Shallow copy: the clone shares the same UserInfo_3_0_0 instance, so edits to the
 			// clone's info also show in the original.
-			_new.info = this.info;
-			return _new;
+			clone.info = this.info;
+			return clone;
 		}
 		public LightJson.JsonObject Encode() {
 			LightJson.JsonObject json = new LightJson.JsonObject {
@@ -170,8 +170,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public static Account_3_0_0 Decode(LightJson.JsonObject json, Agent agent) {
 			// The nested info object is decoded with UserInfo_3_0_0.Decode, which receives the
 			// same agent.
-			Account_3_0_0 _new = new Account_3_0_0 { name = ((string)json["name"]), info = UserInfo_3_0_0.Decode((LightJson.JsonObject)json["info"], agent) };
-			return _new;
+			Account_3_0_0 clone = new Account_3_0_0 { name = ((string)json["name"]), info = UserInfo_3_0_0.Decode((LightJson.JsonObject)json["info"], agent) };
+			return clone;
 		}
 	}
 
@@ -199,11 +199,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public AuxInfo() {
 		}
 		public object Clone() {
-			AuxInfo _new = new AuxInfo();
-			_new.fullname = this.fullname;
-			_new.telephone = this.telephone;
-			_new.eMail = this.eMail;
-			return _new;
+			AuxInfo clone = new AuxInfo();
+			clone.fullname = this.fullname;
+			clone.telephone = this.telephone;
+			clone.eMail = this.eMail;
+			return clone;
 		}
 		public LightJson.JsonObject Encode() {
 			LightJson.JsonObject json = new LightJson.JsonObject {
@@ -216,8 +216,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		public static AuxInfo Decode(LightJson.JsonObject json, Agent agent) {
 			// All three strings are read by cast, so Decode(Encode()) gives back the same
 			// fullname, telephone and eMail.
-			AuxInfo _new = new AuxInfo { fullname = ((string)json["fullname"]), telephone = ((string)json["telephone"]), eMail = ((string)json["eMail"]) };
-			return _new;
+			AuxInfo clone = new AuxInfo { fullname = ((string)json["fullname"]), telephone = ((string)json["telephone"]), eMail = ((string)json["eMail"]) };
+			return clone;
 		}
 	}
 
