@@ -13,23 +13,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (NameChangedEvent)vo;
-            json["oldName"] = _v0.oldName;
-            json["newName"] = _v0.newName;
+            var value = (NameChangedEvent)vo;
+            json["oldName"] = value.oldName;
+            json["newName"] = value.newName;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            NameChangedEvent _v0;
+            NameChangedEvent value;
             if (vo == null) {
-                _v0 = new NameChangedEvent();
+                value = new NameChangedEvent();
             } else {
-                _v0 = (NameChangedEvent)vo;
+                value = (NameChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.oldName = (string)json["oldName"];
-            _v0.newName = (string)json["newName"];
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.oldName = (string)json["oldName"];
+            value.newName = (string)json["newName"];
+            return value;
         }
         
         public static void Register()

@@ -13,25 +13,25 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.Device
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (StateChangedEvent)vo;
-            json["oldState"] = (int)_v0.oldState;
-            json["newState"] = (int)_v0.newState;
-            json["name"] = _v0.name;
+            var value = (StateChangedEvent)vo;
+            json["oldState"] = (int)value.oldState;
+            json["newState"] = (int)value.newState;
+            json["name"] = value.name;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            StateChangedEvent _v0;
+            StateChangedEvent value;
             if (vo == null) {
-                _v0 = new StateChangedEvent();
+                value = new StateChangedEvent();
             } else {
-                _v0 = (StateChangedEvent)vo;
+                value = (StateChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.oldState = (State)(int)json["oldState"];
-            _v0.newState = (State)(int)json["newState"];
-            _v0.name = (string)json["name"];
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.oldState = (State)(int)json["oldState"];
+            value.newState = (State)(int)json["newState"];
+            value.name = (string)json["name"];
+            return value;
         }
         
         public static void Register()

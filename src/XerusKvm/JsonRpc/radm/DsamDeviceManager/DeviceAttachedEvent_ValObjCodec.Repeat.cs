@@ -14,21 +14,21 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (DeviceAttachedEvent)vo;
-            json["device"] = _v0.device != null ? _v0.device.Encode() : LightJson.JsonValue.Null;
+            var value = (DeviceAttachedEvent)vo;
+            json["device"] = value.device != null ? value.device.Encode() : LightJson.JsonValue.Null;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceAttachedEvent _v0;
+            DeviceAttachedEvent value;
             if (vo == null) {
-                _v0 = new DeviceAttachedEvent();
+                value = new DeviceAttachedEvent();
             } else {
-                _v0 = (DeviceAttachedEvent)vo;
+                value = (DeviceAttachedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.device = Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["device"], agent));
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.device = Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["device"], agent));
+            return value;
         }
         
         public static new void Register()

@@ -16,21 +16,21 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (DeviceChangedEvent)vo;
-            json["dsamList"] = new LightJson.JsonArray(_v0.dsamList.Select(_value => _value != null ? _value.Encode() : LightJson.JsonValue.Null));
+            var value = (DeviceChangedEvent)vo;
+            json["dsamList"] = new LightJson.JsonArray(value.dsamList.Select(_value => _value != null ? _value.Encode() : LightJson.JsonValue.Null));
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            DeviceChangedEvent _v0;
+            DeviceChangedEvent value;
             if (vo == null) {
-                _v0 = new DeviceChangedEvent();
+                value = new DeviceChangedEvent();
             } else {
-                _v0 = (DeviceChangedEvent)vo;
+                value = (DeviceChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json["dsamList"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json["dsamList"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value, agent))));
+            return value;
         }
         
         public static void Register()

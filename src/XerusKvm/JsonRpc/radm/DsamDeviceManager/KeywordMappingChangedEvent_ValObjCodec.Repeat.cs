@@ -17,12 +17,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (KeywordMappingChangedEvent)vo;
-            json["oldMapping"] = new LightJson.JsonArray(_v0.oldMapping.Select(_entry => (LightJson.JsonValue)new LightJson.JsonObject(new List<KeyValuePair<string, LightJson.JsonValue>> {
+            var value = (KeywordMappingChangedEvent)vo;
+            json["oldMapping"] = new LightJson.JsonArray(value.oldMapping.Select(_entry => (LightJson.JsonValue)new LightJson.JsonObject(new List<KeyValuePair<string, LightJson.JsonValue>> {
                 new KeyValuePair<string, LightJson.JsonValue>("key", (LightJson.JsonValue)_entry.Key),
                 new KeyValuePair<string, LightJson.JsonValue>("value", new LightJson.JsonArray(_entry.Value.Select(_value => _value != null ? _value.Encode() : LightJson.JsonValue.Null)))
             })));
-            json["newMapping"] = new LightJson.JsonArray(_v0.newMapping.Select(_entry => (LightJson.JsonValue)new LightJson.JsonObject(new List<KeyValuePair<string, LightJson.JsonValue>> {
+            json["newMapping"] = new LightJson.JsonArray(value.newMapping.Select(_entry => (LightJson.JsonValue)new LightJson.JsonObject(new List<KeyValuePair<string, LightJson.JsonValue>> {
                 new KeyValuePair<string, LightJson.JsonValue>("key", (LightJson.JsonValue)_entry.Key),
                 new KeyValuePair<string, LightJson.JsonValue>("value", new LightJson.JsonArray(_entry.Value.Select(_value => _value != null ? _value.Encode() : LightJson.JsonValue.Null)))
             })));
@@ -30,24 +30,24 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            KeywordMappingChangedEvent _v0;
+            KeywordMappingChangedEvent value;
             if (vo == null) {
-                _v0 = new KeywordMappingChangedEvent();
+                value = new KeywordMappingChangedEvent();
             } else {
-                _v0 = (KeywordMappingChangedEvent)vo;
+                value = (KeywordMappingChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.oldMapping = DictionaryHelper.Create(json["oldMapping"].AsJsonArray.Select(_value => {
+            base.DecodeValObj(value, json, agent);
+            value.oldMapping = DictionaryHelper.Create(json["oldMapping"].AsJsonArray.Select(_value => {
                 var _key = (string)_value["key"];
                 var _value_ = _value["value"];
                 return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_value_2 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_2, agent)))));
             }));
-            _v0.newMapping = DictionaryHelper.Create(json["newMapping"].AsJsonArray.Select(_value => {
+            value.newMapping = DictionaryHelper.Create(json["newMapping"].AsJsonArray.Select(_value => {
                 var _key = (string)_value["key"];
                 var _value_ = _value["value"];
                 return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_value_2 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_2, agent)))));
             }));
-            return _v0;
+            return value;
         }
         
         public static void Register()

@@ -14,21 +14,21 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (AttachedKvmPortChangedEvent)vo;
-            json["newPort"] = _v0.newPort != null ? _v0.newPort.Encode() : LightJson.JsonValue.Null;
+            var value = (AttachedKvmPortChangedEvent)vo;
+            json["newPort"] = value.newPort != null ? value.newPort.Encode() : LightJson.JsonValue.Null;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            AttachedKvmPortChangedEvent _v0;
+            AttachedKvmPortChangedEvent value;
             if (vo == null) {
-                _v0 = new AttachedKvmPortChangedEvent();
+                value = new AttachedKvmPortChangedEvent();
             } else {
-                _v0 = (AttachedKvmPortChangedEvent)vo;
+                value = (AttachedKvmPortChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.newPort = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["newPort"], agent));
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.newPort = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["newPort"], agent));
+            return value;
         }
         
         public static void Register()

@@ -14,27 +14,27 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (KvmSwitchEvent)vo;
-            json["port"] = _v0.port != null ? _v0.port.Encode() : LightJson.JsonValue.Null;
-            json["connected"] = _v0.connected;
-            json["connectedRemoteClients"] = _v0.connectedRemoteClients;
-            json["hasLocalClient"] = _v0.hasLocalClient;
+            var value = (KvmSwitchEvent)vo;
+            json["port"] = value.port != null ? value.port.Encode() : LightJson.JsonValue.Null;
+            json["connected"] = value.connected;
+            json["connectedRemoteClients"] = value.connectedRemoteClients;
+            json["hasLocalClient"] = value.hasLocalClient;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            KvmSwitchEvent _v0;
+            KvmSwitchEvent value;
             if (vo == null) {
-                _v0 = new KvmSwitchEvent();
+                value = new KvmSwitchEvent();
             } else {
-                _v0 = (KvmSwitchEvent)vo;
+                value = (KvmSwitchEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
-            _v0.connected = (bool)json["connected"];
-            _v0.connectedRemoteClients = (int)json["connectedRemoteClients"];
-            _v0.hasLocalClient = (bool)json["hasLocalClient"];
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
+            value.connected = (bool)json["connected"];
+            value.connectedRemoteClients = (int)json["connectedRemoteClients"];
+            value.hasLocalClient = (bool)json["hasLocalClient"];
+            return value;
         }
         
         public static void Register()

@@ -14,23 +14,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmChannel
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (VideoResolutionChangedEvent)vo;
-            json["port"] = _v0.port != null ? _v0.port.Encode() : LightJson.JsonValue.Null;
-            json["newResolution"] = _v0.newResolution.Encode();
+            var value = (VideoResolutionChangedEvent)vo;
+            json["port"] = value.port != null ? value.port.Encode() : LightJson.JsonValue.Null;
+            json["newResolution"] = value.newResolution.Encode();
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            VideoResolutionChangedEvent _v0;
+            VideoResolutionChangedEvent value;
             if (vo == null) {
-                _v0 = new VideoResolutionChangedEvent();
+                value = new VideoResolutionChangedEvent();
             } else {
-                _v0 = (VideoResolutionChangedEvent)vo;
+                value = (VideoResolutionChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
-            _v0.newResolution = Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((LightJson.JsonObject)json["newResolution"], agent);
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.port = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)json["port"], agent));
+            value.newResolution = Com.Jalsarix.XerusKvm.Idl.radm.VideoResolution.Decode((LightJson.JsonObject)json["newResolution"], agent);
+            return value;
         }
         
         public static void Register()

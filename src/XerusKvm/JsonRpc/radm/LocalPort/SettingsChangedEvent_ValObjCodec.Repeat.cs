@@ -14,23 +14,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.LocalPort
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (SettingsChangedEvent)vo;
-            json["oldSettings"] = _v0.oldSettings.Encode();
-            json["newSettings"] = _v0.newSettings.Encode();
+            var value = (SettingsChangedEvent)vo;
+            json["oldSettings"] = value.oldSettings.Encode();
+            json["newSettings"] = value.newSettings.Encode();
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            SettingsChangedEvent _v0;
+            SettingsChangedEvent value;
             if (vo == null) {
-                _v0 = new SettingsChangedEvent();
+                value = new SettingsChangedEvent();
             } else {
-                _v0 = (SettingsChangedEvent)vo;
+                value = (SettingsChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
-            _v0.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.oldSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["oldSettings"], agent);
+            value.newSettings = Com.Jalsarix.XerusKvm.Idl.radm.LocalPort.Settings.Decode((LightJson.JsonObject)json["newSettings"], agent);
+            return value;
         }
         
         public static void Register()

@@ -14,23 +14,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerSupply
         public override void EncodeValObj(LightJson.JsonObject json, ValueObject vo)
         {
             base.EncodeValObj(json, vo);
-            var _v0 = (StatusChangedEvent)vo;
-            json["oldStatus"] = (int)_v0.oldStatus;
-            json["newStatus"] = (int)_v0.newStatus;
+            var value = (StatusChangedEvent)vo;
+            json["oldStatus"] = (int)value.oldStatus;
+            json["newStatus"] = (int)value.newStatus;
         }
         
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
-            StatusChangedEvent _v0;
+            StatusChangedEvent value;
             if (vo == null) {
-                _v0 = new StatusChangedEvent();
+                value = new StatusChangedEvent();
             } else {
-                _v0 = (StatusChangedEvent)vo;
+                value = (StatusChangedEvent)vo;
             }
-            base.DecodeValObj(_v0, json, agent);
-            _v0.oldStatus = (Status)(int)json["oldStatus"];
-            _v0.newStatus = (Status)(int)json["newStatus"];
-            return _v0;
+            base.DecodeValObj(value, json, agent);
+            value.oldStatus = (Status)(int)json["oldStatus"];
+            value.newStatus = (Status)(int)json["newStatus"];
+            return value;
         }
         
         public static void Register()
