@@ -73,20 +73,20 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             // new List. The inner sequences in the decoded dictionary are therefore Lists, even
             // though the declared type is IEnumerable.
             obj.oldMapping = DictionaryHelper.Create(json ["oldMapping"].AsJsonArray.Select (_value_49 => {
-                    string _entry_50 = (string)_value_49 ["key"];
+                    string _key = (string)_value_49 ["key"];
                     JsonValue _value_50 = _value_49 ["value"];
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> (
-                        _entry_50,
+                        _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_50.AsJsonArray.Select (_value_51 => {
                             return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value_51, agent));
                         }))
                     );
                 }));
             obj.newMapping = DictionaryHelper.Create(json ["newMapping"].AsJsonArray.Select (_value_52 => {
-                    string _entry_card = (string)_value_52 ["key"];
+                    string _key = (string)_value_52 ["key"];
                     JsonValue _value_53 = _value_52 ["value"];
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> (
-                        _entry_card,
+                        _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_53.AsJsonArray.Select (_value_54 => {
                             return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value_54, agent));
                         }))

@@ -86,14 +86,14 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
                 {
                     // The key is read back as a string, matching the string keys that EncodeValObj
                     // writes.
-                    string _half_1 = (string)_value_50["key"];
+                    string _key = (string)_value_50["key"];
                     LightJson.JsonValue _value = _value_50["value"];
 
                     // The ports are copied into a new List so they are decoded once, here, rather
                     // than each time the map's value is enumerated. Each one is narrowed to
                     // SerialAccessPort with StaticCast.
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(
-                        _half_1,
+                        _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                         (_value.AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                          (_value_51 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_value_51.AsJsonObject, agent)))));
@@ -103,11 +103,11 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
                 json["newMapping"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>>
                  (_value_52 =>
                 {
-                    string _half_1 = (string)_value_52["key"];
+                    string _key = (string)_value_52["key"];
                     LightJson.JsonValue _value = _value_52["value"];
 
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(
-                        _half_1,
+                        _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                         (_value.AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                          (_value_53 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_value_53.AsJsonObject, agent)))));
