@@ -29,8 +29,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
         {
             base.EncodeValObj(json, vo);
             Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ClockChangedEvent theVo = (Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ClockChangedEvent)vo;
-            json["oldTime"] = (JsonValue)(double)((theVo.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L);
-            json["newTime"] = (JsonValue)(double)((theVo.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / 10000000L);
+            json["oldTime"] = (JsonValue)(double)((theVo.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond);
+            json["newTime"] = (JsonValue)(double)((theVo.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond);
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
 
             base.DecodeValObj(theObject, json, agent);
 
-            theObject.oldTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["oldTime"] * 10000000L), DateTimeKind.Utc).ToLocalTime();
-            theObject.newTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["newTime"] * 10000000L), DateTimeKind.Utc).ToLocalTime();
+            theObject.oldTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["oldTime"] * TimeSpan.TicksPerSecond), DateTimeKind.Utc).ToLocalTime();
+            theObject.newTime = new DateTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks + ((long)json["newTime"] * TimeSpan.TicksPerSecond), DateTimeKind.Utc).ToLocalTime();
 
             return theObject;
         }

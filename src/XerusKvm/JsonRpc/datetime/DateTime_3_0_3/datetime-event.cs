@@ -60,8 +60,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
             // The instant is made UTC, measured in ticks from the epoch and cut to whole seconds.
             // C# integer division truncates toward zero, so 1969-12-31 23:59:59.5 UTC, which is
             // -5,000,000 ticks, becomes 0, the epoch itself.
-            json["oldTime"] = (long)(obj.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/10000000;
-            json["newTime"] = (long)(obj.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/10000000;
+            json["oldTime"] = (long)(obj.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond;
+            json["newTime"] = (long)(obj.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond;
         }
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
@@ -75,8 +75,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_3_0_3
             // The whole seconds are scaled back to ticks and offset by the epoch to get a UTC
             // DateTime, which is then returned as local time. As a result, a round trip keeps the
             // instant to the second but not the original DateTimeKind.
-            obj.oldTime = new System.DateTime((long)json["oldTime"]*10000000 + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
-            obj.newTime = new System.DateTime((long)json["newTime"]*10000000 + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
+            obj.oldTime = new System.DateTime((long)json["oldTime"]*TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
+            obj.newTime = new System.DateTime((long)json["newTime"]*TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
             return obj;
         }
     }

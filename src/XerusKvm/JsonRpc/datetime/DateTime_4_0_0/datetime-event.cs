@@ -59,8 +59,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_4_0_0
             // divided by 10,000,000 ticks per second. The integer division drops fractions, so
             // 2000-01-01 00:00:00.9 UTC gives 946684800. ToUniversalTime treats an Unspecified
             // kind as local time.
-            json["oldTime"] = (long)(obj.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/10000000;
-            json["newTime"] = (long)(obj.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/10000000;
+            json["oldTime"] = (long)(obj.oldTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond;
+            json["newTime"] = (long)(obj.newTime.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond;
         }
         public override ValueObject DecodeValObj(ValueObject vo, LightJson.JsonObject json, Agent agent)
         {
@@ -75,8 +75,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.datetime.DateTime_4_0_0
             // instant, which is then shifted to local time. Decoded values therefore have Local
             // kind and no sub-second part, and a value outside the DateTime range makes the
             // constructor throw.
-            obj.oldTime = new System.DateTime((long)json["oldTime"]*10000000 + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
-            obj.newTime = new System.DateTime((long)json["newTime"]*10000000 + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
+            obj.oldTime = new System.DateTime((long)json["oldTime"]*TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
+            obj.newTime = new System.DateTime((long)json["newTime"]*TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime();
             return obj;
         }
     }
