@@ -13,10 +13,10 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             #region ICloneable
     
             public object Clone() {
-                var that = new Circuit_2_0_2.Config();
-                that.position = this.position;
-                that.type = this.type;
-                return that;
+                var result = new Circuit_2_0_2.Config();
+                result.position = this.position;
+                result.type = this.type;
+                return result;
             }
     
             #endregion
@@ -64,19 +64,19 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             #region ICloneable
     
             public object Clone() {
-                var that = new Circuit_2_0_2.Sensors();
-                that.current = this.current;
-                that.activePower = this.activePower;
-                that.reactivePower = this.reactivePower;
-                that.apparentPower = this.apparentPower;
-                that.powerFactor = this.powerFactor;
-                that.phaseAngle = this.phaseAngle;
-                that.displacementPowerFactor = this.displacementPowerFactor;
-                that.activeEnergy = this.activeEnergy;
-                that.unbalancedCurrent = this.unbalancedCurrent;
-                that.crestFactor = this.crestFactor;
-                that.activePowerDemand = this.activePowerDemand;
-                return that;
+                var result = new Circuit_2_0_2.Sensors();
+                result.current = this.current;
+                result.activePower = this.activePower;
+                result.reactivePower = this.reactivePower;
+                result.apparentPower = this.apparentPower;
+                result.powerFactor = this.powerFactor;
+                result.phaseAngle = this.phaseAngle;
+                result.displacementPowerFactor = this.displacementPowerFactor;
+                result.activeEnergy = this.activeEnergy;
+                result.unbalancedCurrent = this.unbalancedCurrent;
+                result.crestFactor = this.crestFactor;
+                result.activePowerDemand = this.activePowerDemand;
+                return result;
             }
     
             #endregion
@@ -137,10 +137,10 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             #region ICloneable
     
             public object Clone() {
-                var that = new Circuit_2_0_2.PoleSettings();
-                that.line = this.line;
-                that.meterChannel = this.meterChannel;
-                return that;
+                var result = new Circuit_2_0_2.PoleSettings();
+                result.line = this.line;
+                result.meterChannel = this.meterChannel;
+                return result;
             }
     
             #endregion
@@ -177,12 +177,12 @@ namespace Com.Jalsarix.Idl.pdumodel  {
             #region ICloneable
     
             public object Clone() {
-                var that = new Circuit_2_0_2.Settings();
-                that.name = this.name;
-                that.rating = this.rating;
-                that.ctRating = this.ctRating;
-                that.poleSettings = this.poleSettings;
-                return that;
+                var result = new Circuit_2_0_2.Settings();
+                result.name = this.name;
+                result.rating = this.rating;
+                result.ctRating = this.ctRating;
+                result.poleSettings = this.poleSettings;
+                return result;
             }
     
             #endregion

@@ -40,11 +40,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             #region Cloneable
 
             public object Clone() {
-                var that = new Info();
+                var result = new Info();
 
-                that.numberOfInlets = this.numberOfInlets;
+                result.numberOfInlets = this.numberOfInlets;
 
-                return that;
+                return result;
             }
 
             #endregion
@@ -60,11 +60,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
 
             public static Info Decode(JsonObject json, Agent agent) {
-                var that = new Info();
+                var result = new Info();
 
-                that.numberOfInlets = (int) json["numberOfInlets"];
+                result.numberOfInlets = (int) json["numberOfInlets"];
 
-                return that;
+                return result;
             }
 
             #endregion

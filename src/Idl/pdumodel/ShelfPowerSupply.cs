@@ -89,21 +89,21 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 return _json;
             }
             public static Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData Decode(LightJson.JsonObject _json,  Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData _o = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData();
-                _o.slotLabel = (string)_json["slotLabel"];
-                _o.manufacturer = (string)_json["manufacturer"];
-                _o.model = (string)_json["model"];
-                _o.serialNumber = (string)_json["serialNumber"];
-                _o.firmwareVersion = (string)_json["firmwareVersion"];
-                _o.productionDate = (string)_json["productionDate"];
-                _o.hardwareRevision = (string)_json["hardwareRevision"];
-                _o.maxOutputPower = (int)_json["maxOutputPower"];
-                _o.hotplugSupported = (bool)_json["hotplugSupported"];
-                _o.powerControlSupported = (bool)_json["powerControlSupported"];
-                _o.fanSpeedControlSupported = (bool)_json["fanSpeedControlSupported"];
-                _o.ratedLoad = (int)_json["ratedLoad"];
-                _o.efficiencyPercent = (int)_json["efficiencyPercent"];
-                return _o;
+                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData result = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData();
+                result.slotLabel = (string)_json["slotLabel"];
+                result.manufacturer = (string)_json["manufacturer"];
+                result.model = (string)_json["model"];
+                result.serialNumber = (string)_json["serialNumber"];
+                result.firmwareVersion = (string)_json["firmwareVersion"];
+                result.productionDate = (string)_json["productionDate"];
+                result.hardwareRevision = (string)_json["hardwareRevision"];
+                result.maxOutputPower = (int)_json["maxOutputPower"];
+                result.hotplugSupported = (bool)_json["hotplugSupported"];
+                result.powerControlSupported = (bool)_json["powerControlSupported"];
+                result.fanSpeedControlSupported = (bool)_json["fanSpeedControlSupported"];
+                result.ratedLoad = (int)_json["ratedLoad"];
+                result.efficiencyPercent = (int)_json["efficiencyPercent"];
+                return result;
             }
         }
         public enum PowerState {
@@ -137,13 +137,13 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 return _json;
             }
             public static Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State Decode(LightJson.JsonObject _json,  Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State _o = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State();
-                _o.available = (bool)_json["available"];
-                _o.isPresent = (bool)_json["isPresent"];
-                _o.powerState = (Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerState)(int)_json["powerState"];
-                _o.fanSpeedOverridePercent = (int)_json["fanSpeedOverridePercent"];
-                _o.hasPendingFault = (bool)_json["hasPendingFault"];
-                return _o;
+                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State result = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State();
+                result.available = (bool)_json["available"];
+                result.isPresent = (bool)_json["isPresent"];
+                result.powerState = (Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerState)(int)_json["powerState"];
+                result.fanSpeedOverridePercent = (int)_json["fanSpeedOverridePercent"];
+                result.hasPendingFault = (bool)_json["hasPendingFault"];
+                return result;
             }
         }
         public class InputSensors : System.ICloneable {
@@ -215,27 +215,27 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 return _json;
             }
             public static Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors Decode(LightJson.JsonObject _json,  Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors _o = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors();
-                _o.voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltage"], agent));
-                _o.current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["current"], agent));
-                _o.peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["peakCurrent"], agent));
-                _o.unbalancedCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["unbalancedCurrent"], agent));
-                _o.activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activePower"], agent));
-                _o.reactivePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["reactivePower"], agent));
-                _o.apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["apparentPower"], agent));
-                _o.powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["powerFactor"], agent));
-                _o.displacementPowerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["displacementPowerFactor"], agent));
-                _o.activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activeEnergy"], agent));
-                _o.apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["apparentEnergy"], agent));
-                _o.phaseAngle = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["phaseAngle"], agent));
-                _o.lineFrequency = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["lineFrequency"], agent));
-                _o.crestFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["crestFactor"], agent));
-                _o.voltageThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltageThd"], agent));
-                _o.currentThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["currentThd"], agent));
-                _o.overCurrentFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overCurrentFault"], agent));
-                _o.underVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underVoltageFault"], agent));
-                _o.overVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overVoltageFault"], agent));
-                return _o;
+                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors result = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors();
+                result.voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltage"], agent));
+                result.current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["current"], agent));
+                result.peakCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["peakCurrent"], agent));
+                result.unbalancedCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["unbalancedCurrent"], agent));
+                result.activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activePower"], agent));
+                result.reactivePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["reactivePower"], agent));
+                result.apparentPower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["apparentPower"], agent));
+                result.powerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["powerFactor"], agent));
+                result.displacementPowerFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["displacementPowerFactor"], agent));
+                result.activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activeEnergy"], agent));
+                result.apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["apparentEnergy"], agent));
+                result.phaseAngle = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["phaseAngle"], agent));
+                result.lineFrequency = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["lineFrequency"], agent));
+                result.crestFactor = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["crestFactor"], agent));
+                result.voltageThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltageThd"], agent));
+                result.currentThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["currentThd"], agent));
+                result.overCurrentFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overCurrentFault"], agent));
+                result.underVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underVoltageFault"], agent));
+                result.overVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overVoltageFault"], agent));
+                return result;
             }
         }
         public class OutputSensors : System.ICloneable {
@@ -271,15 +271,15 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 return _json;
             }
             public static Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors Decode(LightJson.JsonObject _json,  Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors _o = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors();
-                _o.voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltage"], agent));
-                _o.current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["current"], agent));
-                _o.activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activePower"], agent));
-                _o.activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activeEnergy"], agent));
-                _o.overCurrentFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overCurrentFault"], agent));
-                _o.underVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underVoltageFault"], agent));
-                _o.overVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overVoltageFault"], agent));
-                return _o;
+                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors result = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors();
+                result.voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["voltage"], agent));
+                result.current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["current"], agent));
+                result.activePower = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activePower"], agent));
+                result.activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["activeEnergy"], agent));
+                result.overCurrentFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overCurrentFault"], agent));
+                result.underVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underVoltageFault"], agent));
+                result.overVoltageFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overVoltageFault"], agent));
+                return result;
             }
         }
         public class PowerSupplySensors : System.ICloneable {
@@ -315,15 +315,15 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 return _json;
             }
             public static Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors Decode(LightJson.JsonObject _json,  Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors _o = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors();
-                _o.fanSpeed = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["fanSpeed"], agent));
-                _o.inputTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["inputTemperature"], agent));
-                _o.outputTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["outputTemperature"], agent));
-                _o.hotspotTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["hotspotTemperature"], agent));
-                _o.underTemperatureFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underTemperatureFault"], agent));
-                _o.overTemperatureFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overTemperatureFault"], agent));
-                _o.fanFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["fanFault"], agent));
-                return _o;
+                Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors result = new Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors();
+                result.fanSpeed = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["fanSpeed"], agent));
+                result.inputTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["inputTemperature"], agent));
+                result.outputTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["outputTemperature"], agent));
+                result.hotspotTemperature = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["hotspotTemperature"], agent));
+                result.underTemperatureFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["underTemperatureFault"], agent));
+                result.overTemperatureFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["overTemperatureFault"], agent));
+                result.fanFault = Com.Jalsarix.Idl.sensors.StateSensor_4_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_json["fanFault"], agent));
+                return result;
             }
         }
         public class PowerControlEvent : Com.Jalsarix.Idl._event.UserEvent {
