@@ -62,9 +62,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getMetaData", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetMetaDataResult();
-						_st._ret_ = MetaData.Decode((JsonObject)_result["_ret_"], agent);
-						rsp(_st);
+						var result = new GetMetaDataResult();
+						result._ret_ = MetaData.Decode((JsonObject)_result["_ret_"], agent);
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -165,9 +165,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getSensors", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetSensorsResult();
-						_st._ret_ = Sensors.Decode((JsonObject)_result["_ret_"], agent);
-						rsp(_st);
+						var result = new GetSensorsResult();
+						result._ret_ = Sensors.Decode((JsonObject)_result["_ret_"], agent);
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -191,9 +191,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getPoles", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetPolesResult();
-						_st._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value, agent)));
-						rsp(_st);
+						var result = new GetPolesResult();
+						result._ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_result["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value, agent)));
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -217,9 +217,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getInlet", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetInletResult();
-						_st._ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
-						rsp(_st);
+						var result = new GetInletResult();
+						result._ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -243,9 +243,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getOCP", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetOCPResult();
-						_st._ret_ = OverCurrentProtector_3_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
-						rsp(_st);
+						var result = new GetOCPResult();
+						result._ret_ = OverCurrentProtector_3_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_result["_ret_"], agent));
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -290,9 +290,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("getSettings", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new GetSettingsResult();
-						_st._ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent);
-						rsp(_st);
+						var result = new GetSettingsResult();
+						result._ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent);
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {
@@ -326,9 +326,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			return RpcCall("setSettings", _argsJ,
 				(JsonObject _result) => {
 					try {
-						var _st = new SetSettingsResult();
-						_st._ret_ = (int)_result["_ret_"];
-						rsp(_st);
+						var result = new SetSettingsResult();
+						result._ret_ = (int)_result["_ret_"];
+						rsp(result);
 					}
 					catch (Exception ex) {
 						if(fail != null) {

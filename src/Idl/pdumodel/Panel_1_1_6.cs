@@ -31,9 +31,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _ret = RpcCall("getPanelSettings", _params, delegate(JsonObject _result) {
                         try {
-                            Panel_1_1_6.GetPanelSettingsResult _rslt = new Panel_1_1_6.GetPanelSettingsResult();
-                            _rslt._ret_ = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode(((JsonObject)(_result["_ret_"])), agent);
-                            rsp(_rslt);
+                            Panel_1_1_6.GetPanelSettingsResult result = new Panel_1_1_6.GetPanelSettingsResult();
+                            result._ret_ = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode(((JsonObject)(_result["_ret_"])), agent);
+                            rsp(result);
                         }
                         catch (System.Exception _e) {
                             if (fail != null) {
@@ -71,9 +71,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             AsyncRequest _ret = RpcCall("setPanelSettings", _params, delegate(JsonObject _result) {
                         try {
-                            Panel_1_1_6.SetPanelSettingsResult _rslt = new Panel_1_1_6.SetPanelSettingsResult();
-                            _rslt._ret_ = ((int)(_result["_ret_"]));
-                            rsp(_rslt);
+                            Panel_1_1_6.SetPanelSettingsResult result = new Panel_1_1_6.SetPanelSettingsResult();
+                            result._ret_ = ((int)(_result["_ret_"]));
+                            rsp(result);
                         }
                         catch (System.Exception _e) {
                             if (fail != null) {
@@ -102,10 +102,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _ret = RpcCall("getCircuits", _params, delegate(JsonObject _result) {
                         try {
-                            Panel_1_1_6.GetCircuitsResult _rslt = new Panel_1_1_6.GetCircuitsResult();
-                            _rslt._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(
+                            Panel_1_1_6.GetCircuitsResult result = new Panel_1_1_6.GetCircuitsResult();
+                            result._ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(
                                             _value => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value["value"])), agent)))));
-                            rsp(_rslt);
+                            rsp(result);
                         }
                         catch (System.Exception _e) {
                             if (fail != null) {
@@ -146,10 +146,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             AsyncRequest _ret = RpcCall("createCircuit", _params, delegate(JsonObject _result) {
                         try {
-                            Panel_1_1_6.CreateCircuitResult _rslt = new Panel_1_1_6.CreateCircuitResult();
-                            _rslt._ret_ = ((int)(_result["_ret_"]));
-                            _rslt.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_result["circuit"])), agent));
-                            rsp(_rslt);
+                            Panel_1_1_6.CreateCircuitResult result = new Panel_1_1_6.CreateCircuitResult();
+                            result._ret_ = ((int)(_result["_ret_"]));
+                            result.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_result["circuit"])), agent));
+                            rsp(result);
                         }
                         catch (System.Exception _e) {
                             if (fail != null) {
@@ -187,9 +187,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             AsyncRequest _ret = RpcCall("deleteCircuit", _params, delegate(JsonObject _result) {
                         try {
-                            Panel_1_1_6.DeleteCircuitResult _rslt = new Panel_1_1_6.DeleteCircuitResult();
-                            _rslt._ret_ = ((int)(_result["_ret_"]));
-                            rsp(_rslt);
+                            Panel_1_1_6.DeleteCircuitResult result = new Panel_1_1_6.DeleteCircuitResult();
+                            result._ret_ = ((int)(_result["_ret_"]));
+                            rsp(result);
                         }
                         catch (System.Exception _e) {
                             if (fail != null) {
