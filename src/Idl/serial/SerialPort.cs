@@ -51,12 +51,12 @@ namespace Com.Jalsarix.Idl.serial {
 
             /// <summary>Encode this structure into a JsonObject.</summary>
             public JsonObject Encode() {
-                JsonObject struc = new JsonObject
+                JsonObject json = new JsonObject
                 {
                     {"state", (int)state},
                     {"deviceName", deviceName}
                 };
-                return struc;
+                return json;
             }
 
             /// <summary>
@@ -97,11 +97,11 @@ namespace Com.Jalsarix.Idl.serial {
             /// <summary>Encode this structure into a JsonObject.</summary>
             public JsonObject Encode() {
                 // Example: BR57600 encodes as {"baudRate": 6}.
-                JsonObject struc = new JsonObject
+                JsonObject json = new JsonObject
                 {
                     {"baudRate", (int)baudRate}
                 };
-                return struc;
+                return json;
             }
 
             /// <summary>
