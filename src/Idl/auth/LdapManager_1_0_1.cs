@@ -63,9 +63,9 @@ namespace Com.Jalsarix.Idl.auth {
                     _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings>(_value => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings.Decode((LightJson.JsonObject)_value, agent)).ToList(),
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);
@@ -102,9 +102,9 @@ namespace Com.Jalsarix.Idl.auth {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             try {
                 _params["serverList"] = new LightJson.JsonArray(serverList.Select<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings, LightJson.JsonValue>(_value => (LightJson.JsonValue)_value.Encode()));
-            } catch (System.Exception cvte) {
+            } catch (System.Exception e) {
                 if (fail != null) {
-                    fail(cvte);
+                    fail(e);
                 }
                 return null;
             }
@@ -114,9 +114,9 @@ namespace Com.Jalsarix.Idl.auth {
                     _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);
@@ -157,9 +157,9 @@ namespace Com.Jalsarix.Idl.auth {
                 _params["username"] = username;
                 _params["password"] = password;
                 _params["settings"] = (LightJson.JsonValue)settings.Encode();
-            } catch (System.Exception cvte) {
+            } catch (System.Exception e) {
                 if (fail != null) {
-                    fail(cvte);
+                    fail(e);
                 }
                 return null;
             }
@@ -169,9 +169,9 @@ namespace Com.Jalsarix.Idl.auth {
                     _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);

@@ -63,9 +63,9 @@ namespace Com.Jalsarix.Idl.auth {
                     _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0>(_value => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList(),
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);
@@ -102,9 +102,9 @@ namespace Com.Jalsarix.Idl.auth {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             try {
                 _params["serverList"] = new LightJson.JsonArray(serverList.Select<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings_2_0_0, LightJson.JsonValue>(_value => (LightJson.JsonValue)_value.Encode()));
-            } catch (System.Exception cvte) {
+            } catch (System.Exception e) {
                 if (fail != null) {
-                    fail(cvte);
+                    fail(e);
                 }
                 return null;
             }
@@ -114,9 +114,9 @@ namespace Com.Jalsarix.Idl.auth {
                     _ret_ = (int)_result["_ret_"],
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);
@@ -159,9 +159,9 @@ namespace Com.Jalsarix.Idl.auth {
                 _params["username"] = username;
                 _params["password"] = password;
                 _params["settings"] = (LightJson.JsonValue)settings.Encode();
-            } catch (System.Exception cvte) {
+            } catch (System.Exception e) {
                 if (fail != null) {
-                    fail(cvte);
+                    fail(e);
                 }
                 return null;
             }
@@ -172,9 +172,9 @@ namespace Com.Jalsarix.Idl.auth {
                     diagMsg = (string)_result["diagMsg"],
                   };
                   rsp(_result_value);
-              } catch (System.Exception cvte) {
+              } catch (System.Exception e) {
                   if (fail != null) {
-                      fail(cvte);
+                      fail(e);
                   }
               }
             }, fail, rpcCtrl);

@@ -50,9 +50,9 @@ namespace Com.Jalsarix.Idl.display {
 
                     rsp(_ret_);
                 }
-                catch (Exception _e_)
+                catch (Exception e)
                 {
-                    if (fail != null) fail(_e_);
+                    if (fail != null) fail(e);
                 }
                 }
                 ), fail, rpcCtrl);
@@ -91,9 +91,9 @@ namespace Com.Jalsarix.Idl.display {
 
                     rsp(_ret_);
                 }
-                catch (Exception _e_)
+                catch (Exception e)
                 {
-                    if (fail != null) fail(_e_);
+                    if (fail != null) fail(e);
                 }
                 }
                 ), fail, rpcCtrl);
@@ -130,9 +130,9 @@ namespace Com.Jalsarix.Idl.display {
                 _reqParam_["id"] = id;
 
             }
-            catch (Exception _e_)
+            catch (Exception e)
             {
-                if (fail != null) fail(_e_);
+                if (fail != null) fail(e);
                 return null;
             }
 
@@ -145,9 +145,9 @@ namespace Com.Jalsarix.Idl.display {
 
                     rsp(_ret_);
                 }
-                catch (Exception _e_)
+                catch (Exception e)
                 {
-                    if (fail != null) fail(_e_);
+                    if (fail != null) fail(e);
                 }
                 }
                 ), fail, rpcCtrl);

@@ -159,9 +159,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     _ret_._ret_ = Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.PanelSettings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
                     rsp(_ret_);
                 }
-                catch (Exception _exp_)
+                catch (Exception ex)
                 {
-                    if (fail != null) fail(_exp_);
+                    if (fail != null) fail(ex);
                 }
             }, fail, rpcCtrl);
         }
@@ -210,9 +210,9 @@ namespace Com.Jalsarix.Idl.pdumodel
             {
                 _in_["settings"] = settings.Encode();
             }
-            catch (Exception _exp_)
+            catch (Exception ex)
             {
-                if (fail != null) fail(_exp_);
+                if (fail != null) fail(ex);
                 return null;
             }
             return RpcCall("setPanelSettings", _in_, (LightJson.JsonObject _result) =>
@@ -223,9 +223,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     _ret_._ret_ = (int) _result["_ret_"];
                     rsp(_ret_);
                 }
-                catch (Exception _exp_)
+                catch (Exception ex)
                 {
-                    if (fail != null) fail(_exp_);
+                    if (fail != null) fail(ex);
                 }
             }, fail, rpcCtrl);
         }
@@ -279,9 +279,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                         select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))));
                     rsp(_ret_);
                 }
-                catch (Exception _exp_)
+                catch (Exception ex)
                 {
-                    if (fail != null) fail(_exp_);
+                    if (fail != null) fail(ex);
                 }
             }, fail, rpcCtrl);
         }
@@ -378,9 +378,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                 _in_["config"] = config.Encode();
                 _in_["settings"] = settings.Encode();
             }
-            catch (Exception _exp_)
+            catch (Exception ex)
             {
-                if (fail != null) fail(_exp_);
+                if (fail != null) fail(ex);
                 return null;
             }
             return RpcCall("createCircuit", _in_, (LightJson.JsonObject _result) =>
@@ -392,9 +392,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     _ret_.circuit = Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["circuit"], agent));
                     rsp(_ret_);
                 }
-                catch (Exception _exp_)
+                catch (Exception ex)
                 {
-                    if (fail != null) fail(_exp_);
+                    if (fail != null) fail(ex);
                 }
             }, fail, rpcCtrl);
         }
@@ -443,9 +443,9 @@ namespace Com.Jalsarix.Idl.pdumodel
             {
                 _in_["position"] = (double?) position;
             }
-            catch (Exception _exp_)
+            catch (Exception ex)
             {
-                if (fail != null) fail(_exp_);
+                if (fail != null) fail(ex);
                 return null;
             }
             return RpcCall("deleteCircuit", _in_, (LightJson.JsonObject _result) =>
@@ -456,9 +456,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     _ret_._ret_ = (int) _result["_ret_"];
                     rsp(_ret_);
                 }
-                catch (Exception _exp_)
+                catch (Exception ex)
                 {
-                    if (fail != null) fail(_exp_);
+                    if (fail != null) fail(ex);
                 }
             }, fail, rpcCtrl);
         }

@@ -90,9 +90,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     GetPanelSettingsResult _rpcOut = new GetPanelSettingsResult();
                     _rpcOut._ret_ = PanelSettings.Decode((JsonObject)_result["_ret_"], agent); /* pdumodel.Panel.PanelSettings */
                     rsp(_rpcOut);
-                } catch (Exception exp) {
+                } catch (Exception ex) {
                     if (fail != null) {
-                        fail(exp);
+                        fail(ex);
                     }
                 }
             }, fail, rpcCtrl);
@@ -123,9 +123,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _in = new JsonObject();
             try {
                 _in["settings"] = settings.Encode();
-            } catch (Exception exp) {
+            } catch (Exception ex) {
                 if (fail != null) {
-                    fail(exp);
+                    fail(ex);
                 }
                 return null;
             }
@@ -134,9 +134,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     SetPanelSettingsResult _rpcOut = new SetPanelSettingsResult();
                     _rpcOut._ret_ = ((int)_result["_ret_"]); /* int */
                     rsp(_rpcOut);
-                } catch (Exception exp) {
+                } catch (Exception ex) {
                     if (fail != null) {
-                        fail(exp);
+                        fail(ex);
                     }
                 }
             }, fail, rpcCtrl);
@@ -200,9 +200,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     GetCircuitsResult _rpcOut = new GetCircuitsResult();
                     _rpcOut._ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_result["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent)))));
                     rsp(_rpcOut);
-                } catch (Exception exp) {
+                } catch (Exception ex) {
                     if (fail != null) {
-                        fail(exp);
+                        fail(ex);
                     }
                 }
             }, fail, rpcCtrl);
@@ -236,9 +236,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             try {
                 _in["config"] = config.Encode();
                 _in["settings"] = settings.Encode();
-            } catch (Exception exp) {
+            } catch (Exception ex) {
                 if (fail != null) {
-                    fail(exp);
+                    fail(ex);
                 }
                 return null;
             }
@@ -248,9 +248,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     _rpcOut._ret_ = ((int)_result["_ret_"]); /* int */
                     _rpcOut.circuit = Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)_result["circuit"], agent)); /* pdumodel.Circuit */
                     rsp(_rpcOut);
-                } catch (Exception exp) {
+                } catch (Exception ex) {
                     if (fail != null) {
-                        fail(exp);
+                        fail(ex);
                     }
                 }
             }, fail, rpcCtrl);
@@ -275,9 +275,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _in = new JsonObject();
             try {
                 _in["position"] = position;
-            } catch (Exception exp) {
+            } catch (Exception ex) {
                 if (fail != null) {
-                    fail(exp);
+                    fail(ex);
                 }
                 return null;
             }
@@ -286,9 +286,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     DeleteCircuitResult _rpcOut = new DeleteCircuitResult();
                     _rpcOut._ret_ = ((int)_result["_ret_"]); /* int */
                     rsp(_rpcOut);
-                } catch (Exception exp) {
+                } catch (Exception ex) {
                     if (fail != null) {
-                        fail(exp);
+                        fail(ex);
                     }
                 }
             }, fail, rpcCtrl);

@@ -268,9 +268,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                     { return Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.Event.Decode( (JsonObject)_value, agent ); } ) );
                         rsp( _getRecentEvents_ );
                     }
-                    catch( System.Exception _ex_ )
+                    catch( System.Exception ex )
                     {
-                        if( null != fail ) { fail( _ex_ ); }
+                        if( null != fail ) { fail( ex ); }
                     }
                 }, fail, rpcCtrl );
             return _req_;
@@ -320,9 +320,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                         ClearRecentEventsResult _clearRecentEvents_ = new ClearRecentEventsResult( );
                         rsp( _clearRecentEvents_ );
                     }
-                    catch( System.Exception _ex_ )
+                    catch( System.Exception ex )
                     {
-                        if( null != fail ) { fail( _ex_ ); }
+                        if( null != fail ) { fail( ex ); }
                     }
                 }, fail, rpcCtrl );
             return _req_;
@@ -371,9 +371,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                         _getDipSwellThresholds_._ret_ = Com.Jalsarix.Idl.pdumodel.VoltageMonitoringSensor_1_0_3.DipSwellThresholds.Decode( (JsonObject)_result[ "_ret_" ], agent );
                         rsp( _getDipSwellThresholds_ );
                     }
-                    catch( System.Exception _ex_ )
+                    catch( System.Exception ex )
                     {
-                        if( null != fail ) { fail( _ex_ ); }
+                        if( null != fail ) { fail( ex ); }
                     }
                 }, fail, rpcCtrl );
             return _req_;
@@ -421,9 +421,9 @@ namespace Com.Jalsarix.Idl.pdumodel
             {
                 _params_[ "thresholds" ] = (JsonValue)thresholds.Encode();
             }
-            catch( Exception _ex_ )
+            catch( Exception ex )
             {
-                if( null != fail ) { fail( _ex_ ); }
+                if( null != fail ) { fail( ex ); }
                 return null;
             }
 
@@ -435,9 +435,9 @@ namespace Com.Jalsarix.Idl.pdumodel
                         _setDipSwellThresholds_._ret_ = (System.Int32)_result[ "_ret_" ];
                         rsp( _setDipSwellThresholds_ );
                     }
-                    catch( System.Exception _ex_ )
+                    catch( System.Exception ex )
                     {
-                        if( null != fail ) { fail( _ex_ ); }
+                        if( null != fail ) { fail( ex ); }
                     }
                 }, fail, rpcCtrl );
             return _req_;

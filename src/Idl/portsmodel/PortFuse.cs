@@ -51,9 +51,9 @@ namespace Com.Jalsarix.Idl.portsmodel
                         _ret_._ret_ = (PortFuse.Status)((int)_result["_ret_"]);
                         rsp(_ret_);
                     }
-                    catch(Exception _e_) {
+                    catch(Exception e) {
                         if(fail != null) {
-                            fail(_e_);
+                            fail(e);
                         }
                     }
                 }, fail, rpcCtrl);
@@ -80,9 +80,9 @@ namespace Com.Jalsarix.Idl.portsmodel
                         PortFuse.ResetResult _ret_ = new PortFuse.ResetResult();
                         rsp(_ret_);
                     }
-                    catch(Exception _e_) {
+                    catch(Exception e) {
                         if(fail != null) {
-                            fail(_e_);
+                            fail(e);
                         }
                     }
                 }, fail, rpcCtrl);

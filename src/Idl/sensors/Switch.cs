@@ -81,8 +81,8 @@ namespace Com.Jalsarix.Idl.sensors
         try {
             _params_["newState"] = (JsonValue)((double)newState);
         }
-        catch (Exception _e_) {
-            if (fail != null) fail (_e_);
+        catch (Exception e) {
+            if (fail != null) fail (e);
             return null;
         }
         // Errors while reading the reply or thrown by rsp, including a null rsp, are passed to
@@ -93,8 +93,8 @@ namespace Com.Jalsarix.Idl.sensors
                 _r_._ret_ = ((int)_result_["_ret_"]);
                 rsp(_r_);
             }
-            catch (Exception _e_) {
-                if (fail != null) fail (_e_);
+            catch (Exception e) {
+                if (fail != null) fail (e);
             }
         }, fail, rpcCtrl);
     }
