@@ -64,11 +64,11 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public object Clone() {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo t = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo();
-                t.id = this.id;
-                t.name = this.name;
-                t.hasDSTInfo = this.hasDSTInfo;
-                return t;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo();
+                result.id = this.id;
+                result.name = this.name;
+                result.hasDSTInfo = this.hasDSTInfo;
+                return result;
             }
 
             public LightJson.JsonObject Encode() {
@@ -80,11 +80,11 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo();
-                _r.id = (int)json["id"];
-                _r.name = (string)json["name"];
-                _r.hasDSTInfo = (bool)json["hasDSTInfo"];
-                return _r;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneInfo();
+                result.id = (int)json["id"];
+                result.name = (string)json["name"];
+                result.hasDSTInfo = (bool)json["hasDSTInfo"];
+                return result;
             }
         }
 
@@ -110,11 +110,11 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public object Clone() {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg t = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg();
-                t.id = this.id;
-                t.name = this.name;
-                t.enableAutoDST = this.enableAutoDST;
-                return t;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg();
+                result.id = this.id;
+                result.name = this.name;
+                result.enableAutoDST = this.enableAutoDST;
+                return result;
             }
 
             public LightJson.JsonObject Encode() {
@@ -126,11 +126,11 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg();
-                _r.id = (int)json["id"];
-                _r.name = (string)json["name"];
-                _r.enableAutoDST = (bool)json["enableAutoDST"];
-                return _r;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg();
+                result.id = (int)json["id"];
+                result.name = (string)json["name"];
+                result.enableAutoDST = (bool)json["enableAutoDST"];
+                return result;
             }
         }
 
@@ -151,10 +151,10 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public object Clone() {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey t = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey();
-                t.type = this.type;
-                t.dataHex = this.dataHex;
-                return t;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey();
+                result.type = this.type;
+                result.dataHex = this.dataHex;
+                return result;
             }
 
             public LightJson.JsonObject Encode() {
@@ -165,10 +165,10 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey();
-                _r.type = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKeyType)(int)json["type"];
-                _r.dataHex = (string)json["dataHex"];
-                return _r;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey();
+                result.type = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKeyType)(int)json["type"];
+                result.dataHex = (string)json["dataHex"];
+                return result;
             }
         }
 
@@ -196,13 +196,13 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public object Clone() {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg t = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg();
-                t.server1 = this.server1;
-                t.server1AuthKeyId = this.server1AuthKeyId;
-                t.server2 = this.server2;
-                t.server2AuthKeyId = this.server2AuthKeyId;
-                t.authKeys = this.authKeys;
-                return t;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg();
+                result.server1 = this.server1;
+                result.server1AuthKeyId = this.server1AuthKeyId;
+                result.server2 = this.server2;
+                result.server2AuthKeyId = this.server2AuthKeyId;
+                result.authKeys = this.authKeys;
+                return result;
             }
 
             public LightJson.JsonObject Encode() {
@@ -222,16 +222,16 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg();
-                _r.server1 = (string)json["server1"];
-                _r.server1AuthKeyId = (int)json["server1AuthKeyId"];
-                _r.server2 = (string)json["server2"];
-                _r.server2AuthKeyId = (int)json["server2AuthKeyId"];
-                _r.authKeys = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg();
+                result.server1 = (string)json["server1"];
+                result.server1AuthKeyId = (int)json["server1AuthKeyId"];
+                result.server2 = (string)json["server2"];
+                result.server2AuthKeyId = (int)json["server2AuthKeyId"];
+                result.authKeys = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
                     from _value in json["authKeys"].AsJsonArray select new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey>(
                         (int)_value["key"],
                         Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpAuthKey.Decode((LightJson.JsonObject)_value["value"], agent)));
-                return _r;
+                return result;
             }
         }
 
@@ -257,12 +257,12 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public object Clone() {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg t = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
-                t.zoneCfg = this.zoneCfg;
-                t.protocol = this.protocol;
-                t.deviceTime = this.deviceTime;
-                t.ntpCfg = this.ntpCfg;
-                return t;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
+                result.zoneCfg = this.zoneCfg;
+                result.protocol = this.protocol;
+                result.deviceTime = this.deviceTime;
+                result.ntpCfg = this.ntpCfg;
+                return result;
             }
 
             public LightJson.JsonObject Encode() {
@@ -275,12 +275,12 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public static Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg _r = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
-                _r.zoneCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg.Decode((LightJson.JsonObject)json["zoneCfg"], agent);
-                _r.protocol = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Protocol)(int)json["protocol"];
-                _r.deviceTime = (new System.DateTime((long)(json["deviceTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
-                _r.ntpCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg.Decode((LightJson.JsonObject)json["ntpCfg"], agent);
-                return _r;
+                Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg result = new Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Cfg();
+                result.zoneCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.ZoneCfg.Decode((LightJson.JsonObject)json["zoneCfg"], agent);
+                result.protocol = (Com.Jalsarix.Idl.datetime.DateTime_4_0_0.Protocol)(int)json["protocol"];
+                result.deviceTime = (new System.DateTime((long)(json["deviceTime"]) * 10000000 + (new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).Ticks, DateTimeKind.Utc)).ToLocalTime();
+                result.ntpCfg = Com.Jalsarix.Idl.datetime.DateTime_4_0_0.NtpCfg.Decode((LightJson.JsonObject)json["ntpCfg"], agent);
+                return result;
             }
         }
 
