@@ -391,9 +391,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetMetaDataResult();
-                        r._ret_ = OverCurrentProtector_4_0_0.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
-                        rsp(r);
+                        var result = new GetMetaDataResult();
+                        result._ret_ = OverCurrentProtector_4_0_0.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -447,9 +447,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetSensorsResult();
-                        r._ret_ = OverCurrentProtector_4_0_0.Sensors.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
-                        rsp(r);
+                        var result = new GetSensorsResult();
+                        result._ret_ = OverCurrentProtector_4_0_0.Sensors.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -505,11 +505,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetPolesResult();
-                        r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => {
+                        var result = new GetPolesResult();
+                        result._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0>(_result["_ret_"].AsJsonArray.Select((LightJson.JsonValue _value) => {
                         return Com.Jalsarix.Idl.pdumodel.DoublePole_7_0_0.Decode((LightJson.JsonObject)_value, this.agent);
                     }));
-                        rsp(r);
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -563,9 +563,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetInletResult();
-                        r._ret_ = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], this.agent));
-                        rsp(r);
+                        var result = new GetInletResult();
+                        result._ret_ = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], this.agent));
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -619,9 +619,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetOCPResult();
-                        r._ret_ = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], this.agent));
-                        rsp(r);
+                        var result = new GetOCPResult();
+                        result._ret_ = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], this.agent));
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -675,9 +675,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new GetSettingsResult();
-                        r._ret_ = OverCurrentProtector_4_0_0.Settings.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
-                        rsp(r);
+                        var result = new GetSettingsResult();
+                        result._ret_ = OverCurrentProtector_4_0_0.Settings.Decode((LightJson.JsonObject)_result["_ret_"], this.agent);
+                        rsp(result);
                     }
                     catch (Exception e)
                     {
@@ -744,9 +744,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 {
                     try
                     {
-                        var r = new SetSettingsResult();
-                        r._ret_ = (int)_result["_ret_"];
-                        rsp(r);
+                        var result = new SetSettingsResult();
+                        result._ret_ = (int)_result["_ret_"];
+                        rsp(result);
                     }
                     catch (Exception e)
                     {

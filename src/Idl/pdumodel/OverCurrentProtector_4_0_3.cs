@@ -215,9 +215,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getMetaData", _params, (LightJson.JsonObject _result) => {
             try {
-                GetMetaDataResult _r = new GetMetaDataResult();
-                _r._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                rsp(_r);
+                GetMetaDataResult result = new GetMetaDataResult();
+                result._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -248,9 +248,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getSensors", _params, (LightJson.JsonObject _result) => {
             try {
-                GetSensorsResult _r = new GetSensorsResult();
-                _r._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Sensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                rsp(_r);
+                GetSensorsResult result = new GetSensorsResult();
+                result._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Sensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -284,10 +284,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getPoles", _params, (LightJson.JsonObject _result) => {
             try {
-                GetPolesResult _r = new GetPolesResult();
-                _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0>
+                GetPolesResult result = new GetPolesResult();
+                result._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0>
                          (from _value in _result["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value, agent));
-                rsp(_r);
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -318,9 +318,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getInlet", _params, (LightJson.JsonObject _result) => {
             try {
-                GetInletResult _r = new GetInletResult();
-                _r._ret_ = Inlet_3_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
-                rsp(_r);
+                GetInletResult result = new GetInletResult();
+                result._ret_ = Inlet_3_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -351,9 +351,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getOCP", _params, (LightJson.JsonObject _result) => {
             try {
-                GetOCPResult _r = new GetOCPResult();
-                _r._ret_ = OverCurrentProtector_4_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
-                rsp(_r);
+                GetOCPResult result = new GetOCPResult();
+                result._ret_ = OverCurrentProtector_4_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_result["_ret_"], agent));
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -384,9 +384,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = null;
             AsyncRequest _async = RpcCall("getSettings", _params, (LightJson.JsonObject _result) => {
             try {
-                GetSettingsResult _r = new GetSettingsResult();
-                _r._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                rsp(_r);
+                GetSettingsResult result = new GetSettingsResult();
+                result._ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {
@@ -427,9 +427,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             AsyncRequest _async = RpcCall("setSettings", _params, (LightJson.JsonObject _result) => {
             try {
-                SetSettingsResult _r = new SetSettingsResult();
-                _r._ret_ = (int)_result["_ret_"];
-                rsp(_r);
+                SetSettingsResult result = new SetSettingsResult();
+                result._ret_ = (int)_result["_ret_"];
+                rsp(result);
             }
             catch(Exception e) {
                 if(fail != null) {

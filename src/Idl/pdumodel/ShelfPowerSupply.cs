@@ -378,9 +378,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetMetaDataResult _r = new ShelfPowerSupply.GetMetaDataResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    ShelfPowerSupply.GetMetaDataResult result = new ShelfPowerSupply.GetMetaDataResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -418,9 +418,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetStateResult _r = new ShelfPowerSupply.GetStateResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    ShelfPowerSupply.GetStateResult result = new ShelfPowerSupply.GetStateResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -458,9 +458,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetInputSensorsResult _r = new ShelfPowerSupply.GetInputSensorsResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    ShelfPowerSupply.GetInputSensorsResult result = new ShelfPowerSupply.GetInputSensorsResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -498,9 +498,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetOutputSensorsResult _r = new ShelfPowerSupply.GetOutputSensorsResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    ShelfPowerSupply.GetOutputSensorsResult result = new ShelfPowerSupply.GetOutputSensorsResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -538,9 +538,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetPowerSupplySensorsResult _r = new ShelfPowerSupply.GetPowerSupplySensorsResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
-                    rsp(_r);
+                    ShelfPowerSupply.GetPowerSupplySensorsResult result = new ShelfPowerSupply.GetPowerSupplySensorsResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors.Decode((LightJson.JsonObject)_result["_ret_"], agent);
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -600,9 +600,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.SetPowerStateResult _r = new ShelfPowerSupply.SetPowerStateResult();
-                    _r._ret_ = (int)_result["_ret_"];
-                    rsp(_r);
+                    ShelfPowerSupply.SetPowerStateResult result = new ShelfPowerSupply.SetPowerStateResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -668,9 +668,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.SetFanSpeedOverrideResult _r = new ShelfPowerSupply.SetFanSpeedOverrideResult();
-                    _r._ret_ = (int)_result["_ret_"];
-                    rsp(_r);
+                    ShelfPowerSupply.SetFanSpeedOverrideResult result = new ShelfPowerSupply.SetFanSpeedOverrideResult();
+                    result._ret_ = (int)_result["_ret_"];
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -708,8 +708,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.ClearFaultsResult _r = new ShelfPowerSupply.ClearFaultsResult();
-                    rsp(_r);
+                    ShelfPowerSupply.ClearFaultsResult result = new ShelfPowerSupply.ClearFaultsResult();
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -747,9 +747,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetInputPolesResult _r = new ShelfPowerSupply.GetInputPolesResult();
-                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
-                    rsp(_r);
+                    ShelfPowerSupply.GetInputPolesResult result = new ShelfPowerSupply.GetInputPolesResult();
+                    result._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -787,9 +787,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetOutputPolesResult _r = new ShelfPowerSupply.GetOutputPolesResult();
-                    _r._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
-                    rsp(_r);
+                    ShelfPowerSupply.GetOutputPolesResult result = new ShelfPowerSupply.GetOutputPolesResult();
+                    result._ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_result["_ret_"].AsJsonArray,                     (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)));
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {
@@ -830,9 +830,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             AsyncRpcResponse<LightJson.JsonObject>.SuccessHandler _internal_success_handler = delegate(LightJson.JsonObject _result) {
                 try
                 {
-                    ShelfPowerSupply.GetControllerResult _r = new ShelfPowerSupply.GetControllerResult();
-                    _r._ret_ = Com.Jalsarix.Idl.pdumodel.Controller_5_0_1.StaticCast (Com.Jalsarix.JsonRpc.ObjectProxy.Decode ((LightJson.JsonObject)_result["_ret_"], agent));
-                    rsp(_r);
+                    ShelfPowerSupply.GetControllerResult result = new ShelfPowerSupply.GetControllerResult();
+                    result._ret_ = Com.Jalsarix.Idl.pdumodel.Controller_5_0_1.StaticCast (Com.Jalsarix.JsonRpc.ObjectProxy.Decode ((LightJson.JsonObject)_result["_ret_"], agent));
+                    rsp(result);
                 }
                 catch (System.Exception e)
                 {

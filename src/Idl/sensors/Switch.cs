@@ -65,9 +65,9 @@ namespace Com.Jalsarix.Idl.sensors
         // This blocking form has no catch, so any exception from RpcCall or from reading "_ret_"
         // reaches the caller.
         JsonObject _result_ = RpcCall("setState", _params_);
-        SetStateResult _r_ = new SetStateResult();
-        _r_._ret_ = ((int)_result_["_ret_"]);
-        return _r_;
+        SetStateResult result = new SetStateResult();
+        result._ret_ = ((int)_result_["_ret_"]);
+        return result;
     }
 
     public AsyncRequest setState(int newState, AsyncRpcResponse<SetStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -89,9 +89,9 @@ namespace Com.Jalsarix.Idl.sensors
         // fail rather than thrown.
         return RpcCall("setState", _params_, delegate (JsonObject _result_) {
             try {
-                SetStateResult _r_ = new SetStateResult();
-                _r_._ret_ = ((int)_result_["_ret_"]);
-                rsp(_r_);
+                SetStateResult result = new SetStateResult();
+                result._ret_ = ((int)_result_["_ret_"]);
+                rsp(result);
             }
             catch (Exception e) {
                 if (fail != null) fail (e);
