@@ -40,11 +40,11 @@ public class AssociatedOutletsChangedEvent_ValObjCodec : Com.Jalsarix.XerusKvm.J
 
       base.DecodeValObj(value, json, agent);
       value.oldAssociatedOutlets = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(
-         from _value_2 in json["oldAssociatedOutlets"].AsJsonArray
-         select Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)(_value_2), agent)));
+         from _value in json["oldAssociatedOutlets"].AsJsonArray
+         select Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)(_value), agent)));
       value.newAssociatedOutlets = new List<Com.Jalsarix.XerusKvm.Idl.radm.OutletPort>(
-         from _value_3 in json["newAssociatedOutlets"].AsJsonArray
-         select Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)(_value_3), agent)));
+         from _value in json["newAssociatedOutlets"].AsJsonArray
+         select Com.Jalsarix.XerusKvm.Idl.radm.OutletPort.StaticCast(ObjectProxy.Decode((JsonObject)(_value), agent)));
       return value;
    }
 }

@@ -52,8 +52,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             base.DecodeValObj(obj, json, agent);
             // The List constructor enumerates the Select at once, so every element is decoded
             // through ObjectProxy.Decode and DsamDevice.StaticCast before DecodeValObj returns.
-            obj.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json ["dsamList"].AsJsonArray.Select (_value_46 => {
-                    return Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode ((JsonObject)_value_46, agent));
+            obj.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>(json ["dsamList"].AsJsonArray.Select (_value => {
+                    return Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode ((JsonObject)_value, agent));
                 }));
             return obj;
         }

@@ -40,12 +40,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             value.oldMapping = DictionaryHelper.Create(json["oldMapping"].AsJsonArray.Select(_value => {
                 var _key = (string)_value["key"];
                 var _value_ = _value["value"];
-                return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_value_2 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_2, agent)))));
+                return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_element => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_element, agent)))));
             }));
             value.newMapping = DictionaryHelper.Create(json["newMapping"].AsJsonArray.Select(_value => {
                 var _key = (string)_value["key"];
                 var _value_ = _value["value"];
-                return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_value_2 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_value_2, agent)))));
+                return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(_key, new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_.AsJsonArray.Select(_element => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_element, agent)))));
             }));
             return value;
         }

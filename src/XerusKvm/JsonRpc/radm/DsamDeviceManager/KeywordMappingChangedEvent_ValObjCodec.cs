@@ -50,11 +50,11 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             // This uses the same layout as oldMapping, and the two blocks differ only in the
             // source dictionary and the output key. A change to one format must be mirrored in the
             // other and in both decode blocks.
-            json ["newMapping"] = new JsonArray (obj.newMapping.Select (_entry_47 => {
+            json ["newMapping"] = new JsonArray (obj.newMapping.Select (_entry => {
                     return (JsonValue)new JsonObject {
-                        ["key"] = _entry_47.Key,
-                        ["value"] = new JsonArray (_entry_47.Value.Select (_value_48 => {
-                            return _value_48 != null ? _value_48.Encode() : JsonValue.Null;
+                        ["key"] = _entry.Key,
+                        ["value"] = new JsonArray (_entry.Value.Select (_value => {
+                            return _value != null ? _value.Encode() : JsonValue.Null;
                         }))
                     };
                 }));
@@ -72,23 +72,23 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager
             // Each outer element yields its key string and its value, whose array is read into a
             // new List. The inner sequences in the decoded dictionary are therefore Lists, even
             // though the declared type is IEnumerable.
-            obj.oldMapping = DictionaryHelper.Create(json ["oldMapping"].AsJsonArray.Select (_value_49 => {
-                    string _key = (string)_value_49 ["key"];
-                    JsonValue _value_50 = _value_49 ["value"];
+            obj.oldMapping = DictionaryHelper.Create(json ["oldMapping"].AsJsonArray.Select (_entry => {
+                    string _key = (string)_entry ["key"];
+                    JsonValue _values = _entry ["value"];
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> (
                         _key,
-                        new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_50.AsJsonArray.Select (_value_51 => {
-                            return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value_51, agent));
+                        new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_values.AsJsonArray.Select (_value => {
+                            return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value, agent));
                         }))
                     );
                 }));
-            obj.newMapping = DictionaryHelper.Create(json ["newMapping"].AsJsonArray.Select (_value_52 => {
-                    string _key = (string)_value_52 ["key"];
-                    JsonValue _value_53 = _value_52 ["value"];
+            obj.newMapping = DictionaryHelper.Create(json ["newMapping"].AsJsonArray.Select (_entry => {
+                    string _key = (string)_entry ["key"];
+                    JsonValue _values = _entry ["value"];
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>> (
                         _key,
-                        new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_value_53.AsJsonArray.Select (_value_54 => {
-                            return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value_54, agent));
+                        new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>(_values.AsJsonArray.Select (_value => {
+                            return Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode ((JsonObject)_value, agent));
                         }))
                     );
                 }));

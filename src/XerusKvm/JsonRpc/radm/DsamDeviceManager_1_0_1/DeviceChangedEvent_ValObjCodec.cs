@@ -56,7 +56,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
             // StaticCast.
             value.dsamList = new List<Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>
                 (json["dsamList"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice>
-                 (_value_49 => Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode(_value_49.AsJsonObject, agent))));
+                 (_value => Com.Jalsarix.XerusKvm.Idl.radm.DsamDevice.StaticCast(ObjectProxy.Decode(_value.AsJsonObject, agent))));
 
             return value;
         }

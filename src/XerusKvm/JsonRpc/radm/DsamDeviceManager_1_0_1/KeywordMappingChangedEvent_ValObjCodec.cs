@@ -82,12 +82,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
             // resulting pairs are handed to DictionaryHelper.Create to build the map.
             value.oldMapping = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(
                 json["oldMapping"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>>
-                 (_value_50 =>
+                 (_entry =>
                 {
                     // The key is read back as a string, matching the string keys that EncodeValObj
                     // writes.
-                    string _key = (string)_value_50["key"];
-                    LightJson.JsonValue _value = _value_50["value"];
+                    string _key = (string)_entry["key"];
+                    LightJson.JsonValue _value = _entry["value"];
 
                     // The ports are copied into a new List so they are decoded once, here, rather
                     // than each time the map's value is enumerated. Each one is narrowed to
@@ -96,21 +96,21 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.DsamDeviceManager_1_0_1
                         _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                         (_value.AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
-                         (_value_51 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_value_51.AsJsonObject, agent)))));
+                         (_element => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_element.AsJsonObject, agent)))));
                 }));
             // Decodes newMapping exactly as oldMapping above, with its own lambda variables.
             value.newMapping = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(
                 json["newMapping"].AsJsonArray.Select<LightJson.JsonValue, KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>>
-                 (_value_52 =>
+                 (_entry =>
                 {
-                    string _key = (string)_value_52["key"];
-                    LightJson.JsonValue _value = _value_52["value"];
+                    string _key = (string)_entry["key"];
+                    LightJson.JsonValue _value = _entry["value"];
 
                     return new KeyValuePair<string, IEnumerable<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>>(
                         _key,
                         new List<Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
                         (_value.AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort>
-                         (_value_53 => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_value_53.AsJsonObject, agent)))));
+                         (_element => Com.Jalsarix.XerusKvm.Idl.radm.SerialAccessPort.StaticCast(ObjectProxy.Decode(_element.AsJsonObject, agent)))));
                 }));
 
             return value;

@@ -51,10 +51,10 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 				val = (Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.TieredDevicesChangedEvent)vo;
 			}
 			base.DecodeValObj(val, json, agent);
-			val.newDevices = new List<Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice>(json["newDevices"].AsJsonArray.Select(delegate(JsonValue _value_113) {
+			val.newDevices = new List<Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice>(json["newDevices"].AsJsonArray.Select(delegate(JsonValue _value) {
 				// Each element is cast to JsonObject, passed to ObjectProxy.Decode, and then
 				// converted with TieredDevice.StaticCast.
-				Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice result = Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value_113, agent));
+				Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice result = Com.Jalsarix.XerusKvm.Idl.radm.TieredDevice.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent));
 				return result;
 			}));
 			return val;

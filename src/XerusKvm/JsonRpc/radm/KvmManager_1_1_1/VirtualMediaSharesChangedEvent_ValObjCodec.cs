@@ -53,8 +53,8 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmManager_1_1_1 {
 			base.DecodeValObj(val, json, agent);
 			// Each element must be a JSON object and is cast before decoding. The result is always
 			// a new List, even when vo already held one.
-			val.newShares = new List<Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare>(json["newShares"].AsJsonArray.Select(delegate(JsonValue _value_112) {
-				Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare result = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value_112, agent);
+			val.newShares = new List<Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare>(json["newShares"].AsJsonArray.Select(delegate(JsonValue _value) {
+				Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare result = Com.Jalsarix.XerusKvm.Idl.radm.KvmManager_1_1_1.VirtualMediaShare.Decode((JsonObject)_value, agent);
 				return result;
 			}));
 			return val;

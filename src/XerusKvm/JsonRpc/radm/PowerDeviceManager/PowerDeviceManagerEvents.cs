@@ -95,7 +95,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PowerDeviceManager
             // Reads the array back, builds a KeyValuePair from each element's "key" string and its
             // decoded, StaticCast "value" proxy, then lets DictionaryHelper.Create build the
             // dictionary.
-            result.powerDevices = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice>(json["powerDevices"].AsJsonArray.Select(_value_148 => new System.Collections.Generic.KeyValuePair<string, Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice>((string)_value_148["key"], Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.StaticCast(ObjectProxy.Decode(_value_148["value"].AsJsonObject, agent)))));;
+            result.powerDevices = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice>(json["powerDevices"].AsJsonArray.Select(_entry => new System.Collections.Generic.KeyValuePair<string, Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice>((string)_entry["key"], Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.StaticCast(ObjectProxy.Decode(_entry["value"].AsJsonObject, agent)))));;
             return result;
         }
     }
