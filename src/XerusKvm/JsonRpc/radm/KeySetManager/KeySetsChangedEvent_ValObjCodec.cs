@@ -5,7 +5,7 @@
  * KeySet.Decode in the same order.
  */
 #pragma warning disable 0108
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KeySetManager.KeySetsChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using KeySetsChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KeySetManager.KeySetsChangedEvent; // The codec names the type it converts by this short alias.
 using System.Collections.Generic;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KeySetManager {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new KeySetsChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( KeySetsChangedEvent.typeInfo, new KeySetsChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KeySetManager {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// The user-event fields are written first into the same object.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			KeySetsChangedEvent obj = ( KeySetsChangedEvent ) vo;
 			// Each KeySet is encoded in list order and cast to JsonValue so that the array can
 			// hold it. An empty list gives an empty array, and a null list throws.
 			json["newKeySets"] = new JsonArray( obj.newKeySets.Select( _value => ( JsonValue ) _value.Encode() ) ); // class (2)
@@ -50,13 +50,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KeySetManager {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			KeySetsChangedEvent obj;
 			// The given target is reused or a new event is created. Either way, newKeySets is
 			// replaced below rather than appended to.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new KeySetsChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( KeySetsChangedEvent ) vo;
 			}
 			// The base fields are decoded before the array.
 			base.DecodeValObj( obj, json, agent );

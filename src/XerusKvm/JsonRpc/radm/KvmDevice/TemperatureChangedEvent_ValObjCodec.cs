@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.TemperatureChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using TemperatureChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.TemperatureChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -25,7 +25,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo, so lookups for this event
 			// type reach it.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new TemperatureChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( TemperatureChangedEvent.typeInfo, new TemperatureChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// The inherited event fields are written into the same JSON object before the reading.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			TemperatureChangedEvent obj = ( TemperatureChangedEvent ) vo;
 			// Encode is called on the reading itself, so a null newReading throws here instead of
 			// writing a JSON null.
 			json["newReading"] = obj.newReading.Encode(); // class (2)
@@ -49,12 +49,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			TemperatureChangedEvent obj;
 			// A given target is cast and filled; null makes a new event.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new TemperatureChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( TemperatureChangedEvent ) vo;
 			}
 			// The base event fields are decoded before the reading.
 			base.DecodeValObj( obj, json, agent );

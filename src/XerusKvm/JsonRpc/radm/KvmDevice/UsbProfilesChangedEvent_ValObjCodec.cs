@@ -5,7 +5,7 @@
  * UsbProfile.Decode, keeping the array's order.
  */
 #pragma warning disable 0108
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfilesChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using UsbProfilesChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmDevice.UsbProfilesChangedEvent; // The codec names the type it converts by this short alias.
 using System.Collections.Generic;
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new UsbProfilesChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( UsbProfilesChangedEvent.typeInfo, new UsbProfilesChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// The user-event fields are written first.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			UsbProfilesChangedEvent obj = ( UsbProfilesChangedEvent ) vo;
 			// Profiles are encoded in list order, and each is cast to JsonValue to fit the array.
 			// An empty list writes an empty array, and a null list throws.
 			json["newUsbProfiles"] = new JsonArray( obj.newUsbProfiles.Select( _value => ( JsonValue ) _value.Encode() ) ); // class (2)
@@ -50,13 +50,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmDevice {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			UsbProfilesChangedEvent obj;
 			// A supplied target is filled in place or a new event is created. Its list is replaced
 			// below rather than merged.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new UsbProfilesChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( UsbProfilesChangedEvent ) vo;
 			}
 			// The inherited fields are decoded before the array.
 			base.DecodeValObj( obj, json, agent );

@@ -6,7 +6,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.ActiveUsbProfileChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using ActiveUsbProfileChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.ActiveUsbProfileChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo, so lookups by that type reach
 			// this codec.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new ActiveUsbProfileChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( ActiveUsbProfileChangedEvent.typeInfo, new ActiveUsbProfileChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			// The inherited event fields go into the same object first, and the profile keys are
 			// added next to them.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			ActiveUsbProfileChangedEvent obj = ( ActiveUsbProfileChangedEvent ) vo;
 			json["profileName"] = obj.profileName; // (1)
 			// profileKey is a long, but LightJson keeps numbers as doubles, so a key larger in
 			// magnitude than 2^53 may not come back unchanged.
@@ -50,13 +50,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			ActiveUsbProfileChangedEvent obj;
 			// The given target is reused, or a new event is created when none is passed. A target
 			// of another type makes the cast throw.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new ActiveUsbProfileChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( ActiveUsbProfileChangedEvent ) vo;
 			}
 			base.DecodeValObj( obj, json, agent );
 			obj.profileName = ( string ) json["profileName"]; // string (4)

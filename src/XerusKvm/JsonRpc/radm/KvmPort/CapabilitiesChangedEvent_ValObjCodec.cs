@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.CapabilitiesChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using CapabilitiesChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.CapabilitiesChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new CapabilitiesChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( CapabilitiesChangedEvent.typeInfo, new CapabilitiesChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			// The inherited event fields go into the same JSON object before the two nested
 			// objects.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			CapabilitiesChangedEvent obj = ( CapabilitiesChangedEvent ) vo;
 			// Encode is called on the value itself rather than through ValueObjectCodec, so a null
 			// field throws here.
 			json["oldCapabilities"] = obj.oldCapabilities.Encode(); // class (2)
@@ -50,11 +50,11 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			CapabilitiesChangedEvent obj;
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new CapabilitiesChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( CapabilitiesChangedEvent ) vo;
 			}
 			// The base fields are decoded before the two Capabilities fields are filled.
 			base.DecodeValObj( obj, json, agent );

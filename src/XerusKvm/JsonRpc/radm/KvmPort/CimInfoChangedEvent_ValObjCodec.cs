@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.CimInfoChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using CimInfoChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.CimInfoChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -25,7 +25,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		public static new void Register() {
 			// One codec instance is created here and stored under the event's typeInfo, so every
 			// lookup for that type reaches this same object.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new CimInfoChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( CimInfoChangedEvent.typeInfo, new CimInfoChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			// The inherited event fields are written into the same JSON object first, and the two
 			// keys below sit beside them.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			CimInfoChangedEvent obj = ( CimInfoChangedEvent ) vo;
 			// The nested object comes from the static ValueObjectCodec.Encode, not from a method
 			// on CimInfo.
 			json["oldCimInfo"] = ValueObjectCodec.Encode( obj.oldCimInfo ); // structure (1)
@@ -51,13 +51,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			CimInfoChangedEvent obj;
 			// A caller that already holds a target has it filled in place; otherwise a new event
 			// is created. A target of any other type makes the cast throw.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new CimInfoChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( CimInfoChangedEvent ) vo;
 			}
 			base.DecodeValObj( obj, json, agent );
 			// The key names must stay identical to those in EncodeValObj. Each value is cast to a

@@ -8,7 +8,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfoChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using GroupInfoChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfoChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo, so lookups for this event
 			// type reach it.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new GroupInfoChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( GroupInfoChangedEvent.typeInfo, new GroupInfoChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			// The user-event fields are written into the same JSON object first, and the two
 			// nested objects are added after them.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			GroupInfoChangedEvent obj = ( GroupInfoChangedEvent ) vo;
 			// The nested objects come from the static ValueObjectCodec.Encode, not from a method
 			// on GroupInfo.
 			json["oldGroupInfo"] = ValueObjectCodec.Encode( obj.oldGroupInfo ); // structure (1)
@@ -52,13 +52,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			GroupInfoChangedEvent obj;
 			// The given target is filled in place, or a new event is created when the caller
 			// passes null.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new GroupInfoChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( GroupInfoChangedEvent ) vo;
 			}
 			// The inherited user-event fields are read before the two GroupInfo values.
 			base.DecodeValObj( obj, json, agent );

@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfo; // This _var alias is the key point in simplifying the codec related utility classes.
+using GroupInfo = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.GroupInfo; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,14 +24,14 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// </summary>
 		public static new void Register() {
 			// A single shared instance is registered under GroupInfo's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new GroupInfo_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( GroupInfo.typeInfo, new GroupInfo_ValObjCodec() );
 		}
 
 		/// <summary>
 		/// Subclasses implement this to put their own data into JsonObject
 		/// </summary>
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
-			_var obj = ( _var ) vo;
+			GroupInfo obj = ( GroupInfo ) vo;
 			// With groupId "A" and positionInGroup 3, these two lines add "groupId":"A" and
 			// "positionInGroup":3, the same keys that DecodeValObj reads back.
 			json["groupId"] = obj.groupId; // (1)
@@ -47,13 +47,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			GroupInfo obj;
 			// The caller's target is reused when one is given, so a subclass codec that passes a
 			// non-null target gets these two fields filled into it.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new GroupInfo();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( GroupInfo ) vo;
 			}
 			obj.groupId = ( string ) json["groupId"]; // string (4)
 			// The JSON number is converted back to int here, while the string above is taken as it

@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.MultiMonitorGroupInfo; // This _var alias is the key point in simplifying the codec related utility classes.
+using MultiMonitorGroupInfo = Com.Jalsarix.XerusKvm.Idl.radm.KvmPort.MultiMonitorGroupInfo; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -25,7 +25,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		public static new void Register() {
 			// This registers an instance under MultiMonitorGroupInfo's typeInfo, separate from the
 			// entry for plain GroupInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new MultiMonitorGroupInfo_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( MultiMonitorGroupInfo.typeInfo, new MultiMonitorGroupInfo_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 			// 2 of group "A", yields
 			// {"groupId":"A","positionInGroup":2,"isPrimary":true,"horizontalPosition":1,"verticalPosition":0}.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			MultiMonitorGroupInfo obj = ( MultiMonitorGroupInfo ) vo;
 			json["isPrimary"] = obj.isPrimary; // bool (5)
 			json["horizontalPosition"] = obj.horizontalPosition; // short* (3)
 			json["verticalPosition"] = obj.verticalPosition; // short* (3)
@@ -51,11 +51,11 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.KvmPort {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			MultiMonitorGroupInfo obj;
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new MultiMonitorGroupInfo();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( MultiMonitorGroupInfo ) vo;
 			}
 			// groupId and positionInGroup are read from this same JSON object before the monitor
 			// fields below.

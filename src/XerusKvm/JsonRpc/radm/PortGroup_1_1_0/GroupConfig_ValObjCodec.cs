@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.GroupConfig; // This _var alias is the key point in simplifying the codec related utility classes.
+using GroupConfig = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.GroupConfig; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -21,7 +21,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under GroupConfig's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new GroupConfig_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( GroupConfig.typeInfo, new GroupConfig_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// No keys are added to json here, so a subclass that calls this method first finds the
 			// object unchanged.
-			_var obj = ( _var ) vo;
+			GroupConfig obj = ( GroupConfig ) vo;
 		}
 		/// <summary>
 		/// If 'vo'(target object for writing decoded data into) is null, a new object is created for decoded data.
@@ -42,13 +42,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			GroupConfig obj;
 			// A given target is returned as it is, and null yields a new GroupConfig. No values
 			// are read from json either way.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new GroupConfig();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( GroupConfig ) vo;
 			}
 
 			return obj;

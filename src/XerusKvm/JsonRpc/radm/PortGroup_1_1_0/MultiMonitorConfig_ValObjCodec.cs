@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.MultiMonitorConfig; // This _var alias is the key point in simplifying the codec related utility classes.
+using MultiMonitorConfig = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.MultiMonitorConfig; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -22,7 +22,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		public static new void Register() {
 			// An instance is registered under MultiMonitorConfig's typeInfo, separate from the
 			// GroupConfig entry.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new MultiMonitorConfig_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( MultiMonitorConfig.typeInfo, new MultiMonitorConfig_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -32,7 +32,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 			// The base writes nothing, but it is still called first so that both directions keep
 			// the same order.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			MultiMonitorConfig obj = ( MultiMonitorConfig ) vo;
 			json["columnCount"] = obj.columnCount; // rng (1)
 			// primaryIndex is written as a plain JSON number.
 			json["primaryIndex"] = obj.primaryIndex; // enum* (2)
@@ -47,12 +47,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			MultiMonitorConfig obj;
 			// A supplied target is filled in place; otherwise a new config is created.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new MultiMonitorConfig();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( MultiMonitorConfig ) vo;
 			}
 			base.DecodeValObj( obj, json, agent );
 			// Both values are read back as int under the key names used by EncodeValObj.

@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.SettingsChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using SettingsChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.PortGroup_1_1_0.SettingsChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new SettingsChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 			// The inherited user-event fields go into the same JSON object before oldSettings and
 			// newSettings.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			SettingsChangedEvent obj = ( SettingsChangedEvent ) vo;
 			// Encode is called directly on each Settings value, so a null field throws here.
 			json["oldSettings"] = obj.oldSettings.Encode(); // class (2)
 			json["newSettings"] = obj.newSettings.Encode(); // class (2)
@@ -49,12 +49,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.PortGroup_1_1_0 {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			SettingsChangedEvent obj;
 			// The given target is reused, or a new event is created when null is passed.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new SettingsChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( SettingsChangedEvent ) vo;
 			}
 			// The base fields are read before the settings pair.
 			base.DecodeValObj( obj, json, agent );

@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.SettingsChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using SettingsChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.SettingsChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo in the shared table.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new SettingsChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( SettingsChangedEvent.typeInfo, new SettingsChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// The user-event fields are written first into the same JSON object.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			SettingsChangedEvent obj = ( SettingsChangedEvent ) vo;
 			// Encode is called directly on the Settings value, so a null oldSettings or
 			// newSettings throws here.
 			json["oldSettings"] = obj.oldSettings.Encode(); // class (2)
@@ -49,12 +49,12 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			SettingsChangedEvent obj;
 			// A non-null target is cast and filled in place, and null makes a new event.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new SettingsChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( SettingsChangedEvent ) vo;
 			}
 			// The inherited fields are decoded before the settings pair.
 			base.DecodeValObj( obj, json, agent );

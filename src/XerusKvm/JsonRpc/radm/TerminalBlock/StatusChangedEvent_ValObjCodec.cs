@@ -7,7 +7,7 @@
 #pragma warning disable 0108
 using Com.Jalsarix.XerusKvm.JsonRpc.idl;
 using LightJson;
-using _var = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.StatusChangedEvent; // This _var alias is the key point in simplifying the codec related utility classes.
+using StatusChangedEvent = Com.Jalsarix.XerusKvm.Idl.radm.TerminalBlock.StatusChangedEvent; // The codec names the type it converts by this short alias.
 // enable <c> tags in doc comment to consume longer doc texts w/o warning
 #pragma warning disable 1591
 
@@ -24,7 +24,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		/// </summary>
 		public static new void Register() {
 			// One instance is registered under the event's typeInfo.
-			ValueObjectCodec.RegisterCodec( _var.typeInfo, new StatusChangedEvent_ValObjCodec() );
+			ValueObjectCodec.RegisterCodec( StatusChangedEvent.typeInfo, new StatusChangedEvent_ValObjCodec() );
 		}
 
 		/// <summary>
@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		public override void EncodeValObj( JsonObject json, ValueObject vo ) {
 			// The base fields go into the same JSON object before oldStatus and newStatus.
 			base.EncodeValObj( json, vo );
-			_var obj = ( _var ) vo;
+			StatusChangedEvent obj = ( StatusChangedEvent ) vo;
 			// Encode is invoked on the Status value itself, so a null field throws here instead of
 			// writing a JSON null.
 			json["oldStatus"] = obj.oldStatus.Encode(); // class (2)
@@ -49,13 +49,13 @@ namespace Com.Jalsarix.XerusKvm.JsonRpc.radm.TerminalBlock {
 		/// <param name="agent">proxy related to this codec</param>
 		/// <returns>decoded VO instance which is the same as a parameter 'vo'</returns>
 		public override ValueObject DecodeValObj( ValueObject vo, JsonObject json, Agent agent ) {
-			_var obj;
+			StatusChangedEvent obj;
 			// The caller's target is reused when given; otherwise a new event is created and
 			// returned.
 			if ( vo == null ) {
-				obj = new _var();
+				obj = new StatusChangedEvent();
 			} else {
-				obj = ( _var ) vo;
+				obj = ( StatusChangedEvent ) vo;
 			}
 			// The inherited user-event fields are decoded first.
 			base.DecodeValObj( obj, json, agent );
