@@ -10,7 +10,6 @@ using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.JsonRpc._event;
 using Com.Jalsarix.JsonRpc.idl;
 using _thisIdl = Com.Jalsarix.Idl.assetmgrmodel.AssetStrip_2_0_1;
-using _dependentIdl0 = Com.Jalsarix.Idl.assetmgrmodel;
 
 namespace Com.Jalsarix.JsonRpc.assetmgrmodel.AssetStrip_2_0_1 {
     /// <summary>
