@@ -5,7 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LightJsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
+using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
@@ -255,15 +255,15 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// Full constructor, for when a type descriptor other than typeInfo must be kept, as
         /// StaticCast does.
         /// </summary>
-        public Fitness(LightJsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}
-        public Fitness(LightJsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {}
+        public Fitness(JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}
+        public Fitness(JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {}
 
         /// <summary>
         /// Wraps an existing proxy as a Fitness that uses the same agent and resource id and keeps
         /// the source's StaticTypeInfo. A null proxy gives null. No interface type check is made
         /// here.
         /// </summary>
-        public static new Fitness StaticCast(LightJsonRpc.ObjectProxy proxy) {
+        public static new Fitness StaticCast(JsonRpc.ObjectProxy proxy) {
             return (proxy == null) ? null : new Fitness(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
 

@@ -5,7 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LightJsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
+using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
@@ -206,14 +206,14 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// <summary>
         /// Full constructor, used by StaticCast to keep the source proxy's type descriptor.
         /// </summary>
-        public HardwareHealth_1_0_3(LightJsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}
-        public HardwareHealth_1_0_3(LightJsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {}
+        public HardwareHealth_1_0_3(JsonRpc.Agent agent, string rid, TypeInfo ti) : base(agent, rid, ti) {}
+        public HardwareHealth_1_0_3(JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {}
 
         /// <summary>
         /// Wraps an existing proxy as a HardwareHealth_1_0_3 that uses the same agent and resource
         /// id. A null proxy yields null. No type check is done here.
         /// </summary>
-        public static new HardwareHealth_1_0_3 StaticCast(LightJsonRpc.ObjectProxy proxy) {
+        public static new HardwareHealth_1_0_3 StaticCast(JsonRpc.ObjectProxy proxy) {
             return (proxy == null) ? null : new HardwareHealth_1_0_3(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
 

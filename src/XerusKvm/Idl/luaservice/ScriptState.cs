@@ -3,7 +3,7 @@
 //
 
 using System;
-using LightJsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
+using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
 using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
