@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using LightJson;
-using _Enum = System.Int32;
 using Boolean = System.Boolean;
 using Com.Jalsarix.JsonRpc;
 using Com.Jalsarix.Util;

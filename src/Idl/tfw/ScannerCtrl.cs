@@ -9,7 +9,6 @@ using LightJson;
  * This interface defines control operation for USB device scanning
  * 
  */
-using _0 = Com.Jalsarix.Idl.tfw;
 
 namespace Com.Jalsarix.Idl.tfw
 {
