@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
-using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
+using Agent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
 namespace Com.Jalsarix.XerusKvm.Idl.fitness {
@@ -112,7 +112,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// with an explicit conversion. The agent parameter keeps the same decode signature as the
         /// other structures in this namespace.
         /// </summary>
-        public static DataEntry Decode(LightJson.JsonObject json, LightAgent agent) {
+        public static DataEntry Decode(LightJson.JsonObject json, Agent agent) {
             DataEntry obj = new DataEntry();
             obj.id = (string)json[@"id"];
             obj.value = (int)json[@"value"];
@@ -198,7 +198,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
             return json;
         }
 
-        public static ErrorLogEntry Decode(LightJson.JsonObject json, LightAgent agent) {
+        public static ErrorLogEntry Decode(LightJson.JsonObject json, Agent agent) {
             ErrorLogEntry obj = new ErrorLogEntry();
             obj.id = (string)json[@"id"];
             obj.value = (int)json[@"value"];

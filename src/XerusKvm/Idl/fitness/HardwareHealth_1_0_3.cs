@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
-using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
+using Agent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
 namespace Com.Jalsarix.XerusKvm.Idl.fitness {
@@ -140,7 +140,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         /// subtracting the epoch, so the local-kind stamps produced here are converted back to UTC
         /// when written again.
         /// </summary>
-        public static Failure Decode(LightJson.JsonObject json, LightAgent agent) {
+        public static Failure Decode(LightJson.JsonObject json, Agent agent) {
             Failure obj = new Failure();
             obj.creationOrderId = (int)json[@"creationOrderId"];
             obj.componentId = (string)json[@"componentId"];

@@ -4,7 +4,7 @@
 
 using System;
 using JsonRpc = Com.Jalsarix.XerusKvm.JsonRpc;
-using LightAgent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
+using Agent = Com.Jalsarix.XerusKvm.JsonRpc.Agent;
 using Com.Jalsarix.XerusKvm.JsonRpc;
 
 namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
@@ -67,7 +67,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
             return json;
         }
 
-        public static ScriptState Decode(LightJson.JsonObject json, LightAgent agent) {
+        public static ScriptState Decode(LightJson.JsonObject json, Agent agent) {
             ScriptState obj = new ScriptState();
             // Casting an int to an enum does no range check. An unexpected number such as 7 is
             // stored as (ExecState)7, which matches no named member. Compare against the named
