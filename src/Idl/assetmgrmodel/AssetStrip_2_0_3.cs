@@ -17,11 +17,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetStateResult getState() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getState", _params);
-            GetStateResult _ret = new GetStateResult
+            return new GetStateResult
             {
                 _ret_ = (State)(int) _result["_ret_"],
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getState(AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getState(rsp, fail, RpcCtrl.Default);
@@ -46,11 +45,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetDeviceInfoResult getDeviceInfo() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getDeviceInfo", _params);
-            GetDeviceInfoResult _ret = new GetDeviceInfoResult
+            return new GetDeviceInfoResult
             {
                 _ret_ = DeviceInfo.Decode((JsonObject) _result["_ret_"], agent),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getDeviceInfo(AsyncRpcResponse<GetDeviceInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getDeviceInfo(rsp, fail, RpcCtrl.Default);
@@ -75,11 +73,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetStripInfoResult getStripInfo() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getStripInfo", _params);
-            GetStripInfoResult _ret = new GetStripInfoResult
+            return new GetStripInfoResult
             {
                 _ret_ = StripInfo.Decode((JsonObject) _result["_ret_"], agent),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getStripInfo(AsyncRpcResponse<GetStripInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getStripInfo(rsp, fail, RpcCtrl.Default);
@@ -105,12 +102,11 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             JsonObject _params = new JsonObject();
             _params["rackUnitNumber"] = rackUnitNumber;
             JsonObject _result = RpcCall("getRackUnitInfo", _params);
-            GetRackUnitInfoResult _ret = new GetRackUnitInfoResult
+            return new GetRackUnitInfoResult
             {
                 _ret_ = (int) _result["_ret_"],
                 info = RackUnitInfo.Decode((JsonObject) _result["info"], agent),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getRackUnitInfo(int rackUnitNumber, AsyncRpcResponse<GetRackUnitInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getRackUnitInfo(rackUnitNumber, rsp, fail, RpcCtrl.Default);
@@ -143,11 +139,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetAllRackUnitInfosResult getAllRackUnitInfos() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getAllRackUnitInfos", _params);
-            GetAllRackUnitInfosResult _ret = new GetAllRackUnitInfosResult
+            return new GetAllRackUnitInfosResult
             {
                 _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> RackUnitInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getAllRackUnitInfos(AsyncRpcResponse<GetAllRackUnitInfosResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getAllRackUnitInfos(rsp, fail, RpcCtrl.Default);
@@ -174,12 +169,11 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             _params["rackUnitNumber"] = rackUnitNumber;
             _params["slotNumber"] = slotNumber;
             JsonObject _result = RpcCall("getTag", _params);
-            GetTagResult _ret = new GetTagResult
+            return new GetTagResult
             {
                 _ret_ = (int) _result["_ret_"],
                 tagInfo = TagInfo.Decode((JsonObject) _result["tagInfo"], agent),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getTag(int rackUnitNumber, int slotNumber, AsyncRpcResponse<GetTagResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getTag(rackUnitNumber, slotNumber, rsp, fail, RpcCtrl.Default);
@@ -213,11 +207,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetAllTagsResult getAllTags() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getAllTags", _params);
-            GetAllTagsResult _ret = new GetAllTagsResult
+            return new GetAllTagsResult
             {
                 _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getAllTags(AsyncRpcResponse<GetAllTagsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getAllTags(rsp, fail, RpcCtrl.Default);
@@ -242,11 +235,10 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
         public GetMainTagsResult getMainTags() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getMainTags", _params);
-            GetMainTagsResult _ret = new GetMainTagsResult
+            return new GetMainTagsResult
             {
                 _ret_ = _result["_ret_"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getMainTags(AsyncRpcResponse<GetMainTagsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getMainTags(rsp, fail, RpcCtrl.Default);
@@ -272,12 +264,11 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             JsonObject _params = new JsonObject();
             _params["rackUnitNumber"] = rackUnitNumber;
             JsonObject _result = RpcCall("getExtensionTags", _params);
-            GetExtensionTagsResult _ret = new GetExtensionTagsResult
+            return new GetExtensionTagsResult
             {
                 _ret_ = (int) _result["_ret_"],
                 tags = _result["tags"].AsJsonArray.Select(_value=> TagInfo.Decode((JsonObject) _value, agent)).ToList(),
             };
-            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest getExtensionTags(int rackUnitNumber, AsyncRpcResponse<GetExtensionTagsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getExtensionTags(rackUnitNumber, rsp, fail, RpcCtrl.Default);
@@ -481,7 +472,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static DeviceInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var result = new DeviceInfo
+               return new DeviceInfo
                {
                   @deviceId = (int) json["deviceId"],
                   @hardwareId = (int) json["hardwareId"],
@@ -492,7 +483,6 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @isCascadable = (bool) json["isCascadable"],
                   @rackUnitCountConfigurable = (bool) json["rackUnitCountConfigurable"],
                };
-               return result;
             }
         }
         public class StripInfo : ICloneable {
@@ -532,7 +522,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static StripInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var result = new StripInfo
+               return new StripInfo
                {
                   @maxMainTagCount = (int) json["maxMainTagCount"],
                   @maxBladeTagCount = (int) json["maxBladeTagCount"],
@@ -543,7 +533,6 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @componentCount = (int) json["componentCount"],
                   @cascadeState = (CascadeState)(int) json["cascadeState"],
                };
-               return result;
             }
         }
         public class TagInfo : ICloneable {
@@ -571,14 +560,13 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static TagInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var result = new TagInfo
+               return new TagInfo
                {
                   @rackUnitNumber = (int) json["rackUnitNumber"],
                   @slotNumber = (int) json["slotNumber"],
                   @familyDesc = (string) json["familyDesc"],
                   @rawId = (string) json["rawId"],
                };
-               return result;
             }
         }
         public class RackUnitInfo : ICloneable {
@@ -618,7 +606,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static RackUnitInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var result = new RackUnitInfo
+               return new RackUnitInfo
                {
                   @rackUnitNumber = (int) json["rackUnitNumber"],
                   @rackUnitPosition = (int) json["rackUnitPosition"],
@@ -629,7 +617,6 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                   @rackUnitRelativePosition = (int) json["rackUnitRelativePosition"],
                   @assetStripNumberOfRackUnits = (int) json["assetStripNumberOfRackUnits"],
                };
-               return result;
             }
         }    
         public class StripInfoChangedEvent : Com.Jalsarix.Idl.idl.Event {
@@ -691,14 +678,13 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
                };
             }
             public static TagChangeInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-               var result = new TagChangeInfo
+               return new TagChangeInfo
                {
                   @tag = TagInfo.Decode((JsonObject) json["tag"], agent),
                   @info = RackUnitInfo.Decode((JsonObject) json["info"], agent),
                   @parentBladeTagId = (string) json["parentBladeTagId"],
                   @slotPosition = (int) json["slotPosition"],
                };
-               return result;
             }
         }
         public class TagEvent : Com.Jalsarix.Idl.idl.Event {

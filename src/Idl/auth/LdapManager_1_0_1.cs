@@ -43,10 +43,9 @@ namespace Com.Jalsarix.Idl.auth {
         public GetLdapServersResult getLdapServers() {
             LightJson.JsonObject _params = null as LightJson.JsonObject;
             LightJson.JsonObject _result = RpcCall("getLdapServers", _params);
-            GetLdapServersResult _result_value = new GetLdapServersResult() {
+            return new GetLdapServersResult() {
               _ret_ = _result["_ret_"].AsJsonArray.Select<LightJson.JsonValue, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings>(_value => Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings.Decode((LightJson.JsonObject)_value, agent)).ToList(),
             };
-            return _result_value;
         }
 
         public AsyncRequest getLdapServers(AsyncRpcResponse<GetLdapServersResult>.SuccessHandler rsp, 
@@ -84,10 +83,9 @@ namespace Com.Jalsarix.Idl.auth {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["serverList"] = new LightJson.JsonArray(serverList.Select<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings, LightJson.JsonValue>(_value => (LightJson.JsonValue)_value.Encode()));
             LightJson.JsonObject _result = RpcCall("setLdapServers", _params);
-            SetLdapServersResult _result_value = new SetLdapServersResult() {
+            return new SetLdapServersResult() {
               _ret_ = (int)_result["_ret_"],
             };
-            return _result_value;
         }
 
         public AsyncRequest setLdapServers(IEnumerable<Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings> serverList, 
@@ -137,10 +135,9 @@ namespace Com.Jalsarix.Idl.auth {
             _params["password"] = password;
             _params["settings"] = (LightJson.JsonValue)settings.Encode();
             LightJson.JsonObject _result = RpcCall("testLdapServer", _params);
-            TestLdapServerResult _result_value = new TestLdapServerResult() {
+            return new TestLdapServerResult() {
               _ret_ = (int)_result["_ret_"],
             };
-            return _result_value;
         }
 
         public AsyncRequest testLdapServer(string username, string password, Com.Jalsarix.Idl.auth.ldapsrv.ServerSettings settings, 

@@ -53,21 +53,19 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public Object Clone() {
-                var result = new ZoneInfo {
+                return new ZoneInfo {
                     id = id,
                     name = name,
                     hasDSTInfo = hasDSTInfo,
                 };
-                return result;
             }
 
             public JsonObject Encode() {
-                var result = new JsonObject {
+                return new JsonObject {
                     ["id"] = id,
                     ["name"] = name,
                     ["hasDSTInfo"] = hasDSTInfo,
                 };
-                return result;
             }
 
             /// <summary>
@@ -75,12 +73,11 @@ namespace Com.Jalsarix.Idl.datetime {
             /// argument is not read here.
             /// </summary>
             public static ZoneInfo Decode(JsonObject json, Agent agent) {
-                var result = new ZoneInfo {
+                return new ZoneInfo {
                     id = (int)json["id"],
                     name = (System.String)json["name"],
                     hasDSTInfo = (bool)json["hasDSTInfo"],
                 };
-                return result;
             }
         }
 
@@ -106,30 +103,27 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public Object Clone() {
-                var result = new ZoneCfg {
+                return new ZoneCfg {
                     id = id,
                     name = name,
                     enableAutoDST = enableAutoDST,
                 };
-                return result;
             }
 
             public JsonObject Encode() {
-                var result = new JsonObject {
+                return new JsonObject {
                     ["id"] = id,
                     ["name"] = name,
                     ["enableAutoDST"] = enableAutoDST,
                 };
-                return result;
             }
 
             public static ZoneCfg Decode(JsonObject json, Agent agent) {
-                var result = new ZoneCfg {
+                return new ZoneCfg {
                     id = (int)json["id"],
                     name = (System.String)json["name"],
                     enableAutoDST = (bool)json["enableAutoDST"],
                 };
-                return result;
             }
         }
 
@@ -145,30 +139,27 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public Object Clone() {
-                var result = new NtpCfg {
+                return new NtpCfg {
                     forceStatic = forceStatic,
                     server1 = server1,
                     server2 = server2,
                 };
-                return result;
             }
 
             public JsonObject Encode() {
-                var result = new JsonObject {
+                return new JsonObject {
                     ["forceStatic"] = forceStatic,
                     ["server1"] = server1,
                     ["server2"] = server2,
                 };
-                return result;
             }
 
             public static NtpCfg Decode(JsonObject json, Agent agent) {
-                var result = new NtpCfg {
+                return new NtpCfg {
                     forceStatic = (System.Boolean)json["forceStatic"],
                     server1 = (System.String)json["server1"],
                     server2 = (System.String)json["server2"],
                 };
-                return result;
             }
         }
 
@@ -191,13 +182,12 @@ namespace Com.Jalsarix.Idl.datetime {
             }
 
             public Object Clone() {
-                var result = new Cfg {
+                return new Cfg {
                     zoneCfg = zoneCfg,
                     protocol = protocol,
                     deviceTime = deviceTime,
                     ntpCfg = ntpCfg,
                 };
-                return result;
             }
 
             public JsonObject Encode() {
@@ -205,13 +195,12 @@ namespace Com.Jalsarix.Idl.datetime {
                 // UTC, the epoch's ticks are subtracted, and the difference is divided by ten
                 // million ticks per second. Integer division truncates toward zero, so 15,000,000
                 // ticks past the epoch (1.5 s) send 1, and fractions of a second are lost.
-                var result = new JsonObject {
+                return new JsonObject {
                     ["zoneCfg"] = zoneCfg.Encode(),
                     ["protocol"] = (int)protocol,
                     ["deviceTime"] = ((deviceTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks) / 10000000),
                     ["ntpCfg"] = ntpCfg.Encode(),
                 };
-                return result;
             }
 
             /// <summary>
@@ -221,13 +210,12 @@ namespace Com.Jalsarix.Idl.datetime {
             /// so an unknown number gives an unnamed Protocol value rather than an error.
             /// </summary>
             public static Cfg Decode(JsonObject json, Agent agent) {
-                var result = new Cfg {
+                return new Cfg {
                     zoneCfg = datetime.DateTime.ZoneCfg.Decode((JsonObject)json["zoneCfg"], agent),
                     protocol = (datetime.DateTime.Protocol)(int)json["protocol"],
                     deviceTime = new System.DateTime((long)json["deviceTime"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
                     ntpCfg = datetime.DateTime.NtpCfg.Decode((JsonObject)json["ntpCfg"], agent),
                 };
-                return result;
             }
         }
 
@@ -254,11 +242,9 @@ namespace Com.Jalsarix.Idl.datetime {
             JsonObject _result = RpcCall("getZoneInfos", _params);
             // Copying into a List runs the lazy Select at once, so decoding errors surface here
             // rather than later when the caller enumerates.
-            var ret = new GetZoneInfosResult {
+            return new GetZoneInfosResult {
                 zoneInfos = new System.Collections.Generic.List<datetime.DateTime.ZoneInfo>(_result["zoneInfos"].AsJsonArray.Select(_value => datetime.DateTime.ZoneInfo.Decode((JsonObject)_value, agent)))
             };
-
-            return ret;
         }
 
         /// <summary>
@@ -321,11 +307,9 @@ namespace Com.Jalsarix.Idl.datetime {
             _params["ntpCfg"] = ntpCfg.Encode();
 
             JsonObject _result = RpcCall("testNtp", _params);
-            var ret = new TestNtpResult {
+            return new TestNtpResult {
                 _ret_ = (bool)_result["_ret_"]
             };
-
-            return ret;
         }
 
         public AsyncRequest testNtp(datetime.DateTime.NtpCfg ntpCfg, AsyncRpcResponse<TestNtpResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -381,11 +365,9 @@ namespace Com.Jalsarix.Idl.datetime {
             JsonObject _result = RpcCall("getCfg", _params);
             // The nested cfg object goes through Cfg.Decode, which also turns deviceTime into
             // client local time.
-            var ret = new GetCfgResult {
+            return new GetCfgResult {
                 cfg = datetime.DateTime.Cfg.Decode((JsonObject)_result["cfg"], agent)
             };
-
-            return ret;
         }
 
         public AsyncRequest getCfg(AsyncRpcResponse<GetCfgResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -428,11 +410,9 @@ namespace Com.Jalsarix.Idl.datetime {
             _params["cfg"] = cfg.Encode();
 
             JsonObject _result = RpcCall("setCfg", _params);
-            var ret = new SetCfgResult {
+            return new SetCfgResult {
                 _ret_ = (int)_result["_ret_"]
             };
-
-            return ret;
         }
 
         public AsyncRequest setCfg(datetime.DateTime.Cfg cfg, AsyncRpcResponse<SetCfgResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -493,14 +473,12 @@ namespace Com.Jalsarix.Idl.datetime {
             _params["useOlson"] = useOlson;
 
             JsonObject _result = RpcCall("getTime", _params);
-            var ret = new GetTimeResult {
+            return new GetTimeResult {
                 zone = datetime.DateTime.ZoneInfo.Decode((JsonObject)_result["zone"], agent),
                 dstEnabled = (bool)_result["dstEnabled"],
                 utcOffset = (int)_result["utcOffset"],
                 currentTime = new System.DateTime((long)_result["currentTime"] * 10000000 + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
             };
-
-            return ret;
         }
 
         public AsyncRequest getTime(bool useOlson, AsyncRpcResponse<GetTimeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -137,11 +137,10 @@ namespace Com.Jalsarix.Idl.devsettings
             LightJson.JsonObject _req_json = null;
             LightJson.JsonObject _ret_ = RpcCall("getSettings", _req_json);
             
-            Com.Jalsarix.Idl.devsettings.Modbus.GetSettingsResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Modbus.GetSettingsResult()
+            return new Com.Jalsarix.Idl.devsettings.Modbus.GetSettingsResult()
             {
                 _ret_ = Com.Jalsarix.Idl.devsettings.Modbus.Settings.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _ret_out_;
         }
 
         /// <summary>

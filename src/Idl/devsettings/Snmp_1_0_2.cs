@@ -163,11 +163,10 @@ namespace Com.Jalsarix.Idl.devsettings
             LightJson.JsonObject _req_json = null;
             LightJson.JsonObject _ret_ = RpcCall("getConfiguration", _req_json);
             
-            Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetConfigurationResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetConfigurationResult()
+            return new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetConfigurationResult()
             {
                 _ret_ = Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.Configuration.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _ret_out_;
         }
 
         /// <summary>
@@ -247,11 +246,10 @@ namespace Com.Jalsarix.Idl.devsettings
             
             LightJson.JsonObject _ret_ = RpcCall("setConfiguration", _req_json);
             
-            Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.SetConfigurationResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.SetConfigurationResult()
+            return new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.SetConfigurationResult()
             {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _ret_out_;
         }
 
         /// <summary>
@@ -331,11 +329,10 @@ namespace Com.Jalsarix.Idl.devsettings
             LightJson.JsonObject _req_json = null;
             LightJson.JsonObject _ret_ = RpcCall("getV3EngineId", _req_json);
             
-            Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetV3EngineIdResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetV3EngineIdResult()
+            return new Com.Jalsarix.Idl.devsettings.Snmp_1_0_2.GetV3EngineIdResult()
             {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _ret_out_;
         }
 
         /// <summary>

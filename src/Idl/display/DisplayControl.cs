@@ -25,12 +25,10 @@ namespace Com.Jalsarix.Idl.display {
             LightJson.JsonObject _reqParam_ = null;
             LightJson.JsonObject _result_ = RpcCall("getAvailableDefaultViews", _reqParam_);
 
-            GetAvailableDefaultViewsResult _ret_ = new GetAvailableDefaultViewsResult
+            return new GetAvailableDefaultViewsResult
             {
                 _ret_ = new System.Collections.Generic.List<DefaultViewItem>(from _value in _result_["_ret_"].AsJsonArray select (DefaultViewItem.Decode((LightJson.JsonObject)_value, agent)))
             };
-
-            return _ret_;
         }
 
         public AsyncRequest getAvailableDefaultViews(AsyncRpcResponse<GetAvailableDefaultViewsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -66,12 +64,10 @@ namespace Com.Jalsarix.Idl.display {
             LightJson.JsonObject _reqParam_ = null;
             LightJson.JsonObject _result_ = RpcCall("getDefaultView", _reqParam_);
 
-            GetDefaultViewResult _ret_ = new GetDefaultViewResult
+            return new GetDefaultViewResult
             {
                 _ret_ = (string)_result_["_ret_"]
             };
-
-            return _ret_;
         }
 
         public AsyncRequest getDefaultView(AsyncRpcResponse<GetDefaultViewResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -109,12 +105,10 @@ namespace Com.Jalsarix.Idl.display {
 
             LightJson.JsonObject _result_ = RpcCall("setDefaultView", _reqParam_);
 
-            SetDefaultViewResult _ret_ = new SetDefaultViewResult
+            return new SetDefaultViewResult
             {
                 _ret_ = (int)_result_["_ret_"]
             };
-
-            return _ret_;
         }
 
         public AsyncRequest setDefaultView(string id, AsyncRpcResponse<SetDefaultViewResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

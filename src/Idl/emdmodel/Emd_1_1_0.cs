@@ -36,7 +36,7 @@ namespace Com.Jalsarix.Idl.emdmodel
 
             public LightJson.JsonObject Encode()
             {
-                LightJson.JsonObject _value = new LightJson.JsonObject
+                return new LightJson.JsonObject
                 {
                     ["nameplate"] = nameplate.Encode(),
                     ["ctrlBoardSerial"] = ctrlBoardSerial,
@@ -44,12 +44,11 @@ namespace Com.Jalsarix.Idl.emdmodel
                     ["fwRevision"] = fwRevision,
                     ["macAddress"] = macAddress
                 };
-                return _value;
             }
 
             public static MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
             {
-                MetaData _value = new MetaData
+                return new MetaData
                 {
                     nameplate = Com.Jalsarix.Idl.pdumodel.Nameplate.Decode(json["nameplate"].AsJsonObject, agent),
                     ctrlBoardSerial = (string)json["ctrlBoardSerial"],
@@ -57,7 +56,6 @@ namespace Com.Jalsarix.Idl.emdmodel
                     fwRevision = (string)json["fwRevision"],
                     macAddress = (string)json["macAddress"]
                 };
-                return _value;
             }
         }
 
@@ -79,20 +77,18 @@ namespace Com.Jalsarix.Idl.emdmodel
 
             public LightJson.JsonObject Encode()
             {
-                LightJson.JsonObject _value = new LightJson.JsonObject
+                return new LightJson.JsonObject
                 {
                     ["name"] = name
                 };
-                return _value;
             }
 
             public static Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent)
             {
-                Settings _value = new Settings
+                return new Settings
                 {
                     name = (string)json["name"]
                 };
-                return _value;
             }
         }
 

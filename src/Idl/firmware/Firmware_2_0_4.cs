@@ -57,10 +57,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getInfo", _params);
-        GetInfoResult _data = new GetInfoResult {
+        return new GetInfoResult {
             _ret_ = Info.Decode((LightJson.JsonObject) _result["_ret_"], agent),
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest getInfo(
         AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp,
@@ -181,10 +180,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("hardFactoryReset", _params);
-        HardFactoryResetResult _data = new HardFactoryResetResult {
+        return new HardFactoryResetResult {
             _ret_ = (int) _result["_ret_"],
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest hardFactoryReset(
         AsyncRpcResponse<HardFactoryResetResult>.SuccessHandler rsp,
@@ -225,10 +223,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("manufacturingReset", _params);
-        ManufacturingResetResult _data = new ManufacturingResetResult {
+        return new ManufacturingResetResult {
             _ret_ = (int) _result["_ret_"],
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest manufacturingReset(
         AsyncRpcResponse<ManufacturingResetResult>.SuccessHandler rsp,
@@ -269,10 +266,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getVersion", _params);
-        GetVersionResult _data = new GetVersionResult {
+        return new GetVersionResult {
             _ret_ = (string) _result["_ret_"],
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest getVersion(
         AsyncRpcResponse<GetVersionResult>.SuccessHandler rsp,
@@ -312,10 +308,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getUpdateHistory", _params);
-        GetUpdateHistoryResult _data = new GetUpdateHistoryResult {
+        return new GetUpdateHistoryResult {
             _ret_ = new List<UpdateHistoryEntry_2_0_0>(from _value in _result["_ret_"].AsJsonArray select UpdateHistoryEntry_2_0_0.Decode((LightJson.JsonObject) _value, agent)),
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest getUpdateHistory(
         AsyncRpcResponse<GetUpdateHistoryResult>.SuccessHandler rsp,
@@ -355,10 +350,9 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getImageStatus", _params);
-        GetImageStatusResult _data = new GetImageStatusResult {
+        return new GetImageStatusResult {
             _ret_ = ImageStatus.Decode((LightJson.JsonObject) _result["_ret_"], agent),
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest getImageStatus(
         AsyncRpcResponse<GetImageStatusResult>.SuccessHandler rsp,
@@ -439,11 +433,10 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("getImageInfo", _params);
-        GetImageInfoResult _data = new GetImageInfoResult {
+        return new GetImageInfoResult {
             _ret_ = (bool) _result["_ret_"],
             info = ImageInfo_1_0_1.Decode((LightJson.JsonObject) _result["info"], agent),
         };
-        return _data;
     }
     public Com.Jalsarix.Util.AsyncRequest getImageInfo(
         AsyncRpcResponse<GetImageInfoResult>.SuccessHandler rsp,

@@ -152,11 +152,10 @@ namespace Com.Jalsarix
 
                     JsonObject _jsonOutput = RpcCall("isMuted", _params);
                 
-                    IsMutedResult _output = new IsMutedResult
+                    return new IsMutedResult
                     {
                         _ret_ = (bool)_jsonOutput["_ret_"]
                     };
-                    return _output;
                 }
 
                 /// Async call to InternalBeeper_2_0_0.isMuted
@@ -294,12 +293,11 @@ namespace Com.Jalsarix
 
                     JsonObject _jsonOutput = RpcCall("getState", _params);
                 
-                    GetStateResult _output = new GetStateResult
+                    return new GetStateResult
                     {
                         _ret_ = (State)(int)_jsonOutput["_ret_"],
                         reason = (string)_jsonOutput["reason"]
                     };
-                    return _output;
                 }
 
                 /// Async call to InternalBeeper_2_0_0.getState

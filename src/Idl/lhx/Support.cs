@@ -78,8 +78,7 @@ namespace Com.Jalsarix.Idl.lhx
         {
             // Takes the "_ret_" entry of the reply and casts it to bool; a reply of {"_ret_":
             // false} gives a result whose _ret_ is false.
-            IsEnabledResult result = new IsEnabledResult { _ret_ = (bool) base.RpcCall("isEnabled", null)["_ret_"] };
-            return result;
+            return new IsEnabledResult { _ret_ = (bool) base.RpcCall("isEnabled", null)["_ret_"] };
         }
 
         public Com.Jalsarix.Util.AsyncRequest isEnabled(AsyncRpcResponse<IsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) => 

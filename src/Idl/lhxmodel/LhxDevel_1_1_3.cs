@@ -15,10 +15,9 @@ namespace Com.Jalsarix.Idl.lhxmodel {
         public DumpParameterResult dumpParameter() {
             JsonObject _args = null;
             JsonObject _result = RpcCall("dumpParameter", _args);
-            DumpParameterResult _ret = new DumpParameterResult() {
+            return new DumpParameterResult() {
             _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.lhxmodel.LhxDevel_1_1_3.ParameterData>(_result["_ret_"].AsJsonArray.Select (_value => Com.Jalsarix.Idl.lhxmodel.LhxDevel_1_1_3.ParameterData.Decode((JsonObject)_value, agent)))
             };
-            return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest dumpParameter(AsyncRpcResponse<DumpParameterResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -14,10 +14,9 @@ namespace Com.Jalsarix.Idl.lhxmodel {
         public GetMetaDataResult getMetaData() {
             JsonObject _args = null;
             JsonObject _result = RpcCall("getMetaData", _args);
-            GetMetaDataResult _ret = new GetMetaDataResult() {
+            return new GetMetaDataResult() {
             _ret_ = Com.Jalsarix.Idl.lhxmodel.Sensor_2_0_0.MetaData.Decode((JsonObject)_result["_ret_"], agent)
             };
-            return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -41,10 +40,9 @@ namespace Com.Jalsarix.Idl.lhxmodel {
         public GetThresholdsResult getThresholds() {
             JsonObject _args = null;
             JsonObject _result = RpcCall("getThresholds", _args);
-            GetThresholdsResult _ret = new GetThresholdsResult() {
+            return new GetThresholdsResult() {
             _ret_ = Com.Jalsarix.Idl.lhxmodel.Sensor_2_0_0.NumThresholds.Decode((JsonObject)_result["_ret_"], agent)
             };
-            return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getThresholds(AsyncRpcResponse<GetThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -69,10 +67,9 @@ namespace Com.Jalsarix.Idl.lhxmodel {
             JsonObject _args = new JsonObject();
             _args["thresholds"] = thresholds.Encode();
             JsonObject _result = RpcCall("setThresholds", _args);
-            SetThresholdsResult _ret = new SetThresholdsResult() {
+            return new SetThresholdsResult() {
             _ret_ = (int)_result["_ret_"]
             };
-            return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest setThresholds(Com.Jalsarix.Idl.lhxmodel.Sensor_2_0_0.NumThresholds thresholds, AsyncRpcResponse<SetThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -98,10 +95,9 @@ namespace Com.Jalsarix.Idl.lhxmodel {
         public GetReadingResult getReading() {
             JsonObject _args = null;
             JsonObject _result = RpcCall("getReading", _args);
-            GetReadingResult _ret = new GetReadingResult() {
+            return new GetReadingResult() {
             _ret_ = Com.Jalsarix.Idl.lhxmodel.Sensor_2_0_0.Reading.Decode((JsonObject)_result["_ret_"], agent)
             };
-            return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getReading(AsyncRpcResponse<GetReadingResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -20,13 +20,12 @@ namespace Com.Jalsarix.Idl.logging
         /// </summary>
         public Object Clone()
         {
-            var result = new LogInfo
+            return new LogInfo
             {
                 creationTime = this.creationTime,
                 idFirst = this.idFirst,
                 idNext = this.idNext,
             };
-            return result;
         }
         public long creationTime = 0;
         public int idFirst = 0;
@@ -34,25 +33,23 @@ namespace Com.Jalsarix.Idl.logging
         public JsonObject Encode()
         {
             // JSON numbers are doubles, so creationTime is exact only up to 2^53.
-            var jsonInstance = new JsonObject
+            return new JsonObject
             {
                 ["creationTime"] = (double)this.creationTime,
                 ["idFirst"] = (double)this.idFirst,
                 ["idNext"] = (double)this.idNext,
             };
-            return jsonInstance;
         }
 
         public static LogInfo Decode(JsonObject json, Agent agent)
         {
 
-            var newinst = new LogInfo
+            return new LogInfo
             {
                 creationTime = (long)json["creationTime"],
                 idFirst = (int)json["idFirst"],
                 idNext = (int)json["idNext"],
             };
-            return newinst;
         }
     }
 }

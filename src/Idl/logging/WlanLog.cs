@@ -46,10 +46,9 @@ namespace Com.Jalsarix.Idl.logging
             var rpcArgs = (JsonObject)null;
             // ClearResult is empty, so the reply is not read.
             var _ret_ = RpcCall("clear", rpcArgs);
-            var result = new ClearResult
+            return new ClearResult
             {
             };
-            return result;
         }
 
         public class ClearResult
@@ -91,11 +90,10 @@ namespace Com.Jalsarix.Idl.logging
         {
             var rpcArgs = (JsonObject)null;
             var _ret_ = RpcCall("getInfo", rpcArgs);
-            var result = new GetInfoResult
+            return new GetInfoResult
             {
                 _ret_ = Com.Jalsarix.Idl.logging.LogInfo.Decode((JsonObject)_ret_["_ret_"], this.agent),
             };
-            return result;
         }
 
         public class GetInfoResult
@@ -144,11 +142,10 @@ namespace Com.Jalsarix.Idl.logging
                 ["direction"] = (double)direction,
             };
             var _ret_ = RpcCall("getChunk", rpcArgs);
-            var result = new GetChunkResult
+            return new GetChunkResult
             {
                 _ret_ = Com.Jalsarix.Idl.logging.LogChunk.Decode((JsonObject)_ret_["_ret_"], this.agent),
             };
-            return result;
         }
 
         public class GetChunkResult

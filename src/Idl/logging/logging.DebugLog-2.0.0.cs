@@ -77,11 +77,9 @@ namespace Com.Jalsarix.Idl.logging
             LightJson.JsonObject _ret_ = RpcCall("getInfo", _params);
             // Reads the LogInfo from the reply's _ret_ member, passing this proxy's agent on to
             // LogInfo.Decode.
-            GetInfoResult _out_ = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = Com.Jalsarix.Idl.logging.LogInfo.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-    
-            return _out_;
         }
     
         public Com.Jalsarix.Util.AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -122,11 +120,9 @@ namespace Com.Jalsarix.Idl.logging
             LightJson.JsonObject _ret_ = RpcCall("getChunk", _params);
             // Decodes the reply's _ret_ member into a LogChunk; refId, count and direction are
             // passed through unchanged, with no range check on this side.
-            GetChunkResult _out_ = new GetChunkResult {
+            return new GetChunkResult {
                 _ret_ = Com.Jalsarix.Idl.logging.LogChunk.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-    
-            return _out_;
         }
     
         public Com.Jalsarix.Util.AsyncRequest getChunk(int refId, int count, RangeDirection direction, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -62,7 +62,7 @@ namespace Com.Jalsarix.Idl.luaservice {
         public Environment_2_0_0() { }
         #region ICloneable implementation
         public object Clone() {
-            var serviceData = new Environment_2_0_0() {
+            return new Environment_2_0_0() {
                 maxScriptMemoryGrowth = this.maxScriptMemoryGrowth,
                 maxAmountOfScripts = this.maxAmountOfScripts,
                 amountOfScripts = this.amountOfScripts,
@@ -73,12 +73,11 @@ namespace Com.Jalsarix.Idl.luaservice {
                 restartInterval = this.restartInterval,
                 autoStartDelay = this.autoStartDelay,
             };
-            return serviceData;
         }
         #endregion
         #region JSON encoder/decoder
         public LightJson.JsonObject Encode() {
-            var json = new LightJson.JsonObject() {
+            return new LightJson.JsonObject() {
                 ["maxScriptMemoryGrowth"] = this.maxScriptMemoryGrowth,
                 ["maxAmountOfScripts"] = this.maxAmountOfScripts,
                 ["amountOfScripts"] = this.amountOfScripts,
@@ -89,10 +88,9 @@ namespace Com.Jalsarix.Idl.luaservice {
                 ["restartInterval"] = this.restartInterval,
                 ["autoStartDelay"] = this.autoStartDelay,
             };
-            return json;
         }
         public static Environment_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-            var serviceData = new Environment_2_0_0() {
+            return new Environment_2_0_0() {
                 maxScriptMemoryGrowth = (int)json["maxScriptMemoryGrowth"],
                 maxAmountOfScripts = (int)json["maxAmountOfScripts"],
                 amountOfScripts = (int)json["amountOfScripts"],
@@ -103,7 +101,6 @@ namespace Com.Jalsarix.Idl.luaservice {
                 restartInterval = (int)json["restartInterval"],
                 autoStartDelay = (int)json["autoStartDelay"],
             };
-            return serviceData;
         }
         #endregion
     }

@@ -84,10 +84,9 @@ namespace Com.Jalsarix.Idl.modelpush {
         public GetConfigurationResult getConfiguration() {
             JsonObject _argsJs = null;
             var _ret = RpcCall("getConfiguration", _argsJs);
-            var _retObj = new GetConfigurationResult {
+            return new GetConfigurationResult {
                 _ret_ = Com.Jalsarix.Idl.modelpush.ModelPush.Configuration.Decode((JsonObject)_ret["_ret_"], agent),
             };
-            return _retObj;
         }
 
         public AsyncRequest getConfiguration(AsyncRpcResponse<GetConfigurationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -118,10 +117,9 @@ namespace Com.Jalsarix.Idl.modelpush {
             var _argsJs = new JsonObject();
             _argsJs["cfg"] = cfg.Encode();
             var _ret = RpcCall("setConfiguration", _argsJs);
-            var _retObj = new SetConfigurationResult {
+            return new SetConfigurationResult {
                 _ret_ = (int)_ret["_ret_"],
             };
-            return _retObj;
         }
 
         public AsyncRequest setConfiguration(Com.Jalsarix.Idl.modelpush.ModelPush.Configuration cfg, AsyncRpcResponse<SetConfigurationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

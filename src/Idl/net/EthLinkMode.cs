@@ -34,22 +34,20 @@ namespace Com.Jalsarix.Idl.net {
 
         public JsonObject Encode()
         {
-            var result = new JsonObject()
+            return new JsonObject()
             {
                 ["speed"] = (int)this.speed,
                 ["duplexMode"] = (int)this.duplexMode
             };
-            return result;
         }
 
         public static EthLinkMode Decode(JsonObject json, Agent agent)
         {
-            var result = new EthLinkMode()
+            return new EthLinkMode()
             {
                 speed = (EthSpeed)(int)json["speed"],
                 duplexMode = (EthDuplexMode)(int)json["duplexMode"]
             };
-            return result;
         }
     }
 

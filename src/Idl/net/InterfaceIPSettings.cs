@@ -26,24 +26,22 @@ namespace Com.Jalsarix.Idl.net {
             return result;
         }
         public JsonObject Encode() {
-            JsonObject json = new JsonObject()
+            return new JsonObject()
              { 
                                 {"enabled", this.enabled},
                                 {"configMethod", (int) this.configMethod},
                                 {"staticAddrCidr", this.staticAddrCidr.Encode()},
                                 {"dhcpPreferredHostname", this.dhcpPreferredHostname}
             };
-            return json;
         }
         public static InterfaceIpSettings Decode (JsonObject json, Agent agent) {
-            InterfaceIpSettings obj = new InterfaceIpSettings
+            return new InterfaceIpSettings
             {
                             enabled = (bool) json["enabled"],
                             configMethod = (IpConfigMethod) (int) json["configMethod"],
 			    staticAddrCidr = IpAddrCidr.Decode((JsonObject) json["staticAddrCidr"], agent),
                             dhcpPreferredHostname = (string) json["dhcpPreferredHostname"]
             };
-            return obj;
         }
     }
 }

@@ -46,26 +46,24 @@ namespace Com.Jalsarix.Idl.net {
 
         public JsonObject Encode()
         {
-            var result = new JsonObject()
+            return new JsonObject()
             {
                 ["enabled"] = this.enabled,
                 ["configMethod"] = (int)this.configMethod,
                 ["staticAddrCidr"] = this.staticAddrCidr.Encode(),
                 ["dhcpPreferredHostname"] = this.dhcpPreferredHostname
             };
-            return result;
         }
 
         public static InterfaceIpSettings_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            var result = new InterfaceIpSettings_2_0_0()
+            return new InterfaceIpSettings_2_0_0()
             {
                 enabled = (bool)json["enabled"],
                 configMethod = (IpConfigMethod)(int)json["configMethod"],
                 staticAddrCidr = IpAddrCidr.Decode((JsonObject) json["staticAddrCidr"], agent),
                 dhcpPreferredHostname = (string)json["dhcpPreferredHostname"]
             };
-            return result;
         }
     }
 

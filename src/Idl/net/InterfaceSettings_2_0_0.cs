@@ -57,24 +57,22 @@ namespace Com.Jalsarix.Idl.net {
 
         public JsonObject Encode()
         {
-            var result = new JsonObject()
+            return new JsonObject()
             {
                 ["enabled"] = this.enabled,
                 ["ipv4"] = this.ipv4.Encode(),
                 ["ipv6"] = this.ipv6.Encode()
             };
-            return result;
         }
 
         public static InterfaceSettings_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            var result = new InterfaceSettings_2_0_0()
+            return new InterfaceSettings_2_0_0()
             {
                 enabled = (bool)json["enabled"],
                 ipv4 = InterfaceIpSettings_2_0_0.Decode((JsonObject) json["ipv4"], agent),
                 ipv6 = InterfaceIpSettings_2_0_0.Decode((JsonObject) json["ipv6"], agent)
             };
-            return result;
         }
     }
 

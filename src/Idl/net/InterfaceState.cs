@@ -8,12 +8,10 @@ namespace Com.Jalsarix.Idl.net {
             return _clone;
         }
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _value = new LightJson.JsonObject() {{"mode",(LightJson.JsonValue)((int)this.mode)},{"wirelessSupported",(LightJson.JsonValue)(this.wirelessSupported)}};
-            return _value;
+            return new LightJson.JsonObject() {{"mode",(LightJson.JsonValue)((int)this.mode)},{"wirelessSupported",(LightJson.JsonValue)(this.wirelessSupported)}};
         }
         public static Com.Jalsarix.Idl.net.InterfaceState Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-            Com.Jalsarix.Idl.net.InterfaceState ret = new Com.Jalsarix.Idl.net.InterfaceState() { mode = (Com.Jalsarix.Idl.net.InterfaceMode)((int)json["mode"]),wirelessSupported = (bool)json["wirelessSupported"] };
-            return ret;
+            return new Com.Jalsarix.Idl.net.InterfaceState() { mode = (Com.Jalsarix.Idl.net.InterfaceMode)((int)json["mode"]),wirelessSupported = (bool)json["wirelessSupported"] };
         }
     }
 }

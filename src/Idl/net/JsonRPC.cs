@@ -9,12 +9,11 @@ namespace Com.Jalsarix.Idl.net
 		public Com.Jalsarix.Idl.net.InterfaceMode_2_0_0 activeMode = Com.Jalsarix.Idl.net.InterfaceMode_2_0_0.IF_MODE_WIRED;
 		public bool wirelessSupported = false;
 		public object Clone() {
-			var other = new InterfaceState_2_0_0() {
+			return new InterfaceState_2_0_0() {
 				mode = mode,
 				activeMode = activeMode,
 				wirelessSupported = wirelessSupported,
 			};
-			return other;
 		}
 
 		public LightJson.JsonObject Encode() {
@@ -27,12 +26,11 @@ namespace Com.Jalsarix.Idl.net
 		}
 
 		public static InterfaceState_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var result = new InterfaceState_2_0_0 {
+			return new InterfaceState_2_0_0 {
 				mode = (Com.Jalsarix.Idl.net.InterfaceMode_2_0_0) (int) json["mode"],
 				activeMode = (Com.Jalsarix.Idl.net.InterfaceMode_2_0_0) (int) json["activeMode"],
 				wirelessSupported = (bool) json["wirelessSupported"],
 			};
-			return result;
 		}
 	}
 
@@ -41,12 +39,11 @@ namespace Com.Jalsarix.Idl.net
 		public bool enable = false;
 		public int port = 0;
 		public object Clone() {
-			var other = new ServiceConfig() {
+			return new ServiceConfig() {
 				service = service,
 				enable = enable,
 				port = port,
 			};
-			return other;
 		}
 
 		public LightJson.JsonObject Encode() {
@@ -59,12 +56,11 @@ namespace Com.Jalsarix.Idl.net
 		}
 
 		public static ServiceConfig Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var result = new ServiceConfig {
+			return new ServiceConfig {
 				service = (string) json["service"],
 				enable = (bool) json["enable"],
 				port = (int) json["port"],
 			};
-			return result;
 		}
 	}
 }
@@ -76,11 +72,10 @@ namespace Com.Jalsarix.Idl.cfg
 		public string key = "";
 		public string value = "";
 		public object Clone() {
-			var other = new KeyValue() {
+			return new KeyValue() {
 				key = key,
 				value = value,
 			};
-			return other;
 		}
 
 		public LightJson.JsonObject Encode() {
@@ -92,11 +87,10 @@ namespace Com.Jalsarix.Idl.cfg
 		}
 
 		public static KeyValue Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-			var result = new KeyValue {
+			return new KeyValue {
 				key = (string) json["key"],
 				value = (string) json["value"],
 			};
-			return result;
 		}
 	}
 }

@@ -35,11 +35,10 @@ namespace Com.Jalsarix.Idl.net {
         }
 
         public static RoutingSettings Decode(JsonObject json, Agent agent) {
-            RoutingSettings result = new RoutingSettings() {
+            return new RoutingSettings() {
                 ipv4 = IpRoutingSettings.Decode((JsonObject)json["ipv4"], agent),
                 ipv6 = IpRoutingSettings.Decode((JsonObject)json["ipv6"], agent),
             };
-            return result;
         }
     }
 }

@@ -35,11 +35,10 @@ namespace Com.Jalsarix.Idl.net {
         }
 
         public static RoutingSettings_2_0_0 Decode(JsonObject json, Agent agent) {
-            RoutingSettings_2_0_0 result = new RoutingSettings_2_0_0() {
+            return new RoutingSettings_2_0_0() {
                 ipv4 = IpRoutingSettings_2_0_0.Decode((JsonObject)json["ipv4"], agent),
                 ipv6 = IpRoutingSettings_2_0_0.Decode((JsonObject)json["ipv6"], agent),
             };
-            return result;
         }
     }
 }

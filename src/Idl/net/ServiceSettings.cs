@@ -37,24 +37,22 @@ namespace Com.Jalsarix.Idl.net {
 
         public JsonObject Encode()
         {
-            var result = new JsonObject()
+            return new JsonObject()
             {
                 ["service"] = this.service,
                 ["enable"] = this.enable,
                 ["port"] = this.port
             };
-            return result;
         }
 
         public static ServiceSettings Decode(JsonObject json, Agent agent)
         {
-            var result = new ServiceSettings()
+            return new ServiceSettings()
             {
                 service = (string)json["service"],
                 enable = (bool)json["enable"],
                 port = (int)json["port"]
             };
-            return result;
         }
     }
 

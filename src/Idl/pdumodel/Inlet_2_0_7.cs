@@ -189,10 +189,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetMetaDataResult getMetaData() {
             JsonObject _params = null;
             var _result = RpcCall("getMetaData", _params);
-            var _out = new GetMetaDataResult {
+            return new GetMetaDataResult {
                 _ret_ = MetaData.Decode((JsonObject)_result["_ret_"], agent),
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return getMetaData(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -215,10 +214,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSensorsResult getSensors() {
             JsonObject _params = null;
             var _result = RpcCall("getSensors", _params);
-            var _out = new GetSensorsResult {
+            return new GetSensorsResult {
                 _ret_ = Sensors.Decode((JsonObject)_result["_ret_"], agent),
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return getSensors(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -241,10 +239,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetPolesResult getPoles() {
             JsonObject _params = null;
             var _result = RpcCall("getPoles", _params);
-            var _out = new GetPolesResult {
+            return new GetPolesResult {
                 _ret_ = ((IEnumerable<JsonValue>)_result["_ret_"].AsJsonArray).Select(_value => Pole_7_0_0.Decode((JsonObject)_value, agent)).ToList(),
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return getPoles(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -267,10 +264,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSettingsResult getSettings() {
             JsonObject _params = null;
             var _result = RpcCall("getSettings", _params);
-            var _out = new GetSettingsResult {
+            return new GetSettingsResult {
                 _ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent),
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return getSettings(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -295,10 +291,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 ["settings"] = settings.Encode(), 
             };
             var _result = RpcCall("setSettings", _params);
-            var _out = new SetSettingsResult {
+            return new SetSettingsResult {
                 _ret_ = (int)_result["_ret_"],
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return setSettings(settings, rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -328,9 +323,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 ["enabled"] = enabled, 
             };
             var _result = RpcCall("setEnabled", _params);
-            var _out = new SetEnabledResult {
+            return new SetEnabledResult {
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest setEnabled(bool enabled, AsyncRpcResponse<SetEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return setEnabled(enabled, rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest setEnabled(bool enabled, AsyncRpcResponse<SetEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -358,10 +352,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public IsEnabledResult isEnabled() {
             JsonObject _params = null;
             var _result = RpcCall("isEnabled", _params);
-            var _out = new IsEnabledResult {
+            return new IsEnabledResult {
                 _ret_ = (bool)_result["_ret_"],
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest isEnabled(AsyncRpcResponse<IsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return isEnabled(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest isEnabled(AsyncRpcResponse<IsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public MetaData() {}
             
             public object Clone() {
-                MetaData result = new MetaData {
+                return new MetaData {
                     label = this.label,
                     plugType = this.plugType,
                     namePlate = this.namePlate,
@@ -43,12 +43,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     hasWaveformSupport = this.hasWaveformSupport,
                     isDC = this.isDC
                 };
-                
-                return result;
             }
             
             public JsonObject Encode() {
-                JsonObject result = new JsonObject {
+                return new JsonObject {
                     ["label"] = label, 
                     ["plugType"] = plugType, 
                     ["namePlate"] = namePlate.Encode(), 
@@ -56,12 +54,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     ["hasWaveformSupport"] = hasWaveformSupport, 
                     ["isDC"] = isDC
                 };
-                
-                return result;
             }
             
             public static MetaData Decode(JsonObject json, Agent agent) {
-                MetaData result = new MetaData {
+                return new MetaData {
                     label = (string)json["label"], 
                     plugType = (string)json["plugType"], 
                     namePlate = Nameplate_2_0_0.Decode((JsonObject)json["namePlate"], 
@@ -71,8 +67,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     hasWaveformSupport = (bool)json["hasWaveformSupport"], 
                     isDC = (bool)json["isDC"]
                 };
-                
-                return result;
             }
         }
 
@@ -106,7 +100,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public Sensors() {}
             
             public object Clone() {
-                Sensors result = new Sensors {
+                return new Sensors {
                     voltage = this.voltage, 
                     current = this.current, 
                     peakCurrent = this.peakCurrent, 
@@ -133,12 +127,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     surgeProtectorStatus = this.surgeProtectorStatus, 
                     residualCurrentStatus = this.residualCurrentStatus
                 };
-                
-                return result;
             }
             
             public JsonObject Encode() {
-                JsonObject result = new JsonObject {
+                return new JsonObject {
                     ["voltage"] = (voltage != null) ? voltage.Encode() : LightJson.JsonValue.Null, 
                     ["current"] = (current != null) ? current.Encode() : LightJson.JsonValue.Null, 
                     ["peakCurrent"] = (peakCurrent != null) ? peakCurrent.Encode() : LightJson.JsonValue.Null, 
@@ -210,12 +202,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
                                                     ? residualCurrentStatus.Encode()
                                                     : LightJson.JsonValue.Null
                 };
-                
-                return result;
             }
             
             public static Sensors Decode(JsonObject json, Agent agent) {
-                Sensors result = new Sensors {
+                return new Sensors {
                     voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)json["voltage"], 
                                                                                                                              agent)), 
                     current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)json["current"], 
@@ -268,8 +258,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     residualCurrentStatus = ResidualCurrentStateSensor_2_0_8.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)json["residualCurrentStatus"], 
                                                                                                                                agent))
                 };
-                
-                return result;
             }
         }
 
@@ -279,18 +267,15 @@ namespace Com.Jalsarix.Idl.pdumodel {
             public Settings() {}
             
             public object Clone() {
-                Settings result = new Settings {name = this.name};
-                return result;
+                return new Settings {name = this.name};
             }
             
             public JsonObject Encode() {
-                JsonObject result = new JsonObject {["name"] = name};
-                return result;
+                return new JsonObject {["name"] = name};
             }
             
             public static Settings Decode(JsonObject json, Agent agent) {
-                Settings result = new Settings {name = (string)json["name"]};
-                return result;
+                return new Settings {name = (string)json["name"]};
             }
         }
 
@@ -316,8 +301,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getMetaData", _argsStruct);
             
-            GetMetaDataResult _result = new GetMetaDataResult{_ret_ = MetaData.Decode((JsonObject)_resp["_ret_"], agent)};
-            return _result;
+            return new GetMetaDataResult{_ret_ = MetaData.Decode((JsonObject)_resp["_ret_"], agent)};
         }
 
         public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, 
@@ -349,8 +333,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getSensors", _argsStruct);
             
-            GetSensorsResult _result = new GetSensorsResult{_ret_ = Sensors.Decode((JsonObject)_resp["_ret_"], agent)};
-            return _result;
+            return new GetSensorsResult{_ret_ = Sensors.Decode((JsonObject)_resp["_ret_"], agent)};
         }
 
         public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, 
@@ -382,8 +365,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getPoles", _argsStruct);
             
-            GetPolesResult _result = new GetPolesResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => Pole_12_0_0.Decode((JsonObject)_value, agent)).ToList()};
-            return _result;
+            return new GetPolesResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => Pole_12_0_0.Decode((JsonObject)_value, agent)).ToList()};
         }
 
         public AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, 
@@ -415,8 +397,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getLinePairs", _argsStruct);
             
-            GetLinePairsResult _result = new GetLinePairsResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => MeteredLinePair_5_0_0.Decode((JsonObject)_value, agent)).ToList()};
-            return _result;
+            return new GetLinePairsResult{_ret_ = System.Linq.Enumerable.Select((System.Collections.Generic.IEnumerable<JsonValue>)_resp["_ret_"].AsJsonArray, (JsonValue _value) => MeteredLinePair_5_0_0.Decode((JsonObject)_value, agent)).ToList()};
         }
 
         public AsyncRequest getLinePairs(AsyncRpcResponse<GetLinePairsResult>.SuccessHandler rsp, 
@@ -448,8 +429,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("getSettings", _argsStruct);
             
-            GetSettingsResult _result = new GetSettingsResult{_ret_ = Settings.Decode((JsonObject)_resp["_ret_"], agent)};
-            return _result;
+            return new GetSettingsResult{_ret_ = Settings.Decode((JsonObject)_resp["_ret_"], agent)};
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, 
@@ -482,8 +462,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _argsStruct["settings"] = settings.Encode();
             JsonObject _resp = RpcCall("setSettings", _argsStruct);
             
-            SetSettingsResult _result = new SetSettingsResult{_ret_ = (int)_resp["_ret_"]};
-            return _result;
+            return new SetSettingsResult{_ret_ = (int)_resp["_ret_"]};
         }
 
         public AsyncRequest setSettings(Inlet_3_0_4.Settings settings, 
@@ -553,8 +532,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argsStruct = null;
             JsonObject _resp = RpcCall("isEnabled", _argsStruct);
             
-            IsEnabledResult _result = new IsEnabledResult{_ret_ = (bool)_resp["_ret_"]};
-            return _result;
+            return new IsEnabledResult{_ret_ = (bool)_resp["_ret_"]};
         }
 
         public AsyncRequest isEnabled(AsyncRpcResponse<IsEnabledResult>.SuccessHandler rsp, 

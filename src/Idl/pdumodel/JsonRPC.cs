@@ -44,7 +44,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		/// left out, so a freshly created SwitchedPole encodes with eight null sensor entries.
 		/// </summary>
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject jsonObject = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["label"] = new LightJson.JsonValue(label),
 				["line"] = new LightJson.JsonValue((int) line),
 				["inNodeId"] = new LightJson.JsonValue(inNodeId),
@@ -58,8 +58,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				["activeEnergy"] = activeEnergy != null ? activeEnergy.Encode() : LightJson.JsonValue.Null,
 				["apparentEnergy"] = apparentEnergy != null ? apparentEnergy.Encode() : LightJson.JsonValue.Null
 			};
-
-			return jsonObject;
 		}
 
 		/// <summary>
@@ -73,7 +71,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			// The initializer evaluates keys in the listed order, so a failing cast on an early
 			// key stops Decode before later keys are read, and no partly filled object is
 			// returned.
-			SwitchedPole switchedPole = new SwitchedPole {
+			return new SwitchedPole {
 				label = (string) json["label"],
 				line = (Com.Jalsarix.Idl.pdumodel.PowerLine) ((int) json["line"]),
 				inNodeId = ((int) json["inNodeId"]),
@@ -87,8 +85,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				activeEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["activeEnergy"], agent)),
 				apparentEnergy = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["apparentEnergy"], agent))
 			};
-
-			return switchedPole;
 		}
 
 		/// <summary>
@@ -166,7 +162,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		/// null, so the key set stays the same whichever sensors are set.
 		/// </summary>
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject jsonObject = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["leftLine"] = new LightJson.JsonValue((int) leftLine),
 				["rightLine"] = new LightJson.JsonValue((int) rightLine),
 				["leftNodeId"] = new LightJson.JsonValue(leftNodeId),
@@ -186,8 +182,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				["voltageThd"] = voltageThd != null ? voltageThd.Encode() : LightJson.JsonValue.Null,
 				["currentThd"] = currentThd != null ? currentThd.Encode() : LightJson.JsonValue.Null
 			};
-
-			return jsonObject;
 		}
 
 		/// <summary>
@@ -199,7 +193,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public static MeteredLinePair_5_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
 			// As in SwitchedPole.Decode, an exception on any key aborts the whole initializer, so
 			// the caller gets either a complete pair or no pair.
-			MeteredLinePair_5_0_0 meteredLinePair = new MeteredLinePair_5_0_0 {
+			return new MeteredLinePair_5_0_0 {
 				leftLine = (Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0) ((int) json["leftLine"]),
 				rightLine = (Com.Jalsarix.Idl.pdumodel.PowerLine_3_0_0) ((int) json["rightLine"]),
 				leftNodeId = ((int) json["leftNodeId"]),
@@ -219,8 +213,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
 				voltageThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["voltageThd"], agent)),
 				currentThd = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_9.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["currentThd"], agent))
 			};
-
-			return meteredLinePair;
 		}
 
 		/// <summary>

@@ -104,8 +104,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _ret = RpcCall("createGroup", _argv);
             // group passes through Decode with the agent and is then recast, so callers receive an
             // OutletGroup_1_1_10 proxy rather than a generic one.
-            CreateGroupResult _result = new CreateGroupResult { _ret_ = (int) _ret["_ret_"], group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _ret["group"], agent)) };
-            return _result;
+            return new CreateGroupResult { _ret_ = (int) _ret["_ret_"], group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _ret["group"], agent)) };
         }
 
         public AsyncRequest createGroup(string name, IEnumerable<Outlet_3_0_3> members, AsyncRpcResponse<CreateGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -149,8 +148,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _ret = RpcCall("getAllGroups", _argv);
             // The reply's _ret_ is an array of key/value objects. For example,
             // [{"key":3,"value":{...}}] becomes a dictionary that maps 3 to that group's proxy.
-            GetAllGroupsResult _result = new GetAllGroupsResult { _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value["value"], agent))))) };
-            return _result;
+            return new GetAllGroupsResult { _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_10>((int) _value["key"], OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _value["value"], agent))))) };
         }
 
         public AsyncRequest getAllGroups(AsyncRpcResponse<GetAllGroupsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -185,8 +183,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             // than as an exception.
             JsonObject _argv = new JsonObject { { "id", id } };
             JsonObject _ret = RpcCall("getGroup", _argv);
-            GetGroupResult _result = new GetGroupResult { _ret_ = (int) _ret["_ret_"], group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _ret["group"], agent)) };
-            return _result;
+            return new GetGroupResult { _ret_ = (int) _ret["_ret_"], group = OutletGroup_1_1_10.StaticCast(Decode((JsonObject) _ret["group"], agent)) };
         }
 
         public AsyncRequest getGroup(Int32 id, AsyncRpcResponse<GetGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -226,8 +223,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _argv = new JsonObject { { "id", id } };
             JsonObject _ret = RpcCall("deleteGroup", _argv);
             // Only the status code is read, because a deletion returns no group.
-            DeleteGroupResult _result = new DeleteGroupResult { _ret_ = (int) _ret["_ret_"] };
-            return _result;
+            return new DeleteGroupResult { _ret_ = (int) _ret["_ret_"] };
         }
 
         public AsyncRequest deleteGroup(Int32 id, AsyncRpcResponse<DeleteGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

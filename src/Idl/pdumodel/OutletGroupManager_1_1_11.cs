@@ -33,12 +33,11 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "members", new JsonArray(members.Select(_value => (_value != null) ? _value.Encode() : JsonValue.Null)) }
             };
             JsonObject _ret = RpcCall("createGroup", _params);
-            CreateGroupResult _result = new CreateGroupResult()
+            return new CreateGroupResult()
             {
                 _ret_ = (Int32)_ret["_ret_"], 
                 group = OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_ret["group"], agent))
             };
-            return _result;
         }
 
         public AsyncRequest createGroup(System.String name, IEnumerable<Outlet_3_0_4> members, AsyncRpcResponse<CreateGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -78,11 +77,10 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getAllGroups", _params);
-            GetAllGroupsResult _result = new GetAllGroupsResult()
+            return new GetAllGroupsResult()
             {
                 _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, OutletGroup_1_1_11>((Int32)(_value["key"]), OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))))
             };
-            return _result;
         }
 
         public AsyncRequest getAllGroups(AsyncRpcResponse<GetAllGroupsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -116,12 +114,11 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "id", id }
             };
             JsonObject _ret = RpcCall("getGroup", _params);
-            GetGroupResult _result = new GetGroupResult()
+            return new GetGroupResult()
             {
                 _ret_ = (Int32)_ret["_ret_"], 
                 group = OutletGroup_1_1_11.StaticCast(ObjectProxy.Decode((JsonObject)_ret["group"], agent))
             };
-            return _result;
         }
 
         public AsyncRequest getGroup(Int32 id, AsyncRpcResponse<GetGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -163,11 +160,10 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "id", id }
             };
             JsonObject _ret = RpcCall("deleteGroup", _params);
-            DeleteGroupResult _result = new DeleteGroupResult()
+            return new DeleteGroupResult()
             {
                 _ret_ = (Int32)_ret["_ret_"]
             };
-            return _result;
         }
 
         public AsyncRequest deleteGroup(Int32 id, AsyncRpcResponse<DeleteGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

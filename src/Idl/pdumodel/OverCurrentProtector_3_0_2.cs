@@ -374,11 +374,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetMetaDataResult ge
     LightJson.JsonObject _result_ = RpcCall("getMetaData", _params_);
     // The reply's "_ret_" member is decoded into MetaData and wrapped in GetMetaDataResult, the
     // same wrapper type the callback form delivers.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetMetaDataResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetMetaDataResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetMetaDataResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.MetaData.Decode(_result_["_ret_"], agent)
             };
-
-    return _ret_;
 }
 
 /// <summary>
@@ -432,11 +430,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSensorsResult get
     LightJson.JsonObject _result_ = RpcCall("getSensors", _params_);
     // The result holds proxies only; this call reads no sensor value, and each sensor must be
     // queried on its own afterwards.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSensorsResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSensorsResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSensorsResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Sensors.Decode(_result_["_ret_"], agent)
             };
-
-    return _ret_;
 }
 
 public class GetSensorsResult {
@@ -478,11 +474,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult getPo
     // Each element of the JSON array is decoded with DoublePole_4_0_1.Decode and copied into a
     // List, so decoding happens here. Without the List, Select would defer decoding until the
     // caller enumerates the result. An empty array gives an empty list.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetPolesResult() {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1>(_result_["_ret_"].AsJsonArray, _value => Com.Jalsarix.Idl.pdumodel.DoublePole_4_0_1.Decode(_value, agent)))
             };
-
-    return _ret_;
 }
 
 /// <summary>
@@ -527,11 +521,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult getIn
     LightJson.JsonObject _result_ = RpcCall("getInlet", _params_);
     // The reply holds a reference to another remote object; ObjectProxy.Decode makes a generic
     // proxy from it, and Inlet_2_0_7.StaticCast gives it the inlet interface on the same agent.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetInletResult() {
                 _ret_ = Inlet_2_0_7.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent))
             };
-
-    return _ret_;
 }
 
 public class GetInletResult {
@@ -571,11 +563,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetOCPResult getOCP(
     LightJson.JsonObject _result_ = RpcCall("getOCP", _params_);
     // The proxy is built by this class's StaticCast, so if ObjectProxy.Decode yields null, the
     // result field is null rather than an exception being thrown.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetOCPResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetOCPResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetOCPResult() {
                 _ret_ = OverCurrentProtector_3_0_2.StaticCast(JsonRpc.ObjectProxy.Decode(_result_["_ret_"], agent))
             };
-
-    return _ret_;
 }
 
 public class GetOCPResult {
@@ -614,11 +604,9 @@ public Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSettingsResult ge
     LightJson.JsonObject _params_ = null;
     LightJson.JsonObject _result_ = RpcCall("getSettings", _params_);
     // Settings.Decode reads only the name, so the result carries exactly one value.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSettingsResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSettingsResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.GetSettingsResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.Settings.Decode(_result_["_ret_"], agent)
             };
-
-    return _ret_;
 }
 
 public class GetSettingsResult {
@@ -662,11 +650,9 @@ _params_["settings"] = settings.Encode();
     LightJson.JsonObject _result_ = RpcCall("setSettings", _params_);
     // The reply is a plain integer status cast from the JSON number. The documented outcomes are
     // OK or INVALID_NAME, and the caller compares the raw number.
-    Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.SetSettingsResult _ret_ = new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.SetSettingsResult() {
+    return new Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_3_0_2.SetSettingsResult() {
                 _ret_ = (int)_result_["_ret_"]
             };
-
-    return _ret_;
 }
 
 /// <summary>

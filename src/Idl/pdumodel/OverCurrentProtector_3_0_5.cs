@@ -51,10 +51,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetMetaDataResult getMetaData() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getMetaData", _argsJ);
-			GetMetaDataResult result = new GetMetaDataResult() {
+			return new GetMetaDataResult() {
 				_ret_ = MetaData.Decode((JsonObject)_retJ["_ret_"], this.agent),
 			};
-			return result;
 		}
 		public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getMetaData(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -154,10 +153,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetSensorsResult getSensors() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getSensors", _argsJ);
-			GetSensorsResult result = new GetSensorsResult() {
+			return new GetSensorsResult() {
 				_ret_ = Sensors.Decode((JsonObject)_retJ["_ret_"], this.agent),
 			};
-			return result;
 		}
 		public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getSensors(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -180,10 +178,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetPolesResult getPoles() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getPoles", _argsJ);
-			GetPolesResult result = new GetPolesResult() {
+			return new GetPolesResult() {
 				_ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0>(_retJ["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_6_0_0.Decode((JsonObject)_value, this.agent))),
 			};
-			return result;
 		}
 		public AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getPoles(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -206,10 +203,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetInletResult getInlet() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getInlet", _argsJ);
-			GetInletResult result = new GetInletResult() {
+			return new GetInletResult() {
 				_ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_2_0_7.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_retJ["_ret_"], this.agent)),
 			};
-			return result;
 		}
 		public AsyncRequest getInlet(AsyncRpcResponse<GetInletResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getInlet(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getInlet(AsyncRpcResponse<GetInletResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -232,10 +228,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetOCPResult getOCP() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getOCP", _argsJ);
-			GetOCPResult result = new GetOCPResult() {
+			return new GetOCPResult() {
 				_ret_ = OverCurrentProtector_3_0_5.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((JsonObject)_retJ["_ret_"], this.agent)),
 			};
-			return result;
 		}
 		public AsyncRequest getOCP(AsyncRpcResponse<GetOCPResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getOCP(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getOCP(AsyncRpcResponse<GetOCPResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -279,10 +274,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetSettingsResult getSettings() {
 			JsonObject _argsJ = null;
 			JsonObject _retJ = RpcCall("getSettings", _argsJ);
-			GetSettingsResult result = new GetSettingsResult() {
+			return new GetSettingsResult() {
 				_ret_ = Settings.Decode((JsonObject)_retJ["_ret_"], this.agent),
 			};
-			return result;
 		}
 		public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return getSettings(rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -306,10 +300,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			JsonObject _argsJ = new JsonObject();
 			_argsJ["settings"] = settings.Encode();
 			JsonObject _retJ = RpcCall("setSettings", _argsJ);
-			SetSettingsResult result = new SetSettingsResult() {
+			return new SetSettingsResult() {
 				_ret_ = (int)_retJ["_ret_"],
 			};
-			return result;
 		}
 		public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail) { return setSettings(settings, rsp, fail, RpcCtrl.Default); }
 		public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp , AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

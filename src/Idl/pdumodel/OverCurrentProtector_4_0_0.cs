@@ -364,8 +364,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getMetaData", _params);
-            var _result = new GetMetaDataResult {_ret_ = OverCurrentProtector_4_0_0.MetaData.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
-            return _result;
+            return new GetMetaDataResult {_ret_ = OverCurrentProtector_4_0_0.MetaData.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
         }
 
         public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -420,8 +419,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getSensors", _params);
-            var _result = new GetSensorsResult {_ret_ = OverCurrentProtector_4_0_0.Sensors.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
-            return _result;
+            return new GetSensorsResult {_ret_ = OverCurrentProtector_4_0_0.Sensors.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
         }
 
         public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -536,8 +534,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getInlet", _params);
-            var _result = new GetInletResult {_ret_ = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent))};
-            return _result;
+            return new GetInletResult {_ret_ = Inlet_3_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent))};
         }
 
         public AsyncRequest getInlet(AsyncRpcResponse<GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -592,8 +589,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getOCP", _params);
-            var _result = new GetOCPResult {_ret_ = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent))};
-            return _result;
+            return new GetOCPResult {_ret_ = OverCurrentProtector_4_0_0.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent))};
         }
 
         public AsyncRequest getOCP(AsyncRpcResponse<GetOCPResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -648,8 +644,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret = RpcCall("getSettings", _params);
-            var _result = new GetSettingsResult {_ret_ = OverCurrentProtector_4_0_0.Settings.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
-            return _result;
+            return new GetSettingsResult {_ret_ = OverCurrentProtector_4_0_0.Settings.Decode((LightJson.JsonObject)_ret["_ret_"], this.agent)};
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -705,8 +700,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["settings"] = (LightJson.JsonValue)settings.Encode();
             LightJson.JsonObject _ret = RpcCall("setSettings", _params);
-            var _result = new SetSettingsResult {_ret_ = (int)_ret["_ret_"]};
-            return _result;
+            return new SetSettingsResult {_ret_ = (int)_ret["_ret_"]};
         }
 
         public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

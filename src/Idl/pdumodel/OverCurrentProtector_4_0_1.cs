@@ -49,33 +49,30 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 };
             }
             public JsonObject Encode() {
-                JsonObject _json_ = new JsonObject {
+                return new JsonObject {
                     ["label"] = label,
                     ["namePlate"] = namePlate.Encode(),
                     ["rating"] = rating.Encode(),
                     ["type"] = (int)type,
                     ["maxTripCnt"] = maxTripCnt,
                 };
-                return _json_;
             }
             public static MetaData Decode(JsonObject json, Agent agent) {
-                MetaData _res_ = new MetaData() {
+                return new MetaData() {
                     label = (string) json["label"],
                     namePlate = Nameplate_2_0_0.Decode((JsonObject) json["namePlate"], agent),
                     rating = Rating_2_0_0.Decode((JsonObject) json["rating"], agent),
                     type = (Type) (int) json["type"],
                     maxTripCnt = (int) json["maxTripCnt"],
                 };
-                return _res_;
             }
         }
         public GetMetaDataResult getMetaData() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getMetaData", _params_);
-            GetMetaDataResult _ret_ = new GetMetaDataResult {
+            return new GetMetaDataResult {
                 _ret_ = MetaData.Decode((JsonObject) _json_["_ret_"], agent)
             };
-            return _ret_;
         }
         public class GetMetaDataResult {
             public MetaData _ret_;
@@ -145,7 +142,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 };
             }
             public JsonObject Encode() {
-                JsonObject _json_ = new JsonObject {
+                return new JsonObject {
                     ["trip"] = null != trip ? trip.Encode() : JsonValue.Null,
                     ["voltage"] = null != voltage ? voltage.Encode() : JsonValue.Null,
                     ["current"] = null != current ? current.Encode() : JsonValue.Null,
@@ -166,10 +163,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     ["residualDCCurrent"] = null != residualDCCurrent ? residualDCCurrent.Encode() : JsonValue.Null,
                     ["residualCurrentStatus"] = null != residualCurrentStatus ? residualCurrentStatus.Encode() : JsonValue.Null,
                 };
-                return _json_;
             }
             public static Sensors Decode(JsonObject json, Agent agent) {
-                Sensors _res_ = new Sensors() {
+                return new Sensors() {
                     trip = Com.Jalsarix.Idl.sensors.StateSensor_4_0_5.StaticCast(ObjectProxy.Decode((JsonObject) json["trip"], agent)),
                     voltage = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_6.StaticCast(ObjectProxy.Decode((JsonObject) json["voltage"], agent)),
                     current = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_6.StaticCast(ObjectProxy.Decode((JsonObject) json["current"], agent)),
@@ -190,7 +186,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     residualDCCurrent = Com.Jalsarix.Idl.sensors.NumericSensor_4_0_6.StaticCast(ObjectProxy.Decode((JsonObject) json["residualDCCurrent"], agent)),
                     residualCurrentStatus = ResidualCurrentStateSensor_2_0_5.StaticCast(ObjectProxy.Decode((JsonObject) json["residualCurrentStatus"], agent)),
                 };
-                return _res_;
             }
         }
         public class GetSensorsResult {
@@ -199,10 +194,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSensorsResult getSensors() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getSensors", _params_);
-            GetSensorsResult _ret_ = new GetSensorsResult {
+            return new GetSensorsResult {
                 _ret_ = Sensors.Decode((JsonObject) _json_["_ret_"], agent)
             };
-            return _ret_;
         }
         public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getSensors(rsp, fail, RpcCtrl.Default);
@@ -226,10 +220,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetPolesResult getPoles() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getPoles", _params_);
-            GetPolesResult _ret_ = new GetPolesResult {
+            return new GetPolesResult {
                 _ret_ = new List<DoublePole_8_0_0>(((JsonArray) _json_["_ret_"]).Select(_value => DoublePole_8_0_0.Decode((JsonObject) _value, agent)))
             };
-            return _ret_;
         }
         public AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getPoles(rsp, fail, RpcCtrl.Default);
@@ -253,10 +246,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetInletResult getInlet() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getInlet", _params_);
-            GetInletResult _ret_ = new GetInletResult {
+            return new GetInletResult {
                 _ret_ = Inlet_3_0_1.StaticCast(ObjectProxy.Decode((JsonObject) _json_["_ret_"], agent))
             };
-            return _ret_;
         }
         public AsyncRequest getInlet(AsyncRpcResponse<GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInlet(rsp, fail, RpcCtrl.Default);
@@ -280,10 +272,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetOCPResult getOCP() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getOCP", _params_);
-            GetOCPResult _ret_ = new GetOCPResult {
+            return new GetOCPResult {
                 _ret_ = OverCurrentProtector_4_0_1.StaticCast(ObjectProxy.Decode((JsonObject) _json_["_ret_"], agent))
             };
-            return _ret_;
         }
         public AsyncRequest getOCP(AsyncRpcResponse<GetOCPResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getOCP(rsp, fail, RpcCtrl.Default);
@@ -314,16 +305,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 };
             }
             public JsonObject Encode() {
-                JsonObject _json_ = new JsonObject {
+                return new JsonObject {
                     ["name"] = name,
                 };
-                return _json_;
             }
             public static Settings Decode(JsonObject json, Agent agent) {
-                Settings _res_ = new Settings() {
+                return new Settings() {
                     name = (string) json["name"],
                 };
-                return _res_;
             }
         }
         public class SettingsChangedEvent : Com.Jalsarix.Idl._event.UserEvent {
@@ -339,10 +328,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSettingsResult getSettings() {
             JsonObject _params_ = null;
             JsonObject _json_ = RpcCall("getSettings", _params_);
-            GetSettingsResult _ret_ = new GetSettingsResult {
+            return new GetSettingsResult {
                 _ret_ = Settings.Decode((JsonObject) _json_["_ret_"], agent)
             };
-            return _ret_;
         }
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getSettings(rsp, fail, RpcCtrl.Default);
@@ -368,10 +356,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
                 ["settings"] = settings.Encode(),
             };
             JsonObject _json_ = RpcCall("setSettings", _params_);
-            SetSettingsResult _ret_ = new SetSettingsResult {
+            return new SetSettingsResult {
                 _ret_ = (int) _json_["_ret_"]
             };
-            return _ret_;
         }
         public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setSettings(settings, rsp, fail, RpcCtrl.Default);

@@ -202,9 +202,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetMetaDataResult getMetaData() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getMetaData", _params);
-            GetMetaDataResult _result = new GetMetaDataResult() {
+            return new GetMetaDataResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.MetaData.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -235,9 +234,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSensorsResult getSensors() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getSensors", _params);
-            GetSensorsResult _result = new GetSensorsResult() {
+            return new GetSensorsResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Sensors.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -269,11 +267,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetPolesResult getPoles() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getPoles", _params);
-            GetPolesResult _result = new GetPolesResult() {
+            return new GetPolesResult() {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0>
                          (from _value in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.pdumodel.DoublePole_10_0_0.Decode((LightJson.JsonObject)_value, agent))
                 };
-            return _result;
         }
 
         public AsyncRequest getPoles(AsyncRpcResponse<GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -305,9 +302,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetInletResult getInlet() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getInlet", _params);
-            GetInletResult _result = new GetInletResult() {
+            return new GetInletResult() {
                 _ret_ = Inlet_3_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], agent))};
-            return _result;
         }
 
         public AsyncRequest getInlet(AsyncRpcResponse<GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -338,9 +334,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetOCPResult getOCP() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getOCP", _params);
-            GetOCPResult _result = new GetOCPResult() {
+            return new GetOCPResult() {
                 _ret_ = OverCurrentProtector_4_0_3.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], agent))};
-            return _result;
         }
 
         public AsyncRequest getOCP(AsyncRpcResponse<GetOCPResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -371,9 +366,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetSettingsResult getSettings() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getSettings", _params);
-            GetSettingsResult _result = new GetSettingsResult() {
+            return new GetSettingsResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Settings.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -405,9 +399,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = new LightJson.JsonObject();
             _params["settings"] = (LightJson.JsonValue)settings.Encode();
             JsonObject _ret = RpcCall("setSettings", _params);
-            SetSettingsResult _result = new SetSettingsResult() {
+            return new SetSettingsResult() {
                 _ret_ = (int)_ret["_ret_"]};
-            return _result;
         }
 
         public AsyncRequest setSettings(Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_3.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

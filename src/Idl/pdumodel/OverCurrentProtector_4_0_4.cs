@@ -50,14 +50,13 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
 
             public LightJson.JsonObject Encode() {
-                LightJson.JsonObject _argStruct = new LightJson.JsonObject{
+                return new LightJson.JsonObject{
                     {"label", label},
                     {"namePlate", namePlate.Encode()},
                     {"rating", rating.Encode()},
                     {"type", (int)type},
                     {"maxTripCnt", maxTripCnt}
                 };
-                return _argStruct;
             }
 
             public static OverCurrentProtector_4_0_4.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -75,9 +74,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getMetaData";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetMetaDataResult _result = new OverCurrentProtector_4_0_4.GetMetaDataResult {
+            return new OverCurrentProtector_4_0_4.GetMetaDataResult {
                 _ret_ = OverCurrentProtector_4_0_4.MetaData.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public class GetMetaDataResult {
@@ -154,7 +152,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
 
             public LightJson.JsonObject Encode() {
-                LightJson.JsonObject _argStruct = new LightJson.JsonObject{
+                return new LightJson.JsonObject{
                     {"trip", trip != null ? trip.Encode() : LightJson.JsonValue.Null},
                     {"voltage", voltage != null ? voltage.Encode() : LightJson.JsonValue.Null},
                     {"current", current != null ? current.Encode() : LightJson.JsonValue.Null},
@@ -175,7 +173,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
                     {"residualDCCurrent", residualDCCurrent != null ? residualDCCurrent.Encode() : LightJson.JsonValue.Null},
                     {"residualCurrentStatus", residualCurrentStatus != null ? residualCurrentStatus.Encode() : LightJson.JsonValue.Null}
                 };
-                return _argStruct;
             }
 
             public static OverCurrentProtector_4_0_4.Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -207,9 +204,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getSensors";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetSensorsResult _result = new OverCurrentProtector_4_0_4.GetSensorsResult {
+            return new OverCurrentProtector_4_0_4.GetSensorsResult {
                 _ret_ = OverCurrentProtector_4_0_4.Sensors.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public class GetSensorsResult {
@@ -241,9 +237,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getPoles";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetPolesResult _result = new OverCurrentProtector_4_0_4.GetPolesResult {
+            return new OverCurrentProtector_4_0_4.GetPolesResult {
                 _ret_ = new List<Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0>(_ret["_ret_"].AsJsonArray.Select(_value => Com.Jalsarix.Idl.pdumodel.DoublePole_11_0_0.Decode((LightJson.JsonObject)_value, agent)))};
-            return _result;
         }
 
         public class GetPolesResult {
@@ -275,9 +270,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getInlet";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetInletResult _result = new OverCurrentProtector_4_0_4.GetInletResult {
+            return new OverCurrentProtector_4_0_4.GetInletResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.Inlet_3_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], agent))};
-            return _result;
         }
 
         public class GetInletResult {
@@ -309,9 +303,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getOCP";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetOCPResult _result = new OverCurrentProtector_4_0_4.GetOCPResult {
+            return new OverCurrentProtector_4_0_4.GetOCPResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.OverCurrentProtector_4_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret["_ret_"], agent))};
-            return _result;
         }
 
         public class GetOCPResult {
@@ -352,10 +345,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 
 
             public LightJson.JsonObject Encode() {
-                LightJson.JsonObject _argStruct = new LightJson.JsonObject{
+                return new LightJson.JsonObject{
                     {"name", name}
                 };
-                return _argStruct;
             }
 
             public static OverCurrentProtector_4_0_4.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -369,9 +361,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             System.String _methodName = "getSettings";
             LightJson.JsonObject _argsStruct = null;
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.GetSettingsResult _result = new OverCurrentProtector_4_0_4.GetSettingsResult {
+            return new OverCurrentProtector_4_0_4.GetSettingsResult {
                 _ret_ = OverCurrentProtector_4_0_4.Settings.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-            return _result;
         }
 
         public class GetSettingsResult {
@@ -404,9 +395,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _argsStruct = new LightJson.JsonObject();
             _argsStruct["settings"] = settings.Encode();
             var _ret = RpcCall(_methodName, _argsStruct);
-            OverCurrentProtector_4_0_4.SetSettingsResult _result = new OverCurrentProtector_4_0_4.SetSettingsResult {
+            return new OverCurrentProtector_4_0_4.SetSettingsResult {
                 _ret_ = (int)_ret["_ret_"]};
-            return _result;
         }
 
         public class SetSettingsResult {

@@ -29,11 +29,10 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getPanelSettings", _params);
-            GetPanelSettingsResult _result = new GetPanelSettingsResult()
+            return new GetPanelSettingsResult()
             {
                 _ret_ = PanelSettings.Decode((JsonObject)_ret["_ret_"], agent)
             };
-            return _result;
         }
 
         public AsyncRequest getPanelSettings(AsyncRpcResponse<GetPanelSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -67,11 +66,10 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "settings", settings.Encode() }
             };
             JsonObject _ret = RpcCall("setPanelSettings", _params);
-            SetPanelSettingsResult _result = new SetPanelSettingsResult()
+            return new SetPanelSettingsResult()
             {
                 _ret_ = (Int32)_ret["_ret_"]
             };
-            return _result;
         }
 
         public AsyncRequest setPanelSettings(PanelSettings settings, AsyncRpcResponse<SetPanelSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -109,11 +107,10 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getCircuits", _params);
-            GetCircuitsResult _result = new GetCircuitsResult()
+            return new GetCircuitsResult()
             {
                 _ret_ = DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, Circuit>((Int32)(_value["key"]), Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_value["value"], agent)))))
             };
-            return _result;
         }
 
         public AsyncRequest getCircuits(AsyncRpcResponse<GetCircuitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -148,12 +145,11 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "settings", settings.Encode() }
             };
             JsonObject _ret = RpcCall("createCircuit", _params);
-            CreateCircuitResult _result = new CreateCircuitResult()
+            return new CreateCircuitResult()
             {
                 _ret_ = (Int32)_ret["_ret_"], 
                 circuit = Circuit.StaticCast(ObjectProxy.Decode((JsonObject)_ret["circuit"], agent))
             };
-            return _result;
         }
 
         public AsyncRequest createCircuit(Circuit.Config config, Circuit.Settings settings, AsyncRpcResponse<CreateCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -196,11 +192,10 @@ namespace Com.Jalsarix.Idl.pdumodel
                 { "position", position }
             };
             JsonObject _ret = RpcCall("deleteCircuit", _params);
-            DeleteCircuitResult _result = new DeleteCircuitResult()
+            return new DeleteCircuitResult()
             {
                 _ret_ = (Int32)_ret["_ret_"]
             };
-            return _result;
         }
 
         public AsyncRequest deleteCircuit(Int32 position, AsyncRpcResponse<DeleteCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

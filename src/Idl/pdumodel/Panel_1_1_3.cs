@@ -218,9 +218,8 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getPanelSettings", _params);
-            GetPanelSettingsResult _result = new GetPanelSettingsResult() {
+            return new GetPanelSettingsResult() {
                 _ret_ = PanelSettings.Decode((LightJson.JsonObject)_ret_["_ret_"], agent) };
-            return _result;
         }
         /// <summary>
         /// </summary>
@@ -277,9 +276,8 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["settings"] = settings.Encode();
             LightJson.JsonObject _ret_ = RpcCall("setPanelSettings", _params);
-            SetPanelSettingsResult _result = new SetPanelSettingsResult() {
+            return new SetPanelSettingsResult() {
                 _ret_ = (int)_ret_["_ret_"] };
-            return _result;
         }
         /// <summary>
         /// <para>Changing the panel settings will change the number of circuit components.</para>
@@ -348,11 +346,10 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getCircuits", _params);
-            GetCircuitsResult _result = new GetCircuitsResult() {
+            return new GetCircuitsResult() {
                 _ret_ = DictionaryHelper.Create<Int32, Circuit_1_0_2>(_ret_["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<Int32, Circuit_1_0_2>(
                     (int)_value["key"], Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))
                 ))) };
-            return _result;
         }
         /// <summary>
         /// <para>Get the circuit components.</para>
@@ -421,10 +418,9 @@ namespace Com.Jalsarix.Idl.pdumodel
             _params["config"] = config.Encode();
             _params["settings"] = settings.Encode();
             LightJson.JsonObject _ret_ = RpcCall("createCircuit", _params);
-            CreateCircuitResult _result = new CreateCircuitResult() {
+            return new CreateCircuitResult() {
                 _ret_ = (int)_ret_["_ret_"],
                 circuit = Circuit_1_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret_["circuit"], agent)) };
-            return _result;
         }
         /// <summary>
         /// <para>Create a circuit. If a circuit already exists, the existing circuit will be returned without changing its settings.</para>
@@ -508,9 +504,8 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["position"] = (double)position;
             LightJson.JsonObject _ret_ = RpcCall("deleteCircuit", _params);
-            DeleteCircuitResult _result = new DeleteCircuitResult() {
+            return new DeleteCircuitResult() {
                 _ret_ = (int)_ret_["_ret_"] };
-            return _result;
         }
         /// <summary>
         /// <para>Deletes circuit.</para>

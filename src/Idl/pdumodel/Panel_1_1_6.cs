@@ -18,9 +18,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Panel_1_1_6.GetPanelSettingsResult getPanelSettings() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getPanelSettings", _params);
-            Panel_1_1_6.GetPanelSettingsResult _result = new Panel_1_1_6.GetPanelSettingsResult() {
+            return new Panel_1_1_6.GetPanelSettingsResult() {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.Panel_1_1_6.PanelSettings.Decode(((JsonObject)(_ret["_ret_"])), agent)};
-            return _result;
         }
         
         public Com.Jalsarix.Util.AsyncRequest getPanelSettings(AsyncRpcResponse<Panel_1_1_6.GetPanelSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -49,9 +48,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = new JsonObject();
             _params["settings"] = settings.Encode();
             JsonObject _ret = RpcCall("setPanelSettings", _params);
-            Panel_1_1_6.SetPanelSettingsResult _result = new Panel_1_1_6.SetPanelSettingsResult() {
+            return new Panel_1_1_6.SetPanelSettingsResult() {
                 _ret_ = ((int)(_ret["_ret_"]))};
-            return _result;
         }
         
         public Com.Jalsarix.Util.AsyncRequest setPanelSettings(Panel_1_1_6.PanelSettings settings, AsyncRpcResponse<Panel_1_1_6.SetPanelSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -88,10 +86,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Panel_1_1_6.GetCircuitsResult getCircuits() {
             JsonObject _params = null;
             JsonObject _ret = RpcCall("getCircuits", _params);
-            Panel_1_1_6.GetCircuitsResult _result = new Panel_1_1_6.GetCircuitsResult() {
+            return new Panel_1_1_6.GetCircuitsResult() {
                 _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create(_ret["_ret_"].AsJsonArray.Select(
                             _value => new System.Collections.Generic.KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4>(((int)(_value["key"])), Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_value["value"])), agent)))))};
-            return _result;
         }
         
         public Com.Jalsarix.Util.AsyncRequest getCircuits(AsyncRpcResponse<Panel_1_1_6.GetCircuitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -122,10 +119,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["config"] = config.Encode();
             _params["settings"] = settings.Encode();
             JsonObject _ret = RpcCall("createCircuit", _params);
-            Panel_1_1_6.CreateCircuitResult _result = new Panel_1_1_6.CreateCircuitResult() {
+            return new Panel_1_1_6.CreateCircuitResult() {
                 _ret_ = ((int)(_ret["_ret_"])), circuit = Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.StaticCast(
                         Com.Jalsarix.JsonRpc.ObjectProxy.Decode(((JsonObject)(_ret["circuit"])), agent))};
-            return _result;
         }
         
         public Com.Jalsarix.Util.AsyncRequest createCircuit(Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Config config, Com.Jalsarix.Idl.pdumodel.Circuit_1_0_4.Settings settings, AsyncRpcResponse<Panel_1_1_6.CreateCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -165,9 +161,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _params = new JsonObject();
             _params["position"] = ((double)(position));
             JsonObject _ret = RpcCall("deleteCircuit", _params);
-            Panel_1_1_6.DeleteCircuitResult _result = new Panel_1_1_6.DeleteCircuitResult() {
+            return new Panel_1_1_6.DeleteCircuitResult() {
                 _ret_ = ((int)(_ret["_ret_"]))};
-            return _result;
         }
         
         public Com.Jalsarix.Util.AsyncRequest deleteCircuit(int position, AsyncRpcResponse<Panel_1_1_6.DeleteCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -223,16 +218,14 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public LightJson.JsonObject Encode() {
-                JsonObject _result = new JsonObject() {
+                return new JsonObject() {
                     ["meterCount"] = ((double)(this.meterCount)), ["panelSize"] = ((double)(this.panelSize)), ["columns"] = ((double)(this.columns)), 
                         ["labelingScheme"] = ((double)(this.labelingScheme))};
-                return _result;
             }
             
             public static Panel_1_1_6.PanelSettings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Panel_1_1_6.PanelSettings _result = new Panel_1_1_6.PanelSettings() {
+                return new Panel_1_1_6.PanelSettings() {
                     meterCount = ((int)(json["meterCount"])), panelSize = ((int)(json["panelSize"])), columns = ((int)(json["columns"])), labelingScheme = ((Panel_1_1_6.LabelingScheme)(((int)(json["labelingScheme"]))))};
-                return _result;
             }
         }
         

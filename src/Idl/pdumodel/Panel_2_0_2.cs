@@ -129,11 +129,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getPanelSettings", _in_);
 
-            Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetPanelSettingsResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetPanelSettingsResult
+            return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetPanelSettingsResult
             {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.PanelSettings.Decode((LightJson.JsonObject)_out_["_ret_"], agent),
             };
-            return _result_;
         }
 
         /// <summary>
@@ -184,11 +183,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             _in_["settings"] = settings.Encode();
             LightJson.JsonObject _out_ = RpcCall("setPanelSettings", _in_);
 
-            Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.SetPanelSettingsResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.SetPanelSettingsResult
+            return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.SetPanelSettingsResult
             {
                 _ret_ = (int) _out_["_ret_"],
             };
-            return _result_;
         }
 
         /// <summary>
@@ -247,12 +245,11 @@ namespace Com.Jalsarix.Idl.pdumodel
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getCircuits", _in_);
 
-            Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetCircuitsResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetCircuitsResult
+            return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.GetCircuitsResult
             {
                 _ret_ = Com.Jalsarix.Util.DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>(from _value in _out_["_ret_"].AsJsonArray
                         select new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2>((int)_value["key"], Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent)))),
             };
-            return _result_;
         }
 
         /// <summary>
@@ -351,11 +348,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             _in_["settings"] = settings.Encode();
             LightJson.JsonObject _out_ = RpcCall("createCircuit", _in_);
 
-            Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.CreateCircuitResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.CreateCircuitResult
+            return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.CreateCircuitResult
             {
                 _ret_ = (int) _out_["_ret_"], circuit = Com.Jalsarix.Idl.pdumodel.Circuit_2_0_2.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_out_["circuit"], agent)),
             };
-            return _result_;
         }
 
         /// <summary>
@@ -417,11 +413,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             _in_["position"] = (double?) position;
             LightJson.JsonObject _out_ = RpcCall("deleteCircuit", _in_);
 
-            Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.DeleteCircuitResult _result_ = new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.DeleteCircuitResult
+            return new Com.Jalsarix.Idl.pdumodel.Panel_2_0_2.DeleteCircuitResult
             {
                 _ret_ = (int) _out_["_ret_"],
             };
-            return _result_;
         }
 
         /// <summary>

@@ -67,10 +67,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetPanelSettingsResult getPanelSettings() {
             JsonObject _in = null;
             JsonObject _out = RpcCall("getPanelSettings", _in);
-            GetPanelSettingsResult _result_ = new GetPanelSettingsResult() {
+            return new GetPanelSettingsResult() {
                 _ret_ = PanelSettings.Decode((JsonObject)(_out["_ret_"]), agent), /* pdumodel.Panel.PanelSettings */
             };
-            return _result_;
         }
 
         public class GetPanelSettingsResult {
@@ -109,10 +108,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _in = new JsonObject();
             _in["settings"] = settings.Encode();
             JsonObject _out = RpcCall("setPanelSettings", _in);
-            SetPanelSettingsResult _result_ = new SetPanelSettingsResult() {
+            return new SetPanelSettingsResult() {
                 _ret_ = ((int)_out["_ret_"]), /* int */
             };
-            return _result_;
         }
 
         public AsyncRequest setPanelSettings(PanelSettings settings, AsyncRpcResponse<SetPanelSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -152,10 +150,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public GetCircuitsResult getCircuits() {
             JsonObject _in = null;
             JsonObject _out = RpcCall("getCircuits", _in);
-            GetCircuitsResult _result_ = new GetCircuitsResult() {
+            return new GetCircuitsResult() {
                 _ret_ = DictionaryHelper.Create<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(System.Linq.Enumerable.Select(_out["_ret_"].AsJsonArray, _value => new KeyValuePair<int, Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3>(((int)_value["key"]), Com.Jalsarix.Idl.pdumodel.Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)(_value["value"]), agent))))),
             };
-            return _result_;
         }
 
         public class CircuitCreatedEvent : UserEvent {
@@ -220,11 +217,10 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _in["config"] = config.Encode();
             _in["settings"] = settings.Encode();
             JsonObject _out = RpcCall("createCircuit", _in);
-            CreateCircuitResult _result_ = new CreateCircuitResult() {
+            return new CreateCircuitResult() {
                 _ret_ = ((int)_out["_ret_"]), /* int */
                 circuit = Circuit_2_0_3.StaticCast(ObjectProxy.Decode((JsonObject)_out["circuit"], agent)), /* pdumodel.Circuit */
             };
-            return _result_;
         }
 
         public AsyncRequest createCircuit(Circuit_2_0_3.Config config, Circuit_2_0_3.Settings settings, AsyncRpcResponse<CreateCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -261,10 +257,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             JsonObject _in = new JsonObject();
             _in["position"] = position;
             JsonObject _out = RpcCall("deleteCircuit", _in);
-            DeleteCircuitResult _result_ = new DeleteCircuitResult() {
+            return new DeleteCircuitResult() {
                 _ret_ = ((int)_out["_ret_"]), /* int */
             };
-            return _result_;
         }
 
         public AsyncRequest deleteCircuit(int position, AsyncRpcResponse<DeleteCircuitResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

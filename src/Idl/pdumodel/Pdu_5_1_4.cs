@@ -317,10 +317,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetNameplateResult getNameplate() {
             JsonObject _params = null;
             var _ret = RpcCall("getNameplate", _params);
-            var result = new GetNameplateResult() {
+            return new GetNameplateResult() {
                 _ret_ = Nameplate_2_0_0.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getNameplate(AsyncRpcResponse<GetNameplateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -345,10 +344,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetMetaDataResult getMetaData() {
             JsonObject _params = null;
             var _ret = RpcCall("getMetaData", _params);
-            var result = new GetMetaDataResult() {
+            return new GetMetaDataResult() {
                 _ret_ = MetaData.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -373,10 +371,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetSensorsResult getSensors() {
             JsonObject _params = null;
             var _ret = RpcCall("getSensors", _params);
-            var result = new GetSensorsResult() {
+            return new GetSensorsResult() {
                 _ret_ = Sensors.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -401,10 +398,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetSensorLoggerResult getSensorLogger() {
             JsonObject _params = null;
             var _ret = RpcCall("getSensorLogger", _params);
-            var result = new GetSensorLoggerResult() {
+            return new GetSensorLoggerResult() {
                 _ret_ = Com.Jalsarix.Idl.sensors.Logger_2_3_7.StaticCast((ObjectProxy.Decode((JsonObject) _ret["_ret_"], agent)))
             };
-            return result;
         }
 
         public AsyncRequest getSensorLogger(AsyncRpcResponse<GetSensorLoggerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -429,10 +425,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetControllersResult getControllers() {
             JsonObject _params = null;
             var _ret = RpcCall("getControllers", _params);
-            var result = new GetControllersResult() {
+            return new GetControllersResult() {
                 _ret_ = new List<Controller_4_0_1>(from _value in _ret["_ret_"].AsJsonArray select Controller_4_0_1.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getControllers(AsyncRpcResponse<GetControllersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -457,10 +452,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetOutletsResult getOutlets() {
             JsonObject _params = null;
             var _ret = RpcCall("getOutlets", _params);
-            var result = new GetOutletsResult() {
+            return new GetOutletsResult() {
                 _ret_ = new List<Outlet_2_1_9>(from _value in _ret["_ret_"].AsJsonArray select Outlet_2_1_9.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getOutlets(AsyncRpcResponse<GetOutletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -485,10 +479,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetOverCurrentProtectorsResult getOverCurrentProtectors() {
             JsonObject _params = null;
             var _ret = RpcCall("getOverCurrentProtectors", _params);
-            var result = new GetOverCurrentProtectorsResult() {
+            return new GetOverCurrentProtectorsResult() {
                 _ret_ = new List<OverCurrentProtector_3_0_8>(from _value in _ret["_ret_"].AsJsonArray select OverCurrentProtector_3_0_8.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getOverCurrentProtectors(AsyncRpcResponse<GetOverCurrentProtectorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -513,10 +506,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetInletsResult getInlets() {
             JsonObject _params = null;
             var _ret = RpcCall("getInlets", _params);
-            var result = new GetInletsResult() {
+            return new GetInletsResult() {
                 _ret_ = new List<Inlet_2_0_7>(from _value in _ret["_ret_"].AsJsonArray select Inlet_2_0_7.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getInlets(AsyncRpcResponse<GetInletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -541,10 +533,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetTransferSwitchesResult getTransferSwitches() {
             JsonObject _params = null;
             var _ret = RpcCall("getTransferSwitches", _params);
-            var result = new GetTransferSwitchesResult() {
+            return new GetTransferSwitchesResult() {
                 _ret_ = new List<TransferSwitch_4_0_6>(from _value in _ret["_ret_"].AsJsonArray select TransferSwitch_4_0_6.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getTransferSwitches(AsyncRpcResponse<GetTransferSwitchesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -569,10 +560,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetPeripheralDeviceManagerResult getPeripheralDeviceManager() {
             JsonObject _params = null;
             var _ret = RpcCall("getPeripheralDeviceManager", _params);
-            var result = new GetPeripheralDeviceManagerResult() {
+            return new GetPeripheralDeviceManagerResult() {
                 _ret_ = Com.Jalsarix.Idl.peripheral.DeviceManager_5_0_0.StaticCast((ObjectProxy.Decode((JsonObject) _ret["_ret_"], agent)))
             };
-            return result;
         }
 
         public AsyncRequest getPeripheralDeviceManager(AsyncRpcResponse<GetPeripheralDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -597,10 +587,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetBeeperResult getBeeper() {
             JsonObject _params = null;
             var _ret = RpcCall("getBeeper", _params);
-            var result = new GetBeeperResult() {
+            return new GetBeeperResult() {
                 _ret_ = Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.StaticCast((ObjectProxy.Decode((JsonObject) _ret["_ret_"], agent)))
             };
-            return result;
         }
 
         public AsyncRequest getBeeper(AsyncRpcResponse<GetBeeperResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -625,10 +614,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetSettingsResult getSettings() {
             JsonObject _params = null;
             var _ret = RpcCall("getSettings", _params);
-            var result = new GetSettingsResult() {
+            return new GetSettingsResult() {
                 _ret_ = Settings.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -654,10 +642,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.IsLoadSheddingActiveResult isLoadSheddingActive() {
             JsonObject _params = null;
             var _ret = RpcCall("isLoadSheddingActive", _params);
-            var result = new IsLoadSheddingActiveResult() {
+            return new IsLoadSheddingActiveResult() {
                 _ret_ = (bool) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest isLoadSheddingActive(AsyncRpcResponse<IsLoadSheddingActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -685,10 +672,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             var _params = new JsonObject();
             _params["settings"] = settings.Encode();
             var _ret = RpcCall("setSettings", _params);
-            var result = new SetSettingsResult() {
+            return new SetSettingsResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest setSettings(Pdu_5_1_4.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -754,10 +740,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetFeaturePortsResult getFeaturePorts() {
             JsonObject _params = null;
             var _ret = RpcCall("getFeaturePorts", _params);
-            var result = new GetFeaturePortsResult() {
+            return new GetFeaturePortsResult() {
                 _ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getFeaturePorts(AsyncRpcResponse<GetFeaturePortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -782,10 +767,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetSensorPortsResult getSensorPorts() {
             JsonObject _params = null;
             var _ret = RpcCall("getSensorPorts", _params);
-            var result = new GetSensorPortsResult() {
+            return new GetSensorPortsResult() {
                 _ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getSensorPorts(AsyncRpcResponse<GetSensorPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -810,10 +794,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetRemoteHubPortsResult getRemoteHubPorts() {
             JsonObject _params = null;
             var _ret = RpcCall("getRemoteHubPorts", _params);
-            var result = new GetRemoteHubPortsResult() {
+            return new GetRemoteHubPortsResult() {
                 _ret_ = new List<Com.Jalsarix.Idl.portsmodel.Port_2_0_2>(from _value in _ret["_ret_"].AsJsonArray select Com.Jalsarix.Idl.portsmodel.Port_2_0_2.StaticCast((ObjectProxy.Decode((JsonObject) _value, agent))))
             };
-            return result;
         }
 
         public AsyncRequest getRemoteHubPorts(AsyncRpcResponse<GetRemoteHubPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -840,10 +823,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             var _params = new JsonObject();
             _params["addr"] = addr;
             var _ret = RpcCall("enterRS485ConfigModeAndAssignCtrlBoardAddress", _params);
-            var result = new EnterRS485ConfigModeAndAssignCtrlBoardAddressResult() {
+            return new EnterRS485ConfigModeAndAssignCtrlBoardAddressResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest enterRS485ConfigModeAndAssignCtrlBoardAddress(int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignCtrlBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -878,10 +860,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["deviceId"] = deviceId;
             _params["addr"] = addr;
             var _ret = RpcCall("enterRS485ConfigModeAndAssignSCBoardAddress", _params);
-            var result = new EnterRS485ConfigModeAndAssignSCBoardAddressResult() {
+            return new EnterRS485ConfigModeAndAssignSCBoardAddressResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest enterRS485ConfigModeAndAssignSCBoardAddress(int deviceId, int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignSCBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -915,10 +896,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.LeaveRS485ConfigModeResult leaveRS485ConfigMode() {
             JsonObject _params = null;
             var _ret = RpcCall("leaveRS485ConfigMode", _params);
-            var result = new LeaveRS485ConfigModeResult() {
+            return new LeaveRS485ConfigModeResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest leaveRS485ConfigMode(AsyncRpcResponse<LeaveRS485ConfigModeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -944,10 +924,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             var _params = new JsonObject();
             _params["pstate"] = (int) pstate;
             var _ret = RpcCall("setAllOutletPowerStates", _params);
-            var result = new SetAllOutletPowerStatesResult() {
+            return new SetAllOutletPowerStatesResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest setAllOutletPowerStates(Outlet_2_1_9.PowerState pstate, AsyncRpcResponse<SetAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -983,10 +962,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["state"] = (int) state;
             _params["respectSequence"] = respectSequence;
             var _ret = RpcCall("setMultipleOutletPowerStates", _params);
-            var result = new SetMultipleOutletPowerStatesResult() {
+            return new SetMultipleOutletPowerStatesResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest setMultipleOutletPowerStates(IEnumerable<int> outletNumbers, Outlet_2_1_9.PowerState state, bool respectSequence, AsyncRpcResponse<SetMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1021,10 +999,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.CycleAllOutletPowerStatesResult cycleAllOutletPowerStates() {
             JsonObject _params = null;
             var _ret = RpcCall("cycleAllOutletPowerStates", _params);
-            var result = new CycleAllOutletPowerStatesResult() {
+            return new CycleAllOutletPowerStatesResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest cycleAllOutletPowerStates(AsyncRpcResponse<CycleAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1051,10 +1028,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["outletNumbers"] = new JsonArray(from _value in outletNumbers select (JsonValue) _value);
             _params["respectSequence"] = respectSequence;
             var _ret = RpcCall("cycleMultipleOutletPowerStates", _params);
-            var result = new CycleMultipleOutletPowerStatesResult() {
+            return new CycleMultipleOutletPowerStatesResult() {
                 _ret_ = (int) _ret["_ret_"]
             };
-            return result;
         }
 
         public AsyncRequest cycleMultipleOutletPowerStates(IEnumerable<int> outletNumbers, bool respectSequence, AsyncRpcResponse<CycleMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1088,10 +1064,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetStatisticResult getStatistic() {
             JsonObject _params = null;
             var _ret = RpcCall("getStatistic", _params);
-            var result = new GetStatisticResult() {
+            return new GetStatisticResult() {
                 _ret_ = Statistic.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getStatistic(AsyncRpcResponse<GetStatisticResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1116,10 +1091,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public Pdu_5_1_4.GetOutletSequenceStateResult getOutletSequenceState() {
             JsonObject _params = null;
             var _ret = RpcCall("getOutletSequenceState", _params);
-            var result = new GetOutletSequenceStateResult() {
+            return new GetOutletSequenceStateResult() {
                 _ret_ = OutletSequenceState.Decode((JsonObject) _ret["_ret_"], agent)
             };
-            return result;
         }
 
         public AsyncRequest getOutletSequenceState(AsyncRpcResponse<GetOutletSequenceStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -1063,15 +1063,13 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public virtual LightJson.JsonObject Encode() {
-                LightJson.JsonObject _encodedStruct = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["nameplate"] = ((LightJson.JsonValue)(this.nameplate.Encode())), ["ctrlBoardSerial"] = ((LightJson.JsonValue)(this.ctrlBoardSerial)), ["hwRevision"] = ((LightJson.JsonValue)(this.hwRevision)), ["fwRevision"] = ((LightJson.JsonValue)(this.fwRevision)), ["macAddress"] = ((LightJson.JsonValue)(this.macAddress)), ["hasSwitchableOutlets"] = ((LightJson.JsonValue)(this.hasSwitchableOutlets)), ["hasMeteredOutlets"] = ((LightJson.JsonValue)(this.hasMeteredOutlets)), ["hasLatchingOutletRelays"] = ((LightJson.JsonValue)(this.hasLatchingOutletRelays)), ["isInlineMeter"] = ((LightJson.JsonValue)(this.isInlineMeter)), ["isEnergyPulseSupported"] = ((LightJson.JsonValue)(this.isEnergyPulseSupported)), ["hasDCInlets"] = ((LightJson.JsonValue)(this.hasDCInlets)), ["pduOrientation"] = ((LightJson.JsonValue)(((int)(this.pduOrientation))))};
-                return _encodedStruct;
             }
             
             public static Pdu_6_1_1.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.MetaData result = new Pdu_6_1_1.MetaData {
+                return new Pdu_6_1_1.MetaData {
                     nameplate = Nameplate_2_0_0.Decode(((LightJson.JsonObject)(json["nameplate"])), agent), ctrlBoardSerial = ((string)(json["ctrlBoardSerial"])), hwRevision = ((string)(json["hwRevision"])), fwRevision = ((string)(json["fwRevision"])), macAddress = ((string)(json["macAddress"])), hasSwitchableOutlets = ((bool)(json["hasSwitchableOutlets"])), hasMeteredOutlets = ((bool)(json["hasMeteredOutlets"])), hasLatchingOutletRelays = ((bool)(json["hasLatchingOutletRelays"])), isInlineMeter = ((bool)(json["isInlineMeter"])), isEnergyPulseSupported = ((bool)(json["isEnergyPulseSupported"])), hasDCInlets = ((bool)(json["hasDCInlets"])), pduOrientation = ((Pdu_6_1_1.PduOrientation)(((int)(json["pduOrientation"]))))};
-                return result;
             }
         }
         
@@ -1097,9 +1095,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public virtual LightJson.JsonObject Encode() {
-                LightJson.JsonObject _encodedStruct = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["powerSupplyStatus"] = ((LightJson.JsonValue)(new LightJson.JsonArray(System.Linq.Enumerable.Select(this.powerSupplyStatus, _value => _value != null ? _value.Encode() : LightJson.JsonValue.Null)))), ["activePower"] = (this.activePower != null ? this.activePower.Encode() : LightJson.JsonValue.Null), ["apparentPower"] = (this.apparentPower != null ? this.apparentPower.Encode() : LightJson.JsonValue.Null), ["activeEnergy"] = (this.activeEnergy != null ? this.activeEnergy.Encode() : LightJson.JsonValue.Null), ["apparentEnergy"] = (this.apparentEnergy != null ? this.apparentEnergy.Encode() : LightJson.JsonValue.Null)};
-                return _encodedStruct;
             }
             
             public static Pdu_6_1_1.Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -1131,9 +1128,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public virtual LightJson.JsonObject Encode() {
-                LightJson.JsonObject _encodedStruct = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["cbStats"] = ((LightJson.JsonValue)(new LightJson.JsonArray(System.Linq.Enumerable.Select(this.cbStats, _value => ((LightJson.JsonValue)(_value.Encode())))))), ["ctrlStats"] = ((LightJson.JsonValue)(new LightJson.JsonArray(System.Linq.Enumerable.Select(this.ctrlStats, _value => ((LightJson.JsonValue)(_value.Encode())))))), ["outletStats"] = ((LightJson.JsonValue)(new LightJson.JsonArray(System.Linq.Enumerable.Select(this.outletStats, _value => ((LightJson.JsonValue)(_value.Encode())))))), ["peripheralStats"] = ((LightJson.JsonValue)(this.peripheralStats.Encode()))};
-                return _encodedStruct;
             }
             
             public static Pdu_6_1_1.Statistic Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -1185,9 +1181,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public virtual LightJson.JsonObject Encode() {
-                LightJson.JsonObject _encodedStruct = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["name"] = ((LightJson.JsonValue)(this.name)), ["startupState"] = ((LightJson.JsonValue)(((int)(this.startupState)))), ["cycleDelay"] = ((LightJson.JsonValue)(this.cycleDelay)), ["inRushGuardDelay"] = ((LightJson.JsonValue)(this.inRushGuardDelay)), ["outletPowerStateSequence"] = ((LightJson.JsonValue)(new LightJson.JsonArray(System.Linq.Enumerable.Select(this.outletPowerStateSequence, _value => ((LightJson.JsonValue)(_value)))))), ["powerOnDelay"] = ((LightJson.JsonValue)(this.powerOnDelay)), ["latchingRelays"] = ((LightJson.JsonValue)(this.latchingRelays)), ["energyPulseEnabled"] = ((LightJson.JsonValue)(this.energyPulseEnabled)), ["energyPulsesPerKWh"] = ((LightJson.JsonValue)(this.energyPulsesPerKWh)), ["demandUpdateInterval"] = ((LightJson.JsonValue)(this.demandUpdateInterval)), ["demandAveragingIntervals"] = ((LightJson.JsonValue)(this.demandAveragingIntervals)), ["suspendTripCauseOutlets"] = ((LightJson.JsonValue)(this.suspendTripCauseOutlets))};
-                return _encodedStruct;
             }
             
             public static Pdu_6_1_1.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -1221,15 +1216,13 @@ namespace Com.Jalsarix.Idl.pdumodel {
             }
             
             public virtual LightJson.JsonObject Encode() {
-                LightJson.JsonObject _encodedStruct = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["sequenceRunning"] = ((LightJson.JsonValue)(this.sequenceRunning)), ["nextOutletToSwitch"] = ((LightJson.JsonValue)(this.nextOutletToSwitch)), ["timeUntilNextSwitch"] = ((LightJson.JsonValue)(this.timeUntilNextSwitch)), ["outletsRemaining"] = ((LightJson.JsonValue)(this.outletsRemaining)), ["cancelableOutletsRemaining"] = ((LightJson.JsonValue)(this.cancelableOutletsRemaining))};
-                return _encodedStruct;
             }
             
             public static Pdu_6_1_1.OutletSequenceState Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Pdu_6_1_1.OutletSequenceState result = new Pdu_6_1_1.OutletSequenceState {
+                return new Pdu_6_1_1.OutletSequenceState {
                     sequenceRunning = ((bool)(json["sequenceRunning"])), nextOutletToSwitch = ((int)(json["nextOutletToSwitch"])), timeUntilNextSwitch = ((int)(json["timeUntilNextSwitch"])), outletsRemaining = ((int)(json["outletsRemaining"])), cancelableOutletsRemaining = ((int)(json["cancelableOutletsRemaining"]))};
-                return result;
             }
         }
         

@@ -42,7 +42,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
          * Encode this struct to a JSON object.
          */
         public JsonObject Encode() {
-            JsonObject result = new JsonObject { 
+            return new JsonObject { 
                         { "label", label },
                         { "line", (double)(int)line },
                         { "nodeId", nodeId },
@@ -55,8 +55,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
                         { "powerFactor", powerFactor != null ? powerFactor.Encode() : JsonValue.Null },
                         { "activeEnergy", activeEnergy != null ? activeEnergy.Encode() : JsonValue.Null },
                         { "apparentEnergy", apparentEnergy != null ? apparentEnergy.Encode() : JsonValue.Null }};
-
-            return result;
         }
 
         /**

@@ -35,7 +35,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 			}
 
 			public LightJson.JsonObject Encode() {
-				LightJson.JsonObject _result = new LightJson.JsonObject()
+				return new LightJson.JsonObject()
 				{
 					["current"] = (current != null) ? current.Encode() : LightJson.JsonValue.Null,
 					["voltage"] = (voltage != null) ? voltage.Encode() : LightJson.JsonValue.Null,
@@ -43,7 +43,6 @@ namespace Com.Jalsarix.Idl.pdumodel {
 					["activeEnergy"] = (activeEnergy != null) ? activeEnergy.Encode() : LightJson.JsonValue.Null,
 					["temperature"] = (temperature != null) ? temperature.Encode() : LightJson.JsonValue.Null,
 				};
-				return _result;
 			}
 
 			public static Sensors Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
@@ -67,10 +66,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public GetSensorsResult getSensors() {
 			LightJson.JsonObject _argsJ = null;
 			LightJson.JsonObject _retJ__ = RpcCall("getSensors", _argsJ);
-			var _ret_ = new GetSensorsResult() {
+			return new GetSensorsResult() {
 				_ret_ = Sensors.Decode(_retJ__["_ret_"].AsJsonObject, agent),
 			};
-			return _ret_;
 		}
 
 		public Com.Jalsarix.Util.AsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return getSensors(rsp, fail, RpcCtrl.Default); }

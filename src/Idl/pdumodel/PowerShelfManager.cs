@@ -63,11 +63,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject __result = RpcCall("getPowerSupplies", __params);
             // Each element of the "_ret_" array is decoded and cast, then copied into a new list,
             // so an empty array gives an empty list.
-            GetPowerSuppliesResult __res = new GetPowerSuppliesResult
+            return new GetPowerSuppliesResult
             {
                      _ret_ = new List<ShelfPowerSupply>(__result["_ret_"].AsJsonArray.Select(_value => ShelfPowerSupply.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(_value.AsJsonObject, agent))))
             };
-            return __res;
         }
 
         public AsyncRequest getPowerSupplies(
@@ -108,11 +107,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject __result = RpcCall("getPowerBus", __params);
             // Unlike getPowerSupplies, "_ret_" here holds one object reference, which is decoded
             // and cast on its own.
-            GetPowerBusResult __res = new GetPowerBusResult
+            return new GetPowerBusResult
             {
                      _ret_ = PowerBus.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode(__result["_ret_"].AsJsonObject, agent))
             };
-            return __res;
         }
 
         public AsyncRequest getPowerBus(

@@ -356,10 +356,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getMetaData", _params);
-            ShelfPowerSupply.GetMetaDataResult _result = new ShelfPowerSupply.GetMetaDataResult {
+            return new ShelfPowerSupply.GetMetaDataResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
         }
         public class GetMetaDataResult {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.MetaData _ret_;
@@ -396,10 +395,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getState", _params);
-            ShelfPowerSupply.GetStateResult _result = new ShelfPowerSupply.GetStateResult {
+            return new ShelfPowerSupply.GetStateResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
         }
         public class GetStateResult {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.State _ret_;
@@ -436,10 +434,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getInputSensors", _params);
-            ShelfPowerSupply.GetInputSensorsResult _result = new ShelfPowerSupply.GetInputSensorsResult {
+            return new ShelfPowerSupply.GetInputSensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
         }
         public class GetInputSensorsResult {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.InputSensors _ret_;
@@ -476,10 +473,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getOutputSensors", _params);
-            ShelfPowerSupply.GetOutputSensorsResult _result = new ShelfPowerSupply.GetOutputSensorsResult {
+            return new ShelfPowerSupply.GetOutputSensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
         }
         public class GetOutputSensorsResult {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.OutputSensors _ret_;
@@ -516,10 +512,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getPowerSupplySensors", _params);
-            ShelfPowerSupply.GetPowerSupplySensorsResult _result = new ShelfPowerSupply.GetPowerSupplySensorsResult {
+            return new ShelfPowerSupply.GetPowerSupplySensorsResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
         }
         public class GetPowerSupplySensorsResult {
             public Com.Jalsarix.Idl.pdumodel.ShelfPowerSupply.PowerSupplySensors _ret_;
@@ -564,10 +559,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["pstate"] = (int)pstate;
             LightJson.JsonObject _ret_ = RpcCall(
                 "setPowerState", _params);
-            ShelfPowerSupply.SetPowerStateResult _result = new ShelfPowerSupply.SetPowerStateResult {
+            return new ShelfPowerSupply.SetPowerStateResult {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _result;
         }
         public class SetPowerStateResult {
             public int _ret_;
@@ -629,10 +623,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _params["fanSpeedPercent"] = fanSpeedPercent;
             LightJson.JsonObject _ret_ = RpcCall(
                 "setFanSpeedOverride", _params);
-            ShelfPowerSupply.SetFanSpeedOverrideResult _result = new ShelfPowerSupply.SetFanSpeedOverrideResult {
+            return new ShelfPowerSupply.SetFanSpeedOverrideResult {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _result;
         }
         public class SetFanSpeedOverrideResult {
             public int _ret_;
@@ -688,9 +681,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "clearFaults", _params);
-            ShelfPowerSupply.ClearFaultsResult _result = new ShelfPowerSupply.ClearFaultsResult {
+            return new ShelfPowerSupply.ClearFaultsResult {
             };
-            return _result;
         }
         public class ClearFaultsResult {
         }
@@ -725,10 +717,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getInputPoles", _params);
-            ShelfPowerSupply.GetInputPolesResult _result = new ShelfPowerSupply.GetInputPolesResult {
+            return new ShelfPowerSupply.GetInputPolesResult {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
             };
-            return _result;
         }
         public class GetInputPolesResult {
             public System.Collections.Generic.IEnumerable<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> _ret_;
@@ -765,10 +756,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getOutputPoles", _params);
-            ShelfPowerSupply.GetOutputPolesResult _result = new ShelfPowerSupply.GetOutputPolesResult {
+            return new ShelfPowerSupply.GetOutputPolesResult {
                 _ret_ = new System.Collections.Generic.List<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (System.Linq.Enumerable.Select<LightJson.JsonValue, Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> (_ret_["_ret_"].AsJsonArray,             (LightJson.JsonValue _value) => Com.Jalsarix.Idl.pdumodel.Pole_2_0_0.Decode((LightJson.JsonObject)_value, agent)))
             };
-            return _result;
         }
         public class GetOutputPolesResult {
             public System.Collections.Generic.IEnumerable<Com.Jalsarix.Idl.pdumodel.Pole_2_0_0> _ret_;
@@ -808,10 +798,9 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(
                 "getController", _params);
-            ShelfPowerSupply.GetControllerResult _result = new ShelfPowerSupply.GetControllerResult {
+            return new ShelfPowerSupply.GetControllerResult {
                 _ret_ = Com.Jalsarix.Idl.pdumodel.Controller_5_0_1.StaticCast (Com.Jalsarix.JsonRpc.ObjectProxy.Decode ((LightJson.JsonObject)_ret_["_ret_"], agent))
             };
-            return _result;
         }
         public class GetControllerResult {
             public Com.Jalsarix.Idl.pdumodel.Controller_5_0_1 _ret_;

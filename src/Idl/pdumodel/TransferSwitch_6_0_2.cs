@@ -79,11 +79,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getMetaData", _params);
 
-            GetMetaDataResult _result = new GetMetaDataResult()
+            return new GetMetaDataResult()
             {
                 _ret_ = MetaData.Decode((_jsonResult["_ret_"].AsJsonObject), agent),
             };
-            return _result;
 
         }
 
@@ -140,11 +139,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getSensors", _params);
 
-            GetSensorsResult _result = new GetSensorsResult()
+            return new GetSensorsResult()
             {
                 _ret_ = Sensors.Decode((_jsonResult["_ret_"].AsJsonObject), agent),
             };
-            return _result;
 
         }
 
@@ -201,11 +199,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getPoles", _params);
 
-            GetPolesResult _result = new GetPolesResult()
+            return new GetPolesResult()
             {
                 _ret_ = new List<ThrowPole_3_0_0>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (ThrowPole_3_0_0.Decode((_value.AsJsonObject), agent)))),
             };
-            return _result;
 
         }
 
@@ -262,11 +259,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getSettings", _params);
 
-            GetSettingsResult _result = new GetSettingsResult()
+            return new GetSettingsResult()
             {
                 _ret_ = Settings.Decode((_jsonResult["_ret_"].AsJsonObject), agent),
             };
-            return _result;
 
         }
 
@@ -333,11 +329,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             _params["settings"] = settings.Encode();
             JsonObject _jsonResult = RpcCall("setSettings", _params);
 
-            SetSettingsResult _result = new SetSettingsResult()
+            return new SetSettingsResult()
             {
                 _ret_ = (int)_jsonResult["_ret_"],
             };
-            return _result;
 
         }
 
@@ -394,11 +389,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getStatistics", _params);
 
-            GetStatisticsResult _result = new GetStatisticsResult()
+            return new GetStatisticsResult()
             {
                 _ret_ = Statistics.Decode((_jsonResult["_ret_"].AsJsonObject), agent),
             };
-            return _result;
 
         }
 
@@ -491,11 +485,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             _params["faultOverride"] = faultOverride;
             JsonObject _jsonResult = RpcCall("transferToSource", _params);
 
-            TransferToSourceResult _result = new TransferToSourceResult()
+            return new TransferToSourceResult()
             {
                 _ret_ = (int)_jsonResult["_ret_"],
             };
-            return _result;
 
         }
 
@@ -552,11 +545,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getLastTransferReason", _params);
 
-            GetLastTransferReasonResult _result = new GetLastTransferReasonResult()
+            return new GetLastTransferReasonResult()
             {
                 _ret_ = (TransferReason)(int)_jsonResult["_ret_"],
             };
-            return _result;
 
         }
 
@@ -613,11 +605,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getLastTransferWaveform", _params);
 
-            GetLastTransferWaveformResult _result = new GetLastTransferWaveformResult()
+            return new GetLastTransferWaveformResult()
             {
                 _ret_ = Waveform.Decode((_jsonResult["_ret_"].AsJsonObject), agent),
             };
-            return _result;
 
         }
 
@@ -674,11 +665,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getTransferLog", _params);
 
-            GetTransferLogResult _result = new GetTransferLogResult()
+            return new GetTransferLogResult()
             {
                 _ret_ = new List<TransferSwitch_6_0_2.TransferLogEntry>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (TransferLogEntry.Decode((_value.AsJsonObject), agent)))),
             };
-            return _result;
 
         }
 
@@ -735,11 +725,10 @@ namespace Com.Jalsarix.Idl.pdumodel
             JsonObject _params = null;
             JsonObject _jsonResult = RpcCall("getParameters", _params);
 
-            GetParametersResult _result = new GetParametersResult()
+            return new GetParametersResult()
             {
                 _ret_ = DictionaryHelper.Create<string, int>(_jsonResult["_ret_"].AsJsonArray.Select((_value) => (new KeyValuePair<string, int>((string)_value["key"], (int)_value["value"])))),
             };
-            return _result;
 
         }
 
@@ -814,11 +803,10 @@ namespace Com.Jalsarix.Idl.pdumodel
                 }))));
             JsonObject _jsonResult = RpcCall("setParameters", _params);
 
-            SetParametersResult _result = new SetParametersResult()
+            return new SetParametersResult()
             {
                 _ret_ = (int)_jsonResult["_ret_"],
             };
-            return _result;
 
         }
 

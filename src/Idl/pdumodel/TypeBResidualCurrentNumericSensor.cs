@@ -18,9 +18,8 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public DegaussResult degauss() {
             JsonObject _params = null;
             var _result = RpcCall("degauss", _params);
-            var _out = new DegaussResult {
+            return new DegaussResult {
             };
-            return _out;
         }
         public Com.Jalsarix.Util.AsyncRequest degauss(AsyncRpcResponse<DegaussResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) { return degauss(rsp, fail, RpcCtrl.Default); }
         public Com.Jalsarix.Util.AsyncRequest degauss(AsyncRpcResponse<DegaussResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

@@ -129,8 +129,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
     {
         LightJson.JsonObject _in_ = null;
         LightJson.JsonObject _out_ = RpcCall("getRecentEvents", _in_);
-        var _result_ = new VoltageMonitoringSensor_1_0_1.GetRecentEventsResult{_ret_ = new System.Collections.Generic.List<Event>(_out_["_ret_"].AsJsonArray.Select(_value => Event.Decode(_value.AsJsonObject, this.agent)))};
-        return _result_;
+        return new VoltageMonitoringSensor_1_0_1.GetRecentEventsResult{_ret_ = new System.Collections.Generic.List<Event>(_out_["_ret_"].AsJsonArray.Select(_value => Event.Decode(_value.AsJsonObject, this.agent)))};
     }
 
     public Com.Jalsarix.Util.AsyncRequest getRecentEvents(AsyncRpcResponse<VoltageMonitoringSensor_1_0_1.GetRecentEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -189,8 +188,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
     {
         LightJson.JsonObject _in_ = null;
         LightJson.JsonObject _out_ = RpcCall("getDipSwellThresholds", _in_);
-        var _result_ = new VoltageMonitoringSensor_1_0_1.GetDipSwellThresholdsResult{_ret_ = DipSwellThresholds.Decode(_out_["_ret_"].AsJsonObject, this.agent)};
-        return _result_;
+        return new VoltageMonitoringSensor_1_0_1.GetDipSwellThresholdsResult{_ret_ = DipSwellThresholds.Decode(_out_["_ret_"].AsJsonObject, this.agent)};
     }
 
     public Com.Jalsarix.Util.AsyncRequest getDipSwellThresholds(AsyncRpcResponse<VoltageMonitoringSensor_1_0_1.GetDipSwellThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -221,8 +219,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
         LightJson.JsonObject _in_ = new LightJson.JsonObject();
         _in_["thresholds"] = (LightJson.JsonValue)thresholds.Encode();
         LightJson.JsonObject _out_ = RpcCall("setDipSwellThresholds", _in_);
-        var _result_ = new VoltageMonitoringSensor_1_0_1.SetDipSwellThresholdsResult{_ret_ = (int)_out_["_ret_"]};
-        return _result_;
+        return new VoltageMonitoringSensor_1_0_1.SetDipSwellThresholdsResult{_ret_ = (int)_out_["_ret_"]};
     }
 
     public Com.Jalsarix.Util.AsyncRequest setDipSwellThresholds(DipSwellThresholds thresholds, AsyncRpcResponse<VoltageMonitoringSensor_1_0_1.SetDipSwellThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -139,8 +139,7 @@ namespace Com.Jalsarix.Idl.peripheral
         {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getDevice", _params);
-            GetDeviceResult retValue = new GetDeviceResult { _ret_ = (Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_result["_ret_"], agent, Device_7_0_2.typeInfo) };
-            return retValue;
+            return new GetDeviceResult { _ret_ = (Device_7_0_2)ValueObjectCodec.DecodeAs((JsonObject)_result["_ret_"], agent, Device_7_0_2.typeInfo) };
         } // getDevice()
 
         public AsyncRequest getDevice(AsyncRpcResponse<GetDeviceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -173,8 +172,7 @@ namespace Com.Jalsarix.Idl.peripheral
             JsonObject _params = new JsonObject();
             _params["devid"] = devid.Encode();
             JsonObject _result = RpcCall("assign", _params);
-            AssignResult retValue = new AssignResult { _ret_ = (int)_result["_ret_"] };
-            return retValue;
+            return new AssignResult { _ret_ = (int)_result["_ret_"] };
         } // assign(DeviceID_6_0_0 devid)
 
         public AsyncRequest assign(DeviceID_6_0_0 devid, AsyncRpcResponse<AssignResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -214,8 +212,7 @@ namespace Com.Jalsarix.Idl.peripheral
             _params["packageClass"] = packageClass;
             _params["address"] = address.Encode();
             JsonObject _result = RpcCall("assignAddress", _params);
-            AssignAddressResult retValue = new AssignAddressResult { _ret_ = (int)_result["_ret_"] };
-            return retValue;
+            return new AssignAddressResult { _ret_ = (int)_result["_ret_"] };
         } // assignAddress(string packageClass, Address_10_0_0 address)
 
         public AsyncRequest assignAddress(string packageClass, Address_10_0_0 address, AsyncRpcResponse<AssignAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -280,8 +277,7 @@ namespace Com.Jalsarix.Idl.peripheral
         {
             JsonObject _params = null;
             JsonObject _result = RpcCall("unassign", _params);
-            UnassignResult retValue = new UnassignResult { _ret_ = (int)_result["_ret_"] };
-            return retValue;
+            return new UnassignResult { _ret_ = (int)_result["_ret_"] };
         } // unassign()
 
         public AsyncRequest unassign(AsyncRpcResponse<UnassignResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -313,8 +309,7 @@ namespace Com.Jalsarix.Idl.peripheral
         {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getSettings", _params);
-            GetSettingsResult retValue = new GetSettingsResult { _ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent) };
-            return retValue;
+            return new GetSettingsResult { _ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent) };
         } // getSettings()
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -347,8 +342,7 @@ namespace Com.Jalsarix.Idl.peripheral
             JsonObject _params = new JsonObject();
             _params["settings"] = settings.Encode();
             JsonObject _result = RpcCall("setSettings", _params);
-            SetSettingsResult retValue = new SetSettingsResult { _ret_ = (int)_result["_ret_"] };
-            return retValue;
+            return new SetSettingsResult { _ret_ = (int)_result["_ret_"] };
         } // setSettings(Settings settings)
 
         public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

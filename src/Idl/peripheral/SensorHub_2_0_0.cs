@@ -117,12 +117,11 @@ namespace Com.Jalsarix.Idl.peripheral {
         {
             JsonObject _parameters = null;
             var result = RpcCall("getDeviceInfo", _parameters);
-            var answer = new GetDeviceInfoResult
+            return new GetDeviceInfoResult
             {
                 _ret_ =
 				 SensorHub_2_0_0.DeviceInfo.Decode((JsonObject)result["_ret_"], agent)
             };
-            return answer;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getDeviceInfo(AsyncRpcResponse<GetDeviceInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -156,12 +155,11 @@ namespace Com.Jalsarix.Idl.peripheral {
         {
             JsonObject _parameters = null;
             var result = RpcCall("getPackageInfo", _parameters);
-            var answer = new GetPackageInfoResult
+            return new GetPackageInfoResult
             {
                 _ret_ =
 				 PackageInfo_4_0_0.Decode((JsonObject)result["_ret_"], agent)
             };
-            return answer;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getPackageInfo(AsyncRpcResponse<GetPackageInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -30,11 +30,10 @@ namespace Com.Jalsarix.Idl.portsmodel
         {
             JsonObject _args_ = null;
             JsonObject _result = RpcCall("getStatus", _args_);
-            PortFuse.GetStatusResult _ret_ = new PortFuse.GetStatusResult()
+            return new PortFuse.GetStatusResult()
             {
                 _ret_ = (PortFuse.Status)((int)_result["_ret_"])
             };
-            return _ret_;
         }
 
         public Com.Jalsarix.Util.AsyncRequest getStatus(AsyncRpcResponse<PortFuse.GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

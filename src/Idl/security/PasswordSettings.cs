@@ -35,7 +35,7 @@ namespace Com.Jalsarix.Idl.security {
         }
 
         public JsonObject Encode(){
-            JsonObject jsonObject = new JsonObject() {
+            return new JsonObject() {
                 ["enableAging"] = enableAging,
                 ["agingInterval"] = agingInterval,
                 ["enableStrongReq"] = enableStrongReq,
@@ -47,11 +47,10 @@ namespace Com.Jalsarix.Idl.security {
                 ["enforceSpecial"] = enforceSpecial,
                 ["pwHistoryDepth"] = pwHistoryDepth,
             };
-            return jsonObject;
         }
 
         public static PasswordSettings Decode(JsonObject json, Agent agent) {
-            PasswordSettings obj = new PasswordSettings() {
+            return new PasswordSettings() {
                 enableAging = (bool)json["enableAging"],
                 agingInterval = (int)json["agingInterval"],
                 enableStrongReq = (bool)json["enableStrongReq"],
@@ -63,7 +62,6 @@ namespace Com.Jalsarix.Idl.security {
                 enforceSpecial = (bool)json["enforceSpecial"],
                 pwHistoryDepth = (int)json["pwHistoryDepth"],
             };
-            return obj;
         }
     }
 }

@@ -64,10 +64,9 @@ namespace Com.Jalsarix.Idl.sensors
             // Blocks until the device answers; the reply is never read, and the empty result is
             // returned once RpcCall returns.
             var _ret = RpcCall("resetValue", _params);
-            var _result = new ResetValueResult
+            return new ResetValueResult
             {
             };
-            return _result;
         }
         /// Reset Sensor Value
         public AsyncRequest resetValue(AsyncRpcResponse<ResetValueResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

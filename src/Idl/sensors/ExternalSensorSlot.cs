@@ -37,12 +37,11 @@ namespace Com.Jalsarix.Idl.sensors {
             }
     
             public static Location Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Location obj = new Location {
+                return new Location {
                     x = (string) json["x"],
                     y = (string) json["y"],
                     z = (string) json["z"]
                 };
-                return obj;
             }
         }
     
@@ -74,12 +73,11 @@ namespace Com.Jalsarix.Idl.sensors {
             }
     
             public static Settings Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Settings obj = new Settings {
+                return new Settings {
                     name = (string) json["name"],
                     description = (string) json["description"],
                     location = Location.Decode((LightJson.JsonObject) json["location"], agent)
                 };
-                return obj;
             }
         }
     
@@ -119,14 +117,13 @@ namespace Com.Jalsarix.Idl.sensors {
             }
     
             public static Info Decode(LightJson.JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                Info obj = new Info {
+                return new Info {
                     settings = ExternalSensorSlot.Settings.Decode((LightJson.JsonObject) json["settings"], agent),
                     assigned = (bool) json["assigned"],
                     data = ExternalSensorData.Decode((LightJson.JsonObject) json["data"], agent),
                     numericSensor = Com.Jalsarix.Idl.sensors.NumericSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["numericSensor"], agent)),
                     stateSensor = Com.Jalsarix.Idl.sensors.StateSensor.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) json["stateSensor"], agent))
                 };
-                return obj;
             }
         }
     

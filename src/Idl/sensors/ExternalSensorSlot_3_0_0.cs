@@ -78,7 +78,7 @@ namespace Com.Jalsarix.Idl.sensors
         /// </summary>
         public JsonObject Encode() {
 
-            var json = new JsonObject {
+            return new JsonObject {
                 ["x"] = 
                     
                     x,
@@ -89,7 +89,6 @@ namespace Com.Jalsarix.Idl.sensors
                     
                     z
             };
-            return json; 
         }
 
         /// <summary>
@@ -143,7 +142,7 @@ namespace Com.Jalsarix.Idl.sensors
         /// </summary>
         public JsonObject Encode() {
 
-            var json = new JsonObject {
+            return new JsonObject {
                 ["name"] = 
                     
                     name,
@@ -155,7 +154,6 @@ namespace Com.Jalsarix.Idl.sensors
                     
                     location.Encode()
             };
-            return json; 
         }
 
         /// <summary>
@@ -212,7 +210,7 @@ namespace Com.Jalsarix.Idl.sensors
             // assigned is cast to bool? to pick the nullable conversion into a JsonValue. A null
             // sensor proxy is written as JSON null, so {"numericSensor": null} means no numeric
             // sensor is attached.
-            var json = new JsonObject {
+            return new JsonObject {
                 ["settings"] = 
                     
                     
@@ -233,7 +231,6 @@ namespace Com.Jalsarix.Idl.sensors
                     
                     stateSensor != null ? stateSensor.Encode() : JsonValue.Null
             };
-            return json; 
         }
 
         /// <summary>
@@ -289,12 +286,11 @@ namespace Com.Jalsarix.Idl.sensors
             // Blocking call that returns the raw reply object, whose "_ret_" entry carries the
             // encoded Info.
             var _retJson = RpcCall("getInfo", _argsJson);
-            var _result = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = 
                     
                     Info.Decode((JsonObject)_retJson["_ret_"], agent)
             };
-            return                         _result;
         }
 
         /// <summary>
@@ -340,12 +336,11 @@ namespace Com.Jalsarix.Idl.sensors
         public GetSettingsResult getSettings() {
             var _argsJson = default(JsonObject);
             var _retJson = RpcCall("getSettings", _argsJson);
-            var _result = new GetSettingsResult {
+            return new GetSettingsResult {
                 _ret_ = 
                     
                     Settings.Decode((JsonObject)_retJson["_ret_"], agent)
             };
-            return                         _result;
         }
 
         public AsyncRequest getSettings(
@@ -391,12 +386,11 @@ namespace Com.Jalsarix.Idl.sensors
             // The reply's "_ret_" is read as a 32-bit integer and returned unchanged to the
             // caller.
             var _retJson = RpcCall("setSettings", _argsJson);
-            var _result = new SetSettingsResult {
+            return new SetSettingsResult {
                 _ret_ = 
                     
                     (System.Int32)_retJson["_ret_"]
             };
-            return                         _result;
         }
 
         public AsyncRequest setSettings(
@@ -458,12 +452,11 @@ namespace Com.Jalsarix.Idl.sensors
                 
                 data.Encode();
             var _retJson = RpcCall("assign", _argsJson);
-            var _result = new AssignResult {
+            return new AssignResult {
                 _ret_ = 
                     
                     (System.Int32)_retJson["_ret_"]
             };
-            return                         _result;
         }
 
         public AsyncRequest assign(

@@ -14,10 +14,9 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.GetMetaDataResult getMetaData() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getMetaData", _params);
-            NumericSensor_4_0_6.GetMetaDataResult _result = new NumericSensor_4_0_6.GetMetaDataResult {
+            return new NumericSensor_4_0_6.GetMetaDataResult {
                 _ret_ = NumericSensor_4_0_6.MetaData.Decode((LightJson.JsonObject) _ret_["_ret_"], agent)
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest getMetaData(AsyncRpcResponse<NumericSensor_4_0_6.GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getMetaData(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -40,10 +39,9 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.GetDefaultThresholdsResult getDefaultThresholds() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getDefaultThresholds", _params);
-            NumericSensor_4_0_6.GetDefaultThresholdsResult _result = new NumericSensor_4_0_6.GetDefaultThresholdsResult {
+            return new NumericSensor_4_0_6.GetDefaultThresholdsResult {
                 _ret_ = NumericSensor_4_0_6.Thresholds.Decode((LightJson.JsonObject) _ret_["_ret_"], agent)
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest getDefaultThresholds(AsyncRpcResponse<NumericSensor_4_0_6.GetDefaultThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getDefaultThresholds(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -66,10 +64,9 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.GetThresholdsResult getThresholds() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getThresholds", _params);
-            NumericSensor_4_0_6.GetThresholdsResult _result = new NumericSensor_4_0_6.GetThresholdsResult {
+            return new NumericSensor_4_0_6.GetThresholdsResult {
                 _ret_ = NumericSensor_4_0_6.Thresholds.Decode((LightJson.JsonObject) _ret_["_ret_"], agent)
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest getThresholds(AsyncRpcResponse<NumericSensor_4_0_6.GetThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getThresholds(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -93,10 +90,9 @@ namespace Com.Jalsarix.Idl.sensors {
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["thresh"] = thresh.Encode();
             LightJson.JsonObject _ret_ = RpcCall("setThresholds", _params);
-            NumericSensor_4_0_6.SetThresholdsResult _result = new NumericSensor_4_0_6.SetThresholdsResult {
+            return new NumericSensor_4_0_6.SetThresholdsResult {
                 _ret_ = (int) _ret_["_ret_"]
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest setThresholds(NumericSensor_4_0_6.Thresholds thresh, AsyncRpcResponse<NumericSensor_4_0_6.SetThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setThresholds(thresh, rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -126,10 +122,9 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.GetReadingResult getReading() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getReading", _params);
-            NumericSensor_4_0_6.GetReadingResult _result = new NumericSensor_4_0_6.GetReadingResult {
+            return new NumericSensor_4_0_6.GetReadingResult {
                 _ret_ = NumericSensor_4_0_6.Reading.Decode((LightJson.JsonObject) _ret_["_ret_"], agent)
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest getReading(AsyncRpcResponse<NumericSensor_4_0_6.GetReadingResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getReading(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -152,10 +147,9 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.GetMinMaxResult getMinMax() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getMinMax", _params);
-            NumericSensor_4_0_6.GetMinMaxResult _result = new NumericSensor_4_0_6.GetMinMaxResult {
+            return new NumericSensor_4_0_6.GetMinMaxResult {
                 _ret_ = NumericSensor_4_0_6.MinMax.Decode((LightJson.JsonObject) _ret_["_ret_"], agent)
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest getMinMax(AsyncRpcResponse<NumericSensor_4_0_6.GetMinMaxResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getMinMax(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);
@@ -178,9 +172,8 @@ namespace Com.Jalsarix.Idl.sensors {
         public NumericSensor_4_0_6.ResetMinMaxResult resetMinMax() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("resetMinMax", _params);
-            NumericSensor_4_0_6.ResetMinMaxResult _result = new NumericSensor_4_0_6.ResetMinMaxResult {
+            return new NumericSensor_4_0_6.ResetMinMaxResult {
             };
-            return _result;
         }
         public Com.Jalsarix.Util.AsyncRequest resetMinMax(AsyncRpcResponse<NumericSensor_4_0_6.ResetMinMaxResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return resetMinMax(rsp, fail, global::Com.Jalsarix.JsonRpc.RpcCtrl.Default);

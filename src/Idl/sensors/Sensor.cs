@@ -120,11 +120,10 @@ namespace Com.Jalsarix.Idl.sensors
             // Blocks until the reply arrives; the TypeSpec is expected as a JSON object under
             // "_ret_" and is decoded by TypeSpec.Decode.
             var _ret = RpcCall("getTypeSpec", _params);
-            var _result = new GetTypeSpecResult
+            return new GetTypeSpecResult
             {
                 _ret_ = TypeSpec.Decode((JsonObject)_ret["_ret_"], agent)
             };
-            return _result;
         }
         /// Return the type specification of the sensor.
         public AsyncRequest getTypeSpec(AsyncRpcResponse<GetTypeSpecResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -296,11 +295,10 @@ namespace Com.Jalsarix.Idl.sensors
             _params["unit"] = (double)unit;
             // Blocking call; nothing else in the reply is read.
             var _ret = RpcCall("setType", _params);
-            var _result = new SetTypeResult
+            return new SetTypeResult
             {
                 _ret_ = (int)_ret["_ret_"]
             };
-            return _result;
         }
         /// Configure the type of a sensor. Use this functions only if the sensor allows
         /// a type based reconfiguration. The changed type will be reflected through

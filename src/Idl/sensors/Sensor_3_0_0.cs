@@ -513,11 +513,10 @@ namespace Com.Jalsarix.Idl.sensors
 
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall("getTypeSpec", _params);
-            GetTypeSpecResult _result = new GetTypeSpecResult
+            return new GetTypeSpecResult
             {
                 _ret_ = Sensor_3_0_0.TypeSpec.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _result;
 
         }
 
@@ -598,11 +597,10 @@ namespace Com.Jalsarix.Idl.sensors
             _params["type"] = (int)type;
             _params["unit"] = (int)unit;
             LightJson.JsonObject _ret_ = RpcCall("setType", _params);
-            SetTypeResult _result = new SetTypeResult
+            return new SetTypeResult
             {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _result;
 
         }
 

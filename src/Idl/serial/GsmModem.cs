@@ -25,10 +25,9 @@ namespace Com.Jalsarix.Idl.serial {
         public  GetSettingsResult getSettings() {
             LightJson.JsonObject _argsStruct = null;
             LightJson.JsonObject _ret = RpcCall("getSettings", _argsStruct);
-            GetSettingsResult result = new GetSettingsResult() {
+            return new GetSettingsResult() {
                 _ret_ = Settings.Decode((LightJson.JsonObject)_ret["_ret_"], agent)
             };
-            return result;
         }
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getSettings(rsp, fail, RpcCtrl.Default);
@@ -45,10 +44,9 @@ namespace Com.Jalsarix.Idl.serial {
             LightJson.JsonObject _argsStruct = new LightJson.JsonObject();
             _argsStruct["settings"] = settings.Encode();
             LightJson.JsonObject _ret = RpcCall("setSettings", _argsStruct);
-            SetSettingsResult result = new SetSettingsResult() {
+            return new SetSettingsResult() {
                 _ret_ = (int)_ret["_ret_"]
             };
-            return result;
         }
         public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setSettings(settings, rsp, fail, RpcCtrl.Default);
@@ -69,10 +67,9 @@ namespace Com.Jalsarix.Idl.serial {
             _argsStruct["recipient"] = recipient;
             _argsStruct["text"] = text;
             LightJson.JsonObject _ret = RpcCall("sendSms", _argsStruct);
-            SendSmsResult result = new SendSmsResult() {
+            return new SendSmsResult() {
                 _ret_ = (int)_ret["_ret_"]
             };
-            return result;
         }
         public AsyncRequest sendSms(string recipient, string text, AsyncRpcResponse<SendSmsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return sendSms(recipient, text, rsp, fail, RpcCtrl.Default);
@@ -94,10 +91,9 @@ namespace Com.Jalsarix.Idl.serial {
             _argsStruct["recipient"] = recipient;
             _argsStruct["testSettings"] = testSettings.Encode();
             LightJson.JsonObject _ret = RpcCall("sendTestSms", _argsStruct);
-            SendTestSmsResult result = new SendTestSmsResult() {
+            return new SendTestSmsResult() {
                 _ret_ = (int)_ret["_ret_"]
             };
-            return result;
         }
         public AsyncRequest sendTestSms(string recipient, Settings testSettings, AsyncRpcResponse<SendTestSmsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return sendTestSms(recipient, testSettings, rsp, fail, RpcCtrl.Default);
@@ -117,11 +113,10 @@ namespace Com.Jalsarix.Idl.serial {
         public  GetInformationResult getInformation() {
             LightJson.JsonObject _argsStruct = null;
             LightJson.JsonObject _ret = RpcCall("getInformation", _argsStruct);
-            GetInformationResult result = new GetInformationResult() {
+            return new GetInformationResult() {
                 _ret_ = (int)_ret["_ret_"],
                 info = Information.Decode((LightJson.JsonObject)_ret["info"], agent)
             };
-            return result;
         }
         public AsyncRequest getInformation(AsyncRpcResponse<GetInformationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInformation(rsp, fail, RpcCtrl.Default);
@@ -139,11 +134,10 @@ namespace Com.Jalsarix.Idl.serial {
             LightJson.JsonObject _argsStruct = new LightJson.JsonObject();
             _argsStruct["pin"] = pin;
             LightJson.JsonObject _ret = RpcCall("getInformationWithPin", _argsStruct);
-            GetInformationWithPinResult result = new GetInformationWithPinResult() {
+            return new GetInformationWithPinResult() {
                 _ret_ = (int)_ret["_ret_"],
                 info = Information.Decode((LightJson.JsonObject)_ret["info"], agent)
             };
-            return result;
         }
         public AsyncRequest getInformationWithPin(string pin, AsyncRpcResponse<GetInformationWithPinResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInformationWithPin(pin, rsp, fail, RpcCtrl.Default);

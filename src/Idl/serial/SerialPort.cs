@@ -51,12 +51,11 @@ namespace Com.Jalsarix.Idl.serial {
 
             /// <summary>Encode this structure into a JsonObject.</summary>
             public JsonObject Encode() {
-                JsonObject json = new JsonObject
+                return new JsonObject
                 {
                     {"state", (int)state},
                     {"deviceName", deviceName}
                 };
-                return json;
             }
 
             /// <summary>
@@ -97,11 +96,10 @@ namespace Com.Jalsarix.Idl.serial {
             /// <summary>Encode this structure into a JsonObject.</summary>
             public JsonObject Encode() {
                 // Example: BR57600 encodes as {"baudRate": 6}.
-                JsonObject json = new JsonObject
+                return new JsonObject
                 {
                     {"baudRate", (int)baudRate}
                 };
-                return json;
             }
 
             /// <summary>

@@ -56,12 +56,11 @@ namespace Com.Jalsarix.Idl.serial {
             public JsonObject Encode() {
                 // The enum goes out as its integer, so a state of GSMMODEM becomes {"state": 2,
                 // ...}.
-                JsonObject json = new JsonObject
+                return new JsonObject
                 {
                     {"state", (int)state},
                     {"deviceName", deviceName}
                 };
-                return json;
             }
 
             /// <summary>
@@ -139,13 +138,12 @@ namespace Com.Jalsarix.Idl.serial {
             public JsonObject Encode() {
                 // Example: console BR115200, modem BR9600 and FORCE_CONSOLE encode as
                 // {"consoleBaudRate": 7, "modemBaudRate": 3, "detectType": 1}.
-                JsonObject json = new JsonObject
+                return new JsonObject
                 {
                     {"consoleBaudRate", (int)consoleBaudRate},
                     {"modemBaudRate", (int)modemBaudRate},
                     {"detectType", (int)detectType}
                 };
-                return json;
             }
 
             /// <summary>

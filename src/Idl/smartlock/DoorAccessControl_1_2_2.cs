@@ -154,30 +154,27 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new AbsoluteTimeCondition() {
+                return new AbsoluteTimeCondition() {
                     enabled = this.enabled,
                     validFrom = this.validFrom,
                     validTill = this.validTill,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["enabled"] = enabled,
                     ["validFrom"] = ((validFrom.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond),
                     ["validTill"] = ((validTill.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks)/TimeSpan.TicksPerSecond),
                 };
-                return _result;
             }
 
             public static AbsoluteTimeCondition Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new AbsoluteTimeCondition() {
+                return new AbsoluteTimeCondition() {
                     enabled = (bool)json["enabled"],
                     validFrom = new System.DateTime((long)json["validFrom"] * System.TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
                     validTill = new System.DateTime((long)json["validTill"] * System.TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
                 };
-                return _result;
             }
         }
 
@@ -216,7 +213,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new PeriodicTimeCondition() {
+                return new PeriodicTimeCondition() {
                     enabled = this.enabled,
                     daysOfWeek = this.daysOfWeek,
                     fromHourOfDay = this.fromHourOfDay,
@@ -224,11 +221,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                     fromMinuteOfHour = this.fromMinuteOfHour,
                     tillMinuteOfHour = this.tillMinuteOfHour,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["enabled"] = enabled,
                     ["daysOfWeek"] = new JsonArray(from _value in daysOfWeek select (JsonValue)(double)_value),
                     ["fromHourOfDay"] = fromHourOfDay,
@@ -236,11 +232,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                     ["fromMinuteOfHour"] = fromMinuteOfHour,
                     ["tillMinuteOfHour"] = tillMinuteOfHour,
                 };
-                return _result;
             }
 
             public static PeriodicTimeCondition Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new PeriodicTimeCondition() {
+                return new PeriodicTimeCondition() {
                     enabled = (bool)json["enabled"],
                     daysOfWeek = new List<int>(from _value in json["daysOfWeek"].AsJsonArray select (int)_value),
                     fromHourOfDay = (int)json["fromHourOfDay"],
@@ -248,7 +243,6 @@ namespace Com.Jalsarix.Idl.smartlock {
                     fromMinuteOfHour = (int)json["fromMinuteOfHour"],
                     tillMinuteOfHour = (int)json["tillMinuteOfHour"],
                 };
-                return _result;
             }
         }
 
@@ -267,27 +261,24 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new CardReaderInfo() {
+                return new CardReaderInfo() {
                     linkId = this.linkId,
                     position = this.position,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["linkId"] = linkId,
                     ["position"] = position,
                 };
-                return _result;
             }
 
             public static CardReaderInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new CardReaderInfo() {
+                return new CardReaderInfo() {
                     linkId = (int)json["linkId"],
                     position = (string)json["position"],
                 };
-                return _result;
             }
         }
 
@@ -306,27 +297,24 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new KeypadInfo() {
+                return new KeypadInfo() {
                     linkId = this.linkId,
                     position = this.position,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["linkId"] = linkId,
                     ["position"] = position,
                 };
-                return _result;
             }
 
             public static KeypadInfo Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new KeypadInfo() {
+                return new KeypadInfo() {
                     linkId = (int)json["linkId"],
                     position = (string)json["position"],
                 };
-                return _result;
             }
         }
 
@@ -351,30 +339,27 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new CardCondition() {
+                return new CardCondition() {
                     enabled = this.enabled,
                     cardUid = this.cardUid,
                     cardReader = this.cardReader,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["enabled"] = enabled,
                     ["cardUid"] = cardUid,
                     ["cardReader"] = cardReader.Encode(),
                 };
-                return _result;
             }
 
             public static CardCondition Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new CardCondition() {
+                return new CardCondition() {
                     enabled = (bool)json["enabled"],
                     cardUid = (string)json["cardUid"],
                     cardReader = CardReaderInfo.Decode((JsonObject)json["cardReader"], agent),
                 };
-                return _result;
             }
         }
 
@@ -401,30 +386,27 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new KeypadCondition() {
+                return new KeypadCondition() {
                     enabled = this.enabled,
                     pin = this.pin,
                     keypad = this.keypad,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["enabled"] = enabled,
                     ["pin"] = pin,
                     ["keypad"] = keypad.Encode(),
                 };
-                return _result;
             }
 
             public static KeypadCondition Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new KeypadCondition() {
+                return new KeypadCondition() {
                     enabled = (bool)json["enabled"],
                     pin = (string)json["pin"],
                     keypad = KeypadInfo.Decode((JsonObject)json["keypad"], agent),
                 };
-                return _result;
             }
         }
 
@@ -495,7 +477,7 @@ namespace Com.Jalsarix.Idl.smartlock {
             }
 
             public object Clone() {
-                var _result = new DoorAccessRule() {
+                return new DoorAccessRule() {
                     name = this.name,
                     doorHandleLocks = this.doorHandleLocks,
                     cardCondition1 = this.cardCondition1,
@@ -506,11 +488,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                     absoluteTime = this.absoluteTime,
                     periodicTime = this.periodicTime,
                 };
-                return _result;
             }
 
             public JsonObject Encode() {
-                var _result = new JsonObject {
+                return new JsonObject {
                     ["name"] = name,
                     ["doorHandleLocks"] = new JsonArray(from _value in doorHandleLocks select (_value != null ? _value.Encode() : JsonValue.Null)),
                     ["cardCondition1"] = cardCondition1.Encode(),
@@ -521,11 +502,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                     ["absoluteTime"] = absoluteTime.Encode(),
                     ["periodicTime"] = periodicTime.Encode(),
                 };
-                return _result;
             }
 
             public static DoorAccessRule Decode(JsonObject json, Com.Jalsarix.JsonRpc.Agent agent) {
-                var _result = new DoorAccessRule() {
+                return new DoorAccessRule() {
                     name = (string)json["name"],
                     doorHandleLocks = new List<Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_0>(from _value in json["doorHandleLocks"].AsJsonArray select Com.Jalsarix.Idl.peripheral.DeviceSlot_5_0_0.StaticCast(ObjectProxy.Decode((JsonObject)_value, agent))),
                     cardCondition1 = CardCondition.Decode((JsonObject)json["cardCondition1"], agent),
@@ -536,7 +516,6 @@ namespace Com.Jalsarix.Idl.smartlock {
                     absoluteTime = AbsoluteTimeCondition.Decode((JsonObject)json["absoluteTime"], agent),
                     periodicTime = PeriodicTimeCondition.Decode((JsonObject)json["periodicTime"], agent),
                 };
-                return _result;
             }
         }
 
@@ -642,10 +621,9 @@ namespace Com.Jalsarix.Idl.smartlock {
         public GetDoorAccessRulesResult getDoorAccessRules() {
             JsonObject _params = null;
             var _ret_ = RpcCall("getDoorAccessRules", _params);
-            var _result = new GetDoorAccessRulesResult {
+            return new GetDoorAccessRulesResult {
                 _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(from _value in _ret_["_ret_"].AsJsonArray select new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], agent))),
             };
-            return _result;
         }
 
         /// <summary>
@@ -692,11 +670,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                     new KeyValuePair<string, JsonValue>("value", _entry.Value.Encode()),
                 }))));
             var _ret_ = RpcCall("setAllDoorAccessRules", _params);
-            var _result = new SetAllDoorAccessRulesResult {
+            return new SetAllDoorAccessRulesResult {
                 _ret_ = (int)_ret_["_ret_"],
                 invalidRuleIds = new List<int>(from _value in _ret_["invalidRuleIds"].AsJsonArray select (int)_value),
             };
-            return _result;
         }
 
         /// <summary>
@@ -753,11 +730,10 @@ namespace Com.Jalsarix.Idl.smartlock {
             JsonObject _params = new JsonObject();
             _params["rule"] = (rule.Encode());
             var _ret_ = RpcCall("addDoorAccessRule", _params);
-            var _result = new AddDoorAccessRuleResult {
+            return new AddDoorAccessRuleResult {
                 _ret_ = (int)_ret_["_ret_"],
                 ruleId = (int)_ret_["ruleId"],
             };
-            return _result;
         }
 
         /// <summary>
@@ -811,10 +787,9 @@ namespace Com.Jalsarix.Idl.smartlock {
             _params["id"] = (double)id;
             _params["modifiedRule"] = (modifiedRule.Encode());
             var _ret_ = RpcCall("modifyDoorAccessRule", _params);
-            var _result = new ModifyDoorAccessRuleResult {
+            return new ModifyDoorAccessRuleResult {
                 _ret_ = (int)_ret_["_ret_"],
             };
-            return _result;
         }
 
         /// <summary>
@@ -868,10 +843,9 @@ namespace Com.Jalsarix.Idl.smartlock {
             JsonObject _params = new JsonObject();
             _params["id"] = (double)id;
             var _ret_ = RpcCall("deleteDoorAccessRule", _params);
-            var _result = new DeleteDoorAccessRuleResult {
+            return new DeleteDoorAccessRuleResult {
                 _ret_ = (int)_ret_["_ret_"],
             };
-            return _result;
         }
 
         /// <summary>

@@ -29,10 +29,9 @@ namespace Com.Jalsarix.Idl.smartlock {
         public GetDoorAccessRulesResult getDoorAccessRules() {
             JsonObject _params = null;
             JsonObject _json_result = RpcCall("getDoorAccessRules", _params);
-            GetDoorAccessRulesResult _result = new GetDoorAccessRulesResult() {
+            return new GetDoorAccessRulesResult() {
                 _ret_ = DictionaryHelper.Create<int, DoorAccessRule>(_json_result["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<int, DoorAccessRule>((int)_value["key"], DoorAccessRule.Decode((JsonObject)_value["value"], agent))))
             };
-            return _result;
         }
 
         /// <param name="rsp">Called in case of successful RPC.</param>
@@ -70,11 +69,10 @@ namespace Com.Jalsarix.Idl.smartlock {
                {"value", _entry.Value.Encode()}
             })));
             JsonObject _json_result = RpcCall("setAllDoorAccessRules", _params);
-            SetAllDoorAccessRulesResult _result = new SetAllDoorAccessRulesResult() {
+            return new SetAllDoorAccessRulesResult() {
                 _ret_ = (int)_json_result["_ret_"],
                 invalidRuleIds = new List<int>(_json_result["invalidRuleIds"].AsJsonArray.Select(_value => (int)_value))
             };
-            return _result;
         }
 
         /// <param name="rsp">Called in case of successful RPC.</param>
@@ -121,11 +119,10 @@ namespace Com.Jalsarix.Idl.smartlock {
             var _params = new JsonObject();
             _params["rule"] = rule.Encode();
             JsonObject _json_result = RpcCall("addDoorAccessRule", _params);
-            AddDoorAccessRuleResult _result = new AddDoorAccessRuleResult() {
+            return new AddDoorAccessRuleResult() {
                 _ret_ = (int)_json_result["_ret_"],
                 ruleId = (int)_json_result["ruleId"]
             };
-            return _result;
         }
 
         /// <param name="rsp">Called in case of successful RPC.</param>
@@ -169,10 +166,9 @@ namespace Com.Jalsarix.Idl.smartlock {
             _params["id"] = id;
             _params["modifiedRule"] = modifiedRule.Encode();
             JsonObject _json_result = RpcCall("modifyDoorAccessRule", _params);
-            ModifyDoorAccessRuleResult _result = new ModifyDoorAccessRuleResult() {
+            return new ModifyDoorAccessRuleResult() {
                 _ret_ = (int)_json_result["_ret_"]
             };
-            return _result;
         }
 
         /// <param name="rsp">Called in case of successful RPC.</param>
@@ -215,10 +211,9 @@ namespace Com.Jalsarix.Idl.smartlock {
             var _params = new JsonObject();
             _params["id"] = id;
             JsonObject _json_result = RpcCall("deleteDoorAccessRule", _params);
-            DeleteDoorAccessRuleResult _result = new DeleteDoorAccessRuleResult() {
+            return new DeleteDoorAccessRuleResult() {
                 _ret_ = (int)_json_result["_ret_"]
             };
-            return _result;
         }
 
         /// <param name="rsp">Called in case of successful RPC.</param>

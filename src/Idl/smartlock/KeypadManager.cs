@@ -225,11 +225,9 @@ namespace Com.Jalsarix.Idl.smartlock {
                 "getKeypadById",
                 _params);
             
-            GetKeypadByIdResult _result_ = new GetKeypadByIdResult() {
+            return new GetKeypadByIdResult() {
                 _ret_ = Com.Jalsarix.Idl.smartlock.Keypad.StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject) _ret_["_ret_"], agent))
             };
-
-            return _result_;
         }
         /// <summary>
         /// Convenience overload that uses RpcCtrl.Default.
@@ -291,11 +289,9 @@ namespace Com.Jalsarix.Idl.smartlock {
                 "setKeypadSettings",
                 _params);
             
-            SetKeypadSettingsResult _result_ = new SetKeypadSettingsResult() {
+            return new SetKeypadSettingsResult() {
                 _ret_ = (int) _ret_["_ret_"]
             };
-
-            return _result_;
         }
         /// <summary>
         /// Convenience overload that uses RpcCtrl.Default.

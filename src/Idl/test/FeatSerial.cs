@@ -45,8 +45,7 @@ namespace Com.Jalsarix.Idl.test
         public GetNumberOfPortsResult getNumberOfPorts() {
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall("getNumberOfPorts", _params);
-            GetNumberOfPortsResult _result = new GetNumberOfPortsResult() {_ret_ = (int) _ret_["_ret_"], numPorts = (int) _ret_["numPorts"]};
-            return _result;
+            return new GetNumberOfPortsResult() {_ret_ = (int) _ret_["_ret_"], numPorts = (int) _ret_["numPorts"]};
         }
 
         /// <arg name="rsp">
@@ -106,8 +105,7 @@ namespace Com.Jalsarix.Idl.test
             _params["portNum"] = (double) portNum;
             _params["hasPower"] = hasPower;
             JsonObject _ret_ = RpcCall("setPower", _params);
-            SetPowerResult _result = new SetPowerResult() {_ret_ = (int) _ret_["_ret_"]};
-            return _result;
+            return new SetPowerResult() {_ret_ = (int) _ret_["_ret_"]};
         }
 
         /// <arg name="portNum">
@@ -173,8 +171,7 @@ namespace Com.Jalsarix.Idl.test
             JsonObject _params = new JsonObject();
             _params["portNum"] = (double) portNum;
             JsonObject _ret_ = RpcCall("testLoopTxRx", _params);
-            TestLoopTxRxResult _result = new TestLoopTxRxResult() {_ret_ = (int) _ret_["_ret_"], errstr = (string) _ret_["errstr"]};
-            return _result;
+            return new TestLoopTxRxResult() {_ret_ = (int) _ret_["_ret_"], errstr = (string) _ret_["errstr"]};
         }
 
         /// <arg name="portNum">
@@ -239,8 +236,7 @@ namespace Com.Jalsarix.Idl.test
             JsonObject _params = new JsonObject();
             _params["portNum"] = (double) portNum;
             JsonObject _ret_ = RpcCall("testLoopDtrDcd", _params);
-            TestLoopDtrDcdResult _result = new TestLoopDtrDcdResult() {_ret_ = (int) _ret_["_ret_"], errstr = (string) _ret_["errstr"]};
-            return _result;
+            return new TestLoopDtrDcdResult() {_ret_ = (int) _ret_["_ret_"], errstr = (string) _ret_["errstr"]};
         }
 
         /// <arg name="portNum">

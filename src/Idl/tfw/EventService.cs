@@ -24,10 +24,9 @@ namespace tfw {
         {
              var _in = (LightJson.JsonObject) null;
              var _out = RpcCall("createChannel", _in);
-             var _ret = new CreateChannelResult {
+             return new CreateChannelResult {
                 _ret_ = EventChannel.StaticCast( ObjectProxy.Decode( (LightJson.JsonObject) _out["_ret_"], agent) )
              };
-             return _ret;
         }
 
         public Com.Jalsarix.Util.AsyncRequest createChannel(AsyncRpcResponse<CreateChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

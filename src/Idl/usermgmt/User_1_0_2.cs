@@ -68,11 +68,10 @@ namespace Com.Jalsarix.Idl.usermgmt {
         public GetInfoResult getInfo() {
             JsonObject jparams = null ;
             JsonObject _ret_ = RpcCall("getInfo", jparams);
-            var result = new GetInfoResult(){
+            return new GetInfoResult(){
                 
                 _ret_ =  UserInfo.Decode((JsonObject)_ret_["_ret_"], agent)
             };
-            return result;
         }
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInfo(rsp, fail, RpcCtrl.Default);
@@ -107,11 +106,10 @@ namespace Com.Jalsarix.Idl.usermgmt {
             JsonObject jparams = new JsonObject() ;
             jparams["password"] = password;
             JsonObject _ret_ = RpcCall("setAccountPassword", jparams);
-            var result = new SetAccountPasswordResult(){
+            return new SetAccountPasswordResult(){
                 
                 _ret_ =  (int)_ret_["_ret_"]
             };
-            return result;
         }
         public AsyncRequest setAccountPassword(string password, AsyncRpcResponse<SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setAccountPassword(password, rsp, fail, RpcCtrl.Default);
@@ -156,11 +154,10 @@ namespace Com.Jalsarix.Idl.usermgmt {
             jparams["password"] = password;
             jparams["info"] = (JsonValue)info.Encode();
             JsonObject _ret_ = RpcCall("updateAccountFull", jparams);
-            var result = new UpdateAccountFullResult(){
+            return new UpdateAccountFullResult(){
                 
                 _ret_ =  (int)_ret_["_ret_"]
             };
-            return result;
         }
         public AsyncRequest updateAccountFull(string password, UserInfo info, AsyncRpcResponse<UpdateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return updateAccountFull(password, info, rsp, fail, RpcCtrl.Default);
@@ -207,12 +204,11 @@ namespace Com.Jalsarix.Idl.usermgmt {
         public GetInfoAndPrivilegesResult getInfoAndPrivileges() {
             JsonObject jparams = null ;
             JsonObject _ret_ = RpcCall("getInfoAndPrivileges", jparams);
-            var result = new GetInfoAndPrivilegesResult(){
+            return new GetInfoAndPrivilegesResult(){
                 
                 info =  UserInfo.Decode((JsonObject)_ret_["info"], agent) ,
                 privileges =  new List<Role.Privilege>(_ret_["privileges"].AsJsonArray.Select(_value => Role.Privilege.Decode((JsonObject)_value, agent)))
             };
-            return result;
         }
         public AsyncRequest getInfoAndPrivileges(AsyncRpcResponse<GetInfoAndPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInfoAndPrivileges(rsp, fail, RpcCtrl.Default);
@@ -246,11 +242,10 @@ namespace Com.Jalsarix.Idl.usermgmt {
             JsonObject jparams = new JsonObject() ;
             jparams["prefs"] = (JsonValue)prefs.Encode();
             JsonObject _ret_ = RpcCall("setPreferences", jparams);
-            var result = new SetPreferencesResult(){
+            return new SetPreferencesResult(){
                 
                 _ret_ =  (int)_ret_["_ret_"]
             };
-            return result;
         }
         public AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setPreferences(prefs, rsp, fail, RpcCtrl.Default);
@@ -290,11 +285,10 @@ namespace Com.Jalsarix.Idl.usermgmt {
         public GetCapabilitiesResult getCapabilities() {
             JsonObject jparams = null ;
             JsonObject _ret_ = RpcCall("getCapabilities", jparams);
-            var result = new GetCapabilitiesResult(){
+            return new GetCapabilitiesResult(){
                 
                 _ret_ =  UserCapabilities.Decode((JsonObject)_ret_["_ret_"], agent)
             };
-            return result;
         }
         public AsyncRequest getCapabilities(AsyncRpcResponse<GetCapabilitiesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getCapabilities(rsp, fail, RpcCtrl.Default);

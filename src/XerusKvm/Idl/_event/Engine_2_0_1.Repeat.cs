@@ -33,7 +33,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			public EventDesc() {}
 			
 			public object Clone() {
-				var clone = new EventDesc() {
+				return new EventDesc() {
 					eventDescType = this.eventDescType,
 					eventType = this.eventType,
 					dynNodeContext = this.dynNodeContext,
@@ -42,11 +42,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					hasSnmpTrap = this.hasSnmpTrap,
 					entries = this.entries,
 				};
-				return clone;
 			}
 			
 			public JsonObject Encode() {
-				JsonObject json = new JsonObject() {
+				return new JsonObject() {
 					["eventDescType"] = (int) eventDescType,
 					["eventType"] = (int) eventType,
 					["dynNodeContext"] = dynNodeContext,
@@ -56,11 +55,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					["entries"] = new JsonArray(
 						from _value in entries select (JsonValue) _value.Encode()),
 				};
-				return json;
 			}
 			
 			public static EventDesc Decode(JsonObject json, Agent agent) {
-				var instance = new EventDesc() {
+				return new EventDesc() {
 					eventDescType = (Type) (int) json["eventDescType"],
 					eventType = (Event.Type) (int) json["eventType"],
 					dynNodeContext = (string) json["dynNodeContext"],
@@ -72,7 +70,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 						in json["entries"].AsJsonArray
 						select Decode((JsonObject) _value, agent)),
 				};
-				return instance;
 			}
 		}
 		
@@ -88,14 +85,13 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			_params_["eventIdPrefix"] = new JsonArray(
 				from _value in eventIdPrefix select (JsonValue) _value);
 			var _result = RpcCall("listEventDescs", _params_);
-			var ret = new ListEventDescsResult() {
+			return new ListEventDescsResult() {
 				_ret_ =(int) _result["_ret_"],
 				eventDescs = new List<EventDesc>(
 					from _value 
 					in _result["eventDescs"].AsJsonArray
 					select EventDesc.Decode((JsonObject) _value, agent)),
 			};
-			return ret;
 		}
 		
 		public AsyncRequest listEventDescs(IEnumerable<string> eventIdPrefix, AsyncRpcResponse<ListEventDescsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -137,13 +133,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public ListActionTypesResult listActionTypes() {
 			JsonObject _params_ = null;
 			var _result = RpcCall("listActionTypes", _params_);
-			var ret = new ListActionTypesResult() {
+			return new ListActionTypesResult() {
 				_ret_ = new List<string>(
 					from _value 
 					in _result["_ret_"].AsJsonArray
 					select (string)_value),
 			};
-			return ret;
 		}
 		
 		public AsyncRequest listActionTypes(AsyncRpcResponse<ListActionTypesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -178,18 +173,17 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			public Action() {}
 			
 			public object Clone() {
-				var clone = new Action() {
+				return new Action() {
 					id = this.id,
 					name = this.name,
 					isSystem = this.isSystem,
 					type = this.type,
 					arguments = this.arguments,
 				};
-				return clone;
 			}
 			
 			public JsonObject Encode() {
-				JsonObject json = new JsonObject() {
+				return new JsonObject() {
 					["id"] = id,
 					["name"] = name,
 					["isSystem"] = isSystem,
@@ -197,11 +191,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					["arguments"] = new JsonArray(
 						from _value in arguments select (JsonValue) _value.Encode()),
 				};
-				return json;
 			}
 			
 			public static Action Decode(JsonObject json, Agent agent) {
-				var instance = new Action() {
+				return new Action() {
 					id = (string) json["id"],
 					name = (string) json["name"],
 					isSystem = (bool) json["isSystem"],
@@ -211,7 +204,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 						in json["arguments"].AsJsonArray
 						select KeyValue.Decode((JsonObject) _value, agent)),
 				};
-				return instance;
 			}
 		}
 		
@@ -226,11 +218,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["action"] = action.Encode();
 			var _result = RpcCall("addAction", _params_);
-			var ret = new AddActionResult() {
+			return new AddActionResult() {
 				_ret_ =(int) _result["_ret_"],
 				actionId =(string) _result["actionId"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest addAction(Action action, AsyncRpcResponse<AddActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -269,10 +260,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["action"] = action.Encode();
 			var _result = RpcCall("modifyAction", _params_);
-			var ret = new ModifyActionResult() {
+			return new ModifyActionResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest modifyAction(Action action, AsyncRpcResponse<ModifyActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -310,10 +300,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["actionId"] = actionId;
 			var _result = RpcCall("deleteAction", _params_);
-			var ret = new DeleteActionResult() {
+			return new DeleteActionResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest deleteAction(string actionId, AsyncRpcResponse<DeleteActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -350,13 +339,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public ListActionsResult listActions() {
 			JsonObject _params_ = null;
 			var _result = RpcCall("listActions", _params_);
-			var ret = new ListActionsResult() {
+			return new ListActionsResult() {
 				_ret_ = new List<Action>(
 					from _value 
 					in _result["_ret_"].AsJsonArray
 					select Action.Decode((JsonObject) _value, agent)),
 			};
-			return ret;
 		}
 		
 		public AsyncRequest listActions(AsyncRpcResponse<ListActionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -394,11 +382,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			_params_["context"] = new JsonArray(
 				from _value in context select (JsonValue) _value.Encode());
 			var _result = RpcCall("triggerAction", _params_);
-			var ret = new TriggerActionResult() {
+			return new TriggerActionResult() {
 				_ret_ =(int) _result["_ret_"],
 				errMsg =(string) _result["errMsg"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest triggerAction(string actionId, IEnumerable<KeyValue> context, AsyncRpcResponse<TriggerActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -442,11 +429,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			_params_["context"] = new JsonArray(
 				from _value in context select (JsonValue) _value.Encode());
 			var _result = RpcCall("testAction", _params_);
-			var ret = new TestActionResult() {
+			return new TestActionResult() {
 				_ret_ =(int) _result["_ret_"],
 				errMsg =(string) _result["errMsg"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest testAction(Action action, IEnumerable<KeyValue> context, AsyncRpcResponse<TestActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -498,18 +484,17 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			public Condition() {}
 			
 			public object Clone() {
-				var clone = new Condition() {
+				return new Condition() {
 					negate = this.negate,
 					operation = this.operation,
 					matchType = this.matchType,
 					eventId = this.eventId,
 					conditions = this.conditions,
 				};
-				return clone;
 			}
 			
 			public JsonObject Encode() {
-				JsonObject json = new JsonObject() {
+				return new JsonObject() {
 					["negate"] = negate,
 					["operation"] = (int) operation,
 					["matchType"] = (int) matchType,
@@ -518,11 +503,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					["conditions"] = new JsonArray(
 						from _value in conditions select (JsonValue) _value.Encode()),
 				};
-				return json;
 			}
 			
 			public static Condition Decode(JsonObject json, Agent agent) {
-				var instance = new Condition() {
+				return new Condition() {
 					negate = (bool) json["negate"],
 					operation = (Op) (int) json["operation"],
 					matchType = (MatchType) (int) json["matchType"],
@@ -535,7 +519,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 						in json["conditions"].AsJsonArray
 						select Decode((JsonObject) _value, agent)),
 				};
-				return instance;
 			}
 		}
 		
@@ -553,7 +536,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			public Rule() {}
 			
 			public object Clone() {
-				var clone = new Rule() {
+				return new Rule() {
 					id = this.id,
 					name = this.name,
 					isSystem = this.isSystem,
@@ -564,11 +547,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					actionIds = this.actionIds,
 					arguments = this.arguments,
 				};
-				return clone;
 			}
 			
 			public JsonObject Encode() {
-				JsonObject json = new JsonObject() {
+				return new JsonObject() {
 					["id"] = id,
 					["name"] = name,
 					["isSystem"] = isSystem,
@@ -581,11 +563,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 					["arguments"] = new JsonArray(
 						from _value in arguments select (JsonValue) _value.Encode()),
 				};
-				return json;
 			}
 			
 			public static Rule Decode(JsonObject json, Agent agent) {
-				var instance = new Rule() {
+				return new Rule() {
 					id = (string) json["id"],
 					name = (string) json["name"],
 					isSystem = (bool) json["isSystem"],
@@ -602,7 +583,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 						in json["arguments"].AsJsonArray
 						select KeyValue.Decode((JsonObject) _value, agent)),
 				};
-				return instance;
 			}
 		}
 		
@@ -617,11 +597,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["rule"] = rule.Encode();
 			var _result = RpcCall("addRule", _params_);
-			var ret = new AddRuleResult() {
+			return new AddRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 				ruleId =(string) _result["ruleId"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest addRule(Rule rule, AsyncRpcResponse<AddRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -660,10 +639,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["rule"] = rule.Encode();
 			var _result = RpcCall("modifyRule", _params_);
-			var ret = new ModifyRuleResult() {
+			return new ModifyRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest modifyRule(Rule rule, AsyncRpcResponse<ModifyRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -701,10 +679,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["ruleId"] = ruleId;
 			var _result = RpcCall("enableRule", _params_);
-			var ret = new EnableRuleResult() {
+			return new EnableRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest enableRule(string ruleId, AsyncRpcResponse<EnableRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -742,10 +719,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["ruleId"] = ruleId;
 			var _result = RpcCall("disableRule", _params_);
-			var ret = new DisableRuleResult() {
+			return new DisableRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest disableRule(string ruleId, AsyncRpcResponse<DisableRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -783,10 +759,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["ruleId"] = ruleId;
 			var _result = RpcCall("deleteRule", _params_);
-			var ret = new DeleteRuleResult() {
+			return new DeleteRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest deleteRule(string ruleId, AsyncRpcResponse<DeleteRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -823,13 +798,12 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 		public ListRulesResult listRules() {
 			JsonObject _params_ = null;
 			var _result = RpcCall("listRules", _params_);
-			var ret = new ListRulesResult() {
+			return new ListRulesResult() {
 				_ret_ = new List<Rule>(
 					from _value 
 					in _result["_ret_"].AsJsonArray
 					select Rule.Decode((JsonObject) _value, agent)),
 			};
-			return ret;
 		}
 		
 		public AsyncRequest listRules(AsyncRpcResponse<ListRulesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -864,10 +838,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["event"] = _event.Encode();
 			var _result = RpcCall("deliverEvent", _params_);
-			var ret = new DeliverEventResult() {
+			return new DeliverEventResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest deliverEvent(Event _event, AsyncRpcResponse<DeliverEventResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -905,10 +878,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			var _params_ = new JsonObject();
 			_params_["ruleId"] = ruleId;
 			var _result = RpcCall("rearmRule", _params_);
-			var ret = new RearmRuleResult() {
+			return new RearmRuleResult() {
 				_ret_ =(int) _result["_ret_"],
 			};
-			return ret;
 		}
 		
 		public AsyncRequest rearmRule(string ruleId, AsyncRpcResponse<RearmRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

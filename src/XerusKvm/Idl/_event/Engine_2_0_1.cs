@@ -147,7 +147,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                 // outside the declared members, such as 5, is stored as an unnamed Type value
                 // rather than rejected. The entries query is copied into a List so every child is
                 // decoded here, before Decode returns.
-                EventDesc r = new EventDesc
+                return new EventDesc
                 {
                     eventDescType = (Type)(int)json["eventDescType"],
                     eventType = (Event.Type)(int)json["eventType"],
@@ -158,7 +158,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                     entries = new List<EventDesc>(from _value in json["entries"].AsJsonArray
                     select EventDesc.Decode((JsonObject)_value, agent)),
                 };
-                return r;
             }
         }
 
@@ -190,12 +189,11 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject __result = RpcCall("listEventDescs", __args);
             // The List copy forces every element to be decoded now, so a malformed element fails
             // this call rather than a later enumeration of the result.
-            Engine_2_0_1.ListEventDescsResult __retVal = new Engine_2_0_1.ListEventDescsResult {
+            return new Engine_2_0_1.ListEventDescsResult {
                 _ret_ = (int)__result["_ret_"],
                 eventDescs = new List<EventDesc>(from _value in __result["eventDescs"].AsJsonArray
                 select Engine_2_0_1.EventDesc.Decode((JsonObject)_value, agent)),
             };
-            return __retVal;
         }
         /// <summary>
         /// Callback form with RpcCtrl.Default; it only forwards to the four-argument overload.
@@ -271,11 +269,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject __result = RpcCall("listActionTypes", __args);
             // Each element is cast to string, and the List copy converts all of them before
             // returning.
-            Engine_2_0_1.ListActionTypesResult __retVal = new Engine_2_0_1.ListActionTypesResult {
+            return new Engine_2_0_1.ListActionTypesResult {
                 _ret_ = new List<string>(from _value in __result["_ret_"].AsJsonArray
                 select (string)_value),
             };
-            return __retVal;
         }
         public Util.AsyncRequest listActionTypes(AsyncRpcResponse<Engine_2_0_1.ListActionTypesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return listActionTypes(rsp, fail, RpcCtrl.Default);
@@ -356,7 +353,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             /// receives the agent passed in, and are copied into a List.
             /// </summary>
             public static Action Decode(JsonObject json, JsonRpc.Agent agent) {
-                Action r = new Action
+                return new Action
                 {
                     id = (string)json["id"],
                     name = (string)json["name"],
@@ -365,7 +362,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                     arguments = new List<KeyValue>(from _value in json["arguments"].AsJsonArray
                     select KeyValue.Decode((JsonObject)_value, agent)),
                 };
-                return r;
             }
         }
 
@@ -389,11 +385,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["action"] = action.Encode();
 
             JsonObject __result = RpcCall("addAction", __args);
-            Engine_2_0_1.AddActionResult __retVal = new Engine_2_0_1.AddActionResult {
+            return new Engine_2_0_1.AddActionResult {
                 _ret_ = (int)__result["_ret_"],
                 actionId = (string)__result["actionId"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest addAction(Action action, AsyncRpcResponse<Engine_2_0_1.AddActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return addAction(action, rsp, fail, RpcCtrl.Default);
@@ -450,10 +445,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["action"] = action.Encode();
 
             JsonObject __result = RpcCall("modifyAction", __args);
-            Engine_2_0_1.ModifyActionResult __retVal = new Engine_2_0_1.ModifyActionResult {
+            return new Engine_2_0_1.ModifyActionResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest modifyAction(Action action, AsyncRpcResponse<Engine_2_0_1.ModifyActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return modifyAction(action, rsp, fail, RpcCtrl.Default);
@@ -503,10 +497,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["actionId"] = actionId;
 
             JsonObject __result = RpcCall("deleteAction", __args);
-            Engine_2_0_1.DeleteActionResult __retVal = new Engine_2_0_1.DeleteActionResult {
+            return new Engine_2_0_1.DeleteActionResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest deleteAction(string actionId, AsyncRpcResponse<Engine_2_0_1.DeleteActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deleteAction(actionId, rsp, fail, RpcCtrl.Default);
@@ -559,11 +552,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject __args = null;
 
             JsonObject __result = RpcCall("listActions", __args);
-            Engine_2_0_1.ListActionsResult __retVal = new Engine_2_0_1.ListActionsResult {
+            return new Engine_2_0_1.ListActionsResult {
                 _ret_ = new List<Engine_2_0_1.Action>(from _value in __result["_ret_"].AsJsonArray
                 select Engine_2_0_1.Action.Decode((JsonObject)_value, agent)),
             };
-            return __retVal;
         }
         public Util.AsyncRequest listActions(AsyncRpcResponse<Engine_2_0_1.ListActionsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return listActions(rsp, fail, RpcCtrl.Default);
@@ -615,11 +607,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             select (JsonValue)_value.Encode());
 
             JsonObject __result = RpcCall("triggerAction", __args);
-            Engine_2_0_1.TriggerActionResult __retVal = new Engine_2_0_1.TriggerActionResult {
+            return new Engine_2_0_1.TriggerActionResult {
                 _ret_ = (int)__result["_ret_"],
                 errMsg = (string)__result["errMsg"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest triggerAction(string actionId, IEnumerable<KeyValue> context, AsyncRpcResponse<Engine_2_0_1.TriggerActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return triggerAction(actionId, context, rsp, fail, RpcCtrl.Default);
@@ -681,11 +672,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             select (JsonValue)_value.Encode());
 
             JsonObject __result = RpcCall("testAction", __args);
-            Engine_2_0_1.TestActionResult __retVal = new Engine_2_0_1.TestActionResult {
+            return new Engine_2_0_1.TestActionResult {
                 _ret_ = (int)__result["_ret_"],
                 errMsg = (string)__result["errMsg"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest testAction(Action action, IEnumerable<KeyValue> context, AsyncRpcResponse<Engine_2_0_1.TestActionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return testAction(action, context, rsp, fail, RpcCtrl.Default);
@@ -805,7 +795,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             /// unnamed Op.
             /// </summary>
             public static Condition Decode(JsonObject json, JsonRpc.Agent agent) {
-                Condition r = new Condition
+                return new Condition
                 {
                     negate = (bool)json["negate"],
                     operation = (Op)(int)json["operation"],
@@ -815,7 +805,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                     conditions = new List<Condition>(from _value in json["conditions"].AsJsonArray
                     select Condition.Decode((JsonObject)_value, agent)),
                 };
-                return r;
             }
         }
 
@@ -892,7 +881,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             /// KeyValue decoding.
             /// </summary>
             public static Rule Decode(JsonObject json, JsonRpc.Agent agent) {
-                Rule r = new Rule
+                return new Rule
                 {
                     id = (string)json["id"],
                     name = (string)json["name"],
@@ -906,7 +895,6 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
                     arguments = new List<KeyValue>(from _value in json["arguments"].AsJsonArray
                     select KeyValue.Decode((JsonObject)_value, agent)),
                 };
-                return r;
             }
         }
 
@@ -930,11 +918,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["rule"] = rule.Encode();
 
             JsonObject __result = RpcCall("addRule", __args);
-            Engine_2_0_1.AddRuleResult __retVal = new Engine_2_0_1.AddRuleResult {
+            return new Engine_2_0_1.AddRuleResult {
                 _ret_ = (int)__result["_ret_"],
                 ruleId = (string)__result["ruleId"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest addRule(Rule rule, AsyncRpcResponse<Engine_2_0_1.AddRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return addRule(rule, rsp, fail, RpcCtrl.Default);
@@ -985,10 +972,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["rule"] = rule.Encode();
 
             JsonObject __result = RpcCall("modifyRule", __args);
-            Engine_2_0_1.ModifyRuleResult __retVal = new Engine_2_0_1.ModifyRuleResult {
+            return new Engine_2_0_1.ModifyRuleResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest modifyRule(Rule rule, AsyncRpcResponse<Engine_2_0_1.ModifyRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return modifyRule(rule, rsp, fail, RpcCtrl.Default);
@@ -1038,10 +1024,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["ruleId"] = ruleId;
 
             JsonObject __result = RpcCall("enableRule", __args);
-            Engine_2_0_1.EnableRuleResult __retVal = new Engine_2_0_1.EnableRuleResult {
+            return new Engine_2_0_1.EnableRuleResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest enableRule(string ruleId, AsyncRpcResponse<Engine_2_0_1.EnableRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return enableRule(ruleId, rsp, fail, RpcCtrl.Default);
@@ -1090,10 +1075,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["ruleId"] = ruleId;
 
             JsonObject __result = RpcCall("disableRule", __args);
-            Engine_2_0_1.DisableRuleResult __retVal = new Engine_2_0_1.DisableRuleResult {
+            return new Engine_2_0_1.DisableRuleResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest disableRule(string ruleId, AsyncRpcResponse<Engine_2_0_1.DisableRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return disableRule(ruleId, rsp, fail, RpcCtrl.Default);
@@ -1142,10 +1126,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["ruleId"] = ruleId;
 
             JsonObject __result = RpcCall("deleteRule", __args);
-            Engine_2_0_1.DeleteRuleResult __retVal = new Engine_2_0_1.DeleteRuleResult {
+            return new Engine_2_0_1.DeleteRuleResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest deleteRule(string ruleId, AsyncRpcResponse<Engine_2_0_1.DeleteRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deleteRule(ruleId, rsp, fail, RpcCtrl.Default);
@@ -1197,11 +1180,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject __args = null;
 
             JsonObject __result = RpcCall("listRules", __args);
-            Engine_2_0_1.ListRulesResult __retVal = new Engine_2_0_1.ListRulesResult {
+            return new Engine_2_0_1.ListRulesResult {
                 _ret_ = new List<Engine_2_0_1.Rule>(from _value in __result["_ret_"].AsJsonArray
                 select Engine_2_0_1.Rule.Decode((JsonObject)_value, agent)),
             };
-            return __retVal;
         }
         public Util.AsyncRequest listRules(AsyncRpcResponse<Engine_2_0_1.ListRulesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return listRules(rsp, fail, RpcCtrl.Default);
@@ -1245,10 +1227,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["event"] = _event.Encode();
 
             JsonObject __result = RpcCall("deliverEvent", __args);
-            Engine_2_0_1.DeliverEventResult __retVal = new Engine_2_0_1.DeliverEventResult {
+            return new Engine_2_0_1.DeliverEventResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest deliverEvent(Event _event, AsyncRpcResponse<Engine_2_0_1.DeliverEventResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deliverEvent(_event, rsp, fail, RpcCtrl.Default);
@@ -1298,10 +1279,9 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             __args["ruleId"] = ruleId;
 
             JsonObject __result = RpcCall("rearmRule", __args);
-            Engine_2_0_1.RearmRuleResult __retVal = new Engine_2_0_1.RearmRuleResult {
+            return new Engine_2_0_1.RearmRuleResult {
                 _ret_ = (int)__result["_ret_"],
             };
-            return __retVal;
         }
         public Util.AsyncRequest rearmRule(string ruleId, AsyncRpcResponse<Engine_2_0_1.RearmRuleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return rearmRule(ruleId, rsp, fail, RpcCtrl.Default);

@@ -64,12 +64,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _result = RpcCall("createChannel", _paramsWrapper);
 
             /* Return the value */
-            CreateChannelResult _ret = new CreateChannelResult()
+            return new CreateChannelResult()
             {
                 _ret_ = Channel_1_0_1.StaticCast(Decode((JsonObject)_result["_ret_"], agent))
             };
-
-            return _ret;
         }
 
         /* Asynchronous call of createChannel() method */
@@ -131,12 +129,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _result = RpcCall("destroyChannel", _paramsWrapper);
 
             /* Return the value */
-            DestroyChannelResult _ret = new DestroyChannelResult()
+            return new DestroyChannelResult()
             {
                 _ret_ = (Int32)(_result["_ret_"])
             };
-
-            return _ret;
         }
 
         /* Asynchronous call of destroyChannel() method */

@@ -81,11 +81,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			JsonObject _result = RpcCall("createChannel", _params);
 			// "_ret_" is cast to a JsonObject and decoded into a plain proxy bound to this proxy's
 			// agent. StaticCast then rewraps it as a Channel_1_0_1.
-			CreateChannelResult _res = new CreateChannelResult
+			return new CreateChannelResult
 			{
 				_ret_ = Channel_1_0_1.StaticCast(ObjectProxy.Decode((JsonObject)_result["_ret_"], agent))
 			};
-			return _res;
 		}
 
 		public AsyncRequest createChannel(AsyncRpcResponse<CreateChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -115,11 +114,10 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			// A null channel is sent as JSON null, not as an encoded proxy.
 			_params["channel"] = channel != null ? channel.Encode() : JsonValue.Null;
 			JsonObject _result = RpcCall("destroyChannel", _params);
-			DestroyChannelResult _res = new DestroyChannelResult
+			return new DestroyChannelResult
 			{
 				_ret_ = (int)_result["_ret_"],
 			};
-			return _res;
 		}
 
 		public AsyncRequest destroyChannel(Channel_1_0_1 channel, AsyncRpcResponse<DestroyChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -24,12 +24,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             JsonObject _resultDict_ = RpcCall("getPolicy", argsDict);
 
-            GetPolicyResult _result_ = new GetPolicyResult
+            return new GetPolicyResult
             {
                 _ret_ = Policy_2_0_0.Decode((JsonObject)_resultDict_["_ret_"], this.agent)
             };
-
-            return _result_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPolicy(AsyncRpcResponse<GetPolicyResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -74,12 +72,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             JsonObject _resultDict_ = RpcCall("setPolicy", argsDict);
 
-            SetPolicyResult _result_ = new SetPolicyResult
+            return new SetPolicyResult
             {
                 _ret_ = (int)_resultDict_["_ret_"]
             };
-
-            return _result_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPolicy(Policy_2_0_0 p, AsyncRpcResponse<SetPolicyResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

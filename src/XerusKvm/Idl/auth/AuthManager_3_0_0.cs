@@ -40,8 +40,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             JsonObject _resultObject = RpcCall("getPolicy", _argsObject);
             // The reply's "_ret_" member is cast to JsonObject and decoded together with this
             // proxy's agent. Any exception from that reaches the caller directly.
-            GetPolicyResult _callRetVal = new GetPolicyResult {_ret_ = Policy_3_0_0.Decode((JsonObject) (_resultObject["_ret_"]), agent)};
-            return _callRetVal;
+            return new GetPolicyResult {_ret_ = Policy_3_0_0.Decode((JsonObject) (_resultObject["_ret_"]), agent)};
         }
 
         public AsyncRequest getPolicy(AsyncRpcResponse<GetPolicyResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -73,8 +72,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             _argsObject["p"] = (JsonValue) (p.Encode());
             JsonObject _resultObject = RpcCall("setPolicy", _argsObject);
             // The integer is returned unchanged for the caller to interpret.
-            SetPolicyResult _callRetVal = new SetPolicyResult {_ret_ = (int) _resultObject["_ret_"]};
-            return _callRetVal;
+            return new SetPolicyResult {_ret_ = (int) _resultObject["_ret_"]};
         }
 
         public AsyncRequest setPolicy(Policy_3_0_0 p, AsyncRpcResponse<SetPolicyResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

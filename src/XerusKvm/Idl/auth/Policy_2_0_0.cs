@@ -14,33 +14,29 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
         public object Clone()
         {
-            Policy_2_0_0 clone = new Policy_2_0_0
+            return new Policy_2_0_0
             {
             type = this.type,
             useLocalIfRemoteFailed = this.useLocalIfRemoteFailed,
             };
-            return clone;
         }
 
         public JsonObject Encode()
         {
-            var dict = new JsonObject
+            return new JsonObject
             {
             ["type"] = (int)type,
             ["useLocalIfRemoteFailed"] = useLocalIfRemoteFailed,
             };
-            return dict;
         }
 
         public static Policy_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            Policy_2_0_0 result = new Policy_2_0_0
+            return new Policy_2_0_0
             {
                 type = (Type_2_0_0)(int)json["type"],
                 useLocalIfRemoteFailed = (bool)json["useLocalIfRemoteFailed"],
             };
-
-            return result;
         }
     }
 } // namespace Com.Jalsarix.XerusKvm.Idl.auth

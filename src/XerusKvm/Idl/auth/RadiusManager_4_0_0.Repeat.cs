@@ -54,7 +54,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             public object Clone()
             {
-                ServerSettings clone = new ServerSettings
+                return new ServerSettings
                 {
                 id = this.id,
                 server = this.server,
@@ -67,12 +67,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 disableAccounting = this.disableAccounting,
                 messageAuthenticatorOptional = this.messageAuthenticatorOptional,
                 };
-                return clone;
             }
 
             public JsonObject Encode()
             {
-                var dict = new JsonObject
+                return new JsonObject
                 {
                 ["id"] = id,
                 ["server"] = server,
@@ -85,12 +84,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                 ["disableAccounting"] = disableAccounting,
                 ["messageAuthenticatorOptional"] = messageAuthenticatorOptional,
                 };
-                return dict;
             }
 
             public static ServerSettings Decode(JsonObject json, Agent agent)
             {
-                ServerSettings _ServerSettings = new ServerSettings
+                return new ServerSettings
                 {
                     id = (string)json["id"],
                     server = (string)json["server"],
@@ -103,8 +101,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
                     disableAccounting = (bool)json["disableAccounting"],
                     messageAuthenticatorOptional = (bool)json["messageAuthenticatorOptional"],
                 };
-
-                return _ServerSettings;
             }
         }
 
@@ -177,12 +173,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             JsonObject _resultDict_ = RpcCall("setRadiusServers", argsDict);
 
-            SetRadiusServersResult _result_ = new SetRadiusServersResult
+            return new SetRadiusServersResult
             {
                 _ret_ = (int)_resultDict_["_ret_"]
             };
-
-            return _result_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRadiusServers(IEnumerable<RadiusManager_4_0_0.ServerSettings> serverList, AsyncRpcResponse<SetRadiusServersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -241,12 +235,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth
 
             JsonObject _resultDict_ = RpcCall("testRadiusServer", argsDict);
 
-            TestRadiusServerResult _result_ = new TestRadiusServerResult
+            return new TestRadiusServerResult
             {
                 _ret_ = (int)_resultDict_["_ret_"]
             };
-
-            return _result_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest testRadiusServer(string username, string password, RadiusManager_4_0_0.ServerSettings settings, AsyncRpcResponse<TestRadiusServerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -100,8 +100,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             JsonObject _resultObject = RpcCall("getRadiusServers", _argsObject);
             // Select is lazy, so wrapping it in a List decodes every entry now. A malformed entry
             // therefore throws inside this call, not later when the caller enumerates the result.
-            GetRadiusServersResult _callRetVal = new GetRadiusServersResult {_ret_ = new List<ServerSettings>(_resultObject["_ret_"].AsJsonArray.Select(_value=>ServerSettings.Decode((JsonObject) (_value), agent)))};
-            return _callRetVal;
+            return new GetRadiusServersResult {_ret_ = new List<ServerSettings>(_resultObject["_ret_"].AsJsonArray.Select(_value=>ServerSettings.Decode((JsonObject) (_value), agent)))};
         }
 
         public AsyncRequest getRadiusServers(AsyncRpcResponse<GetRadiusServersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -136,8 +135,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             _argsObject["serverList"] = new JsonArray(serverList.Select(_value=>(JsonValue) (_value.Encode())));
             JsonObject _resultObject = RpcCall("setRadiusServers", _argsObject);
             // The reply's integer is returned unchanged for the caller to interpret.
-            SetRadiusServersResult _callRetVal = new SetRadiusServersResult {_ret_ = (int) _resultObject["_ret_"]};
-            return _callRetVal;
+            return new SetRadiusServersResult {_ret_ = (int) _resultObject["_ret_"]};
         }
 
         public AsyncRequest setRadiusServers(IEnumerable<ServerSettings> serverList, AsyncRpcResponse<SetRadiusServersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -180,8 +178,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.auth {
             _argsObject["settings"] = (JsonValue) (settings.Encode());
             JsonObject _resultObject = RpcCall("testRadiusServer", _argsObject);
             // Only the reply's integer code comes back.
-            TestRadiusServerResult _callRetVal = new TestRadiusServerResult {_ret_ = (int) _resultObject["_ret_"]};
-            return _callRetVal;
+            return new TestRadiusServerResult {_ret_ = (int) _resultObject["_ret_"]};
         }
 
         public AsyncRequest testRadiusServer(string username, string password, ServerSettings settings, AsyncRpcResponse<TestRadiusServerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -11,26 +11,23 @@ public class Request : ICloneable {
     }
 
     public Object Clone() {
-        var _result = new Request {
+        return new Request {
             rid = rid,
             json = json
         };
-        return _result;
     }
 
     public LightJson.JsonObject Encode() {
-        var _json = new LightJson.JsonObject{
+        return new LightJson.JsonObject{
             {"rid", rid}, {"json", json}
         };
-        return _json;
     }
 
     public static Request Decode(LightJson.JsonObject json, Agent agent) {
-        var value = new Request {
+        return new Request {
             rid = (string)json["rid"],
             json = (string)json["json"]
         };
-        return value;
     }
 }
 }

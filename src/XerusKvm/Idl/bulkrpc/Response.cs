@@ -11,26 +11,23 @@ public class Response : ICloneable {
     }
 
     public Object Clone() {
-        var _result = new Response {
+        return new Response {
             json = json,
             statcode = statcode
         };
-        return _result;
     }
 
     public LightJson.JsonObject Encode() {
-        var _json = new LightJson.JsonObject{
+        return new LightJson.JsonObject{
             {"json", json}, {"statcode", (double)statcode}
         };
-        return _json;
     }
 
     public static Response Decode(LightJson.JsonObject json, Agent agent) {
-        var value = new Response {
+        return new Response {
             json = (string)json["json"],
             statcode = (int)json["statcode"]
         };
-        return value;
     }
 }
 }

@@ -80,7 +80,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public string emailAddress = "";
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _result = new LightJson.JsonObject {
+            return new LightJson.JsonObject {
                 ["country"] = (LightJson.JsonValue)country,
                 ["stateOrProvince"] = (LightJson.JsonValue)stateOrProvince,
                 ["locality"] = (LightJson.JsonValue)locality,
@@ -89,11 +89,10 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 ["commonName"] = (LightJson.JsonValue)commonName,
                 ["emailAddress"] = (LightJson.JsonValue)emailAddress,
             };
-            return _result;
         }
 
         public static CommonAttributes Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
-            CommonAttributes _result = new CommonAttributes {
+            return new CommonAttributes {
                 country = (string)json["country"],
                 stateOrProvince = (string)json["stateOrProvince"],
                 locality = (string)json["locality"],
@@ -102,7 +101,6 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 commonName = (string)json["commonName"],
                 emailAddress = (string)json["emailAddress"],
             };
-            return _result;
         }
     }
 
@@ -130,23 +128,21 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public bool inSecureElement = false;
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _result = new LightJson.JsonObject {
+            return new LightJson.JsonObject {
                 ["type"] = (LightJson.JsonValue)(int)type,
                 ["ecCurve"] = (LightJson.JsonValue)(int)ecCurve,
                 ["rsaKeyLength"] = (LightJson.JsonValue)rsaKeyLength,
                 ["inSecureElement"] = (LightJson.JsonValue)inSecureElement,
             };
-            return _result;
         }
 
         public static KeyInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
-            KeyInfo _result = new KeyInfo {
+            return new KeyInfo {
                 type = (KeyType)(int)json["type"],
                 ecCurve = (EllipticCurve)(int)json["ecCurve"],
                 rsaKeyLength = (int)json["rsaKeyLength"],
                 inSecureElement = (bool)json["inSecureElement"],
             };
-            return _result;
         }
     }
 
@@ -172,12 +168,11 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public KeyInfo keyInfo = new KeyInfo();
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _result = new LightJson.JsonObject {
+            return new LightJson.JsonObject {
                 ["subject"] = (LightJson.JsonValue)subject.Encode(),
                 ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncodeName)),
                 ["keyInfo"] = (LightJson.JsonValue)keyInfo.Encode(),
             };
-            return _result;
         }
 
         public static ReqInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
@@ -228,7 +223,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public KeyInfo keyInfo = new KeyInfo();
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _result = new LightJson.JsonObject {
+            return new LightJson.JsonObject {
                 ["subject"] = (LightJson.JsonValue)subject.Encode(),
                 ["issuer"] = (LightJson.JsonValue)issuer.Encode(),
                 ["names"] = (LightJson.JsonValue)new LightJson.JsonArray(names.Select(mapEncodeName)),
@@ -237,7 +232,6 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 ["serialNumber"] = (LightJson.JsonValue)serialNumber,
                 ["keyInfo"] = (LightJson.JsonValue)keyInfo.Encode(),
             };
-            return _result;
         }
 
         public static CertInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
@@ -296,7 +290,7 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
         public int maxSignDays = 0;
 
         public LightJson.JsonObject Encode() {
-            LightJson.JsonObject _result = new LightJson.JsonObject {
+            return new LightJson.JsonObject {
                 ["havePendingReq"] = (LightJson.JsonValue)havePendingReq,
                 ["havePendingCert"] = (LightJson.JsonValue)havePendingCert,
                 ["pendingReqInfo"] = (LightJson.JsonValue)pendingReqInfo.Encode(),
@@ -306,7 +300,6 @@ public class ServerSSLCert_4_0_0 : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy {
                 ["activeCertChainInfos"] = (LightJson.JsonValue)new LightJson.JsonArray(activeCertChainInfos.Select(mapEncodeActiveCertChainInfo)),
                 ["maxSignDays"] = (LightJson.JsonValue)maxSignDays,
             };
-            return _result;
         }
 
         public static Info Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {

@@ -156,10 +156,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _ret_ = RpcCall("generateUnsignedKeyPair", _params);
             // The "_ret_" value is converted with LightJson's explicit int conversion. The result
             // class holds only this status and no key material.
-            GenerateUnsignedKeyPairResult _rsp = new GenerateUnsignedKeyPairResult() {
+            return new GenerateUnsignedKeyPairResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest generateUnsignedKeyPair(ReqInfo reqInfo, string challenge, AsyncRpcResponse<GenerateUnsignedKeyPairResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return generateUnsignedKeyPair(reqInfo, challenge, rsp, fail, RpcCtrl.Default);
@@ -208,10 +207,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             _params["reqInfo"] = reqInfo.Encode();
             _params["days"] = days;
             JsonObject _ret_ = RpcCall("generateSelfSignedKeyPair", _params);
-            GenerateSelfSignedKeyPairResult _rsp = new GenerateSelfSignedKeyPairResult() {
+            return new GenerateSelfSignedKeyPairResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest generateSelfSignedKeyPair(ReqInfo reqInfo, int days, AsyncRpcResponse<GenerateSelfSignedKeyPairResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return generateSelfSignedKeyPair(reqInfo, days, rsp, fail, RpcCtrl.Default);
@@ -255,9 +253,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             // The reply object is not read, so any content the remote side returns for this call
             // is ignored.
             JsonObject _ret_ = RpcCall("deletePending", _params);
-            DeletePendingResult _rsp = new DeletePendingResult() {
+            return new DeletePendingResult() {
             };
-            return _rsp;
         }
         public AsyncRequest deletePending(AsyncRpcResponse<DeletePendingResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deletePending(rsp, fail, RpcCtrl.Default);
@@ -291,10 +288,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             // Info.Decode in turn decodes the nested ReqInfo, several CertInfo objects and two
             // CertInfo lists, so this single line rebuilds the whole structure. Any missing or
             // wrongly typed nested field fails the whole call.
-            GetInfoResult _rsp = new GetInfoResult() {
+            return new GetInfoResult() {
                 info = Info.Decode(_ret_["info"].AsJsonObject, agent)
             };
-            return _rsp;
         }
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getInfo(rsp, fail, RpcCtrl.Default);
@@ -326,10 +322,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall("getActiveCertChainPEM", _params);
-            GetActiveCertChainPEMResult _rsp = new GetActiveCertChainPEMResult() {
+            return new GetActiveCertChainPEMResult() {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest getActiveCertChainPEM(AsyncRpcResponse<GetActiveCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getActiveCertChainPEM(rsp, fail, RpcCtrl.Default);
@@ -360,10 +355,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             _params["keyPassword"] = keyPassword;
             JsonObject _ret_ = RpcCall("getActiveKeyPEM", _params);
-            GetActiveKeyPEMResult _rsp = new GetActiveKeyPEMResult() {
+            return new GetActiveKeyPEMResult() {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest getActiveKeyPEM(string keyPassword, AsyncRpcResponse<GetActiveKeyPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getActiveKeyPEM(keyPassword, rsp, fail, RpcCtrl.Default);
@@ -405,10 +399,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall("getPendingRequestPEM", _params);
-            GetPendingRequestPEMResult _rsp = new GetPendingRequestPEMResult() {
+            return new GetPendingRequestPEMResult() {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest getPendingRequestPEM(AsyncRpcResponse<GetPendingRequestPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getPendingRequestPEM(rsp, fail, RpcCtrl.Default);
@@ -437,10 +430,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall("getPendingCertChainPEM", _params);
-            GetPendingCertChainPEMResult _rsp = new GetPendingCertChainPEMResult() {
+            return new GetPendingCertChainPEMResult() {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest getPendingCertChainPEM(AsyncRpcResponse<GetPendingCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getPendingCertChainPEM(rsp, fail, RpcCtrl.Default);
@@ -471,10 +463,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             _params["keyPassword"] = keyPassword;
             JsonObject _ret_ = RpcCall("getPendingKeyPEM", _params);
-            GetPendingKeyPEMResult _rsp = new GetPendingKeyPEMResult() {
+            return new GetPendingKeyPEMResult() {
                 _ret_ = (string)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest getPendingKeyPEM(string keyPassword, AsyncRpcResponse<GetPendingKeyPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getPendingKeyPEM(keyPassword, rsp, fail, RpcCtrl.Default);
@@ -515,10 +506,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             _params["certChain"] = certChain;
             JsonObject _ret_ = RpcCall("setPendingCertChainPEM", _params);
-            SetPendingCertChainPEMResult _rsp = new SetPendingCertChainPEMResult() {
+            return new SetPendingCertChainPEMResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest setPendingCertChainPEM(string certChain, AsyncRpcResponse<SetPendingCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setPendingCertChainPEM(certChain, rsp, fail, RpcCtrl.Default);
@@ -560,10 +550,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             _params["certChain"] = certChain;
             _params["keyPassword"] = keyPassword;
             JsonObject _ret_ = RpcCall("setPendingKeyAndCertChainPEM", _params);
-            SetPendingKeyAndCertChainPEMResult _rsp = new SetPendingKeyAndCertChainPEMResult() {
+            return new SetPendingKeyAndCertChainPEMResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest setPendingKeyAndCertChainPEM(string key, string certChain, string keyPassword, AsyncRpcResponse<SetPendingKeyAndCertChainPEMResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setPendingKeyAndCertChainPEM(key, certChain, keyPassword, rsp, fail, RpcCtrl.Default);
@@ -605,10 +594,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall("installPendingKeyPair", _params);
-            InstallPendingKeyPairResult _rsp = new InstallPendingKeyPairResult() {
+            return new InstallPendingKeyPairResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest installPendingKeyPair(AsyncRpcResponse<InstallPendingKeyPairResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return installPendingKeyPair(rsp, fail, RpcCtrl.Default);
@@ -638,10 +626,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             _params["keyInfo"] = keyInfo.Encode();
             JsonObject _ret_ = RpcCall("generateScepKey", _params);
-            GenerateScepKeyResult _rsp = new GenerateScepKeyResult() {
+            return new GenerateScepKeyResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest generateScepKey(KeyInfo keyInfo, AsyncRpcResponse<GenerateScepKeyResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return generateScepKey(keyInfo, rsp, fail, RpcCtrl.Default);
@@ -680,10 +667,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             JsonObject _params = new JsonObject();
             _params["certChain"] = certChain;
             JsonObject _ret_ = RpcCall("installScepCertChain", _params);
-            InstallScepCertChainResult _rsp = new InstallScepCertChainResult() {
+            return new InstallScepCertChainResult() {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _rsp;
         }
         public AsyncRequest installScepCertChain(string certChain, AsyncRpcResponse<InstallScepCertChainResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return installScepCertChain(certChain, rsp, fail, RpcCtrl.Default);
@@ -767,7 +753,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             /// out.
             /// </summary>
             public JsonObject Encode() {
-                JsonObject result = new JsonObject() {
+                return new JsonObject() {
                     ["country"] = country,
                     ["stateOrProvince"] = stateOrProvince,
                     ["locality"] = locality,
@@ -776,12 +762,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                     ["commonName"] = commonName,
                     ["emailAddress"] = emailAddress
                 };
-                return result;
             }
             public static CommonAttributes Decode(JsonObject json, Agent agent) {
                 // Reads all seven keys with LightJson's explicit string conversion. The remote
                 // reply must use exactly these key names for the values to be filled in.
-                CommonAttributes result = new CommonAttributes() {
+                return new CommonAttributes() {
                     country = (string)json["country"],
                     stateOrProvince = (string)json["stateOrProvince"],
                     locality = (string)json["locality"],
@@ -790,7 +775,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
                     commonName = (string)json["commonName"],
                     emailAddress = (string)json["emailAddress"]
                 };
-                return result;
             }
         }
         /// <summary>
@@ -816,25 +800,23 @@ namespace Com.Jalsarix.XerusKvm.Idl.cert {
             public JsonObject Encode() {
                 // The enums are cast to int before encoding. For example, KEY_TYPE_ECDSA with
                 // EC_CURVE_NIST_P256 becomes "type" 2 and "ecCurve" 1.
-                JsonObject result = new JsonObject() {
+                return new JsonObject() {
                     ["type"] = (int)type,
                     ["ecCurve"] = (int)ecCurve,
                     ["rsaKeyLength"] = rsaKeyLength,
                     ["inSecureElement"] = inSecureElement
                 };
-                return result;
             }
             public static KeyInfo Decode(JsonObject json, Agent agent) {
                 // Casting the int to an enum does not check that a named member exists. A value
                 // such as 7 becomes (KeyType)7 with no error, so switches over KeyType need a
                 // default branch.
-                KeyInfo result = new KeyInfo() {
+                return new KeyInfo() {
                     type = (KeyType)(int)json["type"],
                     ecCurve = (EllipticCurve)(int)json["ecCurve"],
                     rsaKeyLength = (int)json["rsaKeyLength"],
                     inSecureElement = (bool)json["inSecureElement"]
                 };
-                return result;
             }
         }
         /// <summary>

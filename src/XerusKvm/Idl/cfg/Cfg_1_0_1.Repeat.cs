@@ -60,11 +60,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
             args["keys"] = new JsonArray(keys.Select( _value => (JsonValue)_value));
 
             var _ret_args = RpcCall("getValues", args);
-            GetValuesResult _ret = new GetValuesResult()
+            return new GetValuesResult()
             {
                 _ret_ = (int)_ret_args["_ret_"], values = new List<String>(_ret_args["values"].AsJsonArray.Select( _value => (String)_value))
             };
-            return _ret;
         }
         
         public AsyncRequest getValues(IEnumerable<String> keys, AsyncRpcResponse<GetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -118,11 +117,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.cfg
             args["keyvaluepairs"] = new JsonArray(keyvaluepairs.Select( _value => (JsonValue)_value.Encode()));
 
             var _ret_args = RpcCall("setValues", args);
-            SetValuesResult _ret = new SetValuesResult()
+            return new SetValuesResult()
             {
                 _ret_ = (int)_ret_args["_ret_"]
             };
-            return _ret;
         }
         
         public AsyncRequest setValues(IEnumerable<KeyValue> keyvaluepairs, AsyncRpcResponse<SetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

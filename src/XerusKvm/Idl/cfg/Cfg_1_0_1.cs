@@ -60,11 +60,10 @@ public class Cfg_1_0_1 : ObjectProxy
         LightJson.JsonObject _retJS_ = RpcCall("getValues", _args);
         // Copies values into a new List in reply order; both _ret_ and values are read from the
         // reply, so both keys must be present.
-        GetValuesResult _retval_ = new GetValuesResult{
+        return new GetValuesResult{
             _ret_ = (int)_retJS_["_ret_"],
             values = new List<string>(from _value in (_retJS_["values"].AsJsonArray) select ((string) (_value))),
         };
-        return _retval_;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getValues(IEnumerable<string> keys, AsyncRpcResponse<GetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -112,10 +111,9 @@ public class Cfg_1_0_1 : ObjectProxy
         _args["keyvaluepairs"] = new LightJson.JsonArray(from _value in keyvaluepairs select ((LightJson.JsonValue) (_value.Encode())));
         LightJson.JsonObject _retJS_ = RpcCall("setValues", _args);
         // The reply carries only the status code.
-        SetValuesResult _retval_ = new SetValuesResult{
+        return new SetValuesResult{
             _ret_ = (int)_retJS_["_ret_"],
         };
-        return _retval_;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setValues(IEnumerable<KeyValue> keyvaluepairs, AsyncRpcResponse<SetValuesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -213,10 +213,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
             _arguments_["ntpServer"] = ntpServer;
 
             LightJson.JsonObject _response_ = RpcCall("checkNtpServer", _arguments_);
-            CheckNtpServerResult rsp = new CheckNtpServerResult {
+            return new CheckNtpServerResult {
                 _ret_ = (bool)_response_["_ret_"],
             };
-            return rsp;
         }
 
         public Util.AsyncRequest checkNtpServer(String ntpServer, AsyncRpcResponse<CheckNtpServerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -301,10 +300,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
             LightJson.JsonObject _arguments_ = null;
 
             LightJson.JsonObject _response_ = RpcCall("getCfg", _arguments_);
-            GetCfgResult rsp = new GetCfgResult {
+            return new GetCfgResult {
                 cfg = Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.Cfg.Decode(_response_["cfg"].AsJsonObject, agent),
             };
-            return rsp;
         }
 
         public Util.AsyncRequest getCfg(AsyncRpcResponse<GetCfgResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -342,10 +340,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
             _arguments_["cfg"] = cfg.Encode();
 
             LightJson.JsonObject _response_ = RpcCall("setCfg", _arguments_);
-            SetCfgResult rsp = new SetCfgResult {
+            return new SetCfgResult {
                 _ret_ = (int)_response_["_ret_"],
             };
-            return rsp;
         }
 
         public Util.AsyncRequest setCfg(Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.Cfg cfg, AsyncRpcResponse<SetCfgResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -394,13 +391,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.datetime {
             _arguments_["useOlson"] = useOlson;
 
             LightJson.JsonObject _response_ = RpcCall("getTime", _arguments_);
-            GetTimeResult rsp = new GetTimeResult {
+            return new GetTimeResult {
                 zone = Com.Jalsarix.XerusKvm.Idl.datetime.DateTime_3_0_3.ZoneInfo.Decode(_response_["zone"].AsJsonObject, agent),
                 dstEnabled = (bool)_response_["dstEnabled"],
                 utcOffset = (int)_response_["utcOffset"],
                 currentTime = new System.DateTime((long)_response_["currentTime"] * TimeSpan.TicksPerSecond + new System.DateTime (1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc).Ticks, System.DateTimeKind.Utc).ToLocalTime(),
             };
-            return rsp;
         }
 
         public Util.AsyncRequest getTime(bool useOlson, AsyncRpcResponse<GetTimeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

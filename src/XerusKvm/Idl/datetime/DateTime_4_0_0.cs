@@ -76,8 +76,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         /// JSON type makes this throw instead of leaving a default.
         /// </summary>
         public static ZoneInfo Decode(JsonObject json, Agent agent) {
-            ZoneInfo result = new ZoneInfo {id = (int)json["id"], name = (String)json["name"], hasDSTInfo = (bool)json["hasDSTInfo"]};
-            return result;
+            return new ZoneInfo {id = (int)json["id"], name = (String)json["name"], hasDSTInfo = (bool)json["hasDSTInfo"]};
         }
     }
     /// <summary>
@@ -101,8 +100,7 @@ public class DateTime_4_0_0 : ObjectProxy{
             };
         }
         public static ZoneCfg Decode(JsonObject json, Agent agent) {
-            ZoneCfg result = new ZoneCfg {id = (int)json["id"], name = (String)json["name"], enableAutoDST = (bool)json["enableAutoDST"]};
-            return result;
+            return new ZoneCfg {id = (int)json["id"], name = (String)json["name"], enableAutoDST = (bool)json["enableAutoDST"]};
         }
     }
     public class NtpAuthKey : ICloneable {
@@ -122,8 +120,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         public static NtpAuthKey Decode(JsonObject json, Agent agent) {
             // The int is cast straight back to the enum with no range check, so an unknown number
             // such as 7 gives an enum value with no named member.
-            NtpAuthKey result = new NtpAuthKey {type = (NtpAuthKeyType)(int)json["type"], dataHex = (String)json["dataHex"]};
-            return result;
+            return new NtpAuthKey {type = (NtpAuthKeyType)(int)json["type"], dataHex = (String)json["dataHex"]};
         }
     }
     public class NtpCfg : ICloneable {
@@ -155,8 +152,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         public static NtpCfg Decode(JsonObject json, Agent agent) {
             // Rebuilds the map from the same {key, value} array layout that Encode writes,
             // decoding each value as an NtpAuthKey with the same agent.
-            NtpCfg result = new NtpCfg {server1 = (String)json["server1"], server1AuthKeyId = (int)json["server1AuthKeyId"], server2 = (String)json["server2"], server2AuthKeyId = (int)json["server2AuthKeyId"], authKeys = DictionaryHelper.Create<int, NtpAuthKey>(from _value in json["authKeys"].AsJsonArray select new KeyValuePair<int, NtpAuthKey>((int)_value["key"], NtpAuthKey.Decode((JsonObject)_value["value"], agent)) )};
-            return result;
+            return new NtpCfg {server1 = (String)json["server1"], server1AuthKeyId = (int)json["server1AuthKeyId"], server2 = (String)json["server2"], server2AuthKeyId = (int)json["server2AuthKeyId"], authKeys = DictionaryHelper.Create<int, NtpAuthKey>(from _value in json["authKeys"].AsJsonArray select new KeyValuePair<int, NtpAuthKey>((int)_value["key"], NtpAuthKey.Decode((JsonObject)_value["value"], agent)) )};
         }
     }
     /// <summary>
@@ -190,8 +186,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         public static Cfg Decode(JsonObject json, Agent agent) {
             // Reverses Encode: 90 seconds becomes 900,000,000 ticks added to the epoch, marked UTC
             // and then moved to the local zone; any sub-second part lost on encode stays lost.
-            Cfg result = new Cfg {zoneCfg = ZoneCfg.Decode((JsonObject)json["zoneCfg"], agent), protocol = (Protocol)(int)json["protocol"], deviceTime = new System.DateTime((long)json["deviceTime"] * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(), ntpCfg = NtpCfg.Decode((JsonObject)json["ntpCfg"], agent)};
-            return result;
+            return new Cfg {zoneCfg = ZoneCfg.Decode((JsonObject)json["zoneCfg"], agent), protocol = (Protocol)(int)json["protocol"], deviceTime = new System.DateTime((long)json["deviceTime"] * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(), ntpCfg = NtpCfg.Decode((JsonObject)json["ntpCfg"], agent)};
         }
     }
     /// <summary>
@@ -222,8 +217,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         JsonObject _resultJson = RpcCall("getZoneInfos", _params);
         // Each element of the zoneInfos array is decoded as its own ZoneInfo, and the results are
         // gathered into a List, so the array order is kept.
-        var _result = new GetZoneInfosResult{zoneInfos = new List<ZoneInfo>(from _value in _resultJson["zoneInfos"].AsJsonArray select ZoneInfo.Decode((JsonObject)_value, agent))};
-        return _result;
+        return new GetZoneInfosResult{zoneInfos = new List<ZoneInfo>(from _value in _resultJson["zoneInfos"].AsJsonArray select ZoneInfo.Decode((JsonObject)_value, agent))};
     }
     public class GetZoneInfosResult {
         public IEnumerable<ZoneInfo> zoneInfos;
@@ -272,8 +266,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         _params["ntpAuthKeyOverride"] = (JsonValue)ntpAuthKeyOverride.Encode();
         JsonObject _resultJson = RpcCall("checkNtpServer", _params);
         // The reply carries only an integer under "_ret_", which is read back as the result code.
-        var _result = new CheckNtpServerResult{_ret_ = (int)_resultJson["_ret_"]};
-        return _result;
+        return new CheckNtpServerResult{_ret_ = (int)_resultJson["_ret_"]};
     }
     public class CheckNtpServerResult {
         public int _ret_;
@@ -314,8 +307,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         JsonObject _resultJson = RpcCall("getActiveNtpServers", _params);
         // Every array element is cast to string, so a non-string entry in the reply makes the
         // whole decode throw.
-        var _result = new GetActiveNtpServersResult{_ret_ = new List<string>(from _value in _resultJson["_ret_"].AsJsonArray select (string)_value)};
-        return _result;
+        return new GetActiveNtpServersResult{_ret_ = new List<string>(from _value in _resultJson["_ret_"].AsJsonArray select (string)_value)};
     }
     public class GetActiveNtpServersResult {
         public IEnumerable<string> _ret_;
@@ -349,8 +341,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         JsonObject _resultJson = RpcCall("getCfg", _params);
         // The reply wraps the configuration under the "cfg" key, so a reply without that key makes
         // Cfg.Decode fail.
-        var _result = new GetCfgResult{cfg = Cfg.Decode((JsonObject)_resultJson["cfg"], agent)};
-        return _result;
+        return new GetCfgResult{cfg = Cfg.Decode((JsonObject)_resultJson["cfg"], agent)};
     }
     public class GetCfgResult {
         public Cfg cfg;
@@ -382,8 +373,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         _params["cfg"] = (JsonValue)cfg.Encode();
         JsonObject _resultJson = RpcCall("setCfg", _params);
         // The call's outcome comes back as an integer under "_ret_" rather than as an exception.
-        var _result = new SetCfgResult{_ret_ = (int)_resultJson["_ret_"]};
-        return _result;
+        return new SetCfgResult{_ret_ = (int)_resultJson["_ret_"]};
     }
     public class SetCfgResult {
         public int _ret_;
@@ -425,8 +415,7 @@ public class DateTime_4_0_0 : ObjectProxy{
         JsonObject _resultJson = RpcCall("getTime", _params);
         // currentTime uses the same seconds-since-epoch decoding as Cfg.Decode, so 0 decodes to
         // 1970-01-01 00:00 UTC shown as local time.
-        var _result = new GetTimeResult{zone = ZoneInfo.Decode((JsonObject)_resultJson["zone"], agent), dstEnabled = (bool)_resultJson["dstEnabled"], utcOffset = (int)_resultJson["utcOffset"], currentTime = new System.DateTime((long)_resultJson["currentTime"] * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime()};
-        return _result;
+        return new GetTimeResult{zone = ZoneInfo.Decode((JsonObject)_resultJson["zone"], agent), dstEnabled = (bool)_resultJson["dstEnabled"], utcOffset = (int)_resultJson["utcOffset"], currentTime = new System.DateTime((long)_resultJson["currentTime"] * TimeSpan.TicksPerSecond + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime()};
     }
     public class GetTimeResult {
         public ZoneInfo zone;

@@ -75,10 +75,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
         public GetConfigurationResult getConfiguration() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getConfiguration", _params);
-            GetConfigurationResult result = new GetConfigurationResult() {
+            return new GetConfigurationResult() {
                 _ret_ = Configuration.Decode((JsonObject) _result["_ret_"], agent),
             };
-            return result;
         }
 
         public AsyncRequest getConfiguration(AsyncRpcResponse<GetConfigurationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -108,10 +107,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
             JsonObject _params = new JsonObject();
             _params["cfg"] = cfg.Encode();
             JsonObject _result = RpcCall("setConfiguration", _params);
-            SetConfigurationResult result = new SetConfigurationResult() {
+            return new SetConfigurationResult() {
                 _ret_ = (int) _result["_ret_"],
             };
-            return result;
         }
 
         public AsyncRequest setConfiguration(Snmp_1_0_2.Configuration cfg, AsyncRpcResponse<SetConfigurationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -141,10 +139,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
         public GetV3EngineIdResult getV3EngineId() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getV3EngineId", _params);
-            GetV3EngineIdResult result = new GetV3EngineIdResult() {
+            return new GetV3EngineIdResult() {
                 _ret_ = (string) _result["_ret_"],
             };
-            return result;
         }
 
         public AsyncRequest getV3EngineId(AsyncRpcResponse<GetV3EngineIdResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

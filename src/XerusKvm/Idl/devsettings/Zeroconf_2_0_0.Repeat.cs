@@ -40,17 +40,15 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 				return clone;
 			}
 			public LightJson.JsonObject Encode() {
-				LightJson.JsonObject json = new LightJson.JsonObject {
+				return new LightJson.JsonObject {
 					["mdnsEnabled"] = this.mdnsEnabled,
 					["llmnrEnabled"] = this.llmnrEnabled
 				};
-				return json;
 			}
 			public static Settings Decode(LightJson.JsonObject json, Agent agent) {
 				// Reads back exactly the two keys Encode writes, so Decode(Encode()) restores both
 				// flags.
-				Settings clone = new Settings { mdnsEnabled = ((bool)json["mdnsEnabled"]), llmnrEnabled = ((bool)json["llmnrEnabled"]) };
-				return clone;
+				return new Settings { mdnsEnabled = ((bool)json["mdnsEnabled"]), llmnrEnabled = ((bool)json["llmnrEnabled"]) };
 			}
 		}
 		public class SettingsChangedEvent : Com.Jalsarix.XerusKvm.Idl.idl.Event {
@@ -77,8 +75,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 			LightJson.JsonObject _params = null;
 			var _result = this.RpcCall("getSettings", _params);
 			// The reply's _ret_ member holds the encoded Settings.
-			GetSettingsResult _ret = new GetSettingsResult { _ret_= Settings.Decode((LightJson.JsonObject)_result["_ret_"], this.agent) };
-			return _ret;
+			return new GetSettingsResult { _ret_= Settings.Decode((LightJson.JsonObject)_result["_ret_"], this.agent) };
 		}
 
 		public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

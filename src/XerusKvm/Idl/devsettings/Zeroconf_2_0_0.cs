@@ -52,10 +52,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
         public GetSettingsResult getSettings() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getSettings", _params);
-            GetSettingsResult result = new GetSettingsResult() {
+            return new GetSettingsResult() {
                 _ret_ = Settings.Decode((JsonObject) _result["_ret_"], agent),
             };
-            return result;
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -83,8 +82,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
             JsonObject _params = new JsonObject();
             _params["settings"] = settings.Encode();
             JsonObject _result = RpcCall("setSettings", _params);
-            SetSettingsResult result = new SetSettingsResult() {};
-            return result;
+            return new SetSettingsResult() {};
         }
 
         public AsyncRequest setSettings(Zeroconf_2_0_0.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

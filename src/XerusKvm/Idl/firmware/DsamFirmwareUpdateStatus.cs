@@ -40,11 +40,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
         {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getStatus", _params);
-            GetStatusResult _res = new GetStatusResult
+            return new GetStatusResult
             {
                 _ret_ = UpdateStatus.Decode(((JsonObject)_result["_ret_"]), agent)
             };
-            return _res;
         }
           public  Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(AsyncRpcResponse<GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {

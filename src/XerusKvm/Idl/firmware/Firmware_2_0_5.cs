@@ -114,10 +114,9 @@ public class Firmware_2_0_5 : ObjectProxy {
     public Firmware_2_0_5.GetInfoResult getInfo() {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getInfo", _params);
-        Firmware_2_0_5.GetInfoResult _ret_ = new Firmware_2_0_5.GetInfoResult() {
+        return new Firmware_2_0_5.GetInfoResult() {
             _ret_ = Firmware_2_0_5.Info.Decode((JsonObject) _result["_ret_"], agent)
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -279,10 +278,9 @@ public class Firmware_2_0_5 : ObjectProxy {
         JsonObject _result = RpcCall("hardFactoryReset", _params);
         // The JSON number under "_ret_" is cast to int; a missing or non-numeric value fails here
         // rather than yielding the default 0.
-        Firmware_2_0_5.HardFactoryResetResult _ret_ = new Firmware_2_0_5.HardFactoryResetResult() {
+        return new Firmware_2_0_5.HardFactoryResetResult() {
             _ret_ = (int) _result["_ret_"]
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -332,10 +330,9 @@ public class Firmware_2_0_5 : ObjectProxy {
     public Firmware_2_0_5.ManufacturingResetResult manufacturingReset() {
         JsonObject _params = null;
         JsonObject _result = RpcCall("manufacturingReset", _params);
-        Firmware_2_0_5.ManufacturingResetResult _ret_ = new Firmware_2_0_5.ManufacturingResetResult() {
+        return new Firmware_2_0_5.ManufacturingResetResult() {
             _ret_ = (int) _result["_ret_"]
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -384,10 +381,9 @@ public class Firmware_2_0_5 : ObjectProxy {
     public Firmware_2_0_5.GetVersionResult getVersion() {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getVersion", _params);
-        Firmware_2_0_5.GetVersionResult _ret_ = new Firmware_2_0_5.GetVersionResult() {
+        return new Firmware_2_0_5.GetVersionResult() {
             _ret_ = (string) _result["_ret_"]
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -437,10 +433,9 @@ public class Firmware_2_0_5 : ObjectProxy {
     public Firmware_2_0_5.GetUptimeResult getUptime() {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getUptime", _params);
-        Firmware_2_0_5.GetUptimeResult _ret_ = new Firmware_2_0_5.GetUptimeResult() {
+        return new Firmware_2_0_5.GetUptimeResult() {
             _ret_ = (long) _result["_ret_"]
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -492,10 +487,9 @@ public class Firmware_2_0_5 : ObjectProxy {
         // Each array element is cast to JsonObject and decoded, and the List constructor
         // enumerates the lazy Select at once, so every entry is decoded inside this call; an empty
         // array gives an empty list, and one bad element makes the whole call throw.
-        Firmware_2_0_5.GetUpdateHistoryResult _ret_ = new Firmware_2_0_5.GetUpdateHistoryResult() {
+        return new Firmware_2_0_5.GetUpdateHistoryResult() {
             _ret_ = new System.Collections.Generic.List<UpdateHistoryEntry_2_0_0>((((JsonArray) _result["_ret_"]).Select(_value => UpdateHistoryEntry_2_0_0.Decode((JsonObject) _value, agent))))
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -546,10 +540,9 @@ public class Firmware_2_0_5 : ObjectProxy {
         JsonObject _result = RpcCall("getImageStatus", _params);
         // The "_ret_" member must be a JSON object for the cast to succeed; it is decoded with the
         // same agent as the proxy.
-        Firmware_2_0_5.GetImageStatusResult _ret_ = new Firmware_2_0_5.GetImageStatusResult() {
+        return new Firmware_2_0_5.GetImageStatusResult() {
             _ret_ = ImageStatus.Decode((JsonObject) _result["_ret_"], agent)
         };
-        return _ret_;
     }
 
     /// <summary>
@@ -649,11 +642,10 @@ public class Firmware_2_0_5 : ObjectProxy {
         JsonObject _result = RpcCall("getImageInfo", _params);
         // Both members are read in the order written, and info is decoded whatever the boolean
         // says, so the reply has to carry a decodable "info" object in every case.
-        Firmware_2_0_5.GetImageInfoResult _ret_ = new Firmware_2_0_5.GetImageInfoResult() {
+        return new Firmware_2_0_5.GetImageInfoResult() {
             _ret_ = (bool) _result["_ret_"],
             info = ImageInfo_1_0_1.Decode((JsonObject) _result["info"], agent)
         };
-        return _ret_;
     }
 
     /// <summary>

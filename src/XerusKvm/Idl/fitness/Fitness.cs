@@ -319,11 +319,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.fitness {
         public GetErrorLogIndexRangeResult getErrorLogIndexRange() {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _ret_ = RpcCall(@"getErrorLogIndexRange", _params);
-            GetErrorLogIndexRangeResult _result_ = new GetErrorLogIndexRangeResult() {
+            return new GetErrorLogIndexRangeResult() {
                 firstIndex = (int)_ret_[@"firstIndex"], 
                 entryCount = (int)_ret_[@"entryCount"], 
             };
-            return _result_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getErrorLogIndexRange(AsyncRpcResponse<GetErrorLogIndexRangeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -39,9 +39,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
             // The remote clear has no parameters, so no argument object is built.
             LightJson.JsonObject _arguments = null;
             var _result = RpcCall("clear", _arguments);
-            var _ret_ = new ClearResult {
+            return new ClearResult {
             };
-            return _ret_;
         }
 
         public AsyncRequest clear(AsyncRpcResponse<ClearResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -71,10 +70,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
             // Waits for the reply and unwraps its _ret_ member, which must be a JSON object for
             // the cast before LogInfo.Decode to succeed.
             var _result = RpcCall("getInfo", _arguments);
-            var _ret_ = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = LogInfo.Decode((LightJson.JsonObject)_result["_ret_"], agent)
             };
-            return _ret_;
         }
 
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -109,10 +107,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
                 ["direction"] = (int)(direction)
             };
             var _result = RpcCall("getChunk", _arguments);
-            var _ret_ = new GetChunkResult {
+            return new GetChunkResult {
                 _ret_ = LogChunk.Decode((LightJson.JsonObject)_result["_ret_"], agent)
             };
-            return _ret_;
         }
 
         public AsyncRequest getChunk(int refId, int count, RangeDirection direction, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

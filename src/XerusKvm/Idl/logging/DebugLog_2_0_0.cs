@@ -51,9 +51,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             // Only completion matters here; the returned object is discarded.
             JsonObject _ret = RpcCall("clear", _args);
 
-            var _result = new ClearResult {};
-
-            return _result;
+            return new ClearResult {};
         }
 
         public AsyncRequest clear(AsyncRpcResponse<ClearResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -100,11 +98,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             // The cast requires _ret_ to be a JSON object. LogInfo.Decode then reads its fields.
             JsonObject _ret = RpcCall("getInfo", _args);
 
-            var _result = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = LogInfo.Decode((JsonObject) _ret["_ret_"], this.agent)
             };
-
-            return _result;
         }
 
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -155,11 +151,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
 
             JsonObject _ret = RpcCall("getChunk", _args);
 
-            var _result = new GetChunkResult {
+            return new GetChunkResult {
                 _ret_ = LogChunk.Decode((JsonObject) _ret["_ret_"], this.agent)
             };
-
-            return _result;
         }
 
         public AsyncRequest getChunk(System.Int32 refId, System.Int32 count, RangeDirection direction, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

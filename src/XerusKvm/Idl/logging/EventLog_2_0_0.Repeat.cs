@@ -45,9 +45,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
             // clear takes no parameters, so null is sent as its arguments.
             LightJson.JsonObject _arguments = null;
             var _result = RpcCall("clear", _arguments);
-            var _ret_ = new ClearResult {
+            return new ClearResult {
             };
-            return _ret_;
         }
 
         public AsyncRequest clear(AsyncRpcResponse<ClearResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -80,10 +79,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
         public GetInfoResult getInfo() {
             LightJson.JsonObject _arguments = null;
             var _result = RpcCall("getInfo", _arguments);
-            var _ret_ = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = LogInfo.Decode((LightJson.JsonObject)_result["_ret_"], agent)
             };
-            return _ret_;
         }
 
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -121,10 +119,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging {
                 ["categories"] = new LightJson.JsonArray(categories.Select(_value => (LightJson.JsonValue)_value))
             };
             var _result = RpcCall("getChunk", _arguments);
-            var _ret_ = new GetChunkResult {
+            return new GetChunkResult {
                 _ret_ = LogChunk.Decode((LightJson.JsonObject)_result["_ret_"], agent)
             };
-            return _ret_;
         }
 
         public AsyncRequest getChunk(int refId, int count, RangeDirection direction, IEnumerable<string> categories, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

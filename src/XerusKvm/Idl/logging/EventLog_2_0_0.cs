@@ -58,9 +58,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             // The response object is never read; the result is built only after RpcCall returns.
             JsonObject _ret = RpcCall("clear", _args);
 
-            var _result = new ClearResult {};
-
-            return _result;
+            return new ClearResult {};
         }
 
         public AsyncRequest clear(AsyncRpcResponse<ClearResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -112,11 +110,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
             // result is returned.
             JsonObject _ret = RpcCall("getInfo", _args);
 
-            var _result = new GetInfoResult {
+            return new GetInfoResult {
                 _ret_ = LogInfo.Decode((JsonObject) _ret["_ret_"], this.agent)
             };
-
-            return _result;
         }
 
         public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -167,11 +163,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.logging
 
             JsonObject _ret = RpcCall("getChunk", _args);
 
-            var _result = new GetChunkResult {
+            return new GetChunkResult {
                 _ret_ = LogChunk.Decode((JsonObject) _ret["_ret_"], this.agent)
             };
-
-            return _result;
         }
 
         public AsyncRequest getChunk(System.Int32 refId, System.Int32 count, RangeDirection direction, System.Collections.Generic.IEnumerable<System.String> categories, AsyncRpcResponse<GetChunkResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -12,27 +12,24 @@ public class EthLinkMode_1_1_0 : ICloneable {
 	public EthDuplexMode duplexMode = EthDuplexMode.DUPLEX_MODE_AUTO;	//!< Ethernet duplex mode (e.g. half duplex, full duplex or autodetect). 
 
 	public object Clone() {
-		var clone = new EthLinkMode_1_1_0() {
+		return new EthLinkMode_1_1_0() {
 			speed = this.speed, 
 			duplexMode = this.duplexMode
 		};
-		return clone;
 	}
 
 	public JsonObject Encode() {
-		var p_jsonObj = new JsonObject {
+		return new JsonObject {
 			["speed"] = (double)(int)speed, 
 			["duplexMode"] = (double)(int)duplexMode
 		};
-		return p_jsonObj;
 	}
 	
 	public static EthLinkMode_1_1_0 Decode(JsonObject json, Agent agent) {
-		var p_struct = new EthLinkMode_1_1_0(){
+		return new EthLinkMode_1_1_0(){
 			speed = (EthSpeed_2_0_0)(int)json["speed"], 
 			duplexMode = (EthDuplexMode)(int)json["duplexMode"]
 		};
-		return p_struct;
 	}
 }
 }

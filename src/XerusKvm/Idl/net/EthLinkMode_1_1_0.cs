@@ -27,11 +27,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         public EthLinkMode_1_1_0() {}
         
         public object Clone() {
-            var _obj = new EthLinkMode_1_1_0 {
+            return new EthLinkMode_1_1_0 {
                 speed = speed,
                 duplexMode = duplexMode
             };
-            return _obj;
         }
         
         /// <summary>
@@ -39,11 +38,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// 2 becomes 2.0.
         /// </summary>
         public JsonObject Encode() {
-            JsonObject _result = new JsonObject {
+            return new JsonObject {
                 ["speed"] = (double)(int)speed,
                 ["duplexMode"] = (double)(int)duplexMode
             };
-            return _result;
         }
         
         /// <summary>
@@ -51,11 +49,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// the integer names a defined member, so an unknown number is kept as it is.
         /// </summary>
         public static EthLinkMode_1_1_0 Decode(JsonObject json, Agent agent) {
-            EthLinkMode_1_1_0 _result = new EthLinkMode_1_1_0 {
+            return new EthLinkMode_1_1_0 {
                 speed = (EthSpeed_2_0_0)(int)json["speed"],
                 duplexMode = (EthDuplexMode)(int)json["duplexMode"]
             };
-            return _result;
         }
     }
 }

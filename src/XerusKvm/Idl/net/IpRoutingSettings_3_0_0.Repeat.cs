@@ -24,10 +24,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// one list and the same route objects.
         /// </summary>
         public object Clone() {
-            var _obj = new IpRoutingSettings_3_0_0 {
+            return new IpRoutingSettings_3_0_0 {
                 staticRoutes = staticRoutes
             };
-            return _obj;
         }
         
         public JsonObject Encode() {

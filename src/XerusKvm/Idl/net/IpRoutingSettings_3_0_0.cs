@@ -17,24 +17,21 @@ public class IpRoutingSettings_3_0_0 : ICloneable {
 	public IEnumerable<IpRoute> staticRoutes = new List<IpRoute>();	//!< List of IP routes. 
 
 	public object Clone() {
-		var clone = new IpRoutingSettings_3_0_0() {
+		return new IpRoutingSettings_3_0_0() {
 			staticRoutes = this.staticRoutes
 		};
-		return clone;
 	}
 
 	public JsonObject Encode() {
-		var p_jsonObj = new JsonObject {
+		return new JsonObject {
 			["staticRoutes"] = new JsonArray(from _value in staticRoutes select (JsonValue)_value.Encode())
 		};
-		return p_jsonObj;
 	}
 	
 	public static IpRoutingSettings_3_0_0 Decode(JsonObject json, Agent agent) {
-		var p_struct = new IpRoutingSettings_3_0_0(){
+		return new IpRoutingSettings_3_0_0(){
 			staticRoutes = new List<IpRoute>(from _value in json["staticRoutes"].AsJsonArray select IpRoute.Decode((JsonObject)_value, agent))
 		};
-		return p_struct;
 	}
 }
 }

@@ -65,12 +65,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
             JsonObject _result = RpcCall("getInfo", _paramsWrapper);
 
             /* Return the value */
-            GetInfoResult _ret = new GetInfoResult()
+            return new GetInfoResult()
             {
                 _ret_ = Info_3_1_0.Decode((JsonObject)_result["_ret_"], agent)
             };
-
-            return _ret;
         }
 
         /* Asynchronous call of getInfo() method */
@@ -133,12 +131,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
             JsonObject _result = RpcCall("getSettings", _paramsWrapper);
 
             /* Return the value */
-            GetSettingsResult _ret = new GetSettingsResult()
+            return new GetSettingsResult()
             {
                 _ret_ = Settings_6_0_0.Decode((JsonObject)_result["_ret_"], agent)
             };
-
-            return _ret;
         }
 
         /* Asynchronous call of getSettings() method */
@@ -194,12 +190,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
             JsonObject _result = RpcCall("setSettings", _paramsWrapper);
 
             /* Return the value */
-            SetSettingsResult _ret = new SetSettingsResult()
+            return new SetSettingsResult()
             {
                 _ret_ = (Int32)(_result["_ret_"])
             };
-
-            return _ret;
         }
 
         /* Asynchronous call of setSettings() method */

@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            InterfaceInfo_3_1_0 result = new InterfaceInfo_3_1_0
+            return new InterfaceInfo_3_1_0
             {
                 name = this.name ,
                 label = this.label ,
@@ -70,7 +70,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 ipv4 = this.ipv4 ,
                 ipv6 = this.ipv6 
             };
-            return result;
         }
         /// <summary>
         /// Writes ten keys named after the fields. The nested ipv4 and ipv6 values become JSON
@@ -78,7 +77,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["name"] = name ,
                 ["label"] = label ,
@@ -91,7 +90,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 ["ipv4"] = ipv4.Encode() ,
                 ["ipv6"] = ipv6.Encode() 
             };
-            return result;
         }
         /// <summary>
         /// Reads back every key that Encode writes. The agent plays no part in the flat fields; it
@@ -99,7 +97,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static InterfaceInfo_3_1_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            InterfaceInfo_3_1_0 result = new InterfaceInfo_3_1_0
+            return new InterfaceInfo_3_1_0
             {
                 name = (string)json["name"] ,
                 label = (string)json["label"] ,
@@ -112,7 +110,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 ipv4 = Com.Jalsarix.XerusKvm.Idl.net.InterfaceIPv4Info.Decode((LightJson.JsonObject)json["ipv4"], agent) ,
                 ipv6 = Com.Jalsarix.XerusKvm.Idl.net.InterfaceIPv6Info.Decode((LightJson.JsonObject)json["ipv6"], agent) 
             };
-            return result;
         }
     }
 
@@ -153,23 +150,21 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
 
         public object Clone()
         {
-            PortForwardingSettings_3_0_0 result = new PortForwardingSettings_3_0_0
+            return new PortForwardingSettings_3_0_0
             {
                 enabled = this.enabled ,
                 role = this.role ,
                 primaryUnitDownstreamIfName = this.primaryUnitDownstreamIfName 
             };
-            return result;
         }
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["enabled"] = enabled ,
                 ["role"] = (int)role ,
                 ["primaryUnitDownstreamIfName"] = primaryUnitDownstreamIfName 
             };
-            return result;
         }
         /// <summary>
         /// Decode example: {"enabled":true,"role":1,"primaryUnitDownstreamIfName":"eth1"} gives
@@ -177,13 +172,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static PortForwardingSettings_3_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            PortForwardingSettings_3_0_0 result = new PortForwardingSettings_3_0_0
+            return new PortForwardingSettings_3_0_0
             {
                 enabled = (bool)json["enabled"] ,
                 role = (Com.Jalsarix.XerusKvm.Idl.net.PortForwardingRole_2_0_0)(int)json["role"] ,
                 primaryUnitDownstreamIfName = (string)json["primaryUnitDownstreamIfName"] 
             };
-            return result;
         }
     }
 
@@ -228,13 +222,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            IpRoute result = new IpRoute
+            return new IpRoute
             {
                 destNetAddrCidr = this.destNetAddrCidr ,
                 nextHopAddr = this.nextHopAddr ,
                 ifName = this.ifName 
             };
-            return result;
         }
         /// <summary>
         /// destNetAddrCidr is nested as its own JSON object with addr and prefixLen keys; it is not
@@ -242,13 +235,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["destNetAddrCidr"] = destNetAddrCidr.Encode() ,
                 ["nextHopAddr"] = nextHopAddr ,
                 ["ifName"] = ifName 
             };
-            return result;
         }
         /// <summary>
         /// Builds a new IpAddrCidr from the nested object, so a decoded route never shares its
@@ -256,13 +248,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static IpRoute Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            IpRoute result = new IpRoute
+            return new IpRoute
             {
                 destNetAddrCidr = Com.Jalsarix.XerusKvm.Idl.net.IpAddrCidr.Decode((LightJson.JsonObject)json["destNetAddrCidr"], agent) ,
                 nextHopAddr = (string)json["nextHopAddr"] ,
                 ifName = (string)json["ifName"] 
             };
-            return result;
         }
     }
 
@@ -289,13 +280,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            DnsInfo result = new DnsInfo
+            return new DnsInfo
             {
                 serverAddrs = this.serverAddrs ,
                 searchSuffixes = this.searchSuffixes ,
                 resolverPrefersIPv6 = this.resolverPrefersIPv6 
             };
-            return result;
         }
         /// <summary>
         /// Each string becomes one element of a JSON array, in the order the sequence yields it. An
@@ -303,13 +293,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["serverAddrs"] = new LightJson.JsonArray(serverAddrs.Select(_value => (LightJson.JsonValue)_value)) ,
                 ["searchSuffixes"] = new LightJson.JsonArray(searchSuffixes.Select(_value => (LightJson.JsonValue)_value)) ,
                 ["resolverPrefersIPv6"] = resolverPrefersIPv6 
             };
-            return result;
         }
         /// <summary>
         /// Copies every array element into a fresh List&lt;string&gt;. For example, ["a","b"] gives
@@ -317,13 +306,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static DnsInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            DnsInfo result = new DnsInfo
+            return new DnsInfo
             {
                 serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 resolverPrefersIPv6 = (bool)json["resolverPrefersIPv6"] 
             };
-            return result;
         }
     }
 
@@ -358,12 +346,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            RoutingInfo result = new RoutingInfo
+            return new RoutingInfo
             {
                 ipv4Routes = this.ipv4Routes ,
                 ipv6Routes = this.ipv6Routes 
             };
-            return result;
         }
         /// <summary>
         /// Each route is encoded through IpRoute.Encode, so every array element is an object with
@@ -371,12 +358,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["ipv4Routes"] = new LightJson.JsonArray(ipv4Routes.Select(_value => (LightJson.JsonValue)_value.Encode())) ,
                 ["ipv6Routes"] = new LightJson.JsonArray(ipv6Routes.Select(_value => (LightJson.JsonValue)_value.Encode())) 
             };
-            return result;
         }
         /// <summary>
         /// Each array element is cast to a JsonObject and decoded by IpRoute.Decode with the same
@@ -384,12 +370,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static RoutingInfo Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            RoutingInfo result = new RoutingInfo
+            return new RoutingInfo
             {
                 ipv4Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv4Routes"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value, agent))) ,
                 ipv6Routes = new System.Collections.Generic.List<Com.Jalsarix.XerusKvm.Idl.net.IpRoute>(json["ipv6Routes"].AsJsonArray.Select(_value => Com.Jalsarix.XerusKvm.Idl.net.IpRoute.Decode((LightJson.JsonObject)_value, agent))) 
             };
-            return result;
         }
     }
 
@@ -407,12 +392,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
 
         public object Clone()
         {
-            IpAddrCidr result = new IpAddrCidr
+            return new IpAddrCidr
             {
                 addr = this.addr ,
                 prefixLen = this.prefixLen 
             };
-            return result;
         }
         /// <summary>
         /// Example: prefixLen 24 with an empty addr encodes as {"addr":"","prefixLen":24}, and
@@ -420,12 +404,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["addr"] = addr ,
                 ["prefixLen"] = (int)prefixLen 
             };
-            return result;
         }
         /// <summary>
         /// The agent is accepted so that the signature matches the other Decode methods that call
@@ -433,12 +416,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static IpAddrCidr Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            IpAddrCidr result = new IpAddrCidr
+            return new IpAddrCidr
             {
                 addr = (string)json["addr"] ,
                 prefixLen = (int)json["prefixLen"] 
             };
-            return result;
         }
     }
 
@@ -471,7 +453,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            InterfaceIpSettings_4_0_0 result = new InterfaceIpSettings_4_0_0
+            return new InterfaceIpSettings_4_0_0
             {
                 enabled = this.enabled ,
                 configMethod = this.configMethod ,
@@ -480,11 +462,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 dhcpPreferredHostname = this.dhcpPreferredHostname ,
                 stablePrivacyEnabled = this.stablePrivacyEnabled 
             };
-            return result;
         }
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["enabled"] = enabled ,
                 ["configMethod"] = (int)configMethod ,
@@ -493,7 +474,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 ["dhcpPreferredHostname"] = dhcpPreferredHostname ,
                 ["stablePrivacyEnabled"] = stablePrivacyEnabled 
             };
-            return result;
         }
         /// <summary>
         /// staticAddrCidr is rebuilt from its nested object through IpAddrCidr.Decode. The other
@@ -501,7 +481,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static InterfaceIpSettings_4_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            InterfaceIpSettings_4_0_0 result = new InterfaceIpSettings_4_0_0
+            return new InterfaceIpSettings_4_0_0
             {
                 enabled = (bool)json["enabled"] ,
                 configMethod = (Com.Jalsarix.XerusKvm.Idl.net.IpConfigMethod)(int)json["configMethod"] ,
@@ -510,7 +490,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
                 dhcpPreferredHostname = (string)json["dhcpPreferredHostname"] ,
                 stablePrivacyEnabled = (bool)json["stablePrivacyEnabled"] 
             };
-            return result;
         }
     }
 
@@ -546,21 +525,19 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            RoutingSettings_3_0_0 result = new RoutingSettings_3_0_0
+            return new RoutingSettings_3_0_0
             {
                 ipv4 = this.ipv4 ,
                 ipv6 = this.ipv6 
             };
-            return result;
         }
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["ipv4"] = ipv4.Encode() ,
                 ["ipv6"] = ipv6.Encode() 
             };
-            return result;
         }
         /// <summary>
         /// Both families are decoded by the same IpRoutingSettings_3_0_0.Decode, each from its own
@@ -568,12 +545,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static RoutingSettings_3_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            RoutingSettings_3_0_0 result = new RoutingSettings_3_0_0
+            return new RoutingSettings_3_0_0
             {
                 ipv4 = Com.Jalsarix.XerusKvm.Idl.net.IpRoutingSettings_3_0_0.Decode((LightJson.JsonObject)json["ipv4"], agent) ,
                 ipv6 = Com.Jalsarix.XerusKvm.Idl.net.IpRoutingSettings_3_0_0.Decode((LightJson.JsonObject)json["ipv6"], agent) 
             };
-            return result;
         }
     }
 
@@ -596,13 +572,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public object Clone()
         {
-            DnsSettings_2_0_0 result = new DnsSettings_2_0_0
+            return new DnsSettings_2_0_0
             {
                 serverAddrs = this.serverAddrs ,
                 searchSuffixes = this.searchSuffixes ,
                 resolverPrefersIPv6 = this.resolverPrefersIPv6 
             };
-            return result;
         }
         /// <summary>
         /// Writes the lists as JSON arrays of strings in enumeration order, with
@@ -610,13 +585,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public LightJson.JsonObject Encode()
         {
-            LightJson.JsonObject result = new LightJson.JsonObject
+            return new LightJson.JsonObject
             {
                 ["serverAddrs"] = new LightJson.JsonArray(serverAddrs.Select(_value => (LightJson.JsonValue)_value)) ,
                 ["searchSuffixes"] = new LightJson.JsonArray(searchSuffixes.Select(_value => (LightJson.JsonValue)_value)) ,
                 ["resolverPrefersIPv6"] = resolverPrefersIPv6 
             };
-            return result;
         }
         /// <summary>
         /// Builds new lists from the JSON arrays, so the decoded object owns its lists and does not
@@ -624,13 +598,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// </summary>
         public static DnsSettings_2_0_0 Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            DnsSettings_2_0_0 result = new DnsSettings_2_0_0
+            return new DnsSettings_2_0_0
             {
                 serverAddrs = new System.Collections.Generic.List<System.String>(json["serverAddrs"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 searchSuffixes = new System.Collections.Generic.List<System.String>(json["searchSuffixes"].AsJsonArray.Select(_value => (System.String)_value)) ,
                 resolverPrefersIPv6 = (bool)json["resolverPrefersIPv6"] 
             };
-            return result;
         }
     }
 }

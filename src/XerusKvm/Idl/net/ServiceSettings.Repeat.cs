@@ -25,12 +25,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         public ServiceSettings() {}
         
         public object Clone() {
-            var _obj = new ServiceSettings {
+            return new ServiceSettings {
                 service = service,
                 enable = enable,
                 port = port
             };
-            return _obj;
         }
         
         /// <summary>
@@ -38,12 +37,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// boolean.
         /// </summary>
         public JsonObject Encode() {
-            JsonObject _result = new JsonObject {
+            return new JsonObject {
                 ["service"] = service,
                 ["enable"] = (Boolean?) enable,
                 ["port"] = (Double?) port
             };
-            return _result;
         }
         
         /// <summary>
@@ -51,12 +49,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
         /// enable to Boolean.
         /// </summary>
         public static ServiceSettings Decode(JsonObject json, Agent agent) {
-            ServiceSettings _result = new ServiceSettings {
+            return new ServiceSettings {
                 service = (String)json["service"],
                 enable = (Boolean)json["enable"],
                 port = (int)json["port"]
             };
-            return _result;
         }
     }
 }

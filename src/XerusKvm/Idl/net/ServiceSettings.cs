@@ -13,30 +13,27 @@ public class ServiceSettings : ICloneable {
 	public int port = 0;	//!< The service's normal destination port 
 
 	public object Clone() {
-		var clone = new ServiceSettings() {
+		return new ServiceSettings() {
 			service = this.service, 
 			enable = this.enable, 
 			port = this.port
 		};
-		return clone;
 	}
 
 	public JsonObject Encode() {
-		var p_jsonObj = new JsonObject {
+		return new JsonObject {
 			["service"] = (JsonValue)service, 
 			["enable"] = (JsonValue)enable, 
 			["port"] = (double)port
 		};
-		return p_jsonObj;
 	}
 	
 	public static ServiceSettings Decode(JsonObject json, Agent agent) {
-		var p_struct = new ServiceSettings(){
+		return new ServiceSettings(){
 			service = (string)json["service"], 
 			enable = (bool)json["enable"], 
 			port = (int)json["port"]
 		};
-		return p_struct;
 	}
 }
 }

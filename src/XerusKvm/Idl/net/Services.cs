@@ -117,12 +117,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             // Only _ret_ is read from the reply, and it is returned as a raw int for the caller to
             // compare with ERR_INVALID_PARAMS.
             JsonObject _retval = RpcCall("setSettings", _args);
-            SetSettingsResult _result = new SetSettingsResult {
+            return new SetSettingsResult {
                 // _ret_ of type Idl.typesBasic_1_1.Error
                 //     ERR_INVALID_PARAMS : Invalid port numbers.
                 _ret_ = (int)_retval["_ret_"]
             };
-            return _result;
         }
         public AsyncRequest setSettings(IEnumerable<Idl.net.ServiceSettings> servicesSettings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return setSettings(servicesSettings, rsp, fail, RpcCtrl.Default);

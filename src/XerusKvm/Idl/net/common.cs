@@ -59,7 +59,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         /// </summary>
         public static WlanInfo Decode(JsonObject json, Agent agent)
         {
-            WlanInfo _valueObject = new WlanInfo()
+            return new WlanInfo()
             {
                 associated = (bool)(json["associated"]),
                 ssid = (string)(json["ssid"]),
@@ -67,8 +67,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
                 channel = (Int32)(json["channel"]),
                 channelWidth = (WlanChannelWidth)((Int32)(json["channelWidth"]))
             };
-
-            return _valueObject;
         }
     }
 
@@ -111,14 +109,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         /// </summary>
         public static CommonInfo_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            CommonInfo_2_0_0 _valueObject = new CommonInfo_2_0_0()
+            return new CommonInfo_2_0_0()
             {
                 dns = DnsInfo.Decode((JsonObject)(json["dns"]), agent),
                 routing = RoutingInfo.Decode((JsonObject)(json["routing"]), agent),
                 portForwarding = PortForwardingInfo_3_0_0.Decode((JsonObject)(json["portForwarding"]), agent)
             };
-
-            return _valueObject;
         }
     }
 }

@@ -14,27 +14,24 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             public AccessPort.Availability availability = AccessPort.Availability.AVAILABLE;
 
             public object Clone() {
-                AccessPort.Status copy = new AccessPort.Status() {
+                return new AccessPort.Status() {
                     state = this.state, 
                     availability = this.availability
                 };
-                return copy;
             }
 
             public LightJson.JsonObject Encode() {
-                LightJson.JsonObject json = new LightJson.JsonObject() {
+                return new LightJson.JsonObject() {
                     ["state"] = (double)(int)state, 
                     ["availability"] = (double)(int)availability
                 };
-                return json;
             }
 
             public static AccessPort.Status Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
-                AccessPort.Status obj = new AccessPort.Status() {
+                return new AccessPort.Status() {
                     state = (AccessPort.State)(int)json["state"], 
                     availability = (AccessPort.Availability)(int)json["availability"]
                 };
-                return obj;
             }
         }
 
@@ -45,10 +42,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = null;
 
             LightJson.JsonObject _resultJ = this.RpcCall("getStatus", _argsJ);
-            AccessPort.GetStatusResult _result = new AccessPort.GetStatusResult() {
+            return new AccessPort.GetStatusResult() {
                 _ret_ = AccessPort.Status.Decode((LightJson.JsonObject)((LightJson.JsonObject)_resultJ)["_ret_"], agent)
             };
-            return _result;
         }
         
         /**
@@ -136,10 +132,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             };
 
             LightJson.JsonObject _resultJ = this.RpcCall("setAssociatedOutletPorts", _argsJ);
-            AccessPort.SetAssociatedOutletPortsResult _result = new AccessPort.SetAssociatedOutletPortsResult() {
+            return new AccessPort.SetAssociatedOutletPortsResult() {
                 _ret_ = (int)((LightJson.JsonObject)_resultJ)["_ret_"]
             };
-            return _result;
         }
         
         /**
@@ -190,10 +185,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             };
 
             LightJson.JsonObject _resultJ = this.RpcCall("doPowerOperation", _argsJ);
-            AccessPort.DoPowerOperationResult _result = new AccessPort.DoPowerOperationResult() {
+            return new AccessPort.DoPowerOperationResult() {
                 _ret_ = (int)((LightJson.JsonObject)_resultJ)["_ret_"]
             };
-            return _result;
         }
         
         /**

@@ -131,11 +131,10 @@ public class Device : ObjectProxy {
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getState", _params);
-        var _ret_ = new GetStateResult
+        return new GetStateResult
         {
           _ret_ = (State)(int)_rsp["_ret_"]
         };
-        return _ret_;
     }
     /**
      * Result of Device.getMetadata()
@@ -150,11 +149,10 @@ public class Device : ObjectProxy {
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getMetadata", _params);
-        var _ret_ = new GetMetadataResult
+        return new GetMetadataResult
         {
           _ret_ = Metadata.Decode((JsonObject)_rsp["_ret_"], agent)
         };
-        return _ret_;
     }
     /**
      * Result of Device.getName()
@@ -169,11 +167,10 @@ public class Device : ObjectProxy {
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getName", _params);
-        var _ret_ = new GetNameResult
+        return new GetNameResult
         {
           _ret_ = (string)_rsp["_ret_"]
         };
-        return _ret_;
     }
     /**
      * Result of Device.setName()
@@ -189,11 +186,10 @@ public class Device : ObjectProxy {
         JsonObject _params = new JsonObject();
         _params["name"] = name;
         var _rsp = RpcCall("setName", _params);
-        var _ret_ = new SetNameResult
+        return new SetNameResult
         {
           _ret_ = (int)_rsp["_ret_"]
         };
-        return _ret_;
     }
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getState(AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {

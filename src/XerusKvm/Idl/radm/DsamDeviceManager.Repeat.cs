@@ -97,8 +97,7 @@ public class DsamDeviceManager : ObjectProxy {
     public GetAvailableFirmwareVersionResult getAvailableFirmwareVersion() {
         JsonObject _params = null;
         JsonObject _result = RpcCall("getAvailableFirmwareVersion", _params);            
-        GetAvailableFirmwareVersionResult _returnedResult = new GetAvailableFirmwareVersionResult {_ret_=(string)_result["_ret_"]};
-        return _returnedResult;
+        return new GetAvailableFirmwareVersionResult {_ret_=(string)_result["_ret_"]};
     }
     
     // Asynchronous RPC calls for getAvailableFirmwareVersion
@@ -228,8 +227,7 @@ public class DsamDeviceManager : ObjectProxy {
             {"key", _entry.Key},
             {"value", new JsonArray(_entry.Value.Select(_value => _value != null ? _value.Encode() : JsonValue.Null))}}));
         JsonObject _result = RpcCall("setKeywordMapping", _params);            
-        SetKeywordMappingResult _returnedResult = new SetKeywordMappingResult {_ret_=(int)_result["_ret_"]};
-        return _returnedResult;
+        return new SetKeywordMappingResult {_ret_=(int)_result["_ret_"]};
     }
     
     // Asynchronous RPC calls for setKeywordMapping

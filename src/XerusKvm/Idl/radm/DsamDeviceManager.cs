@@ -252,7 +252,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // The timestamp becomes whole seconds since 1970-01-01 UTC: convert to UTC,
                 // subtract the epoch's ticks, then divide by TicksPerSecond, which truncates. For
                 // example, 1970-01-01 00:01:30.7 UTC gives 90. Status goes out as its int value.
-                LightJson.JsonObject _encoded = new LightJson.JsonObject {
+                return new LightJson.JsonObject {
                     ["port"] = port,
                     ["serialno"] = serialno,
                     ["timestamp"] = (timestamp.ToUniversalTime().Ticks - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond,
@@ -260,14 +260,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     ["imageVersion"] = imageVersion,
                     ["status"] = (int)status
                 };
-                return _encoded;
             }
             public static DsamDeviceManager.UpdateHistoryEntry Decode(LightJson.JsonObject json, Agent agent) {
                 // Inverse of Encode. Seconds times TicksPerSecond plus the epoch's ticks gives a
                 // UTC DateTime, which is then converted to local time, so 90 becomes 00:01:30 UTC
                 // shown in the local zone. Enum.ToObject does not range-check, so a status of 7
                 // yields an unnamed enum value instead of throwing.
-                DsamDeviceManager.UpdateHistoryEntry _decoded = new DsamDeviceManager.UpdateHistoryEntry {
+                return new DsamDeviceManager.UpdateHistoryEntry {
                     port = (int)json["port"],
                     serialno = (string)json["serialno"],
                     timestamp = new DateTime((((long)json["timestamp"] * TimeSpan.TicksPerSecond) + new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks), DateTimeKind.Utc).ToLocalTime(),
@@ -275,7 +274,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     imageVersion = (string)json["imageVersion"],
                     status = (DsamDeviceManager.UpdateHistoryStatus)Enum.ToObject(typeof(DsamDeviceManager.UpdateHistoryStatus), (int)json["status"])
                 };
-                return _decoded;
             }
         }
 

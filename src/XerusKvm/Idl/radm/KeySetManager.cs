@@ -65,8 +65,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _in_ = new LightJson.JsonObject();
             _in_["id"] = id;
             LightJson.JsonObject _out_ = RpcCall("getKeySetById", _in_);
-            GetKeySetByIdResult _result_ = new GetKeySetByIdResult() {_ret_ = (int) _out_["_ret_"], keyset = KeySet.Decode(_out_["keyset"], agent)};
-            return _result_;
+            return new GetKeySetByIdResult() {_ret_ = (int) _out_["_ret_"], keyset = KeySet.Decode(_out_["keyset"], agent)};
         }
         public AsyncRequest getKeySetById(int id, AsyncRpcResponse<GetKeySetByIdResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getKeySetById(id, rsp, fail, RpcCtrl.Default);
@@ -101,8 +100,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _in_ = new LightJson.JsonObject();
             _in_["keyset"] = keyset.Encode();
             LightJson.JsonObject _out_ = RpcCall("addKeySet", _in_);
-            AddKeySetResult _result_ = new AddKeySetResult() {_ret_ = (int) _out_["_ret_"]};
-            return _result_;
+            return new AddKeySetResult() {_ret_ = (int) _out_["_ret_"]};
         }
         public AsyncRequest addKeySet(KeySet keyset, AsyncRpcResponse<AddKeySetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return addKeySet(keyset, rsp, fail, RpcCtrl.Default);
@@ -136,8 +134,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _in_ = new LightJson.JsonObject();
             _in_["keyset"] = keyset.Encode();
             LightJson.JsonObject _out_ = RpcCall("updateKeySet", _in_);
-            UpdateKeySetResult _result_ = new UpdateKeySetResult() {_ret_ = (int) _out_["_ret_"]};
-            return _result_;
+            return new UpdateKeySetResult() {_ret_ = (int) _out_["_ret_"]};
         }
         public AsyncRequest updateKeySet(KeySet keyset, AsyncRpcResponse<UpdateKeySetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return updateKeySet(keyset, rsp, fail, RpcCtrl.Default);
@@ -171,8 +168,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _in_ = new LightJson.JsonObject();
             _in_["id"] = id;
             LightJson.JsonObject _out_ = RpcCall("deleteKeySet", _in_);
-            DeleteKeySetResult _result_ = new DeleteKeySetResult() {_ret_ = (int) _out_["_ret_"]};
-            return _result_;
+            return new DeleteKeySetResult() {_ret_ = (int) _out_["_ret_"]};
         }
         public AsyncRequest deleteKeySet(int id, AsyncRpcResponse<DeleteKeySetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return deleteKeySet(id, rsp, fail, RpcCtrl.Default);

@@ -75,14 +75,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // The JSON keys equal the field names, and Decode reads the same keys, so decoding
                 // an encoded Metadata gives back the same five values. For example, label "KVM1"
                 // with channelId 0 is written as {"label":"KVM1","channelId":0,...}.
-                JsonObject json = new JsonObject() {
+                return new JsonObject() {
                       ["label"] = label
                     , ["channelId"] = channelId
                     , ["maxRemoteClients"] = maxRemoteClients
                     , ["maxLocalClients"] = maxLocalClients
                     , ["maxUsbChannels"] = maxUsbChannels
                 };
-                return json;
             }
             /// <summary>
             /// agent goes unused here because no field is an object reference. The signature
@@ -119,11 +118,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // Blocks for the reply. Its _ret_ is decoded by Metadata.Decode into a local copy, not
             // a proxy, so the result does not follow later changes on the device.
             JsonObject _result_ = RpcCall("getMetadata", _params_);
-            GetMetadataResult _ret_ = new GetMetadataResult(){
+            return new GetMetadataResult(){
                 _ret_ = (Metadata.Decode(_result_["_ret_"].AsJsonObject, agent))
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -194,11 +191,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result_ = RpcCall("getAttachedKvmPort", _params_);
             // The reply's _ret_ is an object reference: Decode builds a proxy bound to this agent,
             // and KvmPort.StaticCast retypes it as a KvmPort.
-            GetAttachedKvmPortResult _ret_ = new GetAttachedKvmPortResult(){
+            return new GetAttachedKvmPortResult(){
                 _ret_ = (KvmPort.StaticCast(Decode(_result_["_ret_"].AsJsonObject, agent)))
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -268,11 +263,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result_ = RpcCall("hasLocalClient", _params_);
             // The flag is a snapshot from the moment the device replied; KvmSwitchEvent carries
             // the same kind of flag in hasLocalClient.
-            HasLocalClientResult _ret_ = new HasLocalClientResult(){
+            return new HasLocalClientResult(){
                 _ret_ = (bool)_result_["_ret_"]
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -339,11 +332,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result_ = RpcCall("getConnectedRemoteClientCount", _params_);
             // The count is a snapshot; it can be compared with Metadata.maxRemoteClients, and
             // KvmSwitchEvent carries the same kind of number in connectedRemoteClients.
-            GetConnectedRemoteClientCountResult _ret_ = new GetConnectedRemoteClientCountResult(){
+            return new GetConnectedRemoteClientCountResult(){
                 _ret_ = (int)_result_["_ret_"]
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -410,11 +401,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result_ = RpcCall("getVideoResolution", _params_);
             // Decoded through VideoResolution's own static Decode, as Metadata is, rather than
             // through the proxy Decode plus a StaticCast.
-            GetVideoResolutionResult _ret_ = new GetVideoResolutionResult(){
+            return new GetVideoResolutionResult(){
                 _ret_ = (VideoResolution.Decode(_result_["_ret_"].AsJsonObject, agent))
             };
-
-            return _ret_;
         }
 
         /// <summary>

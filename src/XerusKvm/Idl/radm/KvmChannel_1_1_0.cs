@@ -127,7 +127,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 // Reads the same five keys Encode writes, converting each JsonValue with an
                 // explicit cast to string or int, so Encode followed by Decode gives back equal
                 // field values.
-                var result = new Metadata
+                return new Metadata
                 {
                     label = (string) json["label"],
                     channelId = (int) json["channelId"],
@@ -135,7 +135,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                     maxLocalClients = (int) json["maxLocalClients"],
                     maxUsbChannels = (int) json["maxUsbChannels"]
                 };
-                return result;
             }
     
         };
@@ -164,11 +163,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // The method name string must match the remote method's name exactly; the reply's
             // "_ret_" member is cast to JsonObject and handed to Metadata.Decode below.
             JsonObject _result = RpcCall("getMetadata", _params);
-            GetMetadataResult _ret = new GetMetadataResult
+            return new GetMetadataResult
             {
                 _ret_ = Metadata.Decode((JsonObject) _result["_ret_"], agent)
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of getMetadata() */
@@ -241,11 +239,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // rewrapped by KvmPort_2_0_0.StaticCast, which returns null for a null proxy; that
             // null is how a channel with no attached port is reported to the caller.
             JsonObject _result = RpcCall("getAttachedKvmPort", _params);
-            GetAttachedKvmPortResult _ret = new GetAttachedKvmPortResult
+            return new GetAttachedKvmPortResult
             {
                 _ret_ = KvmPort_2_0_0.StaticCast(Decode((JsonObject) _result["_ret_"], agent))
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of getAttachedKvmPort() */
@@ -311,11 +308,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // The "_ret_" member is cast straight to bool; no nested object is decoded for this
             // method.
             JsonObject _result = RpcCall("hasLocalClient", _params);
-            HasLocalClientResult _ret = new HasLocalClientResult
+            return new HasLocalClientResult
             {
                 _ret_ = (bool) _result["_ret_"]
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of hasLocalClient() */
@@ -381,11 +377,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // The count arrives as the "_ret_" member and is cast to int, so the reply must carry
             // a numeric value there.
             JsonObject _result = RpcCall("getConnectedRemoteClientCount", _params);
-            GetConnectedRemoteClientCountResult _ret = new GetConnectedRemoteClientCountResult
+            return new GetConnectedRemoteClientCountResult
             {
                 _ret_ = (int) _result["_ret_"]
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of getConnectedRemoteClientCount() */
@@ -449,11 +444,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // The "_ret_" member must be a JSON object, which VideoResolution.Decode turns into
             // the result value.
             JsonObject _result = RpcCall("getVideoResolution", _params);
-            GetVideoResolutionResult _ret = new GetVideoResolutionResult
+            return new GetVideoResolutionResult
             {
                 _ret_ = VideoResolution.Decode((JsonObject) _result["_ret_"], agent)
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of getVideoResolution() */
@@ -794,12 +788,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // JsonObject and passed to KeySet.Decode whatever the status, so the reply must carry
             // a keyset object on error codes as well.
             JsonObject _result = RpcCall("getKeySetById", _params);
-            GetKeySetByIdResult _ret = new GetKeySetByIdResult
+            return new GetKeySetByIdResult
             {
                 _ret_ = (int) _result["_ret_"],
                 keyset = KeySet.Decode((JsonObject) _result["keyset"], agent)
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of getKeySetById() */
@@ -888,11 +881,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             _params["keyset"] = keyset.Encode();
             // Only the status code is read from the reply; nothing else in it is decoded.
             JsonObject _result = RpcCall("addKeySet", _params);
-            AddKeySetResult _ret = new AddKeySetResult
+            return new AddKeySetResult
             {
                 _ret_ = (int) _result["_ret_"]
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of addKeySet() */
@@ -979,11 +971,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             _params["keyset"] = keyset.Encode();
             // As with addKeySet, the reply's only decoded member is the status code.
             JsonObject _result = RpcCall("updateKeySet", _params);
-            UpdateKeySetResult _ret = new UpdateKeySetResult
+            return new UpdateKeySetResult
             {
                 _ret_ = (int) _result["_ret_"]
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of updateKeySet() */
@@ -1067,11 +1058,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             _params["id"] = id;
             // The reply is read for its status code alone.
             JsonObject _result = RpcCall("deleteKeySet", _params);
-            DeleteKeySetResult _ret = new DeleteKeySetResult
+            return new DeleteKeySetResult
             {
                 _ret_ = (int) _result["_ret_"]
             };
-            return _ret;
         }
     
         /*! <asynchronous> Asynchronous version of deleteKeySet() */

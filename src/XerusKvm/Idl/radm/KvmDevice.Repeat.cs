@@ -373,10 +373,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getKvmPorts", _args_);
-            GetKvmPortsResult _out_ = new GetKvmPortsResult {
+            return new GetKvmPortsResult {
                 _ret_ = new List<KvmPort>(from _value in _ret_["_ret_"].AsJsonArray select KvmPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)))
             };
-            return _out_;
         }
 
         /// <summary>
@@ -446,10 +445,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getLocalMonitors", _args_);
-            GetLocalMonitorsResult _out_ = new GetLocalMonitorsResult {
+            return new GetLocalMonitorsResult {
                 _ret_ = new List<LocalMonitor>(from _value in _ret_["_ret_"].AsJsonArray select LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value, agent)))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getLocalMonitors(AsyncRpcResponse<GetLocalMonitorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -503,10 +501,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getLocalPort", _args_);
-            GetLocalPortResult _out_ = new GetLocalPortResult {
+            return new GetLocalPortResult {
                 _ret_ = LocalPort.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret_["_ret_"], agent))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getLocalPort(AsyncRpcResponse<GetLocalPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -560,10 +557,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getTerminalBlock", _args_);
-            GetTerminalBlockResult _out_ = new GetTerminalBlockResult {
+            return new GetTerminalBlockResult {
                 _ret_ = TerminalBlock.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_ret_["_ret_"], agent))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getTerminalBlock(AsyncRpcResponse<GetTerminalBlockResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -616,10 +612,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getInternalTemperature", _args_);
-            GetInternalTemperatureResult _out_ = new GetInternalTemperatureResult {
+            return new GetInternalTemperatureResult {
                 _ret_ = TemperatureReading.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getInternalTemperature(AsyncRpcResponse<GetInternalTemperatureResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -673,10 +668,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getSupportedResolutionData", _args_);
-            GetSupportedResolutionDataResult _out_ = new GetSupportedResolutionDataResult {
+            return new GetSupportedResolutionDataResult {
                 _ret_ = new List<EdidData>(from _value in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSupportedResolutionData(AsyncRpcResponse<GetSupportedResolutionDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -730,10 +724,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getCustomEdidData", _args_);
-            GetCustomEdidDataResult _out_ = new GetCustomEdidDataResult {
+            return new GetCustomEdidDataResult {
                 _ret_ = new List<EdidData>(from _value in _ret_["_ret_"].AsJsonArray select EdidData.Decode((LightJson.JsonObject)_value, agent))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCustomEdidData(AsyncRpcResponse<GetCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -793,10 +786,9 @@ namespace radm
             _args_.Add("resolution", (LightJson.JsonObject)resolution.Encode());
             _args_.Add("videoInterface", (int)videoInterface);
             var _ret_ = RpcCall("deleteCustomEdidData", _args_);
-            DeleteCustomEdidDataResult _out_ = new DeleteCustomEdidDataResult {
+            return new DeleteCustomEdidDataResult {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest deleteCustomEdidData(Com.Jalsarix.XerusKvm.Idl.VideoResolution resolution, KvmDevice.EdidInterfaceType videoInterface, AsyncRpcResponse<DeleteCustomEdidDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -868,10 +860,9 @@ namespace radm
             LightJson.JsonObject _args_ = new LightJson.JsonObject();
             _args_.Add("resolution", (LightJson.JsonObject)resolution.Encode());
             var _ret_ = RpcCall("createCustomEdid", _args_);
-            CreateCustomEdidResult _out_ = new CreateCustomEdidResult {
+            return new CreateCustomEdidResult {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest createCustomEdid(Com.Jalsarix.XerusKvm.Idl.VideoResolution resolution, AsyncRpcResponse<CreateCustomEdidResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -944,11 +935,10 @@ namespace radm
             LightJson.JsonObject _args_ = new LightJson.JsonObject();
             _args_.Add("resolution", (LightJson.JsonObject)resolution.Encode());
             var _ret_ = RpcCall("validateCustomEdidArgument", _args_);
-            ValidateCustomEdidArgumentResult _out_ = new ValidateCustomEdidArgumentResult {
+            return new ValidateCustomEdidArgumentResult {
                 _ret_ = (int)_ret_["_ret_"],
                 resultingPixelClock = (double)_ret_["resultingPixelClock"]
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest validateCustomEdidArgument(Com.Jalsarix.XerusKvm.Idl.VideoResolution resolution, AsyncRpcResponse<ValidateCustomEdidArgumentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1012,10 +1002,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getCustomEdidLimits", _args_);
-            GetCustomEdidLimitsResult _out_ = new GetCustomEdidLimitsResult {
+            return new GetCustomEdidLimitsResult {
                 _ret_ = CustomEdidLimits.Decode((LightJson.JsonObject)_ret_["_ret_"], agent)
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCustomEdidLimits(AsyncRpcResponse<GetCustomEdidLimitsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1068,10 +1057,9 @@ namespace radm
         {
             LightJson.JsonObject _args_ = null;
             var _ret_ = RpcCall("getUsbProfiles", _args_);
-            GetUsbProfilesResult _out_ = new GetUsbProfilesResult {
+            return new GetUsbProfilesResult {
                 _ret_ = new List<UsbProfile>(from _value in _ret_["_ret_"].AsJsonArray select UsbProfile.Decode((LightJson.JsonObject)_value, agent))
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getUsbProfiles(AsyncRpcResponse<GetUsbProfilesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1127,10 +1115,9 @@ namespace radm
             LightJson.JsonObject _args_ = new LightJson.JsonObject();
             _args_.Add("profileId", (int)profileId);
             var _ret_ = RpcCall("deleteUsbProfile", _args_);
-            DeleteUsbProfileResult _out_ = new DeleteUsbProfileResult {
+            return new DeleteUsbProfileResult {
                 _ret_ = (int)_ret_["_ret_"]
             };
-            return _out_;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest deleteUsbProfile(int profileId, AsyncRpcResponse<DeleteUsbProfileResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -93,7 +93,7 @@ public class SecuritySettings:
             /// server receives.
             /// </summary>
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["pcShare"] = pcShare,
                     ["pcShareIdleTimeout"] = pcShareIdleTimeout,
                     ["vmShare"] = vmShare,
@@ -105,7 +105,6 @@ public class SecuritySettings:
                     ["urlDpa"] = urlDpa,
                     ["allowIFrame"] = allowIFrame
                 };
-                return json;
             }
             /// <summary>
             /// Reads every key by name and casts it to the field's type. C# does not range-check
@@ -292,13 +291,12 @@ public class VirtualMediaShare:
                 return @this;
             }
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["host"] = this.host,
                     ["shareName"] = this.shareName,
                     ["imagePath"] = this.imagePath,
                     ["enableSMBv1"] = enableSMBv1
                 };
-                return json;
             }
             public static KvmManager_1_1_1.VirtualMediaShare Decode(JsonObject json, Agent agent) {
                 var @this = new KvmManager_1_1_1.VirtualMediaShare();
@@ -334,11 +332,10 @@ public class KvmAccessFlags:
                 return @this;
             }
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["localAccess"] = (int)localAccess,
                     ["remoteAccess"] = (int)remoteAccess
                 };
-                return json;
             }
             /// <summary>
             /// Each mode is cast straight from its int, so an out-of-range number such as 4 is
@@ -375,12 +372,11 @@ public class CimFirmwareInfo:
                 return @this;
             }
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["cimType"] = this.cimType,
                     ["hwVersion"] = this.hwVersion,
                     ["fwVersion"] = this.fwVersion
                 };
-                return json;
             }
             public static KvmManager_1_1_1.CimFirmwareInfo Decode(JsonObject json, Agent agent) {
                 var @this = new KvmManager_1_1_1.CimFirmwareInfo();
@@ -435,7 +431,7 @@ public class CimUpdateHistoryEntry:
             /// before 1970 give negative numbers.
             /// </summary>
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["port"] = port,
                     ["name"] = this.name,
                     ["type"] = this.type,
@@ -444,7 +440,6 @@ public class CimUpdateHistoryEntry:
                     ["imageVersion"] = this.imageVersion,
                     ["successful"] = successful
                 };
-                return json;
             }
             public static KvmManager_1_1_1.CimUpdateHistoryEntry Decode(JsonObject json, Agent agent) {
                 var @this = new KvmManager_1_1_1.CimUpdateHistoryEntry();
@@ -1023,13 +1018,12 @@ return RpcCall("startCimUpdate", @params, (_result) => {
                 return @this;
             }
             public JsonObject Encode() {
-                var json = new JsonObject {
+                return new JsonObject {
                     ["portId"] = this.portId,
                     ["allowedKvmAccess"] = (int)allowedKvmAccess,
                     ["allowedVirtualMediaAccess"] = (int)allowedVirtualMediaAccess,
                     ["allowedPowerControl"] = allowedPowerControl
                 };
-                return json;
             }
             /// <summary>
             /// Enum values are cast from int without range checks; 3 for allowedVirtualMediaAccess,

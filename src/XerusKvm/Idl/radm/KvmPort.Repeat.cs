@@ -101,7 +101,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static Capabilities Decode(JsonObject json, Agent agent)
             {
-                Capabilities dst = new Capabilities
+                return new Capabilities
                 {
                     type = (PortType)(int)json["type"],
                     absoluteMouse = (bool)json["absoluteMouse"],
@@ -116,8 +116,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                     cim = (bool)json["cim"],
                     blade = (bool)json["blade"]
                 };
-
-                return dst;
             }
         }
         public class UsbSettings : ICloneable
@@ -153,14 +151,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static UsbSettings Decode(JsonObject json, Agent agent)
             {
-                UsbSettings dst = new UsbSettings
+                return new UsbSettings
                 {
                     profile = UsbProfileSettings.Decode((JsonObject)json["profile"], agent),
                     overrideVendor = (bool)json["overrideVendor"],
                     usbAudio = (bool)json["usbAudio"]
                 };
-
-                return dst;
             }
         }
 
@@ -241,15 +237,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static IntelligentMouseSettings Decode(JsonObject json, Agent agent)
             {
-                IntelligentMouseSettings dst = new IntelligentMouseSettings
+                return new IntelligentMouseSettings
                 {
                     manualSync = (bool)json["manualSync"],
                     manualAcceleration = (float)json["manualAcceleration"],
                     manualThreshold = (int)json["manualThreshold"],
                     accumulationPeriod = (int)json["accumulationPeriod"]
                 };
-
-                return dst;
             }
         }
 
@@ -293,15 +287,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static DigitalPortSettings Decode(JsonObject json, Agent agent)
             {
-                DigitalPortSettings dst = new DigitalPortSettings
+                return new DigitalPortSettings
                 {
                     edidCycleTime = (int)json["edidCycleTime"],
                     vgaMode = (bool)json["vgaMode"],
                     vgaGainBoost = (int)json["vgaGainBoost"],
                     audioCompensation = (bool)json["audioCompensation"]
                 };
-
-                return dst;
             }
         }
 
@@ -340,14 +332,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static CimPortSettings Decode(JsonObject json, Agent agent)
             {
-                CimPortSettings dst = new CimPortSettings
+                return new CimPortSettings
                 {
                     dosResolutionCompensation = (bool)json["dosResolutionCompensation"],
                     offsetCompensation = (bool)json["offsetCompensation"],
                     namingMode = (CimNamingMode)(int)json["namingMode"]
                 };
-
-                return dst;
             }
         }
 
@@ -421,7 +411,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             public static Settings Decode(JsonObject json, Agent agent)
             {
-                Settings dst = new Settings
+                return new Settings
                 {
                     name = (string)json["name"],
                     preferredResolution = VideoResolution.Decode((JsonObject)json["preferredResolution"], agent),
@@ -437,8 +427,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                     activeProfile = (int)json["activeProfile"],
                     preferredProfile = (int)json["preferredProfile"]
                 };
-
-                return dst;
             }
         }
 
@@ -472,11 +460,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _params = null;
             var _result = RpcCall("getCapabilities", _params);
             
-            GetCapabilitiesResult return_Value = new GetCapabilitiesResult
+            return new GetCapabilitiesResult
                 {
                     _ret_ = Capabilities.Decode((JsonObject)_result["_ret_"], agent)
                 };
-            return return_Value;
         }
         public AsyncRequest getCapabilities(AsyncRpcResponse<GetCapabilitiesResult>.SuccessHandler rsp,
             AsyncRpcResponse.FailureHandler fail)
@@ -507,11 +494,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _params = null;
             var _result = RpcCall("getSettings", _params);
             
-            GetSettingsResult return_Value = new GetSettingsResult
+            return new GetSettingsResult
                 {
                     _ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent)
                 };
-            return return_Value;
         }
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp,
             AsyncRpcResponse.FailureHandler fail)
@@ -543,11 +529,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             _params["settings"] = settings.Encode();
             var _result = RpcCall("setSettings", _params);
             
-            SetSettingsResult return_Value = new SetSettingsResult
+            return new SetSettingsResult
                 {
                     _ret_ = (int)_result["_ret_"]
                 };
-            return return_Value;
         }
         public AsyncRequest setSettings(KvmPort.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp,
             AsyncRpcResponse.FailureHandler fail)
@@ -588,11 +573,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _params = null;
             var _result = RpcCall("getGroupInfo", _params);
             
-            GetGroupInfoResult return_Value = new GetGroupInfoResult
+            return new GetGroupInfoResult
                 {
                     _ret_ = (GroupInfo)ValueObjectCodec.DecodeAs((JsonObject) _result["_ret_"], agent, GroupInfo.typeInfo)
                 };
-            return return_Value;
         }
         public AsyncRequest getGroupInfo(AsyncRpcResponse<GetGroupInfoResult>.SuccessHandler rsp,
             AsyncRpcResponse.FailureHandler fail)
@@ -624,11 +608,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _params = null;
             var _result = RpcCall("getCimInfo", _params);
             
-            GetCimInfoResult return_Value = new GetCimInfoResult
+            return new GetCimInfoResult
                 {
                     _ret_ = (CimInfo)ValueObjectCodec.DecodeAs((JsonObject) _result["_ret_"], agent, CimInfo.typeInfo)
                 };
-            return return_Value;
         }
         public AsyncRequest getCimInfo(AsyncRpcResponse<GetCimInfoResult>.SuccessHandler rsp,
             AsyncRpcResponse.FailureHandler fail)

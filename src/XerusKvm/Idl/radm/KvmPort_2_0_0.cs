@@ -92,7 +92,7 @@ public class KvmPort_2_0_0 : AccessPort {
         /// changed independently.
         /// </summary>
         public object Clone() {
-            var val = new KvmPort_2_0_0.Capabilities {
+            return new KvmPort_2_0_0.Capabilities {
                 type = type, 
                 absoluteMouse = absoluteMouse, 
                 virtualMedia = virtualMedia, 
@@ -106,7 +106,6 @@ public class KvmPort_2_0_0 : AccessPort {
                 cim = cim, 
                 blade = blade, 
             };
-            return val;
         }
 
         /// <summary>
@@ -138,7 +137,7 @@ public class KvmPort_2_0_0 : AccessPort {
         /// The agent argument is not used by this structure.
         /// </summary>
         public static KvmPort_2_0_0.Capabilities Decode(JsonObject json, Agent agent) {
-            KvmPort_2_0_0.Capabilities val = new KvmPort_2_0_0.Capabilities {
+            return new KvmPort_2_0_0.Capabilities {
                 type = (KvmPort_2_0_0.PortType) ((int) json["type"]), 
                 absoluteMouse = (bool) json["absoluteMouse"], 
                 virtualMedia = (bool) json["virtualMedia"], 
@@ -152,7 +151,6 @@ public class KvmPort_2_0_0 : AccessPort {
                 cim = (bool) json["cim"], 
                 blade = (bool) json["blade"], 
             };
-            return val;
         }
     }
 
@@ -174,12 +172,11 @@ public class KvmPort_2_0_0 : AccessPort {
         /// passed through its own Clone.
         /// </summary>
         public object Clone() {
-            var val = new KvmPort_2_0_0.UsbSettings {
+            return new KvmPort_2_0_0.UsbSettings {
                 profile = profile, 
                 overrideVendor = overrideVendor, 
                 usbAudio = usbAudio, 
             };
-            return val;
         }
 
         public JsonObject Encode() {
@@ -197,12 +194,11 @@ public class KvmPort_2_0_0 : AccessPort {
         /// together with the agent.
         /// </summary>
         public static KvmPort_2_0_0.UsbSettings Decode(JsonObject json, Agent agent) {
-            KvmPort_2_0_0.UsbSettings val = new KvmPort_2_0_0.UsbSettings {
+            return new KvmPort_2_0_0.UsbSettings {
                 profile = UsbProfileSettings.Decode((JsonObject) json["profile"], agent), 
                 overrideVendor = (bool) json["overrideVendor"], 
                 usbAudio = (bool) json["usbAudio"], 
             };
-            return val;
         }
     }
 
@@ -268,13 +264,12 @@ public class KvmPort_2_0_0 : AccessPort {
 
         public IntelligentMouseSettings() {}
         public object Clone() {
-            var val = new KvmPort_2_0_0.IntelligentMouseSettings {
+            return new KvmPort_2_0_0.IntelligentMouseSettings {
                 manualSync = manualSync, 
                 manualAcceleration = manualAcceleration, 
                 manualThreshold = manualThreshold, 
                 accumulationPeriod = accumulationPeriod, 
             };
-            return val;
         }
 
         public JsonObject Encode() {
@@ -292,13 +287,12 @@ public class KvmPort_2_0_0 : AccessPort {
         /// with (float), reversing the widening that Encode performs.
         /// </summary>
         public static KvmPort_2_0_0.IntelligentMouseSettings Decode(JsonObject json, Agent agent) {
-            KvmPort_2_0_0.IntelligentMouseSettings val = new KvmPort_2_0_0.IntelligentMouseSettings {
+            return new KvmPort_2_0_0.IntelligentMouseSettings {
                 manualSync = (bool) json["manualSync"], 
                 manualAcceleration = (float) json["manualAcceleration"], 
                 manualThreshold = (int) json["manualThreshold"], 
                 accumulationPeriod = (int) json["accumulationPeriod"], 
             };
-            return val;
         }
     }
 
@@ -310,13 +304,12 @@ public class KvmPort_2_0_0 : AccessPort {
 
         public DigitalPortSettings() {}
         public object Clone() {
-            var val = new KvmPort_2_0_0.DigitalPortSettings {
+            return new KvmPort_2_0_0.DigitalPortSettings {
                 edidCycleTime = edidCycleTime, 
                 vgaMode = vgaMode, 
                 vgaGainBoost = vgaGainBoost, 
                 audioCompensation = audioCompensation, 
             };
-            return val;
         }
 
         public JsonObject Encode() {
@@ -330,13 +323,12 @@ public class KvmPort_2_0_0 : AccessPort {
         }
 
         public static KvmPort_2_0_0.DigitalPortSettings Decode(JsonObject json, Agent agent) {
-            KvmPort_2_0_0.DigitalPortSettings val = new KvmPort_2_0_0.DigitalPortSettings {
+            return new KvmPort_2_0_0.DigitalPortSettings {
                 edidCycleTime = (int) json["edidCycleTime"], 
                 vgaMode = (bool) json["vgaMode"], 
                 vgaGainBoost = (int) json["vgaGainBoost"], 
                 audioCompensation = (bool) json["audioCompensation"], 
             };
-            return val;
         }
     }
 
@@ -347,12 +339,11 @@ public class KvmPort_2_0_0 : AccessPort {
 
         public CimPortSettings() {}
         public object Clone() {
-            var val = new KvmPort_2_0_0.CimPortSettings {
+            return new KvmPort_2_0_0.CimPortSettings {
                 dosResolutionCompensation = dosResolutionCompensation, 
                 offsetCompensation = offsetCompensation, 
                 namingMode = namingMode, 
             };
-            return val;
         }
 
         public JsonObject Encode() {
@@ -365,12 +356,11 @@ public class KvmPort_2_0_0 : AccessPort {
         }
 
         public static KvmPort_2_0_0.CimPortSettings Decode(JsonObject json, Agent agent) {
-            KvmPort_2_0_0.CimPortSettings val = new KvmPort_2_0_0.CimPortSettings {
+            return new KvmPort_2_0_0.CimPortSettings {
                 dosResolutionCompensation = (bool) json["dosResolutionCompensation"], 
                 offsetCompensation = (bool) json["offsetCompensation"], 
                 namingMode = (KvmPort_2_0_0.CimNamingMode) ((int) json["namingMode"]), 
             };
-            return val;
         }
     }
 
@@ -404,7 +394,7 @@ public class KvmPort_2_0_0 : AccessPort {
         /// Changing a nested field through the copy changes the original too.
         /// </summary>
         public object Clone() {
-            var val = new KvmPort_2_0_0.Settings {
+            return new KvmPort_2_0_0.Settings {
                 name = name, 
                 preferredResolution = preferredResolution, 
                 preferredResolutionSource = preferredResolutionSource, 
@@ -419,7 +409,6 @@ public class KvmPort_2_0_0 : AccessPort {
                 activeProfile = activeProfile, 
                 preferredProfile = preferredProfile, 
             };
-            return val;
         }
 
         /// <summary>

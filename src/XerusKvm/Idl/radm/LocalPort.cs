@@ -30,11 +30,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             // Decode JSON-RPC result
             
-            LocalPort.GetMonitorResult _result = new LocalPort.GetMonitorResult() { 
+            return new LocalPort.GetMonitorResult() { 
                 _ret_ = Com.Jalsarix.XerusKvm.Idl.radm.LocalMonitor.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_data["_ret_"], agent))
             };
-
-            return _result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getMonitor( AsyncRpcResponse<LocalPort.GetMonitorResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail)
@@ -78,11 +76,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             // Decode JSON-RPC result
             
-            LocalPort.GetSettingsResult _result = new LocalPort.GetSettingsResult() { 
+            return new LocalPort.GetSettingsResult() { 
                 _ret_ = LocalPort.Settings.Decode((LightJson.JsonObject)_data["_ret_"], agent)
             };
-
-            return _result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings( AsyncRpcResponse<LocalPort.GetSettingsResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail)
@@ -127,11 +123,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             // Decode JSON-RPC result
             
-            LocalPort.SetSettingsResult _result = new LocalPort.SetSettingsResult() { 
+            return new LocalPort.SetSettingsResult() { 
                 _ret_ = (int)_data["_ret_"]
             };
-
-            return _result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings( LocalPort.Settings settings,  AsyncRpcResponse<LocalPort.SetSettingsResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail)
@@ -189,11 +183,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             // Decode JSON-RPC result
             
-            LocalPort.SwitchToPortResult _result = new LocalPort.SwitchToPortResult() { 
+            return new LocalPort.SwitchToPortResult() { 
                 _ret_ = (int)_data["_ret_"]
             };
-
-            return _result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest switchToPort( int sessionId,  Com.Jalsarix.XerusKvm.Idl.radm.KvmPort port,  AsyncRpcResponse<LocalPort.SwitchToPortResult>.SuccessHandler rsp,  AsyncRpcResponse.FailureHandler fail)

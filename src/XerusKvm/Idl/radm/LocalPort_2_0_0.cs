@@ -189,10 +189,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // getMonitor takes no parameters, so null is sent as the argument object.
             JsonObject _args = null;
             JsonObject _ret = RpcCall("getMonitor", _args);
-            GetMonitorResult _result = new GetMonitorResult{
+            return new GetMonitorResult{
                 _ret_ = LocalMonitor.StaticCast(Decode((JsonObject)_ret["_ret_"], this.agent))
             };
-            return _result;
         }
         ///
         /// Get the local monitor.
@@ -249,10 +248,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetSettingsResult getSettings() {
             JsonObject _args = null;
             JsonObject _ret = RpcCall("getSettings", _args);
-            GetSettingsResult _result = new GetSettingsResult{
+            return new GetSettingsResult{
                 _ret_ = Settings.Decode((JsonObject)_ret["_ret_"], this.agent)
             };
-            return _result;
         }
         ///
         /// Get the current Settings.
@@ -310,10 +308,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 {"settings", settings.Encode()}
             };
             JsonObject _ret = RpcCall("setSettings", _args);
-            SetSettingsResult _result = new SetSettingsResult{
+            return new SetSettingsResult{
                 _ret_ = (int)_ret["_ret_"]
             };
-            return _result;
         }
         ///
         /// Sets the settings.
@@ -383,10 +380,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
                 {"port", port == null ? JsonValue.Null : port.Encode()}
             };
             JsonObject _ret = RpcCall("switchToPort", _args);
-            SwitchToPortResult _result = new SwitchToPortResult{
+            return new SwitchToPortResult{
                 _ret_ = (int)_ret["_ret_"]
             };
-            return _result;
         }
         ///
         /// Switches to port.

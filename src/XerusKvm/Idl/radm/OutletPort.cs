@@ -14,8 +14,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetStateResult getState() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getState", _in_);
-            GetStateResult _result_ = new GetStateResult() {_ret_ = (OutletPort.PowerState) (int) _out_["_ret_"]};
-            return _result_;
+            return new GetStateResult() {_ret_ = (OutletPort.PowerState) (int) _out_["_ret_"]};
         }
         public AsyncRequest getState(AsyncRpcResponse<GetStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getState(rsp, fail, RpcCtrl.Default);
@@ -43,8 +42,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _in_ = new LightJson.JsonObject();
             _in_["op"] = (int) op;
             LightJson.JsonObject _out_ = RpcCall("doPowerOperation", _in_);
-            DoPowerOperationResult _result_ = new DoPowerOperationResult() {_ret_ = (int) _out_["_ret_"]};
-            return _result_;
+            return new DoPowerOperationResult() {_ret_ = (int) _out_["_ret_"]};
         }
         public AsyncRequest doPowerOperation(PowerOperation op, AsyncRpcResponse<DoPowerOperationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return doPowerOperation(op, rsp, fail, RpcCtrl.Default);
@@ -77,8 +75,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetParentResult getParent() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getParent", _in_);
-            GetParentResult _result_ = new GetParentResult() {_ret_ = Device.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
-            return _result_;
+            return new GetParentResult() {_ret_ = Device.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
         }
         public AsyncRequest getParent(AsyncRpcResponse<GetParentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getParent(rsp, fail, RpcCtrl.Default);
@@ -105,8 +102,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetAssociatedAccessPortResult getAssociatedAccessPort() {
             LightJson.JsonObject _in_ = null;
             LightJson.JsonObject _out_ = RpcCall("getAssociatedAccessPort", _in_);
-            GetAssociatedAccessPortResult _result_ = new GetAssociatedAccessPortResult() {_ret_ = BasePort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
-            return _result_;
+            return new GetAssociatedAccessPortResult() {_ret_ = BasePort.StaticCast(ObjectProxy.Decode((LightJson.JsonObject)_out_["_ret_"], agent))};
         }
         public AsyncRequest getAssociatedAccessPort(AsyncRpcResponse<GetAssociatedAccessPortResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return getAssociatedAccessPort(rsp, fail, RpcCtrl.Default);

@@ -26,12 +26,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             public PortGroup.GroupConfig config = new PortGroup.GroupConfig();
 
             public object Clone() {
-                PortGroup.Settings copy = new PortGroup.Settings() {
+                return new PortGroup.Settings() {
                     name = this.name, 
                     members = this.members, 
                     config = this.config
                 };
-                return copy;
             }
 
             public LightJson.JsonObject Encode() {
@@ -62,21 +61,18 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             public string groupId = "";
 
             public object Clone() {
-                PortGroup.Metadata copy = new PortGroup.Metadata() {groupId = this.groupId
+                return new PortGroup.Metadata() {groupId = this.groupId
                 };
-                return copy;
             }
 
             public LightJson.JsonObject Encode() {
-                LightJson.JsonObject json = new LightJson.JsonObject() {["groupId"] = groupId
+                return new LightJson.JsonObject() {["groupId"] = groupId
                 };
-                return json;
             }
 
             public static PortGroup.Metadata Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
-                PortGroup.Metadata obj = new PortGroup.Metadata() {groupId = (string)json["groupId"]
+                return new PortGroup.Metadata() {groupId = (string)json["groupId"]
                 };
-                return obj;
             }
         }
         public const int ERR_INVALID_ARGUMENT = 1;
@@ -88,10 +84,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = null;
 
             LightJson.JsonObject _resultJ = this.RpcCall("getMetadata", _argsJ);
-            PortGroup.GetMetadataResult _result = new PortGroup.GetMetadataResult() {
+            return new PortGroup.GetMetadataResult() {
                 _ret_ = PortGroup.Metadata.Decode((LightJson.JsonObject)((LightJson.JsonObject)_resultJ)["_ret_"], agent)
             };
-            return _result;
         }
         
         /**
@@ -126,10 +121,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _argsJ = null;
 
             LightJson.JsonObject _resultJ = this.RpcCall("getSettings", _argsJ);
-            PortGroup.GetSettingsResult _result = new PortGroup.GetSettingsResult() {
+            return new PortGroup.GetSettingsResult() {
                 _ret_ = PortGroup.Settings.Decode((LightJson.JsonObject)((LightJson.JsonObject)_resultJ)["_ret_"], agent)
             };
-            return _result;
         }
         
         /**
@@ -162,10 +156,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             };
 
             LightJson.JsonObject _resultJ = this.RpcCall("setSettings", _argsJ);
-            PortGroup.SetSettingsResult _result = new PortGroup.SetSettingsResult() {
+            return new PortGroup.SetSettingsResult() {
                 _ret_ = (int)((LightJson.JsonObject)_resultJ)["_ret_"]
             };
-            return _result;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(PortGroup.Settings settings, AsyncRpcResponse<PortGroup.SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -92,12 +92,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // _ret_ is read as an int status, and group as an object reference: Decode builds a
             // proxy on this agent from the JSON reference, and PortGroup.StaticCast retypes it as
             // a PortGroup.
-            CreatePortGroupResult _ret_ = new CreatePortGroupResult(){
+            return new CreatePortGroupResult(){
                 _ret_ = (int)_result_["_ret_"]
                 , group = (PortGroup.StaticCast(Decode(_result_["group"].AsJsonObject, agent)))
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -196,11 +194,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _result_ = RpcCall("deletePortGroup", _params_);
             // Only the status is unpacked; the reply carries no object reference, so nothing is
             // decoded.
-            DeletePortGroupResult _ret_ = new DeletePortGroupResult(){
+            return new DeletePortGroupResult(){
                 _ret_ = (int)_result_["_ret_"]
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -279,11 +275,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             // to a proxy and retyped as PortGroup, and DictionaryHelper.Create collects the pairs.
             // For example, a two-element array with keys "a" and "b" gives a dictionary with those
             // two keys, each mapped to its own PortGroup proxy.
-            GetAllPortGroupsResult _ret_ = new GetAllPortGroupsResult(){
+            return new GetAllPortGroupsResult(){
                 _ret_ = (DictionaryHelper.Create<string, PortGroup>(_result_["_ret_"].AsJsonArray.Select(_value => new KeyValuePair<string, PortGroup>((string)_value["key"], PortGroup.StaticCast(Decode(_value["value"].AsJsonObject, agent))))))
             };
-
-            return _ret_;
         }
 
         /// <summary>
@@ -355,12 +349,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             _params_["groupId"] = groupId; 
 
             JsonObject _result_ = RpcCall("getPortGroup", _params_);
-            GetPortGroupResult _ret_ = new GetPortGroupResult(){
+            return new GetPortGroupResult(){
                 _ret_ = (int)_result_["_ret_"]
                 , group = (PortGroup.StaticCast(Decode(_result_["group"].AsJsonObject, agent)))
             };
-
-            return _ret_;
         }
 
         /// <summary>

@@ -56,11 +56,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             Json _result = RpcCall("createPortGroup", _params);
             // The reference under "group" is first decoded into a generic proxy using this proxy's
             // agent, then re-wrapped by StaticCast as a PortGroup_1_1_0.
-            CreatePortGroupResult _retVal_ = new CreatePortGroupResult {
+            return new CreatePortGroupResult {
                 _ret_ = (int)_result["_ret_"],
                 group = PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_result["group"], agent)),
             };
-            return _retVal_;
         }
         
         /// <summary>
@@ -107,10 +106,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             Json _params = new Json();
                 _params["groupId"] = groupId;
             Json _result = RpcCall("deletePortGroup", _params);
-            DeletePortGroupResult _retVal_ = new DeletePortGroupResult {
+            return new DeletePortGroupResult {
                 _ret_ = (int)_result["_ret_"],
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest deletePortGroup(string groupId, AsyncRpcResponse<DeletePortGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -152,11 +150,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             // becomes a KeyValuePair of group id and group proxy, and DictionaryHelper.Create
             // builds the dictionary from them. For example, [{"key":"g1","value":<ref>}] gives a
             // dictionary that maps "g1" to a PortGroup_1_1_0 proxy.
-            GetAllPortGroupsResult _retVal_ = new GetAllPortGroupsResult {
+            return new GetAllPortGroupsResult {
                 _ret_ = Com.Jalsarix.XerusKvm.Util.DictionaryHelper.Create<string, PortGroup_1_1_0>(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PortGroup_1_1_0>(((string)_value["key"]), PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_value["value"], agent)))))
                 ,
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getAllPortGroups(AsyncRpcResponse<GetAllPortGroupsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -191,11 +188,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             Json _result = RpcCall("getPortGroup", _params);
             // Decoded like createPortGroup's reply: _ret_ unchecked, and group re-wrapped through
             // StaticCast.
-            GetPortGroupResult _retVal_ = new GetPortGroupResult {
+            return new GetPortGroupResult {
                 _ret_ = (int)_result["_ret_"],
                 group = PortGroup_1_1_0.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((Json)_result["group"], agent)),
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPortGroup(string groupId, AsyncRpcResponse<GetPortGroupResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -148,10 +148,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetSettingsResult getSettings() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("getSettings", _params);
-                GetSettingsResult _out = new GetSettingsResult {
+                return new GetSettingsResult {
                     _ret_ = Settings.Decode((JsonObject)_result["_ret_"], agent)
                 };
-            return _out;
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -190,10 +189,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             JsonObject _params = new JsonObject();
             _params["settings"] = settings.Encode();
             JsonObject _result = RpcCall("setSettings", _params);
-                SetSettingsResult _out = new SetSettingsResult {
+                return new SetSettingsResult {
                     _ret_ = (int) _result["_ret_"]
                 };
-            return _out;
         }
 
         public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -238,10 +236,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public ResumeResult resume() {
             JsonObject _params = null;
             JsonObject _result = RpcCall("resume", _params);
-                ResumeResult _out = new ResumeResult {
+                return new ResumeResult {
                     _ret_ = (int) _result["_ret_"]
                 };
-            return _out;
         }
 
         public AsyncRequest resume(AsyncRpcResponse<ResumeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -201,7 +201,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
                                     JsonObject json,
                                     Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
             {
-                Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.Settings result = new Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.Settings
+                return new Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.Settings
                 {
                     type =
 (Com.Jalsarix.XerusKvm.Idl.radm.PowerDevice.DeviceType)(int)json["type"]
@@ -229,7 +229,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 (string)json["privPass"]
 
                 };
-                return result;
             }
 
             #region Fields

@@ -56,29 +56,26 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       /// </summary>
       public object Clone()
       {
-         var result = new Settings()
+         return new Settings()
          {
             powerCycleDelay = this.powerCycleDelay,
          };
-         return result;
       }
       
       public LightJson.JsonObject Encode()
       {
-         var result = new LightJson.JsonObject
+         return new LightJson.JsonObject
          {
             ["powerCycleDelay"] = (double)powerCycleDelay,
          };
-         return result;
       }
       
       public static Settings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
       {
-         var result = new Settings()
+         return new Settings()
          {
             powerCycleDelay = (int)json["powerCycleDelay"],
          };
-         return result;
       }
    }
    
@@ -106,11 +103,10 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       // A null parameter object means the call carries no arguments.
       LightJson.JsonObject _parms = null;
       var _result = RpcCall("getPowerDevices", _parms);
-      var _retval = new PowerDeviceManager.GetPowerDevicesResult
+      return new PowerDeviceManager.GetPowerDevicesResult
       {
       _ret_ = Util.DictionaryHelper.Create(_result["_ret_"].AsJsonArray.Select(_value => new System.Collections.Generic.KeyValuePair<string, PowerDevice>((string)_value["key"], PowerDevice.StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy.Decode((LightJson.JsonObject)_value["value"], agent))))),
       };
-      return _retval;
    }
    public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPowerDevices(AsyncRpcResponse<PowerDeviceManager.GetPowerDevicesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
    {
@@ -155,11 +151,10 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       _parms["settings"] = settings.Encode();
       // The returned int is copied into the result unchanged; its meaning is left to the caller.
       var _result = RpcCall("addPowerDevice", _parms);
-      var _retval = new PowerDeviceManager.AddPowerDeviceResult
+      return new PowerDeviceManager.AddPowerDeviceResult
       {
       _ret_ = (int)_result["_ret_"],
       };
-      return _retval;
    }
    public Com.Jalsarix.XerusKvm.Util.AsyncRequest addPowerDevice(PowerDevice.Settings settings, AsyncRpcResponse<PowerDeviceManager.AddPowerDeviceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
    {
@@ -210,11 +205,10 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       // remote side identifies the device to remove by this value.
       _parms["host"] = host;
       var _result = RpcCall("deletePowerDevice", _parms);
-      var _retval = new PowerDeviceManager.DeletePowerDeviceResult
+      return new PowerDeviceManager.DeletePowerDeviceResult
       {
       _ret_ = (int)_result["_ret_"],
       };
-      return _retval;
    }
    public Com.Jalsarix.XerusKvm.Util.AsyncRequest deletePowerDevice(string host, AsyncRpcResponse<PowerDeviceManager.DeletePowerDeviceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
    {
@@ -262,11 +256,10 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
    {
       LightJson.JsonObject _parms = null;
       var _result = RpcCall("getSettings", _parms);
-      var _retval = new PowerDeviceManager.GetSettingsResult
+      return new PowerDeviceManager.GetSettingsResult
       {
       _ret_ = Settings.Decode((LightJson.JsonObject)_result["_ret_"], agent),
       };
-      return _retval;
    }
    public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(AsyncRpcResponse<PowerDeviceManager.GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
    {
@@ -308,11 +301,10 @@ public class PowerDeviceManager : Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
       // both provide their own Encode.
       _parms["settings"] = settings.Encode();
       var _result = RpcCall("setSettings", _parms);
-      var _retval = new PowerDeviceManager.SetSettingsResult
+      return new PowerDeviceManager.SetSettingsResult
       {
       _ret_ = (int)_result["_ret_"],
       };
-      return _retval;
    }
    public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(PowerDeviceManager.Settings settings, AsyncRpcResponse<PowerDeviceManager.SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
    {

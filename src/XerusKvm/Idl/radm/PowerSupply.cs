@@ -99,8 +99,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetMetaDataResult getMetaData() {
             LightJson.JsonObject _inargs = null;
             LightJson.JsonObject _rsp = RpcCall("getMetaData", _inargs);
-            GetMetaDataResult _result = new GetMetaDataResult() {_ret_=MetaData.Decode((LightJson.JsonObject)_rsp["_ret_"], agent)};
-            return _result;
+            return new GetMetaDataResult() {_ret_=MetaData.Decode((LightJson.JsonObject)_rsp["_ret_"], agent)};
         }
 
         /** 
@@ -175,8 +174,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetStatusResult getStatus() {
             LightJson.JsonObject _inargs = null;
             LightJson.JsonObject _rsp = RpcCall("getStatus", _inargs);
-            GetStatusResult _result = new GetStatusResult() {_ret_=(Status)(System.Int32)_rsp["_ret_"]};
-            return _result;
+            return new GetStatusResult() {_ret_=(Status)(System.Int32)_rsp["_ret_"]};
         }
 
         /** 
@@ -251,8 +249,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
         public GetSettingsResult getSettings() {
             LightJson.JsonObject _inargs = null;
             LightJson.JsonObject _rsp = RpcCall("getSettings", _inargs);
-            GetSettingsResult _result = new GetSettingsResult() {_ret_=Settings.Decode((LightJson.JsonObject)_rsp["_ret_"], agent)};
-            return _result;
+            return new GetSettingsResult() {_ret_=Settings.Decode((LightJson.JsonObject)_rsp["_ret_"], agent)};
         }
 
         /** 
@@ -328,8 +325,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm {
             LightJson.JsonObject _inargs = new LightJson.JsonObject();
             _inargs["settings"] = settings.Encode();
             LightJson.JsonObject _rsp = RpcCall("setSettings", _inargs);
-            SetSettingsResult _result = new SetSettingsResult() {_ret_=(System.Int32)_rsp["_ret_"]};
-            return _result;
+            return new SetSettingsResult() {_ret_=(System.Int32)_rsp["_ret_"]};
         }
 
         /** 

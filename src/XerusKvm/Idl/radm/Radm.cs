@@ -170,11 +170,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
 
             // The object initializer decodes before the result exists, so a failed cast throws out
             // of the method and no partial result is returned.
-            GetStateResult _result_ = new GetStateResult
+            return new GetStateResult
             {
                 _ret_ = (State)(int)_ret_["_ret_"],
             };
-            return _result_;
         }
 
         /// <summary>
@@ -236,11 +235,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _args_ = null;
             var _ret_ = RpcCall("getMetadata", _args_);
 
-            GetMetadataResult _result_ = new GetMetadataResult
+            return new GetMetadataResult
             {
                 _ret_ = Metadata.Decode((JsonObject)_ret_["_ret_"], agent),
             };
-            return _result_;
         }
 
         public AsyncRequest getMetadata(AsyncRpcResponse<GetMetadataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -294,11 +292,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _args_ = null;
             var _ret_ = RpcCall("getName", _args_);
 
-            GetNameResult _result_ = new GetNameResult
+            return new GetNameResult
             {
                 _ret_ = (string)_ret_["_ret_"],
             };
-            return _result_;
         }
 
         public AsyncRequest getName(AsyncRpcResponse<GetNameResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -357,11 +354,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             };
             var _ret_ = RpcCall("setName", _args_);
 
-            SetNameResult _result_ = new SetNameResult
+            return new SetNameResult
             {
                 _ret_ = (int)_ret_["_ret_"],
             };
-            return _result_;
         }
 
         public AsyncRequest setName(
@@ -731,11 +727,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _args_ = null;
             var _ret_ = RpcCall("getParent", _args_);
 
-            GetParentResult _result_ = new GetParentResult
+            return new GetParentResult
             {
                 _ret_ = Idl.radm.Device.StaticCast(ObjectProxy.Decode((JsonObject)_ret_["_ret_"], agent)),
             };
-            return _result_;
         }
 
         public AsyncRequest getParent(AsyncRpcResponse<GetParentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -787,11 +782,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _args_ = null;
             var _ret_ = RpcCall("getSettings", _args_);
 
-            GetSettingsResult _result_ = new GetSettingsResult
+            return new GetSettingsResult
             {
                 _ret_ = Settings.Decode((JsonObject)_ret_["_ret_"], agent),
             };
-            return _result_;
         }
 
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -843,11 +837,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             };
             var _ret_ = RpcCall("setSettings", _args_);
 
-            SetSettingsResult _result_ = new SetSettingsResult
+            return new SetSettingsResult
             {
                 _ret_ = (int)_ret_["_ret_"],
             };
-            return _result_;
         }
 
         public AsyncRequest setSettings(
@@ -916,11 +909,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm
             JsonObject _args_ = null;
             var _ret_ = RpcCall("getDetectedInterfaceType", _args_);
 
-            GetDetectedInterfaceTypeResult _result_ = new GetDetectedInterfaceTypeResult
+            return new GetDetectedInterfaceTypeResult
             {
                 _ret_ = (DeviceInterfaceType)(int)_ret_["_ret_"],
             };
-            return _result_;
         }
 
         public AsyncRequest getDetectedInterfaceType(AsyncRpcResponse<GetDetectedInterfaceTypeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -246,21 +246,19 @@ public class SerialAccessPort : AccessPort {
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getParent", _params);
-        var _ret_ = new GetParentResult
+        return new GetParentResult
         {
           _ret_ = Device.StaticCast(ObjectProxy.Decode((JsonObject)_rsp["_ret_"], agent))
         };
-        return _ret_;
     }
     public SerialAccessPort.GetSettingsResult getSettings()
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getSettings", _params);
-        var _ret_ = new GetSettingsResult
+        return new GetSettingsResult
         {
           _ret_ = Settings.Decode((JsonObject)_rsp["_ret_"], agent)
         };
-        return _ret_;
     }
     /**
      * Result of SerialAccessPort.setSettings()
@@ -276,11 +274,10 @@ public class SerialAccessPort : AccessPort {
         JsonObject _params = new JsonObject();
         _params["settings"] = settings.Encode();
         var _rsp = RpcCall("setSettings", _params);
-        var _ret_ = new SetSettingsResult
+        return new SetSettingsResult
         {
           _ret_ = (int)_rsp["_ret_"]
         };
-        return _ret_;
     }
     /**
      * Result of SerialAccessPort.getDetectedInterfaceType()
@@ -295,11 +292,10 @@ public class SerialAccessPort : AccessPort {
     {
         JsonObject _params = null;        
         var _rsp = RpcCall("getDetectedInterfaceType", _params);
-        var _ret_ = new GetDetectedInterfaceTypeResult
+        return new GetDetectedInterfaceTypeResult
         {
           _ret_ = (DeviceInterfaceType)(int)_rsp["_ret_"]
         };
-        return _ret_;
     }
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getParent(AsyncRpcResponse<GetParentResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {

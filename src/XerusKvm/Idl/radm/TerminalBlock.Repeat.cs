@@ -37,10 +37,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
         public GetSettingsResult getSettings() {
             Json _params = null;
             Json _result = RpcCall("getSettings", _params);
-            GetSettingsResult _retVal_ = new GetSettingsResult {
+            return new GetSettingsResult {
                 _ret_ = Settings.Decode((Json)_result["_ret_"], agent),
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -77,10 +76,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             Json _params = new Json();
                 _params["settings"] = settings.Encode();
             Json _result = RpcCall("setSettings", _params);
-            SetSettingsResult _retVal_ = new SetSettingsResult {
+            return new SetSettingsResult {
                 _ret_ = (int)_result["_ret_"],
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -119,10 +117,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
         public GetStatusResult getStatus() {
             Json _params = null;
             Json _result = RpcCall("getStatus", _params);
-            GetStatusResult _retVal_ = new GetStatusResult {
+            return new GetStatusResult {
                 _ret_ = Status.Decode((Json)_result["_ret_"], agent),
             };
-            return _retVal_;
         }
         
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getStatus(AsyncRpcResponse<GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -182,22 +179,19 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             /// nothing with the original.
             /// </summary>
             public object Clone() {
-                var copy = new TerminalBlock.Settings {inputEnabled = inputEnabled, activeInputState = activeInputState, inputRemote = inputRemote, inputLocal = inputLocal, outputEnabled = outputEnabled, outputMode = outputMode, blinkPulseInterval = blinkPulseInterval, kvmIdleOff = kvmIdleOff};
-                return copy;
+                return new TerminalBlock.Settings {inputEnabled = inputEnabled, activeInputState = activeInputState, inputRemote = inputRemote, inputLocal = inputLocal, outputEnabled = outputEnabled, outputMode = outputMode, blinkPulseInterval = blinkPulseInterval, kvmIdleOff = kvmIdleOff};
             }
             
             public Json Encode() {
                 // Enums have no implicit conversion to a JSON value, so each is cast to double;
                 // the bools and the int convert implicitly.
-                var value = new Json {["inputEnabled"] = inputEnabled, ["activeInputState"] = (double)activeInputState, ["inputRemote"] = (double)inputRemote, ["inputLocal"] = (double)inputLocal, ["outputEnabled"] = outputEnabled, ["outputMode"] = (double)outputMode, ["blinkPulseInterval"] = blinkPulseInterval, ["kvmIdleOff"] = kvmIdleOff};
-                return value;
+                return new Json {["inputEnabled"] = inputEnabled, ["activeInputState"] = (double)activeInputState, ["inputRemote"] = (double)inputRemote, ["inputLocal"] = (double)inputLocal, ["outputEnabled"] = outputEnabled, ["outputMode"] = (double)outputMode, ["blinkPulseInterval"] = blinkPulseInterval, ["kvmIdleOff"] = kvmIdleOff};
             }
             
             public static TerminalBlock.Settings Decode(Json json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
                 // Reads back each key that Encode writes. Every enum is read as an int and then
                 // cast, so an "outputMode" of 2 becomes DEVICE_BLINK.
-                var value = new Settings {inputEnabled = (bool)json["inputEnabled"], activeInputState = (InputStatus)(int)json["activeInputState"], inputRemote = (InputMode)(int)json["inputRemote"], inputLocal = (InputMode)(int)json["inputLocal"], outputEnabled = (bool)json["outputEnabled"], outputMode = (OutputMode)(int)json["outputMode"], blinkPulseInterval = (int)json["blinkPulseInterval"], kvmIdleOff = (bool)json["kvmIdleOff"]};
-                return value;
+                return new Settings {inputEnabled = (bool)json["inputEnabled"], activeInputState = (InputStatus)(int)json["activeInputState"], inputRemote = (InputMode)(int)json["inputRemote"], inputLocal = (InputMode)(int)json["inputLocal"], outputEnabled = (bool)json["outputEnabled"], outputMode = (OutputMode)(int)json["outputMode"], blinkPulseInterval = (int)json["blinkPulseInterval"], kvmIdleOff = (bool)json["kvmIdleOff"]};
             }
         }
         
@@ -213,21 +207,18 @@ namespace Com.Jalsarix.XerusKvm.Idl.radm{
             /// Both fields are enums, so this copy is fully independent of the original.
             /// </summary>
             public object Clone() {
-                var copy = new TerminalBlock.Status {inputStatus = inputStatus, outputStatus = outputStatus};
-                return copy;
+                return new TerminalBlock.Status {inputStatus = inputStatus, outputStatus = outputStatus};
             }
             
             public Json Encode() {
                 // Enums are cast to double for the same reason as in Settings.Encode.
-                var value = new Json {["inputStatus"] = (double)inputStatus, ["outputStatus"] = (double)outputStatus};
-                return value;
+                return new Json {["inputStatus"] = (double)inputStatus, ["outputStatus"] = (double)outputStatus};
             }
             
             public static TerminalBlock.Status Decode(Json json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent) {
                 // Same int-then-enum casting as Settings.Decode: an "outputStatus" of 2 becomes
                 // BLINKING.
-                var value = new Status {inputStatus = (InputStatus)(int)json["inputStatus"], outputStatus = (OutputStatus)(int)json["outputStatus"]};
-                return value;
+                return new Status {inputStatus = (InputStatus)(int)json["inputStatus"], outputStatus = (OutputStatus)(int)json["outputStatus"]};
             }
         }
         

@@ -91,11 +91,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.rawcfg
             // The timestamp is whole seconds since the Unix epoch in UTC. For example, 60 becomes
             // 600,000,000 ticks added to the epoch's ticks, giving one minute past the epoch in
             // UTC, which is then converted to local time.
-            GetStatusResult _result__ = new GetStatusResult {
+            return new GetStatusResult {
                     status = (Status) (int) _res["status"],
                     timeStamp = new System.DateTime((long) _res["timeStamp"] * System.TimeSpan.TicksPerSecond + (new System.DateTime(1970, 1, 1, 0, 0, 0, 0, System.DateTimeKind.Utc)).Ticks, System.DateTimeKind.Utc).ToLocalTime()
                 };
-            return _result__;
         }
 
         public Util.AsyncRequest getStatus(AsyncRpcResponse<GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

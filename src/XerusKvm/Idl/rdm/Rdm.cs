@@ -51,11 +51,10 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		// _argv stays null because getState takes no parameters; the reply's "_ret_" must be a
 		// JSON object for the cast below.
 		JsonObject _res = RpcCall("getState", _argv);
-		GetStateResult _result = new GetStateResult()
+		return new GetStateResult()
 		{
 			_ret_ = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.State.Decode((JsonObject)_res["_ret_"], agent)
 		};
-		return _result;
 	}
 
 	/// <summary>
@@ -71,41 +70,38 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		/// </summary>
 		public object Clone()
 		{
-			State obj = new State()
+			return new State()
 			{
 				mgmtState = this.mgmtState,
 				directAccessAllowed = this.directAccessAllowed,
 				ccIpAddress = this.ccIpAddress,
 				ccIpv6Address = this.ccIpv6Address
 			};
-			return obj;
 		}
 
 		public JsonObject Encode()
 		{
 			// mgmtState goes out as its integer value, e.g. MANAGED_CC_UNREACHABLE is sent as 2.
-			JsonObject json = new JsonObject
+			return new JsonObject
 			{
 				{ "mgmtState", (int)this.mgmtState },
 				{ "directAccessAllowed", this.directAccessAllowed },
 				{ "ccIpAddress", this.ccIpAddress },
 				{ "ccIpv6Address", this.ccIpv6Address }
 			};
-			return json;
 		}
 
 		public static State Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
 		{
 			// Casting the integer back to the enum accepts any value, so an unknown code such as 7
 			// becomes (ManagementState)7 rather than failing.
-			State _obj = new State()
+			return new State()
 			{
 				mgmtState = (Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState)(int)json["mgmtState"],
 				directAccessAllowed = (bool)json["directAccessAllowed"],
 				ccIpAddress = (string)json["ccIpAddress"],
 				ccIpv6Address = (string)json["ccIpv6Address"]
 			};
-			return _obj;
 		}
 
 		public Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState mgmtState = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.ManagementState.UNMANAGED;
@@ -164,11 +160,10 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 	{
 		JsonObject _argv = null;
 		JsonObject _res = RpcCall("getSettings", _argv);
-		GetSettingsResult _result = new GetSettingsResult()
+		return new GetSettingsResult()
 		{
 			_ret_ = Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings.Decode((JsonObject)_res["_ret_"], agent)
 		};
-		return _result;
 	}
 
 	public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSettings(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
@@ -201,11 +196,10 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		_argv["settings"] = settings.Encode();
 		JsonObject _res = RpcCall("setSettings", _argv);
 		// _ret_ is handed back as a raw int status; this proxy does not interpret it.
-		SetSettingsResult _result = new SetSettingsResult()
+		return new SetSettingsResult()
 		{
 			_ret_ = (int)_res["_ret_"]
 		};
-		return _result;
 	}
 
 	public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSettings(Com.Jalsarix.XerusKvm.Idl.rdm.Rdm.Settings settings, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
@@ -250,32 +244,29 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 
 		public object Clone()
 		{
-			Settings obj = new Settings()
+			return new Settings()
 			{
 				discoveryPort = this.discoveryPort,
 				useEncryption = this.useEncryption
 			};
-			return obj;
 		}
 
 		public JsonObject Encode()
 		{
-			JsonObject json = new JsonObject
+			return new JsonObject
 			{
 				{ "discoveryPort", this.discoveryPort },
 				{ "useEncryption", this.useEncryption }
 			};
-			return json;
 		}
 
 		public static Settings Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
 		{
-			Settings _obj = new Settings()
+			return new Settings()
 			{
 				discoveryPort = (int)json["discoveryPort"],
 				useEncryption = (bool)json["useEncryption"]
 			};
-			return _obj;
 		}
 
 		/// <summary>
@@ -299,11 +290,10 @@ public class Rdm: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		JsonObject _argv = null;
 		// No arguments are sent; the reply's "_ret_" is read as an int status code.
 		JsonObject _res = RpcCall("stopManagement", _argv);
-		StopManagementResult _result = new StopManagementResult()
+		return new StopManagementResult()
 		{
 			_ret_ = (int)_res["_ret_"]
 		};
-		return _result;
 	}
 
 	public Com.Jalsarix.XerusKvm.Util.AsyncRequest stopManagement(Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<StopManagementResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)

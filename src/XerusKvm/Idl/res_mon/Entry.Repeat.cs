@@ -71,14 +71,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.res_mon
         /// </summary>
         public static Entry Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            Entry target = new Entry
+            return new Entry
             {
                 type = (Entry.Type)(int)json["type"],
                 name = (string)json["name"],
                 value = (long)json["value"],
             };
-
-            return target;
         }
 
     }

@@ -22,33 +22,27 @@ namespace Com.Jalsarix.XerusKvm.Idl.res_mon {
         }
 
         public object Clone() {
-            Entry copy = new Entry() {
+            return new Entry() {
                 type = type,
                 name = name,
                 value = value,
             };
-
-            return copy;
         }
 
         public JsonObject Encode() {
-            JsonObject json = new JsonObject() {
+            return new JsonObject() {
                 ["type"] = (int)type,
                 ["name"] = name,
                 ["value"] = value,
             };
-
-            return json;
         }
 
         public static Entry Decode(JsonObject json, Agent agent) {
-            Entry instance = new Entry() {
+            return new Entry() {
                 type = (Type) (int) json["type"],
                 name = (string) json["name"],
                 value = (long) json["value"],
             };
-
-            return instance;
         }
     }
 }

@@ -39,11 +39,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getHttpRedirSettings",_params);
-        GetHttpRedirSettingsResult result = new GetHttpRedirSettingsResult
+        return new GetHttpRedirSettingsResult
         {
             _ret_ = (bool) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getHttpRedirSettings(AsyncRpcResponse<GetHttpRedirSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -82,10 +81,9 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["http2httpsRedir"] = (JsonValue)http2httpsRedir;
         JsonObject _ret_ = RpcCall("setHttpRedirSettings",_params);
-        SetHttpRedirSettingsResult result = new SetHttpRedirSettingsResult
+        return new SetHttpRedirSettingsResult
         {
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setHttpRedirSettings(bool http2httpsRedir, AsyncRpcResponse<SetHttpRedirSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -138,11 +136,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("isHstsEnabled",_params);
-        IsHstsEnabledResult result = new IsHstsEnabledResult
+        return new IsHstsEnabledResult
         {
             _ret_ = (bool) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest isHstsEnabled(AsyncRpcResponse<IsHstsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -181,10 +178,9 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["enable"] = (JsonValue)enable;
         JsonObject _ret_ = RpcCall("setHstsEnabled",_params);
-        SetHstsEnabledResult result = new SetHstsEnabledResult
+        return new SetHstsEnabledResult
         {
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setHstsEnabled(bool enable, AsyncRpcResponse<SetHstsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -234,11 +230,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getIpFwSettings",_params);
-        GetIpFwSettingsResult result = new GetIpFwSettingsResult
+        return new GetIpFwSettingsResult
         {
             _ret_ = IpFw_2_0_0.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIpFwSettings(AsyncRpcResponse<GetIpFwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -278,11 +273,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["ipFw"] = (JsonValue)ipFw.Encode();
         JsonObject _ret_ = RpcCall("setIpFwSettings",_params);
-        SetIpFwSettingsResult result = new SetIpFwSettingsResult
+        return new SetIpFwSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIpFwSettings(IpFw_2_0_0 ipFw, AsyncRpcResponse<SetIpFwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -333,11 +327,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getIpV6FwSettings",_params);
-        GetIpV6FwSettingsResult result = new GetIpV6FwSettingsResult
+        return new GetIpV6FwSettingsResult
         {
             _ret_ = IpFw_2_0_0.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIpV6FwSettings(AsyncRpcResponse<GetIpV6FwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -377,11 +370,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["ipV6Fw"] = (JsonValue)ipV6Fw.Encode();
         JsonObject _ret_ = RpcCall("setIpV6FwSettings",_params);
-        SetIpV6FwSettingsResult result = new SetIpV6FwSettingsResult
+        return new SetIpV6FwSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIpV6FwSettings(IpFw_2_0_0 ipV6Fw, AsyncRpcResponse<SetIpV6FwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -432,11 +424,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getRoleAccessControlSettings",_params);
-        GetRoleAccessControlSettingsResult result = new GetRoleAccessControlSettingsResult
+        return new GetRoleAccessControlSettingsResult
         {
             _ret_ = RoleAccessControl.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRoleAccessControlSettings(AsyncRpcResponse<GetRoleAccessControlSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -476,11 +467,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setRoleAccessControlSettings",_params);
-        SetRoleAccessControlSettingsResult result = new SetRoleAccessControlSettingsResult
+        return new SetRoleAccessControlSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRoleAccessControlSettings(RoleAccessControl settings, AsyncRpcResponse<SetRoleAccessControlSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -531,11 +521,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getRoleAccessControlSettingsV6",_params);
-        GetRoleAccessControlSettingsV6Result result = new GetRoleAccessControlSettingsV6Result
+        return new GetRoleAccessControlSettingsV6Result
         {
             _ret_ = RoleAccessControl.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRoleAccessControlSettingsV6(AsyncRpcResponse<GetRoleAccessControlSettingsV6Result>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -575,11 +564,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setRoleAccessControlSettingsV6",_params);
-        SetRoleAccessControlSettingsV6Result result = new SetRoleAccessControlSettingsV6Result
+        return new SetRoleAccessControlSettingsV6Result
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRoleAccessControlSettingsV6(RoleAccessControl settings, AsyncRpcResponse<SetRoleAccessControlSettingsV6Result>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -630,11 +618,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getBlockSettings",_params);
-        GetBlockSettingsResult result = new GetBlockSettingsResult
+        return new GetBlockSettingsResult
         {
             _ret_ = BlockSettings.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getBlockSettings(AsyncRpcResponse<GetBlockSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -674,11 +661,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setBlockSettings",_params);
-        SetBlockSettingsResult result = new SetBlockSettingsResult
+        return new SetBlockSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setBlockSettings(BlockSettings settings, AsyncRpcResponse<SetBlockSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -729,11 +715,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getPwSettings",_params);
-        GetPwSettingsResult result = new GetPwSettingsResult
+        return new GetPwSettingsResult
         {
             _ret_ = PasswordSettings.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPwSettings(AsyncRpcResponse<GetPwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -773,11 +758,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["pwSettings"] = (JsonValue)pwSettings.Encode();
         JsonObject _ret_ = RpcCall("setPwSettings",_params);
-        SetPwSettingsResult result = new SetPwSettingsResult
+        return new SetPwSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPwSettings(PasswordSettings pwSettings, AsyncRpcResponse<SetPwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -831,11 +815,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getIdleTimeoutSettings",_params);
-        GetIdleTimeoutSettingsResult result = new GetIdleTimeoutSettingsResult
+        return new GetIdleTimeoutSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIdleTimeoutSettings(AsyncRpcResponse<GetIdleTimeoutSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -875,11 +858,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["idleTimeout"] = (JsonValue)(double)idleTimeout;
         JsonObject _ret_ = RpcCall("setIdleTimeoutSettings",_params);
-        SetIdleTimeoutSettingsResult result = new SetIdleTimeoutSettingsResult
+        return new SetIdleTimeoutSettingsResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIdleTimeoutSettings(int idleTimeout, AsyncRpcResponse<SetIdleTimeoutSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -933,11 +915,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getSingleLoginLimitation",_params);
-        GetSingleLoginLimitationResult result = new GetSingleLoginLimitationResult
+        return new GetSingleLoginLimitationResult
         {
             _ret_ = (bool) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSingleLoginLimitation(AsyncRpcResponse<GetSingleLoginLimitationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -976,10 +957,9 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["singleLogin"] = (JsonValue)singleLogin;
         JsonObject _ret_ = RpcCall("setSingleLoginLimitation",_params);
-        SetSingleLoginLimitationResult result = new SetSingleLoginLimitationResult
+        return new SetSingleLoginLimitationResult
         {
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSingleLoginLimitation(bool singleLogin, AsyncRpcResponse<SetSingleLoginLimitationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1029,11 +1009,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getSSHSettings",_params);
-        GetSSHSettingsResult result = new GetSSHSettingsResult
+        return new GetSSHSettingsResult
         {
             _ret_ = SSHSettings.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSSHSettings(AsyncRpcResponse<GetSSHSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1072,10 +1051,9 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setSSHSettings",_params);
-        SetSSHSettingsResult result = new SetSSHSettingsResult
+        return new SetSSHSettingsResult
         {
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSSHSettings(SSHSettings settings, AsyncRpcResponse<SetSSHSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1125,11 +1103,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getSSHHostKeys",_params);
-        GetSSHHostKeysResult result = new GetSSHHostKeysResult
+        return new GetSSHHostKeysResult
         {
             _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (SSHHostKey_2_0_0) SSHHostKey_2_0_0.Decode((JsonObject) _value, Agent)).ToList()
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSSHHostKeys(AsyncRpcResponse<GetSSHHostKeysResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1168,11 +1145,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getRestrictedServiceAgreement",_params);
-        GetRestrictedServiceAgreementResult result = new GetRestrictedServiceAgreementResult
+        return new GetRestrictedServiceAgreementResult
         {
             _ret_ = RestrictedServiceAgreement.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRestrictedServiceAgreement(AsyncRpcResponse<GetRestrictedServiceAgreementResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1212,11 +1188,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setRestrictedServiceAgreement",_params);
-        SetRestrictedServiceAgreementResult result = new SetRestrictedServiceAgreementResult
+        return new SetRestrictedServiceAgreementResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRestrictedServiceAgreement(RestrictedServiceAgreement settings, AsyncRpcResponse<SetRestrictedServiceAgreementResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1267,11 +1242,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getSupportedFrontPanelPrivileges",_params);
-        GetSupportedFrontPanelPrivilegesResult result = new GetSupportedFrontPanelPrivilegesResult
+        return new GetSupportedFrontPanelPrivilegesResult
         {
             _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList()
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSupportedFrontPanelPrivileges(AsyncRpcResponse<GetSupportedFrontPanelPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1310,11 +1284,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getFrontPanelPrivileges",_params);
-        GetFrontPanelPrivilegesResult result = new GetFrontPanelPrivilegesResult
+        return new GetFrontPanelPrivilegesResult
         {
             _ret_ = _ret_["_ret_"].AsJsonArray.Select((_value) => (string)_value).ToList()
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getFrontPanelPrivileges(AsyncRpcResponse<GetFrontPanelPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1354,11 +1327,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["privileges"] = (JsonValue)new JsonArray(privileges.Select((_value) => (JsonValue) (JsonValue)_value));
         JsonObject _ret_ = RpcCall("setFrontPanelPrivileges",_params);
-        SetFrontPanelPrivilegesResult result = new SetFrontPanelPrivilegesResult
+        return new SetFrontPanelPrivilegesResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setFrontPanelPrivileges(System.Collections.Generic.IEnumerable<string> privileges, AsyncRpcResponse<SetFrontPanelPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1414,11 +1386,10 @@ public class Security_5_0_1 : ObjectProxy
         _params["password"] = (JsonValue)password;
         _params["disableStrongPasswordReq"] = (JsonValue)disableStrongPasswordReq;
         JsonObject _ret_ = RpcCall("setDefaultAdminAccountPassword",_params);
-        SetDefaultAdminAccountPasswordResult result = new SetDefaultAdminAccountPasswordResult
+        return new SetDefaultAdminAccountPasswordResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setDefaultAdminAccountPassword(string password, bool disableStrongPasswordReq, AsyncRpcResponse<SetDefaultAdminAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1474,11 +1445,10 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["passwordHash"] = (JsonValue)passwordHash;
         JsonObject _ret_ = RpcCall("setAdminAccountPasswordHash",_params);
-        SetAdminAccountPasswordHashResult result = new SetAdminAccountPasswordHashResult
+        return new SetAdminAccountPasswordHashResult
         {
             _ret_ = (int) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setAdminAccountPasswordHash(string passwordHash, AsyncRpcResponse<SetAdminAccountPasswordHashResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1529,11 +1499,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("isSecureBootActive",_params);
-        IsSecureBootActiveResult result = new IsSecureBootActiveResult
+        return new IsSecureBootActiveResult
         {
             _ret_ = (bool) _ret_["_ret_"]
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest isSecureBootActive(AsyncRpcResponse<IsSecureBootActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1572,11 +1541,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getTpmInfo",_params);
-        GetTpmInfoResult result = new GetTpmInfoResult
+        return new GetTpmInfoResult
         {
             _ret_ = TpmInfo.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getTpmInfo(AsyncRpcResponse<GetTpmInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1615,11 +1583,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getActiveFipsSettings",_params);
-        GetActiveFipsSettingsResult result = new GetActiveFipsSettingsResult
+        return new GetActiveFipsSettingsResult
         {
             _ret_ = FipsSettings.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getActiveFipsSettings(AsyncRpcResponse<GetActiveFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1658,11 +1625,10 @@ public class Security_5_0_1 : ObjectProxy
     {
         JsonObject _params = null;
         JsonObject _ret_ = RpcCall("getPersistentFipsSettings",_params);
-        GetPersistentFipsSettingsResult result = new GetPersistentFipsSettingsResult
+        return new GetPersistentFipsSettingsResult
         {
             _ret_ = FipsSettings.Decode((JsonObject) _ret_["_ret_"], Agent)
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPersistentFipsSettings(AsyncRpcResponse<GetPersistentFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -1701,10 +1667,9 @@ public class Security_5_0_1 : ObjectProxy
         JsonObject _params = new JsonObject();
         _params["settings"] = (JsonValue)settings.Encode();
         JsonObject _ret_ = RpcCall("setPersistentFipsSettings",_params);
-        SetPersistentFipsSettingsResult result = new SetPersistentFipsSettingsResult
+        return new SetPersistentFipsSettingsResult
         {
         };
-        return result;
     }
 
     public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPersistentFipsSettings(FipsSettings settings, AsyncRpcResponse<SetPersistentFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -69,11 +69,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// the caller directly, because the synchronous methods catch nothing.
 			LightJson.JsonObject _out = RpcCall("getHttpRedirSettings", _in);
 
-			GetHttpRedirSettingsResult _result = new GetHttpRedirSettingsResult {
+			return new GetHttpRedirSettingsResult {
 				_ret_ = (bool)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		/// <summary>
@@ -140,9 +138,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// _out is not read. The method only needs RpcCall to have returned, and then it hands
 			// back an empty result.
-			SetHttpRedirSettingsResult _result = new SetHttpRedirSettingsResult {
+			return new SetHttpRedirSettingsResult {
 			};
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setHttpRedirSettings(bool http2httpsRedir, AsyncRpcResponse<SetHttpRedirSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -196,11 +193,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _in = null;
 			LightJson.JsonObject _out = RpcCall("isHstsEnabled", _in);
 
-			IsHstsEnabledResult _result = new IsHstsEnabledResult {
+			return new IsHstsEnabledResult {
 				_ret_ = (bool)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest isHstsEnabled(AsyncRpcResponse<IsHstsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -250,9 +245,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// As with the other void setters, the reply object is not inspected and an empty
 			// result is returned.
-			SetHstsEnabledResult _result = new SetHstsEnabledResult {
+			return new SetHstsEnabledResult {
 			};
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setHstsEnabled(bool enable, AsyncRpcResponse<SetHstsEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -309,11 +303,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// The "_ret_" value is cast to JsonObject and handed to IpFw_2_0_0.Decode along with
 			// this proxy's agent. The explicit cast means a reply whose _ret_ is not an object
 			// fails at this point, before Decode runs.
-			GetIpFwSettingsResult _result = new GetIpFwSettingsResult {
+			return new GetIpFwSettingsResult {
 				_ret_ = IpFw_2_0_0.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIpFwSettings(AsyncRpcResponse<GetIpFwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -365,11 +357,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// The int cast reads the device's return code. The proxy attaches no meaning to the
 			// number; a value such as 1 is simply returned in _ret_.
-			SetIpFwSettingsResult _result = new SetIpFwSettingsResult {
+			return new SetIpFwSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIpFwSettings(IpFw_2_0_0 ipFw, AsyncRpcResponse<SetIpFwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -423,11 +413,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// Decoding is identical to the IPv4 getter; only the remote method name
 			// "getIpV6FwSettings" distinguishes the two reads.
-			GetIpV6FwSettingsResult _result = new GetIpV6FwSettingsResult {
+			return new GetIpV6FwSettingsResult {
 				_ret_ = IpFw_2_0_0.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIpV6FwSettings(AsyncRpcResponse<GetIpV6FwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -470,11 +458,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["ipV6Fw"] = (LightJson.JsonValue)ipV6Fw.Encode();
 			LightJson.JsonObject _out = RpcCall("setIpV6FwSettings", _in);
 
-			SetIpV6FwSettingsResult _result = new SetIpV6FwSettingsResult {
+			return new SetIpV6FwSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIpV6FwSettings(IpFw_2_0_0 ipV6Fw, AsyncRpcResponse<SetIpV6FwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -525,11 +511,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// RoleAccessControl.Decode receives the "_ret_" object and the agent, exactly as the
 			// firewall structures do.
-			GetRoleAccessControlSettingsResult _result = new GetRoleAccessControlSettingsResult {
+			return new GetRoleAccessControlSettingsResult {
 				_ret_ = RoleAccessControl.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRoleAccessControlSettings(AsyncRpcResponse<GetRoleAccessControlSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -574,11 +558,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setRoleAccessControlSettings", _in);
 
-			SetRoleAccessControlSettingsResult _result = new SetRoleAccessControlSettingsResult {
+			return new SetRoleAccessControlSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRoleAccessControlSettings(RoleAccessControl settings, AsyncRpcResponse<SetRoleAccessControlSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -629,11 +611,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// the decoding is the same.
 			LightJson.JsonObject _out = RpcCall("getRoleAccessControlSettingsV6", _in);
 
-			GetRoleAccessControlSettingsV6Result _result = new GetRoleAccessControlSettingsV6Result {
+			return new GetRoleAccessControlSettingsV6Result {
 				_ret_ = RoleAccessControl.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRoleAccessControlSettingsV6(AsyncRpcResponse<GetRoleAccessControlSettingsV6Result>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -674,11 +654,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setRoleAccessControlSettingsV6", _in);
 
-			SetRoleAccessControlSettingsV6Result _result = new SetRoleAccessControlSettingsV6Result {
+			return new SetRoleAccessControlSettingsV6Result {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRoleAccessControlSettingsV6(RoleAccessControl settings, AsyncRpcResponse<SetRoleAccessControlSettingsV6Result>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -729,11 +707,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _out = RpcCall("getBlockSettings", _in);
 
 			// Decodes the IP blocking settings from the "_ret_" object using this proxy's agent.
-			GetBlockSettingsResult _result = new GetBlockSettingsResult {
+			return new GetBlockSettingsResult {
 				_ret_ = BlockSettings.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getBlockSettings(AsyncRpcResponse<GetBlockSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -774,11 +750,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setBlockSettings", _in);
 
-			SetBlockSettingsResult _result = new SetBlockSettingsResult {
+			return new SetBlockSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setBlockSettings(BlockSettings settings, AsyncRpcResponse<SetBlockSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -830,11 +804,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// PasswordSettings.Decode receives the "_ret_" object. The cast to JsonObject makes a
 			// missing or non-object _ret_ fail before Decode is reached.
-			GetPwSettingsResult _result = new GetPwSettingsResult {
+			return new GetPwSettingsResult {
 				_ret_ = PasswordSettings.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPwSettings(AsyncRpcResponse<GetPwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -875,11 +847,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["pwSettings"] = (LightJson.JsonValue)pwSettings.Encode();
 			LightJson.JsonObject _out = RpcCall("setPwSettings", _in);
 
-			SetPwSettingsResult _result = new SetPwSettingsResult {
+			return new SetPwSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPwSettings(PasswordSettings pwSettings, AsyncRpcResponse<SetPwSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -931,11 +901,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// Reads the number from "_ret_" through LightJson's int conversion. A reply of 30
 			// yields _ret_ == 30, and a reply of 0 reports that the timeout is disabled.
-			GetIdleTimeoutSettingsResult _result = new GetIdleTimeoutSettingsResult {
+			return new GetIdleTimeoutSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getIdleTimeoutSettings(AsyncRpcResponse<GetIdleTimeoutSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -977,11 +945,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["idleTimeout"] = (LightJson.JsonValue)(double)idleTimeout;
 			LightJson.JsonObject _out = RpcCall("setIdleTimeoutSettings", _in);
 
-			SetIdleTimeoutSettingsResult _result = new SetIdleTimeoutSettingsResult {
+			return new SetIdleTimeoutSettingsResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setIdleTimeoutSettings(int idleTimeout, AsyncRpcResponse<SetIdleTimeoutSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1033,11 +999,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _out = RpcCall("getSingleLoginLimitation", _in);
 
 			// The flag is cast straight from "_ret_", the same way as the other boolean getters.
-			GetSingleLoginLimitationResult _result = new GetSingleLoginLimitationResult {
+			return new GetSingleLoginLimitationResult {
 				_ret_ = (bool)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSingleLoginLimitation(AsyncRpcResponse<GetSingleLoginLimitationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1078,9 +1042,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["singleLogin"] = (LightJson.JsonValue)singleLogin;
 			LightJson.JsonObject _out = RpcCall("setSingleLoginLimitation", _in);
 
-			SetSingleLoginLimitationResult _result = new SetSingleLoginLimitationResult {
+			return new SetSingleLoginLimitationResult {
 			};
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSingleLoginLimitation(bool singleLogin, AsyncRpcResponse<SetSingleLoginLimitationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1130,11 +1093,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _out = RpcCall("getSSHSettings", _in);
 
 			// Decodes the SSH settings object from "_ret_" with the proxy's agent.
-			GetSSHSettingsResult _result = new GetSSHSettingsResult {
+			return new GetSSHSettingsResult {
 				_ret_ = SSHSettings.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getSSHSettings(AsyncRpcResponse<GetSSHSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1178,9 +1139,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setSSHSettings", _in);
 
-			SetSSHSettingsResult _result = new SetSSHSettingsResult {
+			return new SetSSHSettingsResult {
 			};
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setSSHSettings(SSHSettings settings, AsyncRpcResponse<SetSSHSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1284,11 +1244,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _in = null;
 			LightJson.JsonObject _out = RpcCall("getRestrictedServiceAgreement", _in);
 
-			GetRestrictedServiceAgreementResult _result = new GetRestrictedServiceAgreementResult {
+			return new GetRestrictedServiceAgreementResult {
 				_ret_ = RestrictedServiceAgreement.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getRestrictedServiceAgreement(AsyncRpcResponse<GetRestrictedServiceAgreementResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1329,11 +1287,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setRestrictedServiceAgreement", _in);
 
-			SetRestrictedServiceAgreementResult _result = new SetRestrictedServiceAgreementResult {
+			return new SetRestrictedServiceAgreementResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setRestrictedServiceAgreement(RestrictedServiceAgreement settings, AsyncRpcResponse<SetRestrictedServiceAgreementResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1491,11 +1447,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			// against getSupportedFrontPanelPrivileges first.
 			LightJson.JsonObject _out = RpcCall("setFrontPanelPrivileges", _in);
 
-			SetFrontPanelPrivilegesResult _result = new SetFrontPanelPrivilegesResult {
+			return new SetFrontPanelPrivilegesResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setFrontPanelPrivileges(System.Collections.Generic.IEnumerable<string> privileges, AsyncRpcResponse<SetFrontPanelPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1559,11 +1513,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["disableStrongPasswordReq"] = (LightJson.JsonValue)disableStrongPasswordReq;
 			LightJson.JsonObject _out = RpcCall("setDefaultAdminAccountPassword", _in);
 
-			SetDefaultAdminAccountPasswordResult _result = new SetDefaultAdminAccountPasswordResult {
+			return new SetDefaultAdminAccountPasswordResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setDefaultAdminAccountPassword(string password, bool disableStrongPasswordReq, AsyncRpcResponse<SetDefaultAdminAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1620,11 +1572,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["passwordHash"] = (LightJson.JsonValue)passwordHash;
 			LightJson.JsonObject _out = RpcCall("setAdminAccountPasswordHash", _in);
 
-			SetAdminAccountPasswordHashResult _result = new SetAdminAccountPasswordHashResult {
+			return new SetAdminAccountPasswordHashResult {
 				_ret_ = (int)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setAdminAccountPasswordHash(string passwordHash, AsyncRpcResponse<SetAdminAccountPasswordHashResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1673,11 +1623,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _out = RpcCall("isSecureBootActive", _in);
 
 			// A plain boolean cast, with no parameters sent, the same as the other status getters.
-			IsSecureBootActiveResult _result = new IsSecureBootActiveResult {
+			return new IsSecureBootActiveResult {
 				_ret_ = (bool)_out["_ret_"]
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest isSecureBootActive(AsyncRpcResponse<IsSecureBootActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1719,11 +1667,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// The "_ret_" value is cast to JsonObject before TpmInfo.Decode runs, so how a JSON
 			// null reply behaves depends on that cast and on Decode.
-			GetTpmInfoResult _result = new GetTpmInfoResult {
+			return new GetTpmInfoResult {
 				_ret_ = TpmInfo.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getTpmInfo(AsyncRpcResponse<GetTpmInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1764,11 +1710,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			LightJson.JsonObject _out = RpcCall("getActiveFipsSettings", _in);
 
 			// Active FIPS settings are decoded from "_ret_" with the agent.
-			GetActiveFipsSettingsResult _result = new GetActiveFipsSettingsResult {
+			return new GetActiveFipsSettingsResult {
 				_ret_ = FipsSettings.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getActiveFipsSettings(AsyncRpcResponse<GetActiveFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1811,11 +1755,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 
 			// Decodes the persistent settings. Comparing this with getActiveFipsSettings is the
 			// only way this proxy offers to see whether the two sets differ.
-			GetPersistentFipsSettingsResult _result = new GetPersistentFipsSettingsResult {
+			return new GetPersistentFipsSettingsResult {
 				_ret_ = FipsSettings.Decode((LightJson.JsonObject)_out["_ret_"], agent)
 			};
-
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest getPersistentFipsSettings(AsyncRpcResponse<GetPersistentFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
@@ -1856,9 +1798,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.security {
 			_in["settings"] = (LightJson.JsonValue)settings.Encode();
 			LightJson.JsonObject _out = RpcCall("setPersistentFipsSettings", _in);
 
-			SetPersistentFipsSettingsResult _result = new SetPersistentFipsSettingsResult {
+			return new SetPersistentFipsSettingsResult {
 			};
-			return _result;
 		}
 
 		public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPersistentFipsSettings(FipsSettings settings, AsyncRpcResponse<SetPersistentFipsSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -260,9 +260,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          GetSettingsResult _result = new GetSettingsResult{
+          return new GetSettingsResult{
               _ret_ = Settings.Decode((JsonObject)_resultObj["_ret_"], this.agent)};
-          return _result;
       }
 
       /// <summary>
@@ -323,9 +322,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          SetSettingsResult _result = new SetSettingsResult{
+          return new SetSettingsResult{
               _ret_ = (int)_resultObj["_ret_"]};
-          return _result;
       }
 
       public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -391,9 +389,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          SendSmsResult _result = new SendSmsResult{
+          return new SendSmsResult{
               _ret_ = (int)_resultObj["_ret_"]};
-          return _result;
       }
 
       public AsyncRequest sendSms(string recipient, string text, AsyncRpcResponse<SendSmsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -458,9 +455,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          SendTestSmsResult _result = new SendTestSmsResult{
+          return new SendTestSmsResult{
               _ret_ = (int)_resultObj["_ret_"]};
-          return _result;
       }
 
       public AsyncRequest sendTestSms(string recipient, Settings testSettings, AsyncRpcResponse<SendTestSmsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -523,10 +519,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          GetInformationResult _result = new GetInformationResult{
+          return new GetInformationResult{
               _ret_ = (int)_resultObj["_ret_"],
               info = Information.Decode((JsonObject)_resultObj["info"], this.agent)};
-          return _result;
       }
 
       public AsyncRequest getInformation(AsyncRpcResponse<GetInformationResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -580,10 +575,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          GetInformationWithPinResult _result = new GetInformationWithPinResult{
+          return new GetInformationWithPinResult{
               _ret_ = (int)_resultObj["_ret_"],
               info = Information.Decode((JsonObject)_resultObj["info"], this.agent)};
-          return _result;
       }
 
       public AsyncRequest getInformationWithPin(string pin, AsyncRpcResponse<GetInformationWithPinResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -644,10 +638,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 
           // The number is cast straight to the enum without range checks, so 2 gives WAITFORPUK
           // while 7 gives an undefined value rather than UNKNOWN.
-          GetSimSecurityStatusResult _result = new GetSimSecurityStatusResult{
+          return new GetSimSecurityStatusResult{
               _ret_ = (int)_resultObj["_ret_"],
               simStatus = (SimSecurityStatus)(int)_resultObj["simStatus"]};
-          return _result;
       }
 
       public AsyncRequest getSimSecurityStatus(AsyncRpcResponse<GetSimSecurityStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -702,9 +695,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
               _argsObj
               );
 
-          UnlockSimCardResult _result = new UnlockSimCardResult{
+          return new UnlockSimCardResult{
               _ret_ = (int)_resultObj["_ret_"]};
-          return _result;
       }
 
       public AsyncRequest unlockSimCard(string puk, string newPin, AsyncRpcResponse<UnlockSimCardResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

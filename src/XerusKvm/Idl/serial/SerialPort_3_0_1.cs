@@ -69,11 +69,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 
             public LightJson.JsonObject Encode()
             {
-                LightJson.JsonObject obj = new LightJson.JsonObject()
+                return new LightJson.JsonObject()
                 {
                     ["hasModemSupport"] = this.hasModemSupport
                 };
-                return obj;
             }
 
             public static SerialPort_3_0_1.MetaData Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent /*nullable*/ agent)
@@ -98,12 +97,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 
             public LightJson.JsonObject Encode()
             {
-                LightJson.JsonObject obj = new LightJson.JsonObject()
+                return new LightJson.JsonObject()
                 {
                     ["state"] = (int)this.state,
                     ["deviceName"] = this.deviceName
                 };
-                return obj;
             }
 
             public static SerialPort_3_0_1.State Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent /*nullable*/ agent)
@@ -130,13 +128,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.serial
 
             public LightJson.JsonObject Encode()
             {
-                LightJson.JsonObject obj = new LightJson.JsonObject()
+                return new LightJson.JsonObject()
                 {
                     ["consoleBaudRate"] = (int)this.consoleBaudRate,
                     ["modemBaudRate"] = (int)this.modemBaudRate,
                     ["detectType"] = (int)this.detectType
                 };
-                return obj;
             }
 
             public static SerialPort_3_0_1.Settings Decode(LightJson.JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent /*nullable*/ agent)

@@ -16,7 +16,7 @@ public class Session_2_0_0 : ICloneable
 
 	public object Clone()
 	{
-		Session_2_0_0 obj = new Session_2_0_0()
+		return new Session_2_0_0()
 		{
 			sessionId = this.sessionId,
 			username = this.username,
@@ -27,7 +27,6 @@ public class Session_2_0_0 : ICloneable
 			idle = this.idle,
 			userIdle = this.userIdle
 		};
-		return obj;
 	}
 
 	public JsonObject Encode()
@@ -35,7 +34,7 @@ public class Session_2_0_0 : ICloneable
 		// creationTime is converted to UTC, the epoch's ticks are subtracted and the rest is
 		// divided by 10,000,000 ticks per second, truncating; e.g. 00:00:05.7 UTC on 1970-01-01 is
 		// 57,000,000 ticks and encodes as 5.
-		JsonObject json = new JsonObject
+		return new JsonObject
 		{
 			{ "sessionId", this.sessionId },
 			{ "username", this.username },
@@ -46,14 +45,13 @@ public class Session_2_0_0 : ICloneable
 			{ "idle", this.idle },
 			{ "userIdle", this.userIdle }
 		};
-		return json;
 	}
 
 	public static Session_2_0_0 Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
 	{
 		// Reverses the encoding: seconds times 10,000,000 plus the epoch's ticks gives a UTC time,
 		// which is then shifted to local time, so sub-second parts are lost on a round trip.
-		Session_2_0_0 _obj = new Session_2_0_0()
+		return new Session_2_0_0()
 		{
 			sessionId = (int)json["sessionId"],
 			username = (string)json["username"],
@@ -64,7 +62,6 @@ public class Session_2_0_0 : ICloneable
 			idle = (int)json["idle"],
 			userIdle = (int)json["userIdle"]
 		};
-		return _obj;
 	}
 
 	public int sessionId = 0;
@@ -98,35 +95,32 @@ public class HistoryEntry : ICloneable
 
 	public object Clone()
 	{
-		HistoryEntry obj = new HistoryEntry()
+		return new HistoryEntry()
 		{
 			creationTime = this.creationTime,
 			remoteIp = this.remoteIp,
 			clientType = this.clientType
 		};
-		return obj;
 	}
 
 	public JsonObject Encode()
 	{
-		JsonObject json = new JsonObject
+		return new JsonObject
 		{
 			{ "creationTime", (this.creationTime.ToUniversalTime().Ticks - new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks) / TimeSpan.TicksPerSecond },
 			{ "remoteIp", this.remoteIp },
 			{ "clientType", this.clientType }
 		};
-		return json;
 	}
 
 	public static HistoryEntry Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
 	{
-		HistoryEntry _obj = new HistoryEntry()
+		return new HistoryEntry()
 		{
 			creationTime = new System.DateTime((long)json["creationTime"] * TimeSpan.TicksPerSecond + new System.DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks, DateTimeKind.Utc).ToLocalTime(),
 			remoteIp = (string)json["remoteIp"],
 			clientType = (string)json["clientType"]
 		};
-		return _obj;
 	}
 
 	public System.DateTime creationTime = new System.DateTime(0L);

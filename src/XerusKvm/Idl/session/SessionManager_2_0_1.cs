@@ -81,9 +81,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.NewSessionResult newSession() {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("newSession", _arg);
-        var result = new SessionManager_2_0_1.NewSessionResult {
+        return new SessionManager_2_0_1.NewSessionResult {
             _ret_ = (int)_ret["_ret_"], session = Session_2_0_0.Decode((LightJson.JsonObject)_ret["session"], agent), token = (string)_ret["token"]};
-        return result;
     }
     public AsyncRequest newSession(AsyncRpcResponse<SessionManager_2_0_1.NewSessionResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -114,9 +113,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.GetSessionForCcSessionDataResult getSessionForCcSessionData(string sessionId, string sessionKey) {
         var _arg = new LightJson.JsonObject{{"sessionId", sessionId}, {"sessionKey", sessionKey}};
         LightJson.JsonObject _ret = RpcCall("getSessionForCcSessionData", _arg);
-        var result = new SessionManager_2_0_1.GetSessionForCcSessionDataResult {
+        return new SessionManager_2_0_1.GetSessionForCcSessionDataResult {
             _ret_ = (int)_ret["_ret_"], session = Session_2_0_0.Decode((LightJson.JsonObject)_ret["session"], agent), token = (string)_ret["token"]};
-        return result;
     }
     public AsyncRequest getSessionForCcSessionData(string sessionId, string sessionKey, AsyncRpcResponse<SessionManager_2_0_1.GetSessionForCcSessionDataResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -156,9 +154,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.GetCurrentSessionResult getCurrentSession() {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("getCurrentSession", _arg);
-        var result = new SessionManager_2_0_1.GetCurrentSessionResult {
+        return new SessionManager_2_0_1.GetCurrentSessionResult {
             _ret_ = Session_2_0_0.Decode((LightJson.JsonObject)_ret["_ret_"], agent)};
-        return result;
     }
     public AsyncRequest getCurrentSession(AsyncRpcResponse<SessionManager_2_0_1.GetCurrentSessionResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -189,9 +186,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.GetSessionsResult getSessions() {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("getSessions", _arg);
-        var result = new SessionManager_2_0_1.GetSessionsResult {
+        return new SessionManager_2_0_1.GetSessionsResult {
             _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => Session_2_0_0.Decode((LightJson.JsonObject)_value, agent)).ToList()};
-        return result;
     }
     public AsyncRequest getSessions(AsyncRpcResponse<SessionManager_2_0_1.GetSessionsResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -222,9 +218,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.CloseSessionResult closeSession(int sessionId, SessionManager_2_0_1.CloseReason reason) {
         var _arg = new LightJson.JsonObject{{"sessionId", (double)sessionId}, {"reason", (double)((int)reason)}};
         LightJson.JsonObject _ret = RpcCall("closeSession", _arg);
-        var result = new SessionManager_2_0_1.CloseSessionResult {
+        return new SessionManager_2_0_1.CloseSessionResult {
             };
-        return result;
     }
     public AsyncRequest closeSession(int sessionId, SessionManager_2_0_1.CloseReason reason, AsyncRpcResponse<SessionManager_2_0_1.CloseSessionResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -264,9 +259,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.CloseCurrentSessionResult closeCurrentSession(SessionManager_2_0_1.CloseReason reason) {
         var _arg = new LightJson.JsonObject{{"reason", (double)((int)reason)}};
         LightJson.JsonObject _ret = RpcCall("closeCurrentSession", _arg);
-        var result = new SessionManager_2_0_1.CloseCurrentSessionResult {
+        return new SessionManager_2_0_1.CloseCurrentSessionResult {
             };
-        return result;
     }
     public AsyncRequest closeCurrentSession(SessionManager_2_0_1.CloseReason reason, AsyncRpcResponse<SessionManager_2_0_1.CloseCurrentSessionResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -305,9 +299,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.TouchCurrentSessionResult touchCurrentSession(bool userActivity) {
         var _arg = new LightJson.JsonObject{{"userActivity", userActivity}};
         LightJson.JsonObject _ret = RpcCall("touchCurrentSession", _arg);
-        var result = new SessionManager_2_0_1.TouchCurrentSessionResult {
+        return new SessionManager_2_0_1.TouchCurrentSessionResult {
             };
-        return result;
     }
     public AsyncRequest touchCurrentSession(bool userActivity, AsyncRpcResponse<SessionManager_2_0_1.TouchCurrentSessionResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {
@@ -346,9 +339,8 @@ public class SessionManager_2_0_1 : ObjectProxy {
     public SessionManager_2_0_1.GetSessionHistoryResult getSessionHistory() {
         LightJson.JsonObject _arg = null;
         LightJson.JsonObject _ret = RpcCall("getSessionHistory", _arg);
-        var result = new SessionManager_2_0_1.GetSessionHistoryResult {
+        return new SessionManager_2_0_1.GetSessionHistoryResult {
             _ret_ = _ret["_ret_"].AsJsonArray.Select(_value => HistoryEntry.Decode((LightJson.JsonObject)_value, agent)).ToList()};
-        return result;
     }
     public AsyncRequest getSessionHistory(AsyncRpcResponse<SessionManager_2_0_1.GetSessionHistoryResult>.SuccessHandler rsp,
         AsyncRpcResponse.FailureHandler fail) {

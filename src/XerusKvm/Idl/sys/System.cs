@@ -39,11 +39,10 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		_argv["name"] = name;
 		// The reply's "_ret_" is read as a bool and returned unchanged.
 		JsonObject _res = RpcCall("isDaemonRunning", _argv);
-		IsDaemonRunningResult _result = new IsDaemonRunningResult()
+		return new IsDaemonRunningResult()
 		{
 			_ret_ = (bool)_res["_ret_"]
 		};
-		return _result;
 	}
 
 	public Com.Jalsarix.XerusKvm.Util.AsyncRequest isDaemonRunning(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<IsDaemonRunningResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)

@@ -65,7 +65,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb
 
         public static UsbDevice_3_0_0 Decode(JsonObject json, Com.Jalsarix.XerusKvm.JsonRpc.Agent agent)
         {
-            UsbDevice_3_0_0 target = new UsbDevice_3_0_0
+            return new UsbDevice_3_0_0
         {
             portNumber = (int)json["portNumber"],
             bus = (int)json["bus"],
@@ -75,8 +75,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb
             manufacturer = (string)json["manufacturer"],
             product = (string)json["product"],
         };
-
-            return target;
         }
 
     }

@@ -26,7 +26,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
         /// changing the copy never changes the original.
         /// </summary>
         public object Clone() {
-            UsbDevice_3_0_0 copy = new UsbDevice_3_0_0() {
+            return new UsbDevice_3_0_0() {
                 portNumber = portNumber,
                 bus = bus,
                 device = device,
@@ -35,8 +35,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
                 manufacturer = manufacturer,
                 product = product,
             };
-
-            return copy;
         }
 
         /// <summary>
@@ -44,7 +42,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
         /// under its field's exact name.
         /// </summary>
         public JsonObject Encode() {
-            JsonObject json = new JsonObject() {
+            return new JsonObject() {
                 ["portNumber"] = portNumber,
                 ["bus"] = bus,
                 ["device"] = device,
@@ -53,8 +51,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
                 ["manufacturer"] = manufacturer,
                 ["product"] = product,
             };
-
-            return json;
         }
 
         /// <summary>
@@ -62,7 +58,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
         /// expected to carry all seven keys.
         /// </summary>
         public static UsbDevice_3_0_0 Decode(JsonObject json, Agent agent) {
-            UsbDevice_3_0_0 instance = new UsbDevice_3_0_0() {
+            return new UsbDevice_3_0_0() {
                 portNumber = (int) json["portNumber"],
                 bus = (int) json["bus"],
                 device = (int) json["device"],
@@ -71,8 +67,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usb {
                 manufacturer = (string) json["manufacturer"],
                 product = (string) json["product"],
             };
-
-            return instance;
         }
     }
 }

@@ -12,11 +12,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
     {
 
         public object Clone() {
-            Account_2_0_0 _clone_ = new Account_2_0_0 {
+            return new Account_2_0_0 {
               name = this.name,
               info = this.info
             };
-            return _clone_;
         }
 
         public JsonObject Encode() {
@@ -30,10 +29,9 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         /// Reads name as a string and passes the agent on to the info decoder.
         /// </summary>
         public static Account_2_0_0 Decode(JsonObject json, Agent agent) {
-          Account_2_0_0 value = new Account_2_0_0 {
+          return new Account_2_0_0 {
             name = (string) json["name"],
             info = UserInfo_2_0_0.Decode((JsonObject) json["info"], agent) };
-          return value;
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 
         public JsonObject Encode()
         {
-            JsonObject json = new JsonObject
+            return new JsonObject
             {
                 ["enabled"] = enabled,
                 ["locked"] = locked,
@@ -53,7 +53,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 ["preferences"] = preferences.Encode(),
                 ["roleIds"] = new JsonArray(from _value in roleIds select (LightJson.JsonValue)_value)
             };
-            return json;
         }
         /// 
         /// @anchor Decode_UserInfo_2_0_0
@@ -65,7 +64,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         /// 
         public static UserInfo_2_0_0 Decode(JsonObject json, Agent agent)
         {
-            UserInfo_2_0_0 val = new UserInfo_2_0_0()
+            return new UserInfo_2_0_0()
             {
                 enabled = (bool)json["enabled"],
                 locked = (bool)json["locked"],
@@ -77,7 +76,6 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
                 preferences = Preferences.Decode((JsonObject)json["preferences"], agent),
                 roleIds = new System.Collections.Generic.List<int>(from _value in (JsonArray)json["roleIds"] select (int)_value)
             };
-            return val;
         }
     }
 }

@@ -57,7 +57,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			// Nested records are written by their own Encode, so a null auxInfo, snmpV3Settings or
 			// preferences throws NullReferenceException. roleIds is copied into a JsonArray; for
 			// example, ids 3 and 7 become the JSON array [3,7].
-			LightJson.JsonObject json = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["enabled"] = this.enabled,
 				["locked"] = this.locked,
 				["blocked"] = this.blocked,
@@ -69,15 +69,12 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 				["preferences"] = this.preferences.Encode(),
 				["roleIds"] = new LightJson.JsonArray((from _value in this.roleIds select (LightJson.JsonValue)System.Convert.ToInt32(_value)))
 			};
-
-			return json;
 		}
 		public static UserInfo_3_0_0 Decode(LightJson.JsonObject json, Agent agent) {
 			// Every key Encode writes is read back here. The roleIds elements are cast to int one
 			// by one and collected into a new List<int>, so [3,7] decodes to a list holding 3 and
 			// 7.
-			UserInfo_3_0_0 clone = new UserInfo_3_0_0 { enabled = ((bool)json["enabled"]), locked = ((bool)json["locked"]), blocked = ((bool)json["blocked"]), needPasswordChange = ((bool)json["needPasswordChange"]), forceLocalAuth = ((bool)json["forceLocalAuth"]), auxInfo = AuxInfo.Decode((LightJson.JsonObject)json["auxInfo"], agent), snmpV3Settings = SnmpV3Settings_2_0_0.Decode((LightJson.JsonObject)json["snmpV3Settings"], agent), sshPublicKey = ((string)json["sshPublicKey"]), preferences = Preferences.Decode((LightJson.JsonObject)json["preferences"], agent), roleIds = new System.Collections.Generic.List<int>(from _value in json["roleIds"].AsJsonArray select (int)_value) };
-			return clone;
+			return new UserInfo_3_0_0 { enabled = ((bool)json["enabled"]), locked = ((bool)json["locked"]), blocked = ((bool)json["blocked"]), needPasswordChange = ((bool)json["needPasswordChange"]), forceLocalAuth = ((bool)json["forceLocalAuth"]), auxInfo = AuxInfo.Decode((LightJson.JsonObject)json["auxInfo"], agent), snmpV3Settings = SnmpV3Settings_2_0_0.Decode((LightJson.JsonObject)json["snmpV3Settings"], agent), sshPublicKey = ((string)json["sshPublicKey"]), preferences = Preferences.Decode((LightJson.JsonObject)json["preferences"], agent), roleIds = new System.Collections.Generic.List<int>(from _value in json["roleIds"].AsJsonArray select (int)_value) };
 		}
 	}
 
@@ -108,18 +105,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 		}
 		public LightJson.JsonObject Encode() {
 			// Units are sent as the enums' integer values, not as their names.
-			LightJson.JsonObject json = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["temperatureUnit"] = (int)this.temperatureUnit,
 				["lengthUnit"] = (int)this.lengthUnit,
 				["pressureUnit"] = (int)this.pressureUnit
 			};
-			return json;
 		}
 		public static Preferences Decode(LightJson.JsonObject json, Agent agent) {
 			// Each integer is cast straight back to its enum type. C# accepts values that have no
 			// named member, so an unknown unit code decodes without error.
-			Preferences clone = new Preferences { temperatureUnit = ((TemperatureEnum)(int)json["temperatureUnit"]), lengthUnit = ((LengthEnum)(int)json["lengthUnit"]), pressureUnit = ((PressureEnum)(int)json["pressureUnit"]) };
-			return clone;
+			return new Preferences { temperatureUnit = ((TemperatureEnum)(int)json["temperatureUnit"]), lengthUnit = ((LengthEnum)(int)json["lengthUnit"]), pressureUnit = ((PressureEnum)(int)json["pressureUnit"]) };
 		}
 	}
 
@@ -135,15 +130,13 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			return clone;
 		}
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject json = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["canSetPassword"] = this.canSetPassword,
 				["canSetPreferences"] = this.canSetPreferences
 			};
-			return json;
 		}
 		public static UserCapabilities Decode(LightJson.JsonObject json, Agent agent) {
-			UserCapabilities clone = new UserCapabilities { canSetPassword = ((bool)json["canSetPassword"]), canSetPreferences = ((bool)json["canSetPreferences"]) };
-			return clone;
+			return new UserCapabilities { canSetPassword = ((bool)json["canSetPassword"]), canSetPreferences = ((bool)json["canSetPreferences"]) };
 		}
 	}
 
@@ -161,17 +154,15 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			return clone;
 		}
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject json = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["name"] = this.name,
 				["info"] = this.info.Encode()
 			};
-			return json;
 		}
 		public static Account_3_0_0 Decode(LightJson.JsonObject json, Agent agent) {
 			// The nested info object is decoded with UserInfo_3_0_0.Decode, which receives the
 			// same agent.
-			Account_3_0_0 clone = new Account_3_0_0 { name = ((string)json["name"]), info = UserInfo_3_0_0.Decode((LightJson.JsonObject)json["info"], agent) };
-			return clone;
+			return new Account_3_0_0 { name = ((string)json["name"]), info = UserInfo_3_0_0.Decode((LightJson.JsonObject)json["info"], agent) };
 		}
 	}
 
@@ -206,18 +197,16 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt {
 			return clone;
 		}
 		public LightJson.JsonObject Encode() {
-			LightJson.JsonObject json = new LightJson.JsonObject {
+			return new LightJson.JsonObject {
 				["fullname"] = this.fullname,
 				["telephone"] = this.telephone,
 				["eMail"] = this.eMail
 			};
-			return json;
 		}
 		public static AuxInfo Decode(LightJson.JsonObject json, Agent agent) {
 			// All three strings are read by cast, so Decode(Encode()) gives back the same
 			// fullname, telephone and eMail.
-			AuxInfo clone = new AuxInfo { fullname = ((string)json["fullname"]), telephone = ((string)json["telephone"]), eMail = ((string)json["eMail"]) };
-			return clone;
+			return new AuxInfo { fullname = ((string)json["fullname"]), telephone = ((string)json["telephone"]), eMail = ((string)json["eMail"]) };
 		}
 	}
 

@@ -103,9 +103,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         {
             JsonObject _args_ = null;
             JsonObject _ret_ = RpcCall("getAccountNames", _args_);
-            GetAccountNamesResult _result_ = new GetAccountNamesResult() {
+            return new GetAccountNamesResult() {
                 _ret_ = new System.Collections.Generic.List<System.String>(from _value in (JsonArray)_ret_["_ret_"] select (String)_value)};
-            return _result_;
         }
         public AsyncRequest getAccountNames(AsyncRpcResponse<GetAccountNamesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -134,9 +133,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _args_["username"] = (LightJson.JsonValue)username;
             _args_["password"] = (LightJson.JsonValue)password;
             JsonObject _ret_ = RpcCall("createAccount", _args_);
-            CreateAccountResult _result_ = new CreateAccountResult() {
+            return new CreateAccountResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest createAccount(String username, String password, AsyncRpcResponse<CreateAccountResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -178,9 +176,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _args_["username"] = (LightJson.JsonValue)username;
             _args_["newUsername"] = (LightJson.JsonValue)newUsername;
             JsonObject _ret_ = RpcCall("renameAccount", _args_);
-            RenameAccountResult _result_ = new RenameAccountResult() {
+            return new RenameAccountResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest renameAccount(String username, String newUsername, AsyncRpcResponse<RenameAccountResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -221,9 +218,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = new JsonObject();
             _args_["username"] = (LightJson.JsonValue)username;
             JsonObject _ret_ = RpcCall("deleteAccount", _args_);
-            DeleteAccountResult _result_ = new DeleteAccountResult() {
+            return new DeleteAccountResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest deleteAccount(String username, AsyncRpcResponse<DeleteAccountResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -263,9 +259,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = new JsonObject();
             _args_["username"] = (LightJson.JsonValue)username;
             JsonObject _ret_ = RpcCall("unblockAccount", _args_);
-            UnblockAccountResult _result_ = new UnblockAccountResult() {
+            return new UnblockAccountResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest unblockAccount(String username, AsyncRpcResponse<UnblockAccountResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -304,9 +299,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         {
             JsonObject _args_ = null;
             JsonObject _ret_ = RpcCall("getAllAccounts", _args_);
-            GetAllAccountsResult _result_ = new GetAllAccountsResult() {
+            return new GetAllAccountsResult() {
                 _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent))};
-            return _result_;
         }
         public AsyncRequest getAllAccounts(AsyncRpcResponse<GetAllAccountsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -336,9 +330,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             _args_["password"] = (LightJson.JsonValue)password;
             _args_["info"] = (LightJson.JsonValue)info.Encode();
             JsonObject _ret_ = RpcCall("createAccountFull", _args_);
-            CreateAccountFullResult _result_ = new CreateAccountFullResult() {
+            return new CreateAccountFullResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest createAccountFull(String username, String password, UserInfo_2_0_0 info, AsyncRpcResponse<CreateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -380,9 +373,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = new JsonObject();
             _args_["roleName"] = (LightJson.JsonValue)roleName;
             JsonObject _ret_ = RpcCall("getAccountsByRole", _args_);
-            GetAccountsByRoleResult _result_ = new GetAccountsByRoleResult() {
+            return new GetAccountsByRoleResult() {
                 _ret_ = new System.Collections.Generic.List<Account_2_0_0>(from _value in (JsonArray)_ret_["_ret_"] select Account_2_0_0.Decode((JsonObject)_value, agent))};
-            return _result_;
         }
         public AsyncRequest getAccountsByRole(String roleName, AsyncRpcResponse<GetAccountsByRoleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -421,9 +413,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         {
             JsonObject _args_ = null;
             JsonObject _ret_ = RpcCall("getDefaultPreferences", _args_);
-            GetDefaultPreferencesResult _result_ = new GetDefaultPreferencesResult() {
+            return new GetDefaultPreferencesResult() {
                 _ret_ = Preferences.Decode((JsonObject)_ret_["_ret_"], agent)};
-            return _result_;
         }
         public AsyncRequest getDefaultPreferences(AsyncRpcResponse<GetDefaultPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
@@ -451,9 +442,8 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             JsonObject _args_ = new JsonObject();
             _args_["prefs"] = (LightJson.JsonValue)prefs.Encode();
             JsonObject _ret_ = RpcCall("setDefaultPreferences", _args_);
-            SetDefaultPreferencesResult _result_ = new SetDefaultPreferencesResult() {
+            return new SetDefaultPreferencesResult() {
                 _ret_ = (int)_ret_["_ret_"]};
-            return _result_;
         }
         public AsyncRequest setDefaultPreferences(Preferences prefs, AsyncRpcResponse<SetDefaultPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {

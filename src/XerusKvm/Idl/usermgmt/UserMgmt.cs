@@ -35,12 +35,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new Account_2_0_0
+			return new Account_2_0_0
 			{
 				name = name,
 				info = info
 			};
-			return clone;
 		}
 
 		/// <summary>
@@ -49,12 +48,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		/// </summary>
 		public JsonObject Encode()
 		{
-			var encoded = new JsonObject
+			return new JsonObject
 			{
 				["name"] = name,
 				["info"] = info.Encode()
 			};
-			return encoded;
 		}
 
 		/// <summary>
@@ -63,12 +61,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		/// </summary>
 		public static Account_2_0_0 Decode(JsonObject json, Agent agent)
 		{
-			var result = new Account_2_0_0
+			return new Account_2_0_0
 			{
 				name = (string)json["name"],
 				info = UserInfo_2_0_0.Decode((JsonObject)json["info"], agent)
 			};
-			return result;
 		}
 	}
 
@@ -180,11 +177,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		{
 			JsonObject _params = null;
 			var _result = RpcCall("getInfo", _params);
-			var _ret = new GetInfoResult
+			return new GetInfoResult
 			{
 				_ret_ = UserInfo_2_0_0.Decode((JsonObject)_result["_ret_"], agent)
 			};
-			return _ret;
 		}
 
 		public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -228,11 +224,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			var _params = new JsonObject();
 			_params["password"] = password;
 			var _result = RpcCall("setAccountPassword", _params);
-			var _ret = new SetAccountPasswordResult
+			return new SetAccountPasswordResult
 			{
 				_ret_ = (int)_result["_ret_"]
 			};
-			return _ret;
 		}
 
 		public AsyncRequest setAccountPassword(string password, AsyncRpcResponse<SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -280,11 +275,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			_params["password"] = password;
 			_params["info"] = info.Encode();
 			var _result = RpcCall("updateAccountFull", _params);
-			var _ret = new UpdateAccountFullResult
+			return new UpdateAccountFullResult
 			{
 				_ret_ = (int)_result["_ret_"]
 			};
-			return _ret;
 		}
 
 		public AsyncRequest updateAccountFull(string password, UserInfo_2_0_0 info, AsyncRpcResponse<UpdateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -338,12 +332,11 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		{
 			JsonObject _params = null;
 			var _result = RpcCall("getInfoAndPrivileges", _params);
-			var _ret = new GetInfoAndPrivilegesResult
+			return new GetInfoAndPrivilegesResult
 			{
 				info = UserInfo_2_0_0.Decode((JsonObject)_result["info"], agent),
 				privileges = new System.Collections.Generic.List<Role_2_0_0.Privilege>(_result["privileges"].AsJsonArray.Select(_value => (Role_2_0_0.Privilege.Decode((JsonObject)_value, agent))))
 			};
-			return _ret;
 		}
 
 		public AsyncRequest getInfoAndPrivileges(AsyncRpcResponse<GetInfoAndPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -384,11 +377,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 			var _params = new JsonObject();
 			_params["prefs"] = prefs.Encode();
 			var _result = RpcCall("setPreferences", _params);
-			var _ret = new SetPreferencesResult
+			return new SetPreferencesResult
 			{
 				_ret_ = (int)_result["_ret_"]
 			};
-			return _ret;
 		}
 
 		public AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -432,11 +424,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
 		{
 			JsonObject _params = null;
 			var _result = RpcCall("getCapabilities", _params);
-			var _ret = new GetCapabilitiesResult
+			return new GetCapabilitiesResult
 			{
 				_ret_ = UserCapabilities.Decode((JsonObject)_result["_ret_"], agent)
 			};
-			return _ret;
 		}
 
 		public AsyncRequest getCapabilities(AsyncRpcResponse<GetCapabilitiesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

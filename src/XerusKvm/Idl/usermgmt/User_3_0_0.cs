@@ -80,10 +80,9 @@ namespace Com.Jalsarix.XerusKvm {
                 {
                     JsonObject _argObj = null;
                     JsonObject _retObj = RpcCall("getInfo", _argObj);
-                    GetInfoResult _result = new GetInfoResult {
+                    return new GetInfoResult {
                         _ret_ = UserInfo_2_0_0.Decode((JsonObject) _retObj["_ret_"], agent)
                     };
-                    return _result;
                 }
 
                 /// <summary>
@@ -136,10 +135,9 @@ namespace Com.Jalsarix.XerusKvm {
                     JsonObject _argObj = new JsonObject();
                     _argObj["password"] = password;
                     JsonObject _retObj = RpcCall("setAccountPassword", _argObj);
-                    SetAccountPasswordResult _result = new SetAccountPasswordResult {
+                    return new SetAccountPasswordResult {
                         _ret_ = (int)_retObj["_ret_"]
                     };
-                    return _result;
                 }
 
                 public AsyncRequest setAccountPassword(string password, AsyncRpcResponse<SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -188,10 +186,9 @@ namespace Com.Jalsarix.XerusKvm {
                     _argObj["password"] = password;
                     _argObj["info"] = info.Encode();
                     JsonObject _retObj = RpcCall("updateAccountFull", _argObj);
-                    UpdateAccountFullResult _result = new UpdateAccountFullResult {
+                    return new UpdateAccountFullResult {
                         _ret_ = (int)_retObj["_ret_"]
                     };
-                    return _result;
                 }
 
                 public AsyncRequest updateAccountFull(string password, UserInfo_2_0_0 info, AsyncRpcResponse<UpdateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -239,11 +236,10 @@ namespace Com.Jalsarix.XerusKvm {
                 {
                     JsonObject _argObj = null;
                     JsonObject _retObj = RpcCall("getInfoAndPrivileges", _argObj);
-                    GetInfoAndPrivilegesResult _result = new GetInfoAndPrivilegesResult {
+                    return new GetInfoAndPrivilegesResult {
                         info = UserInfo_2_0_0.Decode((JsonObject) _retObj["info"], agent),
                         privileges = new List<Role_2_0_0.Privilege>(from _value in _retObj["privileges"].AsJsonArray select Role_2_0_0.Privilege.Decode((JsonObject) _value, agent))
                     };
-                    return _result;
                 }
 
                 public AsyncRequest getInfoAndPrivileges(AsyncRpcResponse<GetInfoAndPrivilegesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -286,10 +282,9 @@ namespace Com.Jalsarix.XerusKvm {
                     JsonObject _argObj = new JsonObject();
                     _argObj["prefs"] = prefs.Encode();
                     JsonObject _retObj = RpcCall("setPreferences", _argObj);
-                    SetPreferencesResult _result = new SetPreferencesResult {
+                    return new SetPreferencesResult {
                         _ret_ = (int)_retObj["_ret_"]
                     };
-                    return _result;
                 }
 
                 public AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -333,10 +328,9 @@ namespace Com.Jalsarix.XerusKvm {
                 {
                     JsonObject _argObj = null;
                     JsonObject _retObj = RpcCall("getCapabilities", _argObj);
-                    GetCapabilitiesResult _result = new GetCapabilitiesResult {
+                    return new GetCapabilitiesResult {
                         _ret_ = UserCapabilities.Decode((JsonObject) _retObj["_ret_"], agent)
                     };
-                    return _result;
                 }
 
                 public AsyncRequest getCapabilities(AsyncRpcResponse<GetCapabilitiesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -502,12 +496,10 @@ namespace Com.Jalsarix.XerusKvm {
                     /// </summary>
                     public static Privilege Decode(JsonObject json, Agent agent)
                     {
-                        Privilege _param = new Privilege {
+                        return new Privilege {
                             name = (string) json["name"],
                             args = new List<string>(from _value in json["args"].AsJsonArray select (string) _value)
                         };
-
-                        return _param;
                     }
                 }
 
@@ -544,12 +536,10 @@ namespace Com.Jalsarix.XerusKvm {
 
                     public static Restriction Decode(JsonObject json, Agent agent)
                     {
-                        Restriction _param = new Restriction {
+                        return new Restriction {
                             name = (string) json["name"],
                             args = new List<string>(from _value in json["args"].AsJsonArray select (string) _value)
                         };
-
-                        return _param;
                     }
                 }
 
@@ -599,14 +589,12 @@ namespace Com.Jalsarix.XerusKvm {
                     /// </summary>
                     public static Info Decode(JsonObject json, Agent agent)
                     {
-                        Info _param = new Info {
+                        return new Info {
                             description = (string) json["description"],
                             locked = (bool) json["locked"],
                             privileges = new List<Role_2_0_0.Privilege>(from _value in json["privileges"].AsJsonArray select Role_2_0_0.Privilege.Decode((JsonObject) _value, agent)),
                             restrictions = new List<Role_2_0_0.Restriction>(from _value in json["restrictions"].AsJsonArray select Role_2_0_0.Restriction.Decode((JsonObject) _value, agent))
                         };
-
-                        return _param;
                     }
                 }
 
@@ -618,10 +606,9 @@ namespace Com.Jalsarix.XerusKvm {
                 {
                     JsonObject _argObj = null;
                     JsonObject _retObj = RpcCall("getInfo", _argObj);
-                    GetInfoResult _result = new GetInfoResult {
+                    return new GetInfoResult {
                         _ret_ = Role_2_0_0.Info.Decode((JsonObject) _retObj["_ret_"], agent)
                     };
-                    return _result;
                 }
 
                 public AsyncRequest getInfo(AsyncRpcResponse<GetInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -664,10 +651,9 @@ namespace Com.Jalsarix.XerusKvm {
                     JsonObject _argObj = new JsonObject();
                     _argObj["info"] = info.Encode();
                     JsonObject _retObj = RpcCall("updateFull", _argObj);
-                    UpdateFullResult _result = new UpdateFullResult {
+                    return new UpdateFullResult {
                         _ret_ = (int)_retObj["_ret_"]
                     };
-                    return _result;
                 }
 
                 public AsyncRequest updateFull(Role_2_0_0.Info info, AsyncRpcResponse<UpdateFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -77,11 +77,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _result = this.RpcCall("getInfo", _params);
             // Reads the reply's _ret_ member as an object and decodes it; a failed cast or decode
             // throws straight to the caller, since this form has no try.
-            User_4_0_0.GetInfoResult result = new User_4_0_0.GetInfoResult
+            return new User_4_0_0.GetInfoResult
             {
                 _ret_ = UserInfo_3_0_0.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent)
             };
-            return result;
         }
 
         /// <summary>
@@ -136,11 +135,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["password"] = password;
             LightJson.JsonObject _result = this.RpcCall("setAccountPassword", _params);
-            User_4_0_0.SetAccountPasswordResult result = new User_4_0_0.SetAccountPasswordResult
+            return new User_4_0_0.SetAccountPasswordResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setAccountPassword(string password, AsyncRpcResponse<User_4_0_0.SetAccountPasswordResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -200,11 +198,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             // A null info throws NullReferenceException here, before any request is sent.
             _params["info"] = info.Encode();
             LightJson.JsonObject _result = this.RpcCall("updateAccountFull", _params);
-            User_4_0_0.UpdateAccountFullResult result = new User_4_0_0.UpdateAccountFullResult
+            return new User_4_0_0.UpdateAccountFullResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest updateAccountFull(string password, UserInfo_3_0_0 info, AsyncRpcResponse<User_4_0_0.UpdateAccountFullResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -330,11 +327,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
             LightJson.JsonObject _params = new LightJson.JsonObject();
             _params["prefs"] = prefs.Encode();
             LightJson.JsonObject _result = this.RpcCall("setPreferences", _params);
-            User_4_0_0.SetPreferencesResult result = new User_4_0_0.SetPreferencesResult
+            return new User_4_0_0.SetPreferencesResult
             {
                 _ret_ = ((int)(_result["_ret_"]))
             };
-            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest setPreferences(Preferences prefs, AsyncRpcResponse<User_4_0_0.SetPreferencesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -389,11 +385,10 @@ namespace Com.Jalsarix.XerusKvm.Idl.usermgmt
         {
             LightJson.JsonObject _params = null;
             LightJson.JsonObject _result = this.RpcCall("getCapabilities", _params);
-            User_4_0_0.GetCapabilitiesResult result = new User_4_0_0.GetCapabilitiesResult
+            return new User_4_0_0.GetCapabilitiesResult
             {
                 _ret_ = UserCapabilities.Decode(((LightJson.JsonObject)(_result["_ret_"])), agent)
             };
-            return result;
         }
 
         public Com.Jalsarix.XerusKvm.Util.AsyncRequest getCapabilities(AsyncRpcResponse<User_4_0_0.GetCapabilitiesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
