@@ -303,8 +303,7 @@ namespace Com.Jalsarix.Idl.assetmgrmodel {
             _params["hard"] = hard;
             JsonObject _result = RpcCall("triggerPowercycle", _params);
             var _ret = new TriggerPowercycleResult();
-            TriggerPowercycleResult ret = _ret;
-            return ret;
+            return _ret;
         }        
         public Com.Jalsarix.Util.AsyncRequest triggerPowercycle(bool hard, AsyncRpcResponse<TriggerPowercycleResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return triggerPowercycle(hard, rsp, fail, RpcCtrl.Default);

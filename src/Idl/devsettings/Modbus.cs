@@ -205,8 +205,7 @@ namespace Com.Jalsarix.Idl.devsettings
             
             LightJson.JsonObject _ret_ = RpcCall("setSettings", _req_json);
             
-            Com.Jalsarix.Idl.devsettings.Modbus.SetSettingsResult _ret_out_ = new Com.Jalsarix.Idl.devsettings.Modbus.SetSettingsResult();
-            return _ret_out_;
+            return new Com.Jalsarix.Idl.devsettings.Modbus.SetSettingsResult();
         }
 
         /// <summary>

@@ -102,8 +102,7 @@ namespace Com.Jalsarix.Idl.emdmodel
 
         public static Emd_1_1_0 StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy)
         {
-            Emd_1_1_0 ret = proxy == null ? null : new Com.Jalsarix.Idl.emdmodel.Emd_1_1_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return ret;
+            return proxy == null ? null : new Com.Jalsarix.Idl.emdmodel.Emd_1_1_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
 
         public class GetMetaDataResult

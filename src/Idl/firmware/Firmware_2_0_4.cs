@@ -99,8 +99,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("reboot", _params);
-        RebootResult _data = new RebootResult();
-        return _data;
+        return new RebootResult();
     }
     public Com.Jalsarix.Util.AsyncRequest reboot(
         AsyncRpcResponse<RebootResult>.SuccessHandler rsp,
@@ -139,8 +138,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("factoryReset", _params);
-        FactoryResetResult _data = new FactoryResetResult();
-        return _data;
+        return new FactoryResetResult();
     }
     public Com.Jalsarix.Util.AsyncRequest factoryReset(
         AsyncRpcResponse<FactoryResetResult>.SuccessHandler rsp,
@@ -392,8 +390,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
     {
         LightJson.JsonObject _params = null;
         var _result = RpcCall("discardImage", _params);
-        DiscardImageResult _data = new DiscardImageResult();
-        return _data;
+        return new DiscardImageResult();
     }
     public Com.Jalsarix.Util.AsyncRequest discardImage(
         AsyncRpcResponse<DiscardImageResult>.SuccessHandler rsp,
@@ -479,8 +476,7 @@ public class Firmware_2_0_4 : Com.Jalsarix.JsonRpc.ObjectProxy {
             ["flags"] = (LightJson.JsonValue) new LightJson.JsonArray(from _value in flags select (LightJson.JsonValue) ((double) (int) _value)),
         };
         var _result = RpcCall("startUpdate", _params);
-        StartUpdateResult _data = new StartUpdateResult();
-        return _data;
+        return new StartUpdateResult();
     }
     public Com.Jalsarix.Util.AsyncRequest startUpdate(
         IEnumerable<UpdateFlags> flags,

@@ -43,8 +43,7 @@ namespace Com.Jalsarix.Idl.hmi
         public AlarmResult alarm()
         {
             base.RpcCall("alarm", null);
-            AlarmResult result = new AlarmResult();
-            return result;
+            return new AlarmResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest alarm(AsyncRpcResponse<AlarmResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) => 
@@ -75,8 +74,7 @@ namespace Com.Jalsarix.Idl.hmi
         public OnResult on()
         {
             base.RpcCall("on", null);
-            OnResult result = new OnResult();
-            return result;
+            return new OnResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest on(AsyncRpcResponse<OnResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) => 
@@ -105,8 +103,7 @@ namespace Com.Jalsarix.Idl.hmi
         public OffResult off()
         {
             base.RpcCall("off", null);
-            OffResult result = new OffResult();
-            return result;
+            return new OffResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest off(AsyncRpcResponse<OffResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) => 

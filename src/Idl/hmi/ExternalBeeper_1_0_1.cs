@@ -187,8 +187,7 @@ namespace Com.Jalsarix.Idl.hmi
         {
             JsonObject param = null;
             var _res_ = RpcCall("alarm", param);
-            Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.AlarmResult _ret_ = new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.AlarmResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.AlarmResult();
         }
 
         public AsyncRequest alarm(AsyncRpcResponse<Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.AlarmResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -233,8 +232,7 @@ namespace Com.Jalsarix.Idl.hmi
         {
             JsonObject param = null;
             var _res_ = RpcCall("on", param);
-            Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OnResult _ret_ = new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OnResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OnResult();
         }
 
         public AsyncRequest on(AsyncRpcResponse<Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OnResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -278,8 +276,7 @@ namespace Com.Jalsarix.Idl.hmi
         {
             JsonObject param = null;
             var _res_ = RpcCall("off", param);
-            Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OffResult _ret_ = new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OffResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OffResult();
         }
 
         public AsyncRequest off(AsyncRpcResponse<Com.Jalsarix.Idl.hmi.ExternalBeeper_1_0_1.OffResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -165,8 +165,7 @@ namespace Com.Jalsarix.Idl.hmi
             param["muted"] = muted;
             // The reply is not read, because MuteResult has no fields to fill.
             var _res_ = RpcCall("mute", param);
-            Com.Jalsarix.Idl.hmi.InternalBeeper.MuteResult _ret_ = new Com.Jalsarix.Idl.hmi.InternalBeeper.MuteResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.InternalBeeper.MuteResult();
         }
 
         /// <summary>
@@ -283,8 +282,7 @@ namespace Com.Jalsarix.Idl.hmi
             param["reason"] = reason;
             param["timeout"] = timeout;
             var _res_ = RpcCall("activate", param);
-            Com.Jalsarix.Idl.hmi.InternalBeeper.ActivateResult _ret_ = new Com.Jalsarix.Idl.hmi.InternalBeeper.ActivateResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.InternalBeeper.ActivateResult();
         }
 
         public AsyncRequest activate(bool on, string reason, int timeout, AsyncRpcResponse<Com.Jalsarix.Idl.hmi.InternalBeeper.ActivateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -87,8 +87,7 @@ namespace Com.Jalsarix
 
                     JsonObject _jsonOutput = RpcCall("mute", _params);
                 
-                    MuteResult _output = new MuteResult();
-                    return _output;
+                    return new MuteResult();
                 }
 
                 /// Async call to InternalBeeper_2_0_0.mute
@@ -221,8 +220,7 @@ namespace Com.Jalsarix
 
                     JsonObject _jsonOutput = RpcCall("activate", _params);
                 
-                    ActivateResult _output = new ActivateResult();
-                    return _output;
+                    return new ActivateResult();
                 }
 
                 /// Async call to InternalBeeper_2_0_0.activate

@@ -179,8 +179,7 @@ namespace Com.Jalsarix.Idl.hmi
             // mute(false) sends {"muted": false}; the key is the remote parameter name.
             param["muted"] = muted;
             var _res_ = RpcCall("mute", param);
-            Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteResult _ret_ = new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteResult();
         }
 
         /// <summary>
@@ -297,8 +296,7 @@ namespace Com.Jalsarix.Idl.hmi
             param["reason"] = reason;
             param["timeout"] = timeout;
             var _res_ = RpcCall("activate", param);
-            Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.ActivateResult _ret_ = new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.ActivateResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.ActivateResult();
         }
 
         public AsyncRequest activate(bool on, string reason, int timeout, AsyncRpcResponse<Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.ActivateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -413,8 +411,7 @@ namespace Com.Jalsarix.Idl.hmi
             // No arguments, so null is sent.
             JsonObject param = null;
             var _res_ = RpcCall("muteCurrentActivation", param);
-            Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteCurrentActivationResult _ret_ = new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteCurrentActivationResult();
-            return _ret_;
+            return new Com.Jalsarix.Idl.hmi.InternalBeeper_2_0_1.MuteCurrentActivationResult();
         }
 
         /// <summary>

@@ -36,8 +36,7 @@ namespace Com.Jalsarix.Idl.lhx
             localJsonArgs["enabled"] = enabled;
             base.RpcCall("setEnabled", localJsonArgs);
             // The setter's reply carries nothing, so the result is an empty object.
-            SetEnabledResult result = new SetEnabledResult();
-            return result;
+            return new SetEnabledResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest setEnabled(bool enabled, AsyncRpcResponse<SetEnabledResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) => 

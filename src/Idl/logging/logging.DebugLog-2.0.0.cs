@@ -40,8 +40,7 @@ namespace Com.Jalsarix.Idl.logging
             // The reply's content is not inspected: clear succeeds if RpcCall returns, and
             // ClearResult holds no data.
             LightJson.JsonObject _ret_ = RpcCall("clear", _params);
-            ClearResult _out_ = new ClearResult();
-            return _out_;
+            return new ClearResult();
         }
     
         public Com.Jalsarix.Util.AsyncRequest clear(AsyncRpcResponse<ClearResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -30,8 +30,7 @@ namespace Com.Jalsarix.Idl {
             /// agent, rid and static type info, without checking the remote type.
             /// </summary>
             public static EDevice StaticCast(ObjectProxy proxy) {
-                var ret = (proxy == null) ? null : new EDevice(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-                return ret; 
+                return (proxy == null) ? null : new EDevice(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo); 
             }
 
             /// <summary>

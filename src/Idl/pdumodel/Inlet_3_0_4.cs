@@ -497,8 +497,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
             _argsStruct["enabled"] = enabled;
             JsonObject _resp = RpcCall("setEnabled", _argsStruct);
             
-            SetEnabledResult _result = new SetEnabledResult();
-            return _result;
+            return new SetEnabledResult();
         }
 
         public AsyncRequest setEnabled(bool enabled, 

@@ -83,8 +83,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getMetaData (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getMetaData(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getMetaData(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getMetaData (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -213,8 +212,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getSensors (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getSensors(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getSensors(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getSensors (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -246,8 +244,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getPoles (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getPoles(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getPoles(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getPoles (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetPolesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -279,8 +276,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getInlet (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getInlet(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getInlet(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getInlet (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetInletResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -312,8 +308,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getOCP (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetOCPResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getOCP(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getOCP(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getOCP (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetOCPResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -370,8 +365,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest getSettings (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = getSettings(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getSettings(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest getSettings (AsyncRpcResponse<OverCurrentProtector_4_0_4.GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -404,8 +398,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
 
         public AsyncRequest setSettings (OverCurrentProtector_4_0_4.Settings settings, AsyncRpcResponse<OverCurrentProtector_4_0_4.SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            var req = setSettings(settings, rsp, fail, RpcCtrl.Default);
-            return req;
+            return setSettings(settings, rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest setSettings (OverCurrentProtector_4_0_4.Settings settings, AsyncRpcResponse<OverCurrentProtector_4_0_4.SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

@@ -42,8 +42,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getNameplate(AsyncRpcResponse<GetNameplateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getNameplate(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getNameplate(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getNameplate(AsyncRpcResponse<GetNameplateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -72,8 +71,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getMetaData(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getMetaData(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getMetaData(AsyncRpcResponse<GetMetaDataResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -102,8 +100,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getSensors(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getSensors(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getSensors(AsyncRpcResponse<GetSensorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -132,8 +129,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getSensorLogger(AsyncRpcResponse<GetSensorLoggerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getSensorLogger(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getSensorLogger(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getSensorLogger(AsyncRpcResponse<GetSensorLoggerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -162,8 +158,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getAlertedSensorManager(AsyncRpcResponse<GetAlertedSensorManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getAlertedSensorManager(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getAlertedSensorManager(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getAlertedSensorManager(AsyncRpcResponse<GetAlertedSensorManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -194,8 +189,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getControllers(AsyncRpcResponse<GetControllersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getControllers(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getControllers(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getControllers(AsyncRpcResponse<GetControllersResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -228,8 +222,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getOutlets(AsyncRpcResponse<GetOutletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getOutlets(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getOutlets(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getOutlets(AsyncRpcResponse<GetOutletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -262,8 +255,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getOverCurrentProtectors(AsyncRpcResponse<GetOverCurrentProtectorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getOverCurrentProtectors(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getOverCurrentProtectors(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getOverCurrentProtectors(AsyncRpcResponse<GetOverCurrentProtectorsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -296,8 +288,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getInlets(AsyncRpcResponse<GetInletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getInlets(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getInlets(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getInlets(AsyncRpcResponse<GetInletsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -330,8 +321,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getTransferSwitches(AsyncRpcResponse<GetTransferSwitchesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getTransferSwitches(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getTransferSwitches(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getTransferSwitches(AsyncRpcResponse<GetTransferSwitchesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -362,8 +352,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getPeripheralDeviceManager(AsyncRpcResponse<GetPeripheralDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getPeripheralDeviceManager(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getPeripheralDeviceManager(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getPeripheralDeviceManager(AsyncRpcResponse<GetPeripheralDeviceManagerResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -392,8 +381,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getBeeper(AsyncRpcResponse<GetBeeperResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getBeeper(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getBeeper(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getBeeper(AsyncRpcResponse<GetBeeperResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -422,8 +410,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getSettings(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getSettings(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -452,8 +439,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest isLoadSheddingActive(AsyncRpcResponse<IsLoadSheddingActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.isLoadSheddingActive(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.isLoadSheddingActive(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest isLoadSheddingActive(AsyncRpcResponse<IsLoadSheddingActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -483,8 +469,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest setSettings(Pdu_6_1_1.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.setSettings(settings, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.setSettings(settings, rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest setSettings(Pdu_6_1_1.Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -517,13 +502,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
             LightJson.JsonObject _arguments = new LightJson.JsonObject();
             _arguments["active"] = ((LightJson.JsonValue)(active));
             LightJson.JsonObject _ret_ = this.RpcCall("setLoadSheddingActive", _arguments);
-            SetLoadSheddingActiveResult _resultHolder = new SetLoadSheddingActiveResult();
-            return _resultHolder;
+            return new SetLoadSheddingActiveResult();
         }
         
         public virtual HandlerAsyncRequest setLoadSheddingActive(bool active, AsyncRpcResponse<SetLoadSheddingActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.setLoadSheddingActive(active, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.setLoadSheddingActive(active, rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest setLoadSheddingActive(bool active, AsyncRpcResponse<SetLoadSheddingActiveResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -562,8 +545,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getFeaturePorts(AsyncRpcResponse<GetFeaturePortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getFeaturePorts(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getFeaturePorts(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getFeaturePorts(AsyncRpcResponse<GetFeaturePortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -596,8 +578,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getSensorPorts(AsyncRpcResponse<GetSensorPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getSensorPorts(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getSensorPorts(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getSensorPorts(AsyncRpcResponse<GetSensorPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -630,8 +611,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getRemoteHubPorts(AsyncRpcResponse<GetRemoteHubPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getRemoteHubPorts(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getRemoteHubPorts(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getRemoteHubPorts(AsyncRpcResponse<GetRemoteHubPortsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -663,8 +643,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest enterRS485ConfigModeAndAssignCtrlBoardAddress(int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignCtrlBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.enterRS485ConfigModeAndAssignCtrlBoardAddress(addr, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.enterRS485ConfigModeAndAssignCtrlBoardAddress(addr, rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest enterRS485ConfigModeAndAssignCtrlBoardAddress(int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignCtrlBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -704,8 +683,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest enterRS485ConfigModeAndAssignSCBoardAddress(int deviceId, int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignSCBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.enterRS485ConfigModeAndAssignSCBoardAddress(deviceId, addr, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.enterRS485ConfigModeAndAssignSCBoardAddress(deviceId, addr, rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest enterRS485ConfigModeAndAssignSCBoardAddress(int deviceId, int addr, AsyncRpcResponse<EnterRS485ConfigModeAndAssignSCBoardAddressResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -744,8 +722,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest leaveRS485ConfigMode(AsyncRpcResponse<LeaveRS485ConfigModeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.leaveRS485ConfigMode(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.leaveRS485ConfigMode(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest leaveRS485ConfigMode(AsyncRpcResponse<LeaveRS485ConfigModeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -775,8 +752,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest setAllOutletPowerStates(Outlet_3_0_0.PowerState pstate, AsyncRpcResponse<SetAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.setAllOutletPowerStates(pstate, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.setAllOutletPowerStates(pstate, rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest setAllOutletPowerStates(Outlet_3_0_0.PowerState pstate, AsyncRpcResponse<SetAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -817,8 +793,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest setMultipleOutletPowerStates(System.Collections.Generic.IEnumerable<int> outletNumbers, Outlet_3_0_0.PowerState state, bool respectSequence, AsyncRpcResponse<SetMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.setMultipleOutletPowerStates(outletNumbers, state, respectSequence, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.setMultipleOutletPowerStates(outletNumbers, state, respectSequence, rsp, fail, RpcCtrl.Default);
         }
 
         public virtual HandlerAsyncRequest setMultipleOutletPowerStates(System.Collections.Generic.IEnumerable<int> outletNumbers, Outlet_3_0_0.PowerState state, bool respectSequence, AsyncRpcResponse<SetMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -858,8 +833,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest cycleAllOutletPowerStates(AsyncRpcResponse<CycleAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.cycleAllOutletPowerStates(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.cycleAllOutletPowerStates(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest cycleAllOutletPowerStates(AsyncRpcResponse<CycleAllOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -890,8 +864,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest cycleMultipleOutletPowerStates(System.Collections.Generic.IEnumerable<int> outletNumbers, bool respectSequence, AsyncRpcResponse<CycleMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.cycleMultipleOutletPowerStates(outletNumbers, respectSequence, rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.cycleMultipleOutletPowerStates(outletNumbers, respectSequence, rsp, fail, RpcCtrl.Default);
         }
 
         public virtual HandlerAsyncRequest cycleMultipleOutletPowerStates(System.Collections.Generic.IEnumerable<int> outletNumbers, bool respectSequence, AsyncRpcResponse<CycleMultipleOutletPowerStatesResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -930,8 +903,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getStatistic(AsyncRpcResponse<GetStatisticResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getStatistic(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getStatistic(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getStatistic(AsyncRpcResponse<GetStatisticResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -960,8 +932,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
         }
         
         public virtual HandlerAsyncRequest getOutletSequenceState(AsyncRpcResponse<GetOutletSequenceStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.getOutletSequenceState(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.getOutletSequenceState(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest getOutletSequenceState(AsyncRpcResponse<GetOutletSequenceStateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {
@@ -984,13 +955,11 @@ namespace Com.Jalsarix.Idl.pdumodel {
         public virtual CancelOutletSequenceResult cancelOutletSequence() {
             LightJson.JsonObject _arguments = null;
             LightJson.JsonObject _ret_ = this.RpcCall("cancelOutletSequence", _arguments);
-            CancelOutletSequenceResult _resultHolder = new CancelOutletSequenceResult();
-            return _resultHolder;
+            return new CancelOutletSequenceResult();
         }
         
         public virtual HandlerAsyncRequest cancelOutletSequence(AsyncRpcResponse<CancelOutletSequenceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            HandlerAsyncRequest request = this.cancelOutletSequence(rsp, fail, RpcCtrl.Default);
-            return request;
+            return this.cancelOutletSequence(rsp, fail, RpcCtrl.Default);
         }
         
         public virtual HandlerAsyncRequest cancelOutletSequence(AsyncRpcResponse<CancelOutletSequenceResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

@@ -7,8 +7,7 @@ namespace Com.Jalsarix.Idl.pdumodel {
 		public PowerBus(Com.Jalsarix.JsonRpc.Agent agent, string rid) : this(agent, rid, typeInfo) {}
 
 		public static PowerBus StaticCast(Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
-			PowerBus _result = (null == proxy) ? null : new PowerBus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-			return _result;
+			return (null == proxy) ? null : new PowerBus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
 		}
 
 		public static readonly TypeInfo typeInfo = new TypeInfo("pdumodel.PowerBus:1.0.0", EDevice_1_0_1.typeInfo);

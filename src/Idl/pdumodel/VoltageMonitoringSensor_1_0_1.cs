@@ -158,8 +158,7 @@ public class VoltageMonitoringSensor_1_0_1 : Com.Jalsarix.Idl.sensors.NumericSen
     {
         LightJson.JsonObject _in_ = null;
         LightJson.JsonObject _out_ = RpcCall("clearRecentEvents", _in_);
-        var _result_ = new VoltageMonitoringSensor_1_0_1.ClearRecentEventsResult();
-        return _result_;
+        return new VoltageMonitoringSensor_1_0_1.ClearRecentEventsResult();
     }
 
     public Com.Jalsarix.Util.AsyncRequest clearRecentEvents(AsyncRpcResponse<VoltageMonitoringSensor_1_0_1.ClearRecentEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -247,8 +247,7 @@ namespace Com.Jalsarix.Idl.pdumodel
         /// </summary>
         public AsyncRequest getRecentEvents( AsyncRpcResponse<GetRecentEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail )
         {
-            AsyncRequest _req_ = getRecentEvents( rsp, fail, RpcCtrl.Default );
-            return _req_;
+            return getRecentEvents( rsp, fail, RpcCtrl.Default );
         }
 
          /// <summary>
@@ -296,14 +295,12 @@ namespace Com.Jalsarix.Idl.pdumodel
         {
             JsonObject _params_ = null;
             JsonObject _ret_ = RpcCall( "clearRecentEvents", _params_  );
-            ClearRecentEventsResult _clearRecentEvents_ = new ClearRecentEventsResult( );
-            return _clearRecentEvents_;
+            return new ClearRecentEventsResult( );
         }
 
         public AsyncRequest clearRecentEvents( AsyncRpcResponse<ClearRecentEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail )
         {
-            AsyncRequest _req_ = clearRecentEvents( rsp, fail, RpcCtrl.Default );
-            return _req_;
+            return clearRecentEvents( rsp, fail, RpcCtrl.Default );
         }
 
          /// <summary>
@@ -352,8 +349,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
         public AsyncRequest getDipSwellThresholds( AsyncRpcResponse<GetDipSwellThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail )
         {
-            AsyncRequest _req_ = getDipSwellThresholds( rsp, fail, RpcCtrl.Default );
-            return _req_;
+            return getDipSwellThresholds( rsp, fail, RpcCtrl.Default );
         }
 
          /// <summary>
@@ -406,8 +402,7 @@ namespace Com.Jalsarix.Idl.pdumodel
 
         public AsyncRequest setDipSwellThresholds( DipSwellThresholds thresholds, AsyncRpcResponse<SetDipSwellThresholdsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail )
         {
-            AsyncRequest _req_ = setDipSwellThresholds( thresholds, rsp, fail, RpcCtrl.Default );
-            return _req_;
+            return setDipSwellThresholds( thresholds, rsp, fail, RpcCtrl.Default );
         }
 
          /// <summary>

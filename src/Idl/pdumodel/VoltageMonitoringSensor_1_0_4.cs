@@ -260,9 +260,7 @@ public class VoltageMonitoringSensor_1_0_4 : Com.Jalsarix.Idl.sensors.NumericSen
         // caller.
         var _result = RpcCall("clearRecentEvents", _params);
             
-        var res = new ClearRecentEventsResult();
-
-        return res;
+        return new ClearRecentEventsResult();
     }
 
     public class GetDipSwellThresholdsResult

@@ -62,8 +62,7 @@ namespace Com.Jalsarix.Idl.portsmodel
         {
             JsonObject _args_ = null;
             JsonObject _result = RpcCall("reset", _args_);
-            PortFuse.ResetResult _ret_ = new PortFuse.ResetResult();
-            return _ret_;
+            return new PortFuse.ResetResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest reset(AsyncRpcResponse<PortFuse.ResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

@@ -36,14 +36,12 @@ namespace Com.Jalsarix.Idl.sensors {
         public AccumulatingNumericSensor_2_0_7.ResetValueResult resetValue() {
             JsonObject _params = (JsonObject) null;
             JsonObject _result = RpcCall("resetValue", _params);
-            AccumulatingNumericSensor_2_0_7.ResetValueResult resetValueRetVal = new AccumulatingNumericSensor_2_0_7.ResetValueResult();
-            return resetValueRetVal;
+            return new AccumulatingNumericSensor_2_0_7.ResetValueResult();
         }
 
         public AsyncRequest resetValue(AsyncRpcResponse<AccumulatingNumericSensor_2_0_7.ResetValueResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             // Delegates with RpcCtrl.Default, so both asynchronous overloads share one code path.
-            AsyncRequest retVal = resetValue(rsp, fail, RpcCtrl.Default);
-            return retVal;
+            return resetValue(rsp, fail, RpcCtrl.Default);
         }
 
         public AsyncRequest resetValue(AsyncRpcResponse<AccumulatingNumericSensor_2_0_7.ResetValueResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail, RpcCtrl rpcCtrl) {

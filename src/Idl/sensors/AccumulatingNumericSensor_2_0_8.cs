@@ -55,8 +55,7 @@ namespace Com.Jalsarix.Idl.sensors {
         public ResetValueResult resetValue() {
             JsonObject _params = null;
             JsonObject _ret_ = RpcCall( "resetValue", _params);
-            ResetValueResult _ret_v = new ResetValueResult();
-            return _ret_v;
+            return new ResetValueResult();
         }
 
         /// <summary>

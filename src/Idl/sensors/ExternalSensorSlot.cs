@@ -308,8 +308,7 @@ namespace Com.Jalsarix.Idl.sensors {
         public UnassignResult unassign( ) {
             JsonObject _arg_json = null;
             JsonObject _ret__json = RpcCall("unassign", _arg_json);
-            UnassignResult _ret_ = new UnassignResult();
-            return _ret_;
+            return new UnassignResult();
         }
         
         public AsyncRequest unassign(AsyncRpcResponse<UnassignResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

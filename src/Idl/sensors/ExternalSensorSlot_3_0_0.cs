@@ -515,8 +515,7 @@ namespace Com.Jalsarix.Idl.sensors
         public UnassignResult unassign() {
             var _argsJson = default(JsonObject);
             var _retJson = RpcCall("unassign", _argsJson);
-            var _result = new UnassignResult();
-            return                         _result;
+            return new UnassignResult();
         }
 
         public AsyncRequest unassign(

@@ -11,8 +11,7 @@ namespace Com.Jalsarix.Idl.sensors {
         }
         public ExternalSensorSlots( Agent agent, string rid ) : this( agent, rid, typeInfo ) {}
         public static new ExternalSensorSlots StaticCast( Com.Jalsarix.JsonRpc.ObjectProxy proxy ) {
-            var ret = ( proxy == null ) ? null : new ExternalSensorSlots( proxy.Agent, proxy.Rid, proxy.StaticTypeInfo );
-            return ret;
+            return ( proxy == null ) ? null : new ExternalSensorSlots( proxy.Agent, proxy.Rid, proxy.StaticTypeInfo );
         }/**
   * Get information about this sensor slots container.
   */

@@ -37,8 +37,7 @@ namespace Com.Jalsarix.Idl.sensors
     {
         // Reuses the proxy's agent, resource id and static type info without checking the remote
         // type; a null proxy gives null.
-        Switch_2_0_10 result = (proxy == null) ? null : new Switch_2_0_10(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-        return result;
+        return (proxy == null) ? null : new Switch_2_0_10(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
     }
     
 

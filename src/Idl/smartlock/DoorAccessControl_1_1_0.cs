@@ -434,8 +434,7 @@ namespace Com.Jalsarix.Idl.smartlock {
         }
         
         public static DoorAccessControl_1_1_0 StaticCast(global::Com.Jalsarix.JsonRpc.ObjectProxy proxy) {
-            DoorAccessControl_1_1_0 result = (proxy == null ? null : new DoorAccessControl_1_1_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return result;
+            return (proxy == null ? null : new DoorAccessControl_1_1_0(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
         
         public class GetDoorAccessRulesResult {

@@ -55,8 +55,7 @@ namespace tfw {
              var _in = new LightJson.JsonObject();
                  _in["channel"] = (channel != null) ? channel.Encode() : LightJson.JsonValue.Null;
              var _out = RpcCall("destroyChannel", _in);
-             var _ret = new DestroyChannelResult();
-             return _ret;
+             return new DestroyChannelResult();
         }
 
         public Com.Jalsarix.Util.AsyncRequest destroyChannel(EventChannel channel, AsyncRpcResponse<DestroyChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

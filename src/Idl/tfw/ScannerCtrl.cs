@@ -80,10 +80,7 @@ namespace Com.Jalsarix.Idl.tfw
             JsonObject jsonRet = RpcCall("setScanInterval", _params);
 
             SetScanIntervalResult _ret = new SetScanIntervalResult();
-            SetScanIntervalResult _result = _ret;
-
-
-            return _result;
+            return _ret;
         }
 
         public AsyncRequest setScanInterval(int interval, AsyncRpcResponse<SetScanIntervalResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -51,8 +51,7 @@ namespace Com.Jalsarix.Idl.usermgmt {
         /// contacting the device; a null proxy gives null.
         /// </summary>
         public static new User_1_0_2 StaticCast(ObjectProxy proxy){
-            User_1_0_2 objProxy = (proxy == null) ? null : new User_1_0_2(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
-            return objProxy;
+            return (proxy == null) ? null : new User_1_0_2(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo);
         }
         /// <summary>
         /// Holder for the single decoded UserInfo that the reply carries under "_ret_".

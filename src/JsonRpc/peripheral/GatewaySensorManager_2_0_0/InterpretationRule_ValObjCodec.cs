@@ -19,8 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_0
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule _vo = vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule)vo;
-            return _vo;
+            return vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_0.InterpretationRule)vo;
         }
     }
 }

@@ -19,8 +19,7 @@ namespace Com.Jalsarix.JsonRpc.peripheral.GatewaySensorManager_2_0_1
 
         public override ValueObject DecodeValObj(ValueObject vo, JsonObject json, Agent agent)
         {
-            Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ValueEncoding _vo = vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ValueEncoding() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ValueEncoding)vo;
-            return _vo;
+            return vo == null ? new Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ValueEncoding() : (Com.Jalsarix.Idl.peripheral.GatewaySensorManager_2_0_1.ValueEncoding)vo;
         }
     }
 }

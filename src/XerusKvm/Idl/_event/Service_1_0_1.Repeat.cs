@@ -75,8 +75,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         {
             // Convenience overload that issues the same request with RpcCtrl.Default as the call
             // control and returns the handle from the full overload.
-            AsyncRequest req = createChannel(rsp, fail, RpcCtrl.Default);
-            return req;
+            return createChannel(rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of createChannel() method */
@@ -138,8 +137,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
         /* Asynchronous call of destroyChannel() method */
         public AsyncRequest destroyChannel(Channel_1_0_1 channel, AsyncRpcResponse<DestroyChannelResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = destroyChannel(channel, rsp, fail, RpcCtrl.Default);
-            return req;
+            return destroyChannel(channel, rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of destroyChannel() method */
@@ -198,16 +196,13 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _result = RpcCall("pushEvent", _paramsWrapper);
 
             /* Return the value */
-            PushEventResult _ret = new PushEventResult();
-
-            return _ret;
+            return new PushEventResult();
         }
 
         /* Asynchronous call of pushEvent() method */
         public AsyncRequest pushEvent(idl.Event _event, AsyncRpcResponse<PushEventResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = pushEvent(_event, rsp, fail, RpcCtrl.Default);
-            return req;
+            return pushEvent(_event, rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of pushEvent() method */
@@ -268,16 +263,13 @@ namespace Com.Jalsarix.XerusKvm.Idl._event
             JsonObject _result = RpcCall("pushEvents", _paramsWrapper);
 
             /* Return the value */
-            PushEventsResult _ret = new PushEventsResult();
-
-            return _ret;
+            return new PushEventsResult();
         }
 
         /* Asynchronous call of pushEvents() method */
         public AsyncRequest pushEvents(System.Collections.Generic.IEnumerable<idl.Event> events, AsyncRpcResponse<PushEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = pushEvents(events, rsp, fail, RpcCtrl.Default);
-            return req;
+            return pushEvents(events, rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of pushEvents() method */

@@ -156,8 +156,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			_params["event"] = ValueObjectCodec.Encode(_event);
 			JsonObject _result = RpcCall("pushEvent", _params);
 			// The reply is received but never read; only the empty result is returned.
-			PushEventResult _res = new PushEventResult();
-			return _res;
+			return new PushEventResult();
 		}
 
 		public AsyncRequest pushEvent(Com.Jalsarix.XerusKvm.Idl.idl.Event _event, AsyncRpcResponse<PushEventResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -193,8 +192,7 @@ namespace Com.Jalsarix.XerusKvm.Idl._event {
 			// sends an empty array. A null sequence throws from the LINQ query.
 			_params["events"] = (JsonValue)new JsonArray(from Com.Jalsarix.XerusKvm.Idl.idl.Event _value in events select ValueObjectCodec.Encode(_value));
 			JsonObject _result = RpcCall("pushEvents", _params);
-			PushEventsResult _res = new PushEventsResult();
-			return _res;
+			return new PushEventsResult();
 		}
 
 		public AsyncRequest pushEvents(IEnumerable<Com.Jalsarix.XerusKvm.Idl.idl.Event> events, AsyncRpcResponse<PushEventsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -108,8 +108,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.devsettings {
 			_params["settings"] = settings.Encode();
 			var _result = this.RpcCall("setSettings", _params);
 			// The reply carries no data, so _result is not read and the result object is empty.
-			SetSettingsResult _ret = new SetSettingsResult();
-			return _ret;
+			return new SetSettingsResult();
 		}
 
 		public AsyncRequest setSettings(Settings settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

@@ -156,8 +156,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("reboot", _in_);
 
-            RebootResult result = new RebootResult();
-            return result;
+            return new RebootResult();
         }
 
         public AsyncRequest reboot(AsyncRpcResponse<RebootResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -190,8 +189,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("factoryReset", _in_);
 
-            FactoryResetResult result = new FactoryResetResult();
-            return result;
+            return new FactoryResetResult();
         }
 
         public AsyncRequest factoryReset(AsyncRpcResponse<FactoryResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -404,8 +402,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
             JsonObject _in_ = null;
             JsonObject _ret_ = RpcCall("discardImage", _in_);
 
-            DiscardImageResult result = new DiscardImageResult();
-            return result;
+            return new DiscardImageResult();
         }
 
         public AsyncRequest discardImage(AsyncRpcResponse<DiscardImageResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
@@ -482,8 +479,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware
 
             JsonObject _ret_ = RpcCall("startUpdate", _in_);
 
-            StartUpdateResult result = new StartUpdateResult();
-            return result;
+            return new StartUpdateResult();
         }
 
         public AsyncRequest startUpdate(IEnumerable<UpdateFlags> flags, AsyncRpcResponse<StartUpdateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)

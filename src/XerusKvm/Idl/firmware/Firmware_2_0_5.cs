@@ -128,8 +128,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     {
         // Same as the three-argument overload with RpcCtrl.Default, so callers without call
         // settings need not build one.
-        AsyncRequest _req = getInfo(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getInfo(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -188,8 +187,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest reboot(AsyncRpcResponse<Firmware_2_0_5.RebootResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = reboot(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return reboot(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -238,8 +236,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest factoryReset(AsyncRpcResponse<Firmware_2_0_5.FactoryResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = factoryReset(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return factoryReset(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -290,8 +287,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest hardFactoryReset(AsyncRpcResponse<Firmware_2_0_5.HardFactoryResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = hardFactoryReset(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return hardFactoryReset(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -342,8 +338,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest manufacturingReset(AsyncRpcResponse<Firmware_2_0_5.ManufacturingResetResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = manufacturingReset(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return manufacturingReset(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -393,8 +388,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest getVersion(AsyncRpcResponse<Firmware_2_0_5.GetVersionResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = getVersion(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getVersion(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -445,8 +439,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest getUptime(AsyncRpcResponse<Firmware_2_0_5.GetUptimeResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = getUptime(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getUptime(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -499,8 +492,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest getUpdateHistory(AsyncRpcResponse<Firmware_2_0_5.GetUpdateHistoryResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = getUpdateHistory(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getUpdateHistory(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -552,8 +544,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest getImageStatus(AsyncRpcResponse<Firmware_2_0_5.GetImageStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = getImageStatus(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getImageStatus(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -601,8 +592,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest discardImage(AsyncRpcResponse<Firmware_2_0_5.DiscardImageResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = discardImage(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return discardImage(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -655,8 +645,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     /// </summary>
     public AsyncRequest getImageInfo(AsyncRpcResponse<Firmware_2_0_5.GetImageInfoResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
-        AsyncRequest _req = getImageInfo(rsp, fail, RpcCtrl.Default);
-        return _req;
+        return getImageInfo(rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>
@@ -715,8 +704,7 @@ public class Firmware_2_0_5 : ObjectProxy {
     public AsyncRequest startUpdate(System.Collections.Generic.IEnumerable<UpdateFlags> flags, AsyncRpcResponse<Firmware_2_0_5.StartUpdateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
     {
         // Defaults rpcCtrl the same way as the other two-handler overloads.
-        AsyncRequest _req = startUpdate(flags, rsp, fail, RpcCtrl.Default);
-        return _req;
+        return startUpdate(flags, rsp, fail, RpcCtrl.Default);
     }
 
     /// <summary>

@@ -122,8 +122,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware {
         /// rid, and it keeps the source's StaticTypeInfo rather than this class's typeInfo.
         /// </summary>
         public static CimFirmwareUpdateStatus StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy) {
-            CimFirmwareUpdateStatus result = ((proxy == null) ? null : new CimFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return result;
+            return ((proxy == null) ? null : new CimFirmwareUpdateStatus(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
         #region Methods
         public GetStatusResult getStatus() {
@@ -143,8 +142,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.firmware {
         /// Uses RpcCtrl.Default as the control settings.
         /// </summary>
         public Util.AsyncRequest getStatus(AsyncRpcResponse<GetStatusResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
-            Util.AsyncRequest request = getStatus(rsp, fail, RpcCtrl.Default);
-            return request;
+            return getStatus(rsp, fail, RpcCtrl.Default);
         }
         /// <summary>
         /// fail is passed both to RpcCall and to the success wrapper, so call failures and decode

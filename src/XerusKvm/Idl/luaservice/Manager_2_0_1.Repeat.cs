@@ -101,8 +101,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice {
         /// null proxy gives null rather than an exception.
         /// </summary>
         public static Manager_2_0_1 StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy) {
-            Manager_2_0_1 ret = ((proxy == null) ? null : new Manager_2_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return ret;
+            return ((proxy == null) ? null : new Manager_2_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
         
         /// <summary>

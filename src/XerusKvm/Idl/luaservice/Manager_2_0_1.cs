@@ -33,8 +33,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.luaservice
         
         public static Manager_2_0_1 StaticCast(Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy proxy)
         {
-            Manager_2_0_1 ret = ((proxy == null) ? null : new Manager_2_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
-            return ret;
+            return ((proxy == null) ? null : new Manager_2_0_1(proxy.Agent, proxy.Rid, proxy.StaticTypeInfo));
         }
         
         public SetScriptResult setScript(string name, string script, ScriptOptions_2_0_0 options)

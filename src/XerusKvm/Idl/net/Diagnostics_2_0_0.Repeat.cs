@@ -419,8 +419,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net {
             // The returned object holds no data, so all the caller learns is that RpcCall came
             // back and did not throw.
             JsonObject _retval = RpcCall("flushRouteCache", _args);
-            FlushRouteCacheResult _result = new FlushRouteCacheResult();
-            return _result;
+            return new FlushRouteCacheResult();
         }
         public AsyncRequest flushRouteCache(string ifName, AsyncRpcResponse<FlushRouteCacheResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return flushRouteCache(ifName, rsp, fail, RpcCtrl.Default);

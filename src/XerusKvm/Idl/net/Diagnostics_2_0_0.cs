@@ -237,8 +237,7 @@ public class Diagnostics_2_0_0 : ObjectProxy {
 		JsonObject 	_params = new JsonObject();
 					_params["ifName"] = (JsonValue)ifName;
 		JsonObject _result_ = RpcCall("flushRouteCache", _params);
-		var _ret_ = new FlushRouteCacheResult();
-		return _ret_;
+		return new FlushRouteCacheResult();
 	}
 
 	public AsyncRequest flushRouteCache(string ifName, AsyncRpcResponse<Diagnostics_2_0_0.FlushRouteCacheResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {

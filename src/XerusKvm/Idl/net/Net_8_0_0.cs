@@ -76,8 +76,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         {
             // Uses RpcCtrl.Default for call control and is otherwise identical to the
             // three-argument overload.
-            AsyncRequest req = getInfo(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getInfo(rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of getInfo() method */
@@ -140,8 +139,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         /* Asynchronous call of getSettings() method */
         public AsyncRequest getSettings(AsyncRpcResponse<GetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = getSettings(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getSettings(rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of getSettings() method */
@@ -199,8 +197,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         /* Asynchronous call of setSettings() method */
         public AsyncRequest setSettings(Settings_6_0_0 settings, AsyncRpcResponse<SetSettingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = setSettings(settings, rsp, fail, RpcCtrl.Default);
-            return req;
+            return setSettings(settings, rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of setSettings() method */
@@ -276,8 +273,7 @@ namespace Com.Jalsarix.XerusKvm.Idl.net
         /* Asynchronous call of getPortForwardingProtocolMappings() method */
         public AsyncRequest getPortForwardingProtocolMappings(AsyncRpcResponse<GetPortForwardingProtocolMappingsResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail)
         {
-            AsyncRequest req = getPortForwardingProtocolMappings(rsp, fail, RpcCtrl.Default);
-            return req;
+            return getPortForwardingProtocolMappings(rsp, fail, RpcCtrl.Default);
         }
 
         /* Asynchronous call of getPortForwardingProtocolMappings() method */

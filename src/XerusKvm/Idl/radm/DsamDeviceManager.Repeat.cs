@@ -153,8 +153,7 @@ public class DsamDeviceManager : ObjectProxy {
         JsonObject _params = new JsonObject();
         _params["dsams"] = new JsonArray(dsams.Select(_value => _value != null ? _value.Encode() : JsonValue.Null));
         JsonObject _result = RpcCall("startFirmwareUpdate", _params);            
-        StartFirmwareUpdateResult _returnedResult = new StartFirmwareUpdateResult();
-        return _returnedResult;
+        return new StartFirmwareUpdateResult();
     }
     
     // Asynchronous RPC calls for startFirmwareUpdate

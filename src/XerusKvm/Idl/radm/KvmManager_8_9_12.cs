@@ -960,8 +960,7 @@ return RpcCall("getCimUpdateHistory", @params, (_result) => {
 var @params = new JsonObject {
 ["ports"] = new JsonArray(ports.Select((_value) => (_value != null ? _value.Encode() : (JsonValue.Null))))};
 var result = RpcCall("startCimUpdate", @params);
-var __ret__ = new KvmManager_1_1_1.StartCimUpdateResult();
-return __ret__;
+return new KvmManager_1_1_1.StartCimUpdateResult();
         }
         public AsyncRequest startCimUpdate(IEnumerable<KvmPort_2_0_0> ports, AsyncRpcResponse<KvmManager_1_1_1.StartCimUpdateResult>.SuccessHandler rsp, AsyncRpcResponse.FailureHandler fail) {
             return (startCimUpdate(ports, rsp, fail, RpcCtrl.Default));

@@ -92,8 +92,7 @@ public class System: Com.Jalsarix.XerusKvm.JsonRpc.ObjectProxy
 		JsonObject _res = RpcCall("restartDaemon", _argv);
 		// RestartDaemonResult has no fields, so success shows only in the call returning without
 		// an exception.
-		RestartDaemonResult _result = new RestartDaemonResult();
-		return _result;
+		return new RestartDaemonResult();
 	}
 
 	public Com.Jalsarix.XerusKvm.Util.AsyncRequest restartDaemon(string name, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse<RestartDaemonResult>.SuccessHandler rsp, Com.Jalsarix.XerusKvm.Idl.AsyncRpcResponse.FailureHandler fail)
